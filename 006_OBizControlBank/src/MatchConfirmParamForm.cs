@@ -1,0 +1,162 @@
+using System;
+using O.BizControl.AccountBook;
+using O.Common.Public;
+
+namespace O.BizControl.Bank
+{
+    public class MatchConfirmParamForm : O.BizControl.BaseControl.FlatForm
+    {
+        private static MatchConfirmParamForm instance;
+        private System.ComponentModel.IContainer components;
+        private O.BizControl.BaseControl.OPanel h3Panel1;
+        private O.BizControl.BaseControl.OFlatButtonH30 btnOK;
+        private O.BizControl.BaseControl.OFlatButtonH30 btnCancel;
+        private O.BizControl.BaseControl.OSeparateLabel h3SeparateLabel1;
+        private O.BizControl.BaseControl.OPanel oPanel1;
+        private O.BizControl.BaseControl.OCheckBox chkLianDong;
+
+        public static MatchConfirmParamForm Instance
+        {
+            get
+            {
+                // A disposed form cannot be shown again, so a disposed instance is replaced by a
+                // new one.
+                if (instance == null || instance.IsDisposed)
+                {
+                    instance = new MatchConfirmParamForm();
+                }
+                return instance;
+            }
+        }
+
+        public MatchConfirmParamForm()
+        {
+            InitializeComponent();
+        }
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            base.OnLoad(e);
+            // The designer also runs OnLoad, so skip the shared settings there.
+            if (O.Common.Public.FormHelper.IsDesignMode())
+            {
+                return;
+            }
+            // Overrides the designer's checked default with the stored value on every load.
+            this.chkLianDong.Checked = MatchTradeParam.Instance.NeedUnion;
+        }
+
+        private void btnOK_Click(object sender, System.EventArgs e)
+        {
+            // Only OK writes back; its DialogResult closes the form, and Cancel saves nothing.
+            MatchTradeParam.Instance.NeedUnion = this.chkLianDong.Checked;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.h3Panel1 = new O.BizControl.BaseControl.OPanel();
+            this.btnOK = new O.BizControl.BaseControl.OFlatButtonH30();
+            this.btnCancel = new O.BizControl.BaseControl.OFlatButtonH30();
+            this.h3SeparateLabel1 = new O.BizControl.BaseControl.OSeparateLabel();
+            this.oPanel1 = new O.BizControl.BaseControl.OPanel();
+            this.chkLianDong = new O.BizControl.BaseControl.OCheckBox();
+            this.h3Panel1.SuspendLayout();
+            this.oPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // h3Panel1
+            // 
+            this.h3Panel1.BackColorStyle = O.BizControl.BaseControl.PnlBackColorEnum.FormBackColor;
+            this.h3Panel1.Controls.Add(this.btnOK);
+            this.h3Panel1.Controls.Add(this.btnCancel);
+            this.h3Panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.h3Panel1.Location = new System.Drawing.Point(0, 109);
+            this.h3Panel1.Name = "h3Panel1";
+            this.h3Panel1.Size = new System.Drawing.Size(378, 50);
+            this.h3Panel1.TabIndex = 1;
+            // 
+            // btnOK
+            // 
+            this.btnOK.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOK.EButtonType = O.BizControl.BaseControl.EButtonTypeH30.Confirm;
+            this.btnOK.Font = new System.Drawing.Font("", 10F);
+            this.btnOK.Location = new System.Drawing.Point(196, 10);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(76, 30);
+            this.btnOK.TabIndex = 2;
+            this.btnOK.Text = "";
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.EButtonType = O.BizControl.BaseControl.EButtonTypeH30.Normal;
+            this.btnCancel.Font = new System.Drawing.Font("", 10F);
+            this.btnCancel.Location = new System.Drawing.Point(280, 10);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(76, 30);
+            this.btnCancel.TabIndex = 3;
+            this.btnCancel.Text = "";
+            // 
+            // h3SeparateLabel1
+            // 
+            this.h3SeparateLabel1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.h3SeparateLabel1.Location = new System.Drawing.Point(0, 108);
+            this.h3SeparateLabel1.Name = "h3SeparateLabel1";
+            this.h3SeparateLabel1.Size = new System.Drawing.Size(378, 1);
+            this.h3SeparateLabel1.TabIndex = 10;
+            this.h3SeparateLabel1.UseBorderColorStyle = true;
+            // 
+            // oPanel1
+            // 
+            this.oPanel1.BackColorStyle = O.BizControl.BaseControl.PnlBackColorEnum.FormBackColor;
+            this.oPanel1.Controls.Add(this.chkLianDong);
+            this.oPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.oPanel1.Location = new System.Drawing.Point(0, 33);
+            this.oPanel1.Name = "oPanel1";
+            this.oPanel1.Size = new System.Drawing.Size(378, 75);
+            this.oPanel1.TabIndex = 14;
+            // 
+            // chkLianDong
+            // 
+            this.chkLianDong.Checked = true;
+            this.chkLianDong.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkLianDong.Location = new System.Drawing.Point(30, 22);
+            this.chkLianDong.Name = "chkLianDong";
+            this.chkLianDong.Size = new System.Drawing.Size(172, 19);
+            this.chkLianDong.TabIndex = 15;
+            this.chkLianDong.Text = "";
+            this.chkLianDong.UseVisualStyleBackColor = false;
+            // 
+            // MatchConfirmParamForm
+            // 
+            this.AcceptButton = this.btnOK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(378, 159);
+            this.Controls.Add(this.oPanel1);
+            this.Controls.Add(this.h3SeparateLabel1);
+            this.Controls.Add(this.h3Panel1);
+            this.Font = new System.Drawing.Font("", 9F);
+            this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.Name = "MatchConfirmParamForm";
+            this.Text = "";
+            this.h3Panel1.ResumeLayout(false);
+            this.oPanel1.ResumeLayout(false);
+            this.oPanel1.PerformLayout();
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,6 @@
+using DevExpress.XtraEditors;
+using System.Windows.Forms;
+
+namespace O.BizControl.Common
+{
+}

@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+
+namespace O.BizControl.Common
+{
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using O.Common.LogicService;
+using System.Runtime.CompilerServices;
+namespace O.Common.LogicServiceDE
+{
+	/// <summary>
+	/// Result of a split order: error fields, order details and risk warnings.
+	/// </summary>
+	public class LSOUTPUT_期权交易_商品期权拆单委托 : LSParamBase
+	{
+		private Int32 _error_no;
+
+		public Int32 ErrorNo
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return _error_no; }
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set { _error_no = value; }
+		}
+ 		 		 		private string _error_info;
+
+		public string ErrorInfo
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return _error_info; }
+			// CheckString applies a limit of 1024. UnpackRow assigns directly.
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set { CheckString(ref value, "error_info", 1024); _error_info = value; }
+		}
+ 		 		 		private string _error_pathinfo;
+
+		public string ErrorPathinfo
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return _error_pathinfo; }
+			// Limit of 4000 for the path info.
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set { CheckString(ref value, "error_pathinfo", 4000); _error_pathinfo = value; }
+		}
+ 		 		 		/// <summary>
+ 		 		 		/// Created once and readonly. Callers see the same list instance after
+ 		 		 		/// unpacking.
+ 		 		 		/// </summary>
+ 		 		 		private readonly List<jy_ooptionentrustresultdetail> _jy_oexchangebiz_entrustdetail;
+
+		public List<jy_ooptionentrustresultdetail> JyOexchangebizEntrustdetail
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return _jy_oexchangebiz_entrustdetail; }
+		}
+ 		 		 		private readonly List<jy_oexchangebizriskdetail> _jy_oexchangebiz_riskdetail;
+
+		public List<jy_oexchangebizriskdetail> JyOexchangebizRiskdetail
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get { return _jy_oexchangebiz_riskdetail; }
+		}
+ 		
+		/// <summary>
+		/// Reads by key name. The detail and risk lists are filled from raw blobs.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void UnpackRow(HSUCF.Communication.IT2UnPacker unpack)
+		{
+			_error_no = unpack.GetInt("error_no");
+			_error_info = unpack.GetStr("error_info");
+			_error_pathinfo = unpack.GetStr("error_pathinfo");
+			UnpackBizObjectList<jy_ooptionentrustresultdetail>(unpack.GetRaw("jy_ooptionentrustresultdetail"), _jy_oexchangebiz_entrustdetail);
+			UnpackBizObjectList<jy_oexchangebizriskdetail>(unpack.GetRaw("jy_oexchangebizriskdetail"), _jy_oexchangebiz_riskdetail);
+		}
+
+		/// <summary>
+		/// Defaults avoid null strings and null lists before unpacking.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public LSOUTPUT_期权交易_商品期权拆单委托()
+		{
+			_error_info = "";
+			_error_pathinfo = "";
+			_jy_oexchangebiz_entrustdetail = new List<jy_ooptionentrustresultdetail>();
+			_jy_oexchangebiz_riskdetail = new List<jy_oexchangebizriskdetail>();
+		}
+	}
+}

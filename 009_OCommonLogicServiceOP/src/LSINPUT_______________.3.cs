@@ -1,0 +1,90 @@
+using System.Runtime.CompilerServices;
+using HSUCF.Core.Func;
+using HSUCF.Com.Busi;
+using HSUCF.Com.Busi.LogicService;
+using HSUCF.InfraCtrl.Net;
+using HSUCF.Communication;
+
+namespace O.Common.LogicServiceOP
+{
+	/// <summary>
+	/// Request for unit asset info: date range, product ID and report selector, all required ints.
+	/// </summary>
+	public class LSINPUT_多策略分析_单元资产信息查询 : LSParamBase
+	{
+		#region T2字段描述
+		///<summary>开始日期YYYYMMDD</summary>
+		///<remarks>参数类型 int 参数长度 9 是否可以为空 false</remarks>
+		private int _begin_date; 
+		///<summary>结束日期YYYYMMDD</summary>
+		///<remarks>参数类型 int 参数长度 9 是否可以为空 false</remarks>
+		private int _end_date; 
+		///<summary>产品ID</summary>
+		///<remarks>参数类型 int 参数长度 9 是否可以为空 false</remarks>
+		private int _fund_id; 
+		///<summary>报表ID,0市值表现,1 本年收益,2 累计收益,3 年化收益,4 累计日净值,5 贡献度</summary>
+		///<remarks>参数类型 int 参数长度 9 是否可以为空 false</remarks>
+		private int _rpt_id; 
+		#endregion
+		
+        /// <summary>开始日期YYYYMMDD</summary>
+        public int BeginDate
+        { 
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	get{ return _begin_date;} 
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set{ _begin_date = value; } 
+        }
+        /// <summary>结束日期YYYYMMDD</summary>
+        public int EndDate
+        { 
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	get{ return _end_date;} 
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set{ _end_date = value; } 
+        }
+        /// <summary>产品ID</summary>
+        public int FundId
+        { 
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	get{ return _fund_id;} 
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set{ _fund_id = value; } 
+        }
+        /// <summary>报表ID,0市值表现,1 本年收益,2 累计收益,3 年化收益,4 累计日净值,5 贡献度</summary>
+        public int RptId
+        { 
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	get{ return _rpt_id;} 
+        	[MethodImpl(MethodImplOptions.NoInlining)]
+        	set{ _rpt_id = value; } 
+        }
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void PackRowHeader(IT2Packer pack)
+		{ 
+			// The names added here define the columns, and PackRow must supply values in exactly
+			// this order.
+			pack.AddFieldInt(@"begin_date");
+			pack.AddFieldInt(@"end_date");
+			pack.AddFieldInt(@"fund_id");
+			pack.AddFieldInt(@"rpt_id");
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void PackRow(IT2Packer pack)
+		{ 
+			// Positional values must follow the header sequence of begin, end, fund and report.
+			pack.AddValue(_begin_date);
+			pack.AddValue(_end_date);
+			pack.AddValue(_fund_id);
+			// RptId chooses one of the reports from 0 to 5 described on the field.
+			pack.AddValue(_rpt_id);
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public LSINPUT_多策略分析_单元资产信息查询() : base()
+		{
+		}
+	}
+}

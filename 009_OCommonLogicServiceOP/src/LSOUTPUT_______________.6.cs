@@ -1,0 +1,91 @@
+using System.Runtime.CompilerServices;
+using HSUCF.Communication;
+using System.Collections.Generic;
+
+namespace O.Common.LogicServiceOP {
+    public class LSOUTPUT_期现投资_出入金其他明细查询 : LSParamBase
+    {
+        /// <summary>
+        /// Error fields are read from the reply by UnpackRow; per the summary, a value above zero
+        /// means success and zero or below means failure.
+        /// </summary>
+        private int _error_no;
+        private string _error_info;
+        private string _error_pathinfo;
+        private readonly List<jy_ofutspot_inoutbalotherdtl_out> _rows;
+    
+        /// <summary>
+        /// 返回值 >0 成功 <=0 失败
+        /// </summary>
+        public   int ErrorNo
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _error_no; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { _error_no = value; }
+        }
+        /// <summary>
+        /// 可自定义，多条信息建议2~3 行，每行以回车符 替换
+        /// </summary>
+        public   string ErrorInfo
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _error_info; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                // Setting ErrorInfo routes through CheckString with a limit of 1024, but UnpackRow
+                // writes the field directly, so server text skips this check.
+                CheckString(ref value, ("ErrorInfo"), 1024);
+                _error_info = value; 
+            }
+        }
+        /// <summary>
+        /// 文件路径
+        /// </summary>
+        public string ErrorPathinfo 
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _error_pathinfo; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                CheckString(ref value, ("ErrorPathinfo"), 4000);
+                _error_pathinfo = value;
+            } 
+        }
+        /// <summary>
+        /// 多行
+        /// </summary>
+        public List<jy_ofutspot_inoutbalotherdtl_out> Rows 
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _rows;}
+        }
+        /// <summary>
+        /// 该方法系统自动生成，请勿修改
+        /// </summary>
+        /// <param name="unpack">解码器</param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void UnpackRow(IT2UnPacker unpack)
+        {
+			// Fields are read by name, so each key here must match the server reply exactly;
+			// renaming a string breaks the read without a compile error.
+			_error_no= unpack.GetInt("error_no");
+			_error_info= unpack.GetStr("error_info");
+			_error_pathinfo= unpack.GetStr("error_pathinfo");
+            // Rows arrive as one raw block and are appended to the existing list, so a second
+            // UnpackRow on the same object adds to earlier rows.
+            UnpackBizObjectList(unpack.GetRaw("rows"), _rows);
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public LSOUTPUT_期现投资_出入金其他明细查询()
+        {
+            // Starting both strings as empty means a caller reading them before a reply sees ""
+            // rather than null.
+            _error_info = "";
+             _error_pathinfo = "";
+            _rows =new List<jy_ofutspot_inoutbalotherdtl_out>();
+        }
+    }
+}

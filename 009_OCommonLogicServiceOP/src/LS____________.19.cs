@@ -1,0 +1,224 @@
+using HSUCF.Communication.T2;
+using HSUCF.Communication;
+using HSUCF.Communication.T2Sup;
+using HSUCF.Communication.Packets;
+using HSUCF.Core;
+using HSUCF.Core.FUNCTION;
+using System.Data.SqlClient;
+using HSUCF.Core.Instrumentation;
+using O.Common.GlobalContext;
+using O.Common.T2;
+using O.Common.Public;
+
+namespace O.Common.LogicServiceOP
+{
+    /// <summary>
+    /// 逻辑服务 证券投资管理_团队修改
+    /// </summary>
+    public class LS_证券投资管理_团队修改 : LogicServiceBase<LSINPUT_证券投资管理_团队修改, LSOUTPUT_证券投资管理_团队修改>
+    {
+        ///<summary>
+        ///构造
+        ///</summary>
+        public LS_证券投资管理_团队修改()
+        {
+            // Id 1831502 identifies the team-modify function; it sits between add (1831501) and
+            // delete (1831503).
+            Info.FunctionId = 1831502;
+            Info.Name = @"证券投资管理_团队修改";
+            Info.SubSystem = SubSystem.证投;
+            Info.InputParamMode = ParamMode.单行;
+            Info.OutputParamMode = ParamMode.单行;
+            Info.TimeoutSeconds = 60;
+        }
+        ///<summary>
+        ///发起逻辑服务调用
+        ///</summary>
+        public O.Common.LogicServiceOP.LSOUTPUT_证券投资管理_团队修改 Call(O.Common.LogicServiceOP.LSINPUT_证券投资管理_团队修改 input, int companyId = -1)
+        {
+            var output = CallService(input, companyId);
+            // This returns only the first row of single-row output and throws if none came back.
+            return output[0];
+        }
+    }//end class定义
+
+    ///<summary>
+    ///逻辑服务 证券投资管理_团队修改的输入参数类
+    ///</summary>
+    public class LSINPUT_证券投资管理_团队修改 : LSParamBase
+    {
+		///<summary>
+        ///小组id 
+        ///</summary>
+        private int _fundgroup_id;
+
+        ///<summary>
+        ///小组id
+        ///</summary>
+        public int FundgroupId
+        {
+            get { return _fundgroup_id; }
+			set {
+              _fundgroup_id = value; 
+            }
+        }
+		///<summary>
+        ///小组名称 
+        ///</summary>
+        private string _fundgroup_name;
+
+        ///<summary>
+        ///小组名称
+        ///</summary>
+        public string FundgroupName
+        {
+            get { return _fundgroup_name; }
+			set {
+            // The 128 limit matches the width declared for fundgroup_name in PackRowHeader; the
+            // two must change together.
+            CheckString(ref value, "fundgroup_name", 128);
+              _fundgroup_name = value; 
+            }
+        }
+		///<summary>
+        ///基金经理 
+        ///</summary>
+        private string _transactor_name;
+
+        ///<summary>
+        ///基金经理
+        ///</summary>
+        public string TransactorName
+        {
+            get { return _transactor_name; }
+			set {
+            // This length must match the 128-wide transactor_name field in the header.
+            CheckString(ref value, "transactor_name", 128);
+              _transactor_name = value; 
+            }
+        }
+		///<summary>
+        ///备注 
+        ///</summary>
+        private string _remark;
+
+        ///<summary>
+        ///备注
+        ///</summary>
+        public string Remark
+        {
+            get { return _remark; }
+			set {
+            // Remark is limited to 256, the same width the header declares.
+            CheckString(ref value, "remark", 256);
+              _remark = value; 
+            }
+        }
+
+        /// <summary>
+        /// The id is sent first and the field list matches the add function with fundgroup_id in
+        /// front; this order must match PackRow.
+        /// </summary>
+        public override void PackRowHeader(IT2Packer pack)
+        {
+            pack.AddFieldInt("fundgroup_id");
+            pack.AddFieldStr("fundgroup_name", 128);
+            pack.AddFieldStr("transactor_name", 128);
+            pack.AddFieldStr("remark", 256);
+        }
+
+        /// <summary>
+        /// Values follow the header order exactly: id, name, manager, remark.
+        /// </summary>
+        public override void PackRow(IT2Packer pack)
+        {
+         	pack.AddValue(_fundgroup_id);
+         	pack.AddValue(_fundgroup_name);
+         	pack.AddValue(_transactor_name);
+         	pack.AddValue(_remark);
+        }
+        ///<summary>
+        ///构造
+        ///</summary>
+        public LSINPUT_证券投资管理_团队修改()
+        {
+            // Empty defaults mean unset strings are packed as empty text, never null; an unset id
+            // is packed as 0.
+            _fundgroup_name = "";
+            _transactor_name = "";
+            _remark = "";
+        }
+    }//end class 定义  
+    
+    ///<summary>
+    ///逻辑服务 证券投资管理_团队修改的出参类
+    ///</summary>
+    public class LSOUTPUT_证券投资管理_团队修改 : LSParamBase
+    {
+		///<summary>
+        ///错误代码 
+        ///</summary>
+        private int _error_no;
+
+        ///<summary>
+        ///错误代码
+        ///</summary>
+        public int ErrorNo
+        {
+            get { return _error_no; }
+			set {
+              _error_no = value; 
+            }
+        }
+		///<summary>
+        ///错误信息 
+        ///</summary>
+        private string _error_info;
+
+        ///<summary>
+        ///错误信息
+        ///</summary>
+        public string ErrorInfo
+        {
+            get { return _error_info; }
+			set {
+            CheckString(ref value, "error_info", 1024);
+              _error_info = value; 
+            }
+        }
+		///<summary>
+        ///原始错误信息 
+        ///</summary>
+        private string _error_pathinfo;
+
+        ///<summary>
+        ///原始错误信息
+        ///</summary>
+        public string ErrorPathinfo
+        {
+            get { return _error_pathinfo; }
+			set {
+            CheckString(ref value, "error_pathinfo", 4000);
+              _error_pathinfo = value; 
+            }
+        }
+
+        /// <summary>
+        /// The reply carries only the error fields; no team data comes back from a modify call.
+        /// </summary>
+        public override void UnpackRow(IT2UnPacker unpack)
+        {
+			_error_no = unpack.GetInt("error_no");        
+			_error_info = unpack.GetStr("error_info");        
+			_error_pathinfo = unpack.GetStr("error_pathinfo");        
+        }
+        ///<summary>
+        ///构造
+        ///</summary>
+        public LSOUTPUT_证券投资管理_团队修改()
+        {
+            _error_info = "";
+            _error_pathinfo = "";
+        }
+    }//end class 定义 
+}//end namespace定义

@@ -1,0 +1,45 @@
+using HSUCF.Communication;
+using HSU.BasisComStruct;
+using O.Common.Public;
+using O.Common.Public.LogicServiceBase;
+using O.Common.Public.LogicServiceInterface;
+
+namespace O.Common.LogicServiceOP
+{
+	/// <summary>
+	/// 历史数据调整业务逻辑服务
+	/// </summary>		 
+	public class LS_历史数据调整_成交新增 : LogicServiceBase<LSINPUT_历史数据调整_成交新增, LSOUTPUT_历史数据调整_成交新增>
+	{                                                                                    
+      		
+
+		
+		/// <summary>
+		/// Sets up the trade add call: function 1831701, one row in and one row out, with a 60
+		/// second timeout.
+		/// </summary>
+		public LS_历史数据调整_成交新增()
+		{
+			
+			Info.FunctionId = 1831701;
+			Info.Name = "成交新增";
+			Info.SubSystem = SubSystem.证投;
+			Info.InputParamMode = ParamMode.单行;
+			Info.OutputParamMode = ParamMode.单行;
+			Info.TimeoutSeconds = 60;
+		}
+
+		
+		/// <summary>
+		/// 历史数据调整_成交新增逻辑服务调用接口
+		/// </summary>
+		/// <param name="input">输入数据结构</param>
+		/// <param name="companyId">全局公司ID</param>			
+		/// <returns>输出数据结构</returns>
+		public LSOUTPUT_历史数据调整_成交新增 Call(LSINPUT_历史数据调整_成交新增 input, int companyId=-1)
+		{
+            // Only the first reply row is returned, which matches the single-row output mode.
+            return CallService(input, companyId)[0];
+		}
+	}
+}

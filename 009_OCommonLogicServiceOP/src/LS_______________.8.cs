@@ -1,0 +1,38 @@
+using System.Runtime.CompilerServices;
+using HSUCF.Core.Func;
+using HSUCF.Com.Busi;
+using HSUCF.Com.Busi.LogicService;
+using HSUCF.InfraCtrl.Net;
+using HSUCF.Communication;
+using O.Common.T2;
+
+namespace O.Common.LogicServiceOP
+{
+	/// <summary>
+	/// Client for function 1860700, which queries the unit asset information used by multi-strategy
+	/// analysis.
+	/// </summary>
+	public class LS_多策略分析_单元资产信息查询
+		:	LogicServiceBase<LSINPUT_多策略分析_单元资产信息查询, LSOUTPUT_多策略分析_单元资产信息查询>
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public LS_多策略分析_单元资产信息查询()
+		{
+            //setting LogicServiceInfo
+            Info.FunctionId = 1860700;
+            Info.Name = "LS_多策略分析_单元资产信息查询";
+            Info.SubSystem = SubSystem.证投;
+            Info.InputParamMode = ParamMode.单行;
+            Info.OutputParamMode = ParamMode.单行;
+            Info.TimeoutSeconds = 60;
+		}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public LSOUTPUT_多策略分析_单元资产信息查询 Call(LSINPUT_多策略分析_单元资产信息查询 input, int companyId = -1)
+        {
+            var output = CallService(input, companyId);
+            // The single-row output mode keeps only element zero of the returned records.
+            return output[0];
+        }
+	}
+}

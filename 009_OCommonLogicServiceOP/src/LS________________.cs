@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using HSUCF.Core;
+using HSUCF.Communication;
+
+namespace O.Common.LogicServiceOP
+{
+	/// <summary>
+	/// LS_组合管理_数据导入模版参数新增 的逻辑服务类
+	/// </summary>
+	public class LS_组合管理_数据导入模版参数新增 : LogicServiceBase<LSINPUT_组合管理_数据导入模版参数新增, LSOUTPUT_组合管理_数据导入模版参数新增>
+	{
+		/// <summary>
+		/// LS_组合管理_数据导入模版参数新增 的构造函数
+		/// </summary>
+		public LS_组合管理_数据导入模版参数新增()
+		{
+			Info.FunctionId = 1800004;
+			Info.Name = "LS_组合管理_数据导入模版参数新增";
+			Info.SubSystem = SubSystem.基础公共;
+			// Input is one row holding config_id plus the rows list packed as one raw value.
+			// Output mode is none.
+			Info.InputParamMode = ParamMode.单行;
+			Info.OutputParamMode = ParamMode.无;
+			Info.TimeoutSeconds = 60;
+		}
+		
+		/// <summary>
+		/// 调用 LS_组合管理_数据导入模版参数新增
+		/// </summary>
+		/// <param name="input">输入参数</param>
+		/// <param name="companyId">中台的 CompanyId，通常可以从 XTLogin 调用中获得</param>
+		public void Call(LSINPUT_组合管理_数据导入模版参数新增 input, int companyId = -1)
+		{
+			// The returned list is not inspected, because this service has no output fields.
+			CallService(input, companyId);
+		}
+	}
+	
+	/// <summary>
+	/// LS_组合管理_数据导入模版参数新增 的输入参数类
+	/// </summary>
+	public class LSINPUT_组合管理_数据导入模版参数新增 : LSParamBase
+	{
+		// input
+		private int _config_id;
+		private readonly List<yh_odataimport> _rows;
+
+		/// <summary>
+		/// input
+		/// </summary>
+		public int ConfigId
+		{
+			get { return _config_id;}
+			set { _config_id = value;}
+		}
+
+		/// <summary>
+		/// input
+		/// </summary>
+		public List<yh_odataimport> Rows
+		{
+			get { return _rows;}
+		}
+
+		public override void PackRowHeader(IT2Packer pack)
+		{
+			pack.AddFieldInt("config_id");
+			// "rows" is a raw field limited to 16000000, carrying the whole list. The header order
+			// is config_id and then rows, as in PackRow.
+			pack.AddFieldRaw("rows", 16000000);
+		}
+
+        public override void PackRow(IT2Packer pack)
+        {
+			// The config_id value must be added before the packed list to match the header order.
+			pack.AddValue(_config_id);
+			pack.AddValue(PackBizObjectList(_rows));
+		}
+
+		/// <summary>
+		/// LSINPUT_组合管理_数据导入模版参数新增 的构造函数
+		/// </summary>
+		public LSINPUT_组合管理_数据导入模版参数新增()
+		{
+			_rows = new List<yh_odataimport>();
+		}
+    }
+
+	/// <summary>
+	/// LS_组合管理_数据导入模版参数新增 的输出参数类
+	/// </summary>
+    public class LSOUTPUT_组合管理_数据导入模版参数新增 : LSParamBase
+	{
+        public override void UnpackRow(IT2UnPacker unpack)
+        {
+		}
+	
+		/// <summary>
+		/// LSOUTPUT_组合管理_数据导入模版参数新增 的构造函数
+		/// </summary>
+		public LSOUTPUT_组合管理_数据导入模版参数新增()
+		{
+		}
+    }
+}

@@ -1,0 +1,163 @@
+using System.Collections.Generic;
+using HSUCF.Core;
+using HSUCF.Communication;
+
+namespace O.Common.LogicServiceOP
+{
+	/// <summary>
+	/// 已导入柜台流水查询
+	/// </summary>
+	/// <param name="input">入参</param>
+	/// <returns>出参</returns>
+	public class LS_历史清算_已导入柜台流水查询 : LogicServiceBase<LSINPUT_历史清算_已导入柜台流水查询, LSOUTPUT_历史清算_已导入柜台流水查询>
+	{
+		/// <summary>
+		/// 构造方法
+		/// </summary>
+		public LS_历史清算_已导入柜台流水查询()
+		{
+			// Queries records already imported for a clearing date and product; it carries the
+			// same two inputs as pre-processing.
+			Info.FunctionId = 1840206;
+			Info.Name = "历史清算_已导入柜台流水查询";
+			Info.SubSystem = SubSystem.证投;
+			Info.InputParamMode = ParamMode.单行;
+			Info.OutputParamMode = ParamMode.单行;
+			Info.TimeoutSeconds = 60;
+		}
+
+		/// <summary>
+		/// 调用服务
+		/// </summary>
+		/// <param name="input">入参集合</param>
+		/// <param name="companyId">集群中某服务器编号(0,1,2,...),默认随机</param>
+		/// <returns>出参集合</returns>
+		public LSOUTPUT_历史清算_已导入柜台流水查询 Call(LSINPUT_历史清算_已导入柜台流水查询 input, int companyId = -1)
+		{
+			// Takes the first output row only; the imported records are in that row's Rows list,
+			// not in extra rows.
+			return CallService(input, companyId)[0];
+		}
+	}
+
+	/// <summary>
+	/// 历史清算_已导入柜台流水查询_入参
+	/// </summary>
+	public class LSINPUT_历史清算_已导入柜台流水查询 : LSParamBase
+	{
+		/// <summary>
+		/// 清算日期
+		/// </summary>
+		private int _liquidate_date;
+		/// <summary>
+		/// 产品编码
+		/// </summary>
+		private int _fund_id;
+
+		/// <summary>
+		/// 清算日期
+		/// </summary>
+		public int LiquidateDate
+		{
+			get { return _liquidate_date; }
+			set { _liquidate_date = value; }
+		}
+		/// <summary>
+		/// 产品编码
+		/// </summary>
+		public int FundId
+		{
+			get { return _fund_id; }
+			set { _fund_id = value; }
+		}
+
+		/// <summary>
+		/// 打包行头
+		/// </summary>
+		/// <param name="pack">打包器</param>
+		public override void PackRowHeader(IT2Packer pack)
+		{
+			// Field order must match PackRow, since values are paired with fields by position.
+			pack.AddFieldInt("liquidate_date");
+			pack.AddFieldInt("fund_id");
+		}
+		
+		/// <summary>
+		/// 打包行
+		/// </summary>
+		/// <param name="pack">打包器</param>
+		public override void PackRow(IT2Packer pack)
+		{
+			pack.AddValue(_liquidate_date);
+			pack.AddValue(_fund_id);
+		}
+	}
+
+	/// <summary>
+	/// 历史清算_已导入柜台流水查询_出参
+	/// </summary>
+	public class LSOUTPUT_历史清算_已导入柜台流水查询 : LSParamBase
+	{
+		/// <summary>
+		/// 返回结果集
+		/// </summary>
+		private readonly List<obatoplusbranchdataqry_out> _rows;
+		/// <summary>
+		/// 错误码
+		/// </summary>
+		private int _error_no;
+		/// <summary>
+		/// 错误描述
+		/// </summary>
+		private string _error_info;
+
+		/// <summary>
+		/// 构造方法
+		/// </summary>
+		public LSOUTPUT_历史清算_已导入柜台流水查询()
+		{
+			// The list is created once and readonly, so callers always get a non-null list to
+			// read, even when nothing was returned.
+			_rows = new List<obatoplusbranchdataqry_out>();
+			_error_info = "";
+		}
+
+		/// <summary>
+		/// 返回结果集
+		/// </summary>
+		public List<obatoplusbranchdataqry_out> Rows
+		{
+			get { return _rows; }
+		}
+		/// <summary>
+		/// 错误码
+		/// </summary>
+		public int ErrorNo
+		{
+			get { return _error_no; }
+			set { _error_no = value; }
+		}
+		/// <summary>
+		/// 错误描述
+		/// </summary>
+		public string ErrorInfo
+		{
+			get { return _error_info; }
+			set { CheckString(ref value, "error_info", 1024); _error_info = value; }
+		}
+
+		/// <summary>
+		/// 解包行
+		/// </summary>
+		/// <param name="unpack">解包器</param>
+		public override void UnpackRow(IT2UnPacker unpack)
+		{
+			// The record list is nested as a raw field named "out" inside the single output row
+			// and is appended to _rows, so reusing one output object would add to the earlier
+			// rows.
+			UnpackBizObjectList(unpack.GetRaw("out"), _rows);
+			_error_no = unpack.GetInt("error_no");
+			_error_info = unpack.GetStr("error_info");
+		}
+	}
+}

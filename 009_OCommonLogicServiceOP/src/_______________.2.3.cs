@@ -1,0 +1,69 @@
+using HSUCF.Communication;
+
+namespace O.Common.LogicServiceOP
+{
+	/// <summary>
+	/// Request row for the benchmark trend query; it adds INTER_CODE to the date, portfolio and
+	/// template fields.
+	/// </summary>
+	public class LSINPUT_标准报表_固收产品基准趋势查询 : LSParamBase
+	{
+		#region 属性
+
+		private int _end_date;
+		/// <summary> 日期 </summary>
+		public int EndDate
+		{
+			get { return _end_date; }
+			set { _end_date = value; }
+		}
+
+		private int _fund_id;
+		/// <summary> 组合ID </summary>
+		public int FundId
+		{
+			get { return _fund_id; }
+			set { _fund_id = value; }
+		}
+
+		private int _inter_code;
+		/// <summary> 基准ID </summary>
+		public int InterCode
+		{
+			get { return _inter_code; }
+			set { _inter_code = value; }
+		}
+
+		private int _rpt_id;
+		/// <summary> 模板ID </summary>
+		public int RptId
+		{
+			get { return _rpt_id; }
+			set { _rpt_id = value; }
+		}
+
+		#endregion
+
+		#region PackRow,UnpackRow 方法
+
+		public override void PackRowHeader(IT2Packer pack)
+		{
+			// Four header fields here; PackRow must add exactly four values in this same order.
+			pack.AddFieldInt("DATE"); // "日期"
+			pack.AddFieldInt("FUND_ID"); // "组合ID"
+			pack.AddFieldInt("INTER_CODE"); // "基准ID"
+			pack.AddFieldInt("RPT_ID"); // "模板ID"
+		}
+
+		public override void PackRow(IT2Packer pack)
+		{
+			// Order matches the header: date, portfolio, benchmark id, template.
+			pack.AddValue(_end_date);  // 日期
+			pack.AddValue(_fund_id);  // 组合ID
+			pack.AddValue(_inter_code);  // 基准ID
+			pack.AddValue(_rpt_id);  // 模板ID
+		}
+
+		#endregion
+	}
+}

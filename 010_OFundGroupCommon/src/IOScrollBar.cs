@@ -1,0 +1,10 @@
+namespace O.FundGroupCommon
+{
+    public interface IOScrollBar
+    {
+        /// <summary>
+        /// Read-only; callers inspect the scroll state but cannot replace it.
+        /// </summary>
+        OScrollInfo ScrollInfo { get;}
+    }
+}

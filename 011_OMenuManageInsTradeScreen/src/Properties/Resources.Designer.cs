@@ -1,0 +1,66 @@
+namespace O.Menu.Manage.InsTradeScreen.Properties
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal class Resources
+    {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal Resources()
+        {
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("O.Menu.Manage.InsTradeScreen.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture
+        {
+            get
+            {
+                return resourceCulture;
+            }
+            set
+            {
+                resourceCulture = value;
+            }
+        }
+
+        internal static string ErrorDealBack
+        {
+            get
+            {
+                return ResourceManager.GetString("ErrorDealBack", resourceCulture);
+            }
+        }
+
+        internal static string ErrorDealImport
+        {
+            get
+            {
+                return ResourceManager.GetString("ErrorDealImport", resourceCulture);
+            }
+        }
+
+        internal static string ErrorUpdateInsNewFlag
+        {
+            get
+            {
+                return ResourceManager.GetString("ErrorUpdateInsNewFlag", resourceCulture);
+            }
+        }
+    }
+}
