@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-using HSUCF = HSUCF.Communication;
+using HSUCF.Communication;
 
 using O.Common.T2;
 using O.Common.GlobalContext;
@@ -379,7 +379,7 @@ namespace O.Common.LogicServiceDE
         /// reordering a field here needs the same change in PackRow at the same position.
         /// </summary>
         [ MethodImpl( MethodImplOptions.NoInlining ) ]
-        	public override void PackRowHeader(HSUCF.IT2Packer pack)
+        	public override void PackRowHeader(IT2Packer pack)
 		{
 			pack.AddFieldInt( "fund_id" );
 			pack.AddFieldInt( "asset_id" );
@@ -438,7 +438,7 @@ namespace O.Common.LogicServiceDE
         /// under the wrong column name and type.
         /// </summary>
         [ MethodImpl( MethodImplOptions.NoInlining ) ]
-        	public override void PackRow(HSUCF.IT2Packer pack)
+        	public override void PackRow(IT2Packer pack)
 		{
 			pack.AddValue( _fund_id );
 			pack.AddValue( _asset_id );
@@ -485,7 +485,7 @@ namespace O.Common.LogicServiceDE
         /// default instead of the sent value.
         /// </summary>
         [ MethodImpl( MethodImplOptions.NoInlining ) ]
-        public override void UnpackRow(HSUCF.IT2UnPacker unpack)
+        public override void UnpackRow(IT2UnPacker unpack)
 		{
 			// Every missing field falls back to the same value the constructor assigns: zero for
 			// numbers, a single space for flag characters and an empty string for codes, so an

@@ -21,7 +21,7 @@ namespace O.Common.LogicServiceOP
 		{
 			// The service is addressed by this function ID, so it must match the ID registered on
 			// the server side for this report.
-			this.Info.FunctionId = 1860103;
+			this.Info.FunctionId = 1860106;
 			this.Info.Name = @"标准报表_产品业绩表现查询";
 			this.Info.SubSystem = SubSystem.证投;
 			this.Info.InputParamMode = ParamMode.单行;

@@ -1,6 +1,5 @@
 using System;
 using HSCF=HSUCF.Communication;
-using HSUCF=HSUCF.Core;
 using O.Common.Public;
 using O.Common.GlobalContext;
 using O.Common.T2;

@@ -161,7 +161,7 @@ namespace O.Common.LogicServiceOP
 		private int _error_no;					///<summary>错误号</summary>
 		private string _error_info;				///<summary>错误信息</summary>
 		private string _error_pathinfo;			///<summary>错误路径信息</summary>
-		private readonly System.Collections.Generic.List<O.Common.BizObject.cx_ocustomrptfundstock> _fundstock_list;///<summary>输出结果对象，证券持仓统计表</summary>
+		private readonly System.Collections.Generic.List<cx_ocustomrptfundstock> _fundstock_list;///<summary>输出结果对象，证券持仓统计表</summary>
 		#region 属性
 		
 		///错误号
@@ -212,7 +212,7 @@ namespace O.Common.LogicServiceOP
 		}
 		
 		///输出结果对象，证券持仓统计表
-		public System.Collections.Generic.List<O.Common.BizObject.cx_ocustomrptfundstock> FundstockList
+		public System.Collections.Generic.List<cx_ocustomrptfundstock> FundstockList
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -231,7 +231,7 @@ namespace O.Common.LogicServiceOP
 			this._error_info = unpack.GetStr("error_info");
 			this._error_pathinfo = unpack.GetStr("error_pathinfo");
 			// Appends parsed rows to FundstockList; a reused instance keeps earlier rows.
-			this.UnpackBizObjectList<O.Common.BizObject.cx_ocustomrptfundstock>(unpack.GetRaw("result_set"), this._fundstock_list);
+			this.UnpackBizObjectList<cx_ocustomrptfundstock>(unpack.GetRaw("result_set"), this._fundstock_list);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -240,7 +240,7 @@ namespace O.Common.LogicServiceOP
 			// Empty defaults keep ErrorInfo and ErrorPathinfo non-null before unpacking.
 			this._error_info = "";
 			this._error_pathinfo = "";
-			this._fundstock_list = new System.Collections.Generic.List<O.Common.BizObject.cx_ocustomrptfundstock>();
+			this._fundstock_list = new System.Collections.Generic.List<cx_ocustomrptfundstock>();
 		}
     }
     }

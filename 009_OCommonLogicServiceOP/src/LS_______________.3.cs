@@ -125,7 +125,7 @@ namespace O.Common.LogicServiceOP
 		private int _error_no;					///<summary>错误号</summary>
 		private string _error_info;				///<summary>错误信息</summary>
 		private string _error_pathinfo;			///<summary>错误路径信息</summary>
-		private readonly System.Collections.Generic.List<O.Common.BizObject.cx_ofundassetdetail> _fundasset_list;///<summary>输出结果对象，证券持仓统计表</summary>
+		private readonly System.Collections.Generic.List<cx_ofundassetdetail> _fundasset_list;///<summary>输出结果对象，证券持仓统计表</summary>
 		#region 属性
 		
 		///错误号
@@ -178,7 +178,7 @@ namespace O.Common.LogicServiceOP
 		}
 		
 		///输出结果对象，证券持仓统计表
-		public System.Collections.Generic.List<O.Common.BizObject.cx_ofundassetdetail> FundassetList
+		public System.Collections.Generic.List<cx_ofundassetdetail> FundassetList
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -197,7 +197,7 @@ namespace O.Common.LogicServiceOP
 			this._error_info = unpack.GetStr("error_info");
 			this._error_pathinfo = unpack.GetStr("error_pathinfo");
 			// Rows are appended to FundassetList, which starts empty in the constructor.
-			this.UnpackBizObjectList<O.Common.BizObject.cx_ofundassetdetail>(unpack.GetRaw("result_set"), this._fundasset_list);
+			this.UnpackBizObjectList<cx_ofundassetdetail>(unpack.GetRaw("result_set"), this._fundasset_list);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -206,7 +206,7 @@ namespace O.Common.LogicServiceOP
 			// Error strings start empty so they are not null before a response is unpacked.
 			this._error_info = "";
 			this._error_pathinfo = "";
-			this._fundasset_list = new System.Collections.Generic.List<O.Common.BizObject.cx_ofundassetdetail>();
+			this._fundasset_list = new System.Collections.Generic.List<cx_ofundassetdetail>();
 		}
     }
     }

@@ -1,5 +1,4 @@
 using HSCF=HSUCF.Communication;
-using HSUCF=HSUCF.Core;
 using O.Common.Public;
 using O.Common.GlobalContext;
 using O.Common.T2;

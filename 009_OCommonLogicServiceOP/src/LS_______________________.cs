@@ -110,7 +110,7 @@ namespace O.Common.LogicServiceOP
 	public class LSOUTPUT_个性化报表_交易日期回购货币基金持仓明细查询 : LSParamBase
 	{
 		private int _row_count;					///<summary>输出结果行数</summary>
-		private readonly System.Collections.Generic.List<O.Common.BizObject.cx_ojyrpthgfundstockdetail> _rows;///<summary>输出结果集合对象</summary>
+		private readonly System.Collections.Generic.List<cx_ojyrpthgfundstockdetail> _rows;///<summary>输出结果集合对象</summary>
 		#region 属性
 		
 		///输出结果行数
@@ -129,7 +129,7 @@ namespace O.Common.LogicServiceOP
 		}
 		
 		///输出结果集合对象
-		public System.Collections.Generic.List<O.Common.BizObject.cx_ojyrpthgfundstockdetail> Rows
+		public System.Collections.Generic.List<cx_ojyrpthgfundstockdetail> Rows
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -145,13 +145,13 @@ namespace O.Common.LogicServiceOP
 			this._row_count = unpack.GetInt("row_count");
 			// Appends into the readonly list rather than replacing it; reusing an instance
 			// accumulates rows.
-			this.UnpackBizObjectList<O.Common.BizObject.cx_ojyrpthgfundstockdetail>(unpack.GetRaw("result_set"), this._rows);
+			this.UnpackBizObjectList<cx_ojyrpthgfundstockdetail>(unpack.GetRaw("result_set"), this._rows);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public LSOUTPUT_个性化报表_交易日期回购货币基金持仓明细查询()
 		{
-			this._rows = new System.Collections.Generic.List<O.Common.BizObject.cx_ojyrpthgfundstockdetail>();
+			this._rows = new System.Collections.Generic.List<cx_ojyrpthgfundstockdetail>();
 		}
     }
     }

@@ -112,6 +112,21 @@ namespace O.Common.LogicServiceOP
         }
 
         /// <summary>
+        /// The same call, in the form that names its parameter types.
+        /// </summary>
+        protected List<TOUT> CallService<TI, TO>(TIN input, int companyId = -1)
+        {
+            return CallService(input, companyId);
+        }
+
+        /// <summary>
+        /// Called by a service's constructor once its Info is set; nothing more to set up here.
+        /// </summary>
+        protected virtual void InitService()
+        {
+        }
+
+        /// <summary>
         /// Session fields always come first; when there is no input, only the session is sent.
         /// </summary>
         protected virtual void PackInput(ServiceCaller s, TIN input)

@@ -19,7 +19,10 @@ namespace O.Common.LogicServiceOP
     public enum ParamMode
     {
         无 = 0,
+        无参数 = 无,
         单行 = 1,
-        多行 = 2
+        多行 = 2,
+        /// <summary>LogicServiceInfo's default before a service sets its modes: rows read as they come.</summary>
+        DataTable_Old = 3
     }
 }

@@ -782,6 +782,7 @@ namespace O.Common.LogicServiceOP
         }
     }
 
+#if DUPLICATE_COPY // another copy, the fuller one (with config_id), is built: LS_O.Common.LogicServiceOP.cs
     public class LSOUTPUT_自定义基准_更新 : LSParamBase
     {
         private int _error_no;
@@ -851,4 +852,5 @@ namespace O.Common.LogicServiceOP
             }
         }
     }
+#endif
 }

@@ -1,0 +1,13 @@
+using HSUCF.Communication;
+
+namespace O.Common.T2
+{
+    /// <summary>Packer helpers called in static form.</summary>
+    public static class ExtendPackMethod
+    {
+        public static void AddFieldDouble(IT2Packer packer, string name, int width, int scale)
+        {
+            packer.AddFieldDouble(name, width, scale);
+        }
+    }
+}

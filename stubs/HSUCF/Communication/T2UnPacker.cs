@@ -1,0 +1,109 @@
+// Stand-in for HSUCF's T2 unpacker: reads the layout T2Packer writes. A field the data set lacks
+// reads as the default value, as a T2 unpacker does.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+
+namespace HSUCF.Communication
+{
+    public class T2UnPacker : IT2UnPacker
+    {
+        private readonly List<T2Field> _fields = new List<T2Field>();
+        private readonly List<object[]> _rows = new List<object[]>();
+        private int _current;
+
+        public T2UnPacker(byte[] buffer)
+        {
+            if (buffer == null || buffer.Length == 0) return;
+            using (var r = new BinaryReader(new MemoryStream(buffer), Encoding.UTF8))
+            {
+                if (r.ReadInt32() != T2Packer.Magic) throw new InvalidDataException("not a T2 data set");
+                int count = r.ReadInt32();
+                for (int i = 0; i < count; i++)
+                    _fields.Add(new T2Field { Name = r.ReadString(), Type = r.ReadChar(), Width = r.ReadInt32(), Scale = r.ReadInt32() });
+                int rows = r.ReadInt32();
+                for (int j = 0; j < rows; j++)
+                {
+                    var row = new object[count];
+                    for (int i = 0; i < count; i++) row[i] = ReadValue(r, _fields[i].Type);
+                    _rows.Add(row);
+                }
+            }
+        }
+
+        public IList<T2Field> Fields { get { return _fields; } }
+        public bool IsEOF { get { return _current >= _rows.Count; } }
+        public bool IsEmpty { get { return _rows.Count == 0; } }
+        public int RowCount { get { return _rows.Count; } }
+        public void Next() { _current++; }
+
+        public bool HasField(string name) { return IndexOf(name) >= 0; }
+
+        /// <summary>The current row's value of a field, or null where there is none.</summary>
+        public object GetValue(string name)
+        {
+            int i = IndexOf(name);
+            return i < 0 || IsEOF ? null : _rows[_current][i];
+        }
+
+        public int GetInt(string name) { return GetInt(name, 0); }
+        public int GetInt(string name, int defaultValue) { var v = GetValue(name); return v == null ? defaultValue : ToInt(v); }
+        public int GetInt(int column) { return ToInt(ValueAt(column) ?? 0); }
+        public string GetStr(string name) { return GetStr(name, ""); }
+        public string GetStr(string name, string defaultValue) { var v = GetValue(name); return v == null ? defaultValue : ToStr(v); }
+        public string GetStr(int column) { return ToStr(ValueAt(column)); }
+        public double GetDouble(string name) { return GetDouble(name, 0d); }
+        public double GetDouble(string name, double defaultValue) { var v = GetValue(name); return v == null ? defaultValue : Convert.ToDouble(v is char ? (object)(int)(char)v : v); }
+        public char GetChar(string name) { return GetChar(name, '\0'); }
+        public char GetChar(string name, char defaultValue)
+        {
+            var v = GetValue(name);
+            if (v == null) return defaultValue;
+            if (v is char) return (char)v;
+            var s = ToStr(v);
+            return s.Length == 0 ? defaultValue : s[0];
+        }
+        public byte[] GetRaw(string name) { return GetValue(name) as byte[]; }
+        public byte[] GetRaw(int column) { return ValueAt(column) as byte[]; }
+
+        private object ValueAt(int column)
+        {
+            return column < 0 || column >= _fields.Count || IsEOF ? null : _rows[_current][column];
+        }
+
+        private int IndexOf(string name)
+        {
+            for (int i = 0; i < _fields.Count; i++)
+                if (string.Equals(_fields[i].Name, name, StringComparison.OrdinalIgnoreCase)) return i;
+            return -1;
+        }
+
+        private static int ToInt(object v)
+        {
+            if (v is char) return (char)v == '\0' ? 0 : (int)char.GetNumericValue((char)v);
+            if (v is string) { int i; return int.TryParse((string)v, out i) ? i : 0; }
+            return Convert.ToInt32(v);
+        }
+
+        private static string ToStr(object v)
+        {
+            if (v == null) return "";
+            if (v is char) return (char)v == '\0' ? "" : v.ToString();
+            if (v is double) return ((double)v).ToString("R");
+            return Convert.ToString(v);
+        }
+
+        private static object ReadValue(BinaryReader r, char type)
+        {
+            switch (type)
+            {
+                case 'I': return r.ReadInt32();
+                case 'F': return r.ReadDouble();
+                case 'C': return r.ReadChar();
+                case 'R': return r.ReadBytes(r.ReadInt32());
+                default: return r.ReadString();
+            }
+        }
+    }
+}
