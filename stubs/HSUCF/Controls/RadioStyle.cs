@@ -1,0 +1,11 @@
+// Stand-in for HSUCF's RadioStyle: the place of a button within a row of joined buttons.
+namespace HSUCF.Controls
+{
+    public enum RadioStyle
+    {
+        None,
+        Left,
+        Middle,
+        Right
+    }
+}
