@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace O.BizCommon.Cache
+{
+    /// <summary>The cached funds, as loaded from the server.</summary>
+    public class FundCacheTable : IFundCacheTable
+    {
+        private Dictionary<int, IFundCache> _funds = new Dictionary<int, IFundCache>();
+
+        /// <summary>Replaces the cached funds.</summary>
+        public void Load(IEnumerable<IFundCache> funds)
+        {
+            _funds = funds.ToDictionary(o => o.FundId);
+        }
+
+        public IFundCache GetPK(int fundId)
+        {
+            IFundCache fund;
+            return _funds.TryGetValue(fundId, out fund) ? fund : new FundCache();
+        }
+
+        public List<IFundCache> GetAll()
+        {
+            return _funds.Values.ToList();
+        }
+    }
+}

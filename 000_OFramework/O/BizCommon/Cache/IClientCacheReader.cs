@@ -1,0 +1,9 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>The client's caches of the server's reference data, filled at sign-in.</summary>
+    public interface IClientCacheReader
+    {
+        IFundCacheTable Fund { get; }
+        IStockCacheTable Stock { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>A fund (product) in the client cache.</summary>
+    public interface IFundCache : ICachePersistent
+    {
+        int FundId { get; }
+        string FundName { get; }
+        int CompanyId { get; }
+        /// <summary>The operator's right on the fund's data: "I" may write.</summary>
+        string DataRight { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>A security in the client cache.</summary>
+    public interface IStockCache : ICachePersistent
+    {
+        string ReportCode { get; }
+        int MarketNo { get; }
+        string StockName { get; }
+    }
+}

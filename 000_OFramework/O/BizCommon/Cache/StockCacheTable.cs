@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace O.BizCommon.Cache
+{
+    /// <summary>The cached securities, as loaded from the server.</summary>
+    public class StockCacheTable : IStockCacheTable
+    {
+        private List<IStockCache> _stocks = new List<IStockCache>();
+        private Dictionary<string, IStockCache> _byKey = new Dictionary<string, IStockCache>();
+
+        /// <summary>Replaces the cached securities.</summary>
+        public void Load(IEnumerable<IStockCache> stocks)
+        {
+            _stocks = stocks.ToList();
+            _byKey = _stocks.ToDictionary(o => Key(o.ReportCode, o.MarketNo));
+        }
+
+        public IStockCache GetPK(string reportCode, int marketNo)
+        {
+            IStockCache stock;
+            return _byKey.TryGetValue(Key(reportCode, marketNo), out stock) ? stock : new StockCache();
+        }
+
+        /// <summary>Every security is loaded at sign-in, so one the cache lacks has no more to ask.</summary>
+        public IStockCache GetPK(string reportCode, int marketNo, bool queryServer)
+        {
+            return GetPK(reportCode, marketNo);
+        }
+
+        public IStockCache Find(Predicate<IStockCache> match)
+        {
+            return _stocks.Find(match);
+        }
+
+        private static string Key(string reportCode, int marketNo)
+        {
+            return marketNo + "|" + reportCode;
+        }
+    }
+}

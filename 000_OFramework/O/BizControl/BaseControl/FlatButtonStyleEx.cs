@@ -1,0 +1,13 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The look of an OFlatButton.</summary>
+    public enum FlatButtonStyleEx
+    {
+        Default,
+        Normal,
+        /// <summary>The screen's main action (filled blue).</summary>
+        Highlight,
+        /// <summary>A dialog's confirming action (filled blue).</summary>
+        Primary
+    }
+}

@@ -1,0 +1,9 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The border of an OLabel.</summary>
+    public enum LblBorderColorEnum
+    {
+        None,
+        Normal
+    }
+}

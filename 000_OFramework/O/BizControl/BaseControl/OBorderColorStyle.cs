@@ -1,0 +1,9 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The colour of a separating line.</summary>
+    public enum OBorderColorStyle
+    {
+        None,
+        Line
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using HSUCF.Controls;
+
+namespace O.BizControl.BaseControl
+{
+    /// <summary>
+    /// A flat button. With EnabledValidate it first raises HSValidating on the controls set in its
+    /// ValidateGroup; the first refusal is shown and the click does not happen.
+    /// </summary>
+    public class OFlatButton : Button
+    {
+        private readonly Dictionary<Control, string> _validateGroups = new Dictionary<Control, string>();
+        private FlatButtonStyleEx _buttonStyleEx;
+
+        public OFlatButton()
+        {
+            FlatStyle = FlatStyle.Flat;
+            ButtonStyleEx = FlatButtonStyleEx.Default;
+        }
+
+        public FlatButtonStyleEx ButtonStyleEx
+        {
+            get { return _buttonStyleEx; }
+            set
+            {
+                _buttonStyleEx = value;
+                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary;
+                BackColor = filled ? Color.FromArgb(38, 120, 221) : Color.White;
+                ForeColor = filled ? Color.White : Color.FromArgb(51, 51, 51);
+                FlatAppearance.BorderColor = filled ? Color.FromArgb(38, 120, 221) : Color.FromArgb(204, 204, 204);
+            }
+        }
+
+        /// <summary>The button's place in a row of joined buttons.</summary>
+        public RadioStyle RadioStyle { get; set; }
+
+        public bool EnabledValidate { get; set; }
+
+        public string ValidateGroup { get; set; }
+
+        /// <summary>Puts a control in a validate group (null or empty takes it out).</summary>
+        public void SetValidateGroup(Control control, string group)
+        {
+            if (string.IsNullOrEmpty(group))
+                _validateGroups.Remove(control);
+            else
+                _validateGroups[control] = group;
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (EnabledValidate && !ValidateControls()) return;
+            base.OnClick(e);
+        }
+
+        private bool ValidateControls()
+        {
+            foreach (var pair in _validateGroups)
+            {
+                var control = pair.Key as IHSValidatingControl;
+                if (control == null || pair.Value != ValidateGroup) continue;
+                var result = control.RaiseHSValidating();
+                if (!result.Result)
+                {
+                    OMsgBoxUtility.ShowTips(FindForm(), result.ErrorMessage, true);
+                    pair.Key.Focus();
+                    return false;
+                }
+            }
+            return true;
+        }
+    }
+}

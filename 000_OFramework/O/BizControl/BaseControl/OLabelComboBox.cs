@@ -1,0 +1,113 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using HSUCF.Controls;
+
+namespace O.BizControl.BaseControl
+{
+    /// <summary>
+    /// A drop-down list with a caption: the rows of DataSource, shown by their VisibleColumnNames
+    /// (comma separated), with Value the KeyName field of the chosen row ("" for none).
+    /// </summary>
+    public class OLabelComboBox : UserControl, IHSValidatingControl
+    {
+        private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 67, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
+        private readonly ComboBox _combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
+        private object _dataSource;
+        private int _itemIndex = -1;
+
+        public OLabelComboBox()
+        {
+            Padding = new Padding(0, 2, 0, 0);
+            Controls.Add(_combo);
+            Controls.Add(_label);
+            _combo.SelectedIndexChanged += (s, e) => { if (ValueChanged != null) ValueChanged(this, e); };
+        }
+
+        public event EventHandler ValueChanged;
+        public event EventHandler<HSValidatingEventArgs> HSValidating;
+
+        public string LabelText
+        {
+            get { return _label.Text; }
+            set { _label.Text = value; }
+        }
+
+        public string VisibleColumnNames { get; set; }
+        public string KeyName { get; set; }
+
+        public object DataSource
+        {
+            get { return _dataSource; }
+            set
+            {
+                _dataSource = value;
+                LoadItems();
+            }
+        }
+
+        /// <summary>The chosen row's index; one set before the rows come is chosen when they do.</summary>
+        public int ItemIndex
+        {
+            get { return _combo.SelectedIndex; }
+            set
+            {
+                _itemIndex = value;
+                if (value < _combo.Items.Count) _combo.SelectedIndex = value;
+            }
+        }
+
+        public string Value
+        {
+            get
+            {
+                var item = _combo.SelectedItem as Item;
+                return item == null ? "" : item.Key;
+            }
+            set
+            {
+                _combo.SelectedItem = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Key == value);
+            }
+        }
+
+        public HSValidatingEventArgs RaiseHSValidating()
+        {
+            var args = new HSValidatingEventArgs();
+            if (HSValidating != null) HSValidating(this, args);
+            return args;
+        }
+
+        private void LoadItems()
+        {
+            _combo.Items.Clear();
+            if (_dataSource == null) return;
+            var rows = ListBindingHelper.GetList(_dataSource) as IList;
+            var properties = ListBindingHelper.GetListItemProperties(_dataSource);
+            var key = properties.Find(KeyName ?? "", true);
+            var shown = (VisibleColumnNames ?? "").Split(',').Select(n => properties.Find(n.Trim(), true)).Where(p => p != null).ToList();
+            if (rows == null || key == null) return;
+            foreach (var row in rows)
+            {
+                _combo.Items.Add(new Item
+                {
+                    Key = Convert.ToString(key.GetValue(row)),
+                    Text = string.Join(" ", shown.Select(p => Convert.ToString(p.GetValue(row))))
+                });
+            }
+            if (_itemIndex >= 0 && _itemIndex < _combo.Items.Count) _combo.SelectedIndex = _itemIndex;
+        }
+
+        private class Item
+        {
+            public string Key;
+            public string Text;
+
+            public override string ToString()
+            {
+                return Text;
+            }
+        }
+    }
+}

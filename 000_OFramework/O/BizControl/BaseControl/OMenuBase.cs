@@ -1,0 +1,11 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The base of a screen that the main window's menu opens in a tab.</summary>
+    public class OMenuBase : OUserControl
+    {
+        /// <summary>Reloads the screen's data; the host calls it when the user asks for a refresh.</summary>
+        public virtual void RefreshData()
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Windows.Forms;
+using O.Common.Public;
+
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The client's message boxes.</summary>
+    public static class OMsgBoxUtility
+    {
+        public static void ShowTips(IWin32Window owner, string text, bool isWarning = false)
+        {
+            MessageBox.Show(owner, text, "提示", MessageBoxButtons.OK, isWarning ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
+        }
+
+        public static bool ShowConfirmYesNo(IWin32Window owner, string text)
+        {
+            return MessageBox.Show(owner, text, "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
+        /// <summary>Shows the failure's message under its title (an OException's, else 异常).</summary>
+        public static void ShowException(IWin32Window owner, Exception ex)
+        {
+            var oex = ex as OException;
+            MessageBox.Show(owner, ex.Message, oex != null ? oex.Title : "异常", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+    }
+}

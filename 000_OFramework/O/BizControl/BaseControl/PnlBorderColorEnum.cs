@@ -1,0 +1,9 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The border of an OPanel.</summary>
+    public enum PnlBorderColorEnum
+    {
+        None,
+        Border
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using HSUCF.Controls;
+using O.BizCommon.Cache;
+using O.BizControl.BaseControl;
+using O.Common.GlobalContext;
+
+namespace O.BizControl
+{
+    /// <summary>
+    /// A security code box laid out in a row: caption, code, and the name of the security the code
+    /// names in the client cache (within MarketLimit, a comma-separated list of market numbers).
+    /// </summary>
+    public class ComboStockHorizontal : UserControl, IHSValidatingControl
+    {
+        private readonly Label _caption = new Label { Dock = DockStyle.Left, Width = 67, Text = "证券代码", TextAlign = ContentAlignment.MiddleRight };
+        private readonly TextBox _code = new TextBox { Dock = DockStyle.Fill };
+        private readonly Label _name = new Label { Dock = DockStyle.Right, Width = 100, TextAlign = ContentAlignment.MiddleLeft };
+
+        public ComboStockHorizontal()
+        {
+            Padding = new Padding(0, 2, 0, 0);
+            Controls.Add(_code);
+            Controls.Add(_name);
+            Controls.Add(_caption);
+            _code.TextChanged += (s, e) => FindStock();
+        }
+
+        public event EventHandler<HSValidatingEventArgs> HSValidating;
+
+        public string MarketLimit { get; set; }
+        public string StockTypeLimit { get; set; }
+        public string AssetTypeLimit { get; set; }
+        public string EmptyTextTip { get; set; }
+        public Color EmptyTextTipColor { get; set; }
+
+        /// <summary>The market of the security found (or as set).</summary>
+        public int MarketNo { get; set; }
+
+        public string StockCode
+        {
+            get { return _code.Text.Trim(); }
+        }
+
+        /// <summary>The security the code names, or the cache's empty record.</summary>
+        public IStockCache Stock
+        {
+            get { return GContext.Get<IClientCacheReader>().Stock.GetPK(StockCode, MarketNo); }
+        }
+
+        public IStockCache SelectedStockCache
+        {
+            get { return Stock; }
+            set
+            {
+                if (value == null || value.IsNull())
+                {
+                    ClearStockCode();
+                    return;
+                }
+                MarketNo = value.MarketNo;
+                _code.Text = value.ReportCode;
+            }
+        }
+
+        public void ClearStockCode()
+        {
+            _code.Text = "";
+            MarketNo = 0;
+        }
+
+        public HSValidatingEventArgs RaiseHSValidating()
+        {
+            var args = new HSValidatingEventArgs();
+            if (HSValidating != null) HSValidating(this, args);
+            return args;
+        }
+
+        private void FindStock()
+        {
+            var code = StockCode;
+            var markets = (MarketLimit ?? "").Split(',').Select(m => { int n; return int.TryParse(m.Trim(), out n) ? n : -1; }).Where(n => n >= 0).ToList();
+            IStockCache stock = null;
+            if (code.Length > 0)
+            {
+                var own = GContext.Get<IClientCacheReader>().Stock.GetPK(code, MarketNo);
+                stock = !own.IsNull() && (markets.Count == 0 || markets.Contains(MarketNo)) ? own
+                    : GContext.Get<IClientCacheReader>().Stock.Find(s => s.ReportCode == code && (markets.Count == 0 || markets.Contains(s.MarketNo)));
+            }
+            if (stock != null) MarketNo = stock.MarketNo;
+            _name.Text = stock == null ? "" : stock.StockName;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using O.Common.Public;
+
+namespace O.BizControl.GridControls
+{
+    /// <summary>How the grid column showing a numeric property formats it, e.g. "{0:N2}".</summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class CellNumberDisplayFormatAttribute : Attribute
+    {
+        public CellNumberDisplayFormatAttribute(NumberDisplayFormat format, string formatString)
+        {
+            Format = format;
+            FormatString = formatString;
+        }
+
+        public NumberDisplayFormat Format { get; private set; }
+        public string FormatString { get; private set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using O.Common.Skin;
+
+namespace O.BizControl.GridControls
+{
+    /// <summary>The skin colours of the grid column showing a property; Empty keeps the grid's own.</summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class ColumnColorAttribute : Attribute
+    {
+        public ColumnColorAttribute(OSkinManager.ColorSetEnum foreColor, OSkinManager.ColorSetEnum backColor,
+            OSkinManager.ColorSetEnum selectedForeColor, OSkinManager.ColorSetEnum selectedBackColor)
+        {
+            // The selected row keeps the grid's selection colours.
+            ForeColor = foreColor;
+            BackColor = backColor;
+        }
+
+        public OSkinManager.ColorSetEnum ForeColor { get; private set; }
+        public OSkinManager.ColorSetEnum BackColor { get; private set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace O.Common.Public
+{
+    /// <summary>The kind of number a grid column shows.</summary>
+    public enum NumberDisplayFormat
+    {
+        /// <summary>An amount in units of ten thousand yuan, two places.</summary>
+        Yuan_w2
+    }
+}
