@@ -177,7 +177,7 @@ namespace O.Menu.Manage.TradeCalendar
                 OMsgBoxUtility.ShowTips(FindForm(), "结束日期不能小于开始日期!");
                 return;
             }
-            using (var form = new OperateDialog(EnumOperateType.新增, new TradeInfo()))
+            using (var form = new OperateDialog(OperateType.CNS_1_新增, new TradeInfo()))
             {
                 if (form.ShowDialog(FindForm()) == DialogResult.OK)
                 {
@@ -225,7 +225,7 @@ namespace O.Menu.Manage.TradeCalendar
                 return;
             }
 
-            using (var form = new OperateDialog(EnumOperateType.修改, info))
+            using (var form = new OperateDialog(OperateType.CNS_2_修改, info))
             {
                 if (form.ShowDialog(FindForm()) == DialogResult.OK)
                 {

@@ -223,8 +223,8 @@ namespace O.Menu.Manage.TradeCalendar
 
             _view.RefreshView();
 
-            // UpdateType 1 is edit, 2 is add, and any other value is reported as delete.
-            var type = info.UpdateType == 1 ? "修改" : (info.UpdateType == 2 ? "新增" : "删除");
+            // UpdateType 1 is add, 2 is edit, and any other value is reported as delete.
+            var type = info.UpdateType == 1 ? "新增" : (info.UpdateType == 2 ? "修改" : "删除");
 
             _view.OnOperateSuccess(type);
         }
