@@ -1,5 +1,6 @@
 using O.Common.GlobalContext;
 using O.Common.LogicService;
+using LogicServiceInfo = O.Common.LogicServiceOP.LogicServiceInfo;
 using System;
 using System.Collections.Generic;
 

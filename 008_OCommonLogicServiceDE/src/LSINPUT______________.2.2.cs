@@ -9,8 +9,8 @@ namespace O.Common.LogicServiceDE
 	/// </summary>
 	public class LSINPUT_期货指令_期货指令批量撤销: LSParamBase 
 	{
-		readonly List<zl_oinscancelbatch> _inscancelbatch_list;
-		public List<zl_oinscancelbatch> InscancelbatchList => _inscancelbatch_list;
+		readonly List<O.Common.LogicServiceOP.zl_oinscancelbatch> _inscancelbatch_list;
+		public List<O.Common.LogicServiceOP.zl_oinscancelbatch> InscancelbatchList => _inscancelbatch_list;
 
 		public override void PackRowHeader(IT2Packer pack)
 		{
@@ -24,7 +24,7 @@ namespace O.Common.LogicServiceDE
 		
 		public LSINPUT_期货指令_期货指令批量撤销()
 		{
-			_inscancelbatch_list = new List<zl_oinscancelbatch>();
+			_inscancelbatch_list = new List<O.Common.LogicServiceOP.zl_oinscancelbatch>();
 		}
 	} // end of class
 } // end of namespace

@@ -28,7 +28,7 @@ namespace O.Common.LogicServiceDE
 public LSOUTPUT_期权交易_股票期权委托 Call(LSINPUT_期权交易_股票期权委托 input, int companyId = -1)
         {
             // Only the first reply row is returned. An empty array throws here.
-            LSOUTPUT_期权交易_股票期权委托[] output = CallService(input, companyId);
+            LSOUTPUT_期权交易_股票期权委托[] output = CallService(input, companyId).ToArray();
             return output[0];
         }
     };

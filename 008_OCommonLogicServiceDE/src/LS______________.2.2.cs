@@ -29,7 +29,7 @@ public LSOUTPUT_期权交易_股指期权撤补委托 Call(LSINPUT_期权交易_
         {
             // Only the first reply row is taken. A reply with no rows throws
             // IndexOutOfRangeException.
-            LSOUTPUT_期权交易_股指期权撤补委托[] output = CallService(input, companyId);
+            LSOUTPUT_期权交易_股指期权撤补委托[] output = CallService(input, companyId).ToArray();
             return output[0];
         }
     };

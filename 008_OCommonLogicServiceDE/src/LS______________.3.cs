@@ -31,7 +31,7 @@ public LSOUTPUT_期权交易_股指期权拆单委托 Call(LSINPUT_期权交易_
         {
             // Only the first reply row is returned. An empty reply array throws
             // IndexOutOfRangeException here, and any extra rows are dropped.
-            LSOUTPUT_期权交易_股指期权拆单委托[] output = CallService(input, companyId);
+            LSOUTPUT_期权交易_股指期权拆单委托[] output = CallService(input, companyId).ToArray();
             return output[0];
         }
     };

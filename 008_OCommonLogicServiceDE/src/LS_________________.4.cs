@@ -28,7 +28,7 @@ namespace O.Common.LogicServiceDE
 public LSOUTPUT_期权交易_股指期权按委托序号撤单 Call(LSINPUT_期权交易_股指期权按委托序号撤单 input, int companyId = -1)
         {
             // Only the first reply row is used. An empty reply array throws here.
-            LSOUTPUT_期权交易_股指期权按委托序号撤单[] output = CallService(input, companyId);
+            LSOUTPUT_期权交易_股指期权按委托序号撤单[] output = CallService(input, companyId).ToArray();
             return output[0];
         }
     };

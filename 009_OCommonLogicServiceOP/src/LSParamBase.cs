@@ -97,6 +97,87 @@ namespace O.Common.LogicServiceOP
         }
 
         /// <summary>
+        /// 调用跟踪状态：本行所属逻辑服务序号、是否已调用、调用结果是否成功
+        /// </summary>
+        protected int curLSID;
+        protected bool hasCall;
+        protected bool isCallResultOK;
+
+        /// <summary>
+        /// 功能号及其版本（按功能号直接调用的参数行设置）
+        /// </summary>
+        public int FunctionNo { get; set; }
+        public int FunctionVersion { get; set; }
+
+        /// <summary>
+        /// 参数行的初始化钩子：构造函数在设置字段默认值前调用，基类无需再做的事
+        /// </summary>
+        protected virtual void Init() { }
+        protected virtual void InitParam() { }
+        protected virtual void InitParamValue() { }
+        protected virtual void InitFields() { }
+        protected virtual void InitDefaultValue() { }
+        public virtual void LSInit() { }
+
+        /// <summary>
+        /// 将结果集读为参数对象列表
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UnpackBizObjectList<T>(IT2ResultSet resultSet, List<T> list) where T : LSParamBase, new()
+        {
+            list.Clear();
+            while (resultSet != null && !resultSet.IsEOF)
+            {
+                var param = new T();
+                param.UnpackRow((IT2UnPacker)resultSet);
+                list.Add(param);
+                resultSet.Next();
+            }
+        }
+
+        /// <summary>
+        /// 将Buffer的首行读入参数对象
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UnpackBizObject<T>(byte[] buffer, T bizObject) where T : LSParamBase
+        {
+            IT2UnPacker unPack = UcfContext.T2.GetT2UnPacker(buffer);
+            try
+            {
+                if (!unPack.IsEOF) bizObject.UnpackRow(unPack);
+            }
+            finally
+            {
+                UcfContext.T2.ReleaseT2UnPacker(unPack);
+            }
+        }
+
+        /// <summary>
+        /// 将结果集的首行读入参数对象
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UnpackBizObject<T>(IT2ResultSet resultSet, T bizObject) where T : LSParamBase
+        {
+            if (resultSet != null && !resultSet.IsEOF) bizObject.UnpackRow((IT2UnPacker)resultSet);
+        }
+
+        /// <summary>
+        /// 隐藏字符串：交由保护运行库的查找，得到占位文本
+        /// </summary>
+        protected string Decode(string value)
+        {
+            return StringProtection.Placeholder.Of(value);
+        }
+
+        /// <summary>
+        /// 按字段编号检查字符串类型字段
+        /// </summary>
+        protected void CheckString(ref string value, int fieldNo, int maxLength)
+        {
+            CheckString(ref value, "#" + fieldNo, maxLength);
+        }
+
+        /// <summary>
         /// 检查字符串类型字段维护
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

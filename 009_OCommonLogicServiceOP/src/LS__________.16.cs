@@ -31,7 +31,7 @@ namespace O.Common.LogicServiceOP
         {
             // A companyId of -1 is the default passed on to CallService when the caller gives
             // none.
-            LSOUTPUT_离线导入_成交确认[] output = CallService(input, companyId);
+            LSOUTPUT_离线导入_成交确认[] output = CallService(input, companyId).ToArray();
             // Only the first output row is returned; an empty array from CallService would throw
             // IndexOutOfRangeException here.
             return output[0];

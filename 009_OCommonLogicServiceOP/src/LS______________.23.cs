@@ -27,7 +27,7 @@ namespace O.Common.LogicServiceOP
         public LSOUTPUT_离线导入_持仓导入数据查询 Call(LSINPUT_离线导入_持仓导入数据查询 input,int companyId = -1)
         {
             // Returns only the first output row; an empty result array would throw at the index.
-            LSOUTPUT_离线导入_持仓导入数据查询[] output = CallService(input, companyId);
+            LSOUTPUT_离线导入_持仓导入数据查询[] output = CallService(input, companyId).ToArray();
             return output[0];
         }
     }

@@ -26,7 +26,7 @@ namespace O.Common.LogicServiceOP
         {
             // The CompanyId field in the input is packed separately from the companyId argument
             // passed here, which defaults to -1.
-            LSOUTPUT_离线导入_持仓手工导入数据删除[] output = CallService(input, companyId);
+            LSOUTPUT_离线导入_持仓手工导入数据删除[] output = CallService(input, companyId).ToArray();
             // Only the first output row is used; an empty array throws here.
             return output[0];
         }

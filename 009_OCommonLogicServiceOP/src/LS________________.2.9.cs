@@ -24,7 +24,7 @@ namespace O.Common.LogicServiceOP
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public LSOUTPUT_离线导入_持仓手工导入数据查询 Call(LSINPUT_离线导入_持仓手工导入数据查询 input,int companyId = -1)
         {
-            LSOUTPUT_离线导入_持仓手工导入数据查询[] output = CallService(input, companyId);
+            LSOUTPUT_离线导入_持仓手工导入数据查询[] output = CallService(input, companyId).ToArray();
             // Returns only the first output row; an empty result array would throw at the index.
             return output[0];
         }

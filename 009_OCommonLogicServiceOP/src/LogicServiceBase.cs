@@ -120,6 +120,14 @@ namespace O.Common.LogicServiceOP
         }
 
         /// <summary>
+        /// 隐藏字符串：交由保护运行库的查找，得到占位文本
+        /// </summary>
+        protected string Decode(string value)
+        {
+            return StringProtection.Placeholder.Of(value);
+        }
+
+        /// <summary>
         /// Called by a service's constructor once its Info is set; nothing more to set up here.
         /// </summary>
         protected virtual void InitService()

@@ -32,9 +32,9 @@ namespace O.Common.LogicService
             return new ParamMode(value);
         }
 
-        public static implicit operator O.Common.LogicServiceOP.ParamMode(ParamMode value)
+        public static implicit operator global::O.Common.LogicServiceOP.ParamMode(ParamMode value)
         {
-            return (O.Common.LogicServiceOP.ParamMode)value._value;
+            return (global::O.Common.LogicServiceOP.ParamMode)value._value;
         }
     }
 }

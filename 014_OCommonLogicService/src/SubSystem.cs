@@ -14,7 +14,7 @@ namespace O.Common.LogicService
             _value = value;
         }
 
-        private static readonly SubSystem 衍生品业务 = new SubSystem((int)O.Common.LogicServiceOP.SubSystem.衍生品业务);
+        private static readonly SubSystem 衍生品业务 = new SubSystem((int)global::O.Common.LogicServiceOP.SubSystem.衍生品业务);
 
         public static readonly SubSystem Atomic = 衍生品业务, BasicDataIntegratedApp = 衍生品业务, CENTER_SE = 衍生品业务,
             Core = 衍生品业务, Entrust = 衍生品业务, Futures = 衍生品业务, HSUCCO = 衍生品业务, IndexArb = 衍生品业务,
@@ -29,9 +29,9 @@ namespace O.Common.LogicService
             return new SubSystem(value);
         }
 
-        public static implicit operator O.Common.LogicServiceOP.SubSystem(SubSystem value)
+        public static implicit operator global::O.Common.LogicServiceOP.SubSystem(SubSystem value)
         {
-            return (O.Common.LogicServiceOP.SubSystem)value._value;
+            return (global::O.Common.LogicServiceOP.SubSystem)value._value;
         }
     }
 }

@@ -54,21 +54,30 @@ namespace HSUCF.Communication
             }
         }
 
-        public void AddFieldInt(string name) { AddField(name, 'I', 10, 0); }
-        public void AddFieldStr(string name, int width) { AddField(name, 'S', width, 0); }
-        public void AddFieldChar(string name) { AddField(name, 'C', 1, 0); }
-        public void AddFieldDouble(string name, int width, int scale) { AddField(name, 'F', width, scale); }
-        public void AddFieldRaw(string name, int size) { AddField(name, 'R', size, 0); }
+        public IT2Packer AddFieldInt(string name) { return AddField(name, 'I', 10, 0); }
+        public IT2Packer AddFieldStr(string name, int width) { return AddField(name, 'S', width, 0); }
+        public IT2Packer AddFieldChar(string name) { return AddField(name, 'C', 1, 0); }
+        public IT2Packer AddFieldDouble(string name, int width, int scale) { return AddField(name, 'F', width, scale); }
+        public IT2Packer AddFieldRaw(string name, int size) { return AddField(name, 'R', size, 0); }
+        public IT2Packer AddFieldInt(int fieldNo) { return AddFieldInt(NameOf(fieldNo)); }
+        public IT2Packer AddFieldStr(int fieldNo, int width) { return AddFieldStr(NameOf(fieldNo), width); }
+        public IT2Packer AddFieldChar(int fieldNo) { return AddFieldChar(NameOf(fieldNo)); }
+        public IT2Packer AddFieldDouble(int fieldNo, int width, int scale) { return AddFieldDouble(NameOf(fieldNo), width, scale); }
+        public IT2Packer AddFieldRaw(int fieldNo, int size) { return AddFieldRaw(NameOf(fieldNo), size); }
 
-        public void AddValue(int value) { _values.Add(value); }
-        public void AddValue(double value) { _values.Add(value); }
-        public void AddValue(string value) { _values.Add(value); }
-        public void AddValue(char value) { _values.Add(value); }
-        public void AddValue(byte[] value) { _values.Add(value); }
+        /// <summary>The name of a field given by number.</summary>
+        public static string NameOf(int fieldNo) { return "#" + fieldNo; }
 
-        private void AddField(string name, char type, int width, int scale)
+        public IT2Packer AddValue(int value) { _values.Add(value); return this; }
+        public IT2Packer AddValue(double value) { _values.Add(value); return this; }
+        public IT2Packer AddValue(string value) { _values.Add(value); return this; }
+        public IT2Packer AddValue(char value) { _values.Add(value); return this; }
+        public IT2Packer AddValue(byte[] value) { _values.Add(value); return this; }
+
+        private IT2Packer AddField(string name, char type, int width, int scale)
         {
             _fields.Add(new T2Field { Name = name, Type = type, Width = width, Scale = scale });
+            return this;
         }
 
         private static void WriteValue(BinaryWriter w, char type, object v)

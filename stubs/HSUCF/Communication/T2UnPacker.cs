@@ -15,6 +15,7 @@ namespace HSUCF.Communication
 
         public T2UnPacker(byte[] buffer)
         {
+            Buffer = buffer;
             if (buffer == null || buffer.Length == 0) return;
             using (var r = new BinaryReader(new MemoryStream(buffer), Encoding.UTF8))
             {
@@ -49,10 +50,16 @@ namespace HSUCF.Communication
 
         public int GetInt(string name) { return GetInt(name, 0); }
         public int GetInt(string name, int defaultValue) { var v = GetValue(name); return v == null ? defaultValue : ToInt(v); }
-        public int GetInt(int column) { return ToInt(ValueAt(column) ?? 0); }
+        public int GetInt(int fieldNo) { return GetInt(T2Packer.NameOf(fieldNo)); }
         public string GetStr(string name) { return GetStr(name, ""); }
         public string GetStr(string name, string defaultValue) { var v = GetValue(name); return v == null ? defaultValue : ToStr(v); }
-        public string GetStr(int column) { return ToStr(ValueAt(column)); }
+        public string GetStr(int fieldNo) { return GetStr(T2Packer.NameOf(fieldNo)); }
+        public double GetDouble(int fieldNo) { return GetDouble(T2Packer.NameOf(fieldNo)); }
+        public char GetChar(int fieldNo) { return GetChar(T2Packer.NameOf(fieldNo)); }
+        public int GetInt(int fieldNo, int defaultValue) { return GetInt(T2Packer.NameOf(fieldNo), defaultValue); }
+        public string GetStr(int fieldNo, string defaultValue) { return GetStr(T2Packer.NameOf(fieldNo), defaultValue); }
+        public double GetDouble(int fieldNo, double defaultValue) { return GetDouble(T2Packer.NameOf(fieldNo), defaultValue); }
+        public char GetChar(int fieldNo, char defaultValue) { return GetChar(T2Packer.NameOf(fieldNo), defaultValue); }
         public double GetDouble(string name) { return GetDouble(name, 0d); }
         public double GetDouble(string name, double defaultValue) { var v = GetValue(name); return v == null ? defaultValue : Convert.ToDouble(v is char ? (object)(int)(char)v : v); }
         public char GetChar(string name) { return GetChar(name, '\0'); }
@@ -64,12 +71,15 @@ namespace HSUCF.Communication
             var s = ToStr(v);
             return s.Length == 0 ? defaultValue : s[0];
         }
-        public byte[] GetRaw(string name) { return GetValue(name) as byte[]; }
-        public byte[] GetRaw(int column) { return ValueAt(column) as byte[]; }
+        public T2UnPacker GetRaw(string name) { var raw = GetValue(name) as byte[]; return raw == null ? null : new T2UnPacker(raw); }
+        public T2UnPacker GetRaw(int fieldNo) { return GetRaw(T2Packer.NameOf(fieldNo)); }
 
-        private object ValueAt(int column)
+        /// <summary>The bytes this data set was read from.</summary>
+        public byte[] Buffer { get; private set; }
+
+        public static explicit operator byte[](T2UnPacker unpacker)
         {
-            return column < 0 || column >= _fields.Count || IsEOF ? null : _rows[_current][column];
+            return unpacker == null ? null : unpacker.Buffer;
         }
 
         private int IndexOf(string name)

@@ -9,5 +9,10 @@ namespace O.Common.T2
         {
             packer.AddFieldDouble(name, width, scale);
         }
+
+        public static void AddFieldDouble(IT2Packer packer, int fieldNo, int width, int scale)
+        {
+            packer.AddFieldDouble(fieldNo, width, scale);
+        }
     }
 }

@@ -1,0 +1,10 @@
+namespace O.Common.BaseType
+{
+    /// <summary>
+    /// T2 field names under the constant names that the logic services pack and read them by.
+    /// </summary>
+    public static class FIX_64_字段类型
+    {
+        public const string F_SCHEME_CODE = "scheme_code";
+    }
+}
