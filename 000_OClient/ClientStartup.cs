@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Specialized;
+using System.Globalization;
+using HSUCF.Core;
+using O.Common.GlobalContext;
+using O.Common.LogicServiceDE;
+using O.Common.LogicServiceOP;
+
+namespace O.Client
+{
+    /// <summary>
+    /// The host's part at start: the session (sign-in stand-in), the context services that
+    /// GContext hands out, and the connection to the trading server.
+    /// </summary>
+    public static class ClientStartup
+    {
+        public const string InProcessServer = "inproc://";
+
+        public static void Initialize(NameValueCollection settings, string workingPath)
+        {
+            var session = new AppSession
+            {
+                OperatorInfo = new OperatorInfo
+                {
+                    CompanyId = int.Parse(settings["CompanyId"]),
+                    OperatorNo = int.Parse(settings["OperatorNo"]),
+                    OperatorName = settings["OperatorName"],
+                    CombiEnable = bool.Parse(settings["CombiEnable"] ?? "false"),
+                },
+                BizDate = NewBizDate(settings["BusinessDate"]),
+                ServerAddress = settings["ServerAddress"],
+            };
+            GContext.Register<IAppSession>(session);
+            GContext.Register<IAppPath>(new AppPath(workingPath));
+            GContext.Register<ILogManager>(new LogManager(workingPath));
+            GContext.Register<IThreadManager>(new ThreadManager());
+            Connect(session.ServerAddress);
+            GContext.Register(new LSControllerOP());
+            GContext.Register(new LSControllerDE());
+        }
+
+        private static BizDateInfo NewBizDate(string setting)
+        {
+            int date = string.IsNullOrEmpty(setting)
+                ? int.Parse(DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture))
+                : int.Parse(setting);
+            return new BizDateInfo { BusinessDate = date, ShBizDate = date, SqBizDate = date, MaxBizDate = date };
+        }
+
+        private static void Connect(string serverAddress)
+        {
+            if (serverAddress == null || !serverAddress.StartsWith(InProcessServer, StringComparison.OrdinalIgnoreCase))
+                throw new NotSupportedException("服务器地址不可用: " + serverAddress);
+            UcfContext.T2.Server = T2Server.TradingServer.LoadDefault();
+        }
+    }
+}

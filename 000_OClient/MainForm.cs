@@ -1,0 +1,74 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using O.Common.GlobalContext;
+
+namespace O.Client
+{
+    /// <summary>
+    /// The main window: a menu of the parts' screens, each opened in a tab, and the session in the
+    /// status bar.
+    /// </summary>
+    public class MainForm : Form
+    {
+        private readonly MenuStrip _menu = new MenuStrip();
+        private readonly TabControl _tabs = new TabControl { Dock = DockStyle.Fill };
+
+        public MainForm()
+        {
+            var session = GContext.Get<IAppSession>();
+            Text = "O 交易客户端";
+            Size = new Size(1280, 800);
+            var status = new StatusStrip();
+            status.Items.Add(string.Format("操作员: {0} {1}    公司: {2}    业务日期: {3}", session.OperatorNo,
+                session.OperatorInfo.OperatorName, session.CompanyId, session.BizDate.BusinessDate));
+            Controls.Add(_tabs);
+            Controls.Add(status);
+            Controls.Add(_menu);
+            MainMenuStrip = _menu;
+            Screens.AddTo(this);
+        }
+
+        /// <summary>Adds a menu entry (menu, then item) that opens a screen in a tab.</summary>
+        public void AddScreen(string menu, string item, Func<Control> create)
+        {
+            var top = FindOrAdd(menu);
+            top.DropDownItems.Add(item, null, (s, e) => Open(item, create));
+        }
+
+        /// <summary>Opens a screen in a tab, or shows its tab where it is open already.</summary>
+        public Control Open(string title, Func<Control> create)
+        {
+            foreach (TabPage page in _tabs.TabPages)
+            {
+                if (page.Text == title)
+                {
+                    _tabs.SelectedTab = page;
+                    return page.Controls[0];
+                }
+            }
+            var screen = create();
+            var form = screen as Form;
+            if (form != null)
+            {
+                form.ShowDialog(this);
+                return form;
+            }
+            var tab = new TabPage(title);
+            screen.Dock = DockStyle.Fill;
+            tab.Controls.Add(screen);
+            _tabs.TabPages.Add(tab);
+            _tabs.SelectedTab = tab;
+            return screen;
+        }
+
+        private ToolStripMenuItem FindOrAdd(string menu)
+        {
+            foreach (ToolStripMenuItem item in _menu.Items)
+                if (item.Text == menu) return item;
+            var added = new ToolStripMenuItem(menu);
+            _menu.Items.Add(added);
+            return added;
+        }
+    }
+}
