@@ -1,0 +1,12 @@
+// Stand-in for the trading server: the one place where each business area's handlers are
+// registered. A new area adds its Services/<Area>Services.cs and one line here.
+namespace T2Server.Services
+{
+    public static class ServiceRegistry
+    {
+        public static void RegisterAll(TradingServer server)
+        {
+            TradeCalendarServices.Register(server);
+        }
+    }
+}
