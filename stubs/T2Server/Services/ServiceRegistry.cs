@@ -6,6 +6,7 @@ namespace T2Server.Services
     {
         public static void RegisterAll(TradingServer server)
         {
+            CacheServices.Register(server);
             TradeCalendarServices.Register(server);
         }
     }
