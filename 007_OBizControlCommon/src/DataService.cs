@@ -185,14 +185,14 @@ namespace O.BizControl.Common
         /// 业绩报酬计提查询
         /// </summary>
         /// <returns></returns>
-        public LSOUTPUT_产品管理_业绩报酬计提查询 FundShareQuery()
+        public LSOUTPUT_产品附加信息_业绩报酬计提查询 FundShareQuery()
         {
             try
             {
                 // A null result is turned into a "no results" exception; this also covers a call
                 // that returns nothing.
-                LSOUTPUT_产品管理_业绩报酬计提查询 output =
-                    AMF.GlobalContext.GContext.Get<LSControllerOP>().LS_产品管理_业绩报酬计提查询.Call();
+                LSOUTPUT_产品附加信息_业绩报酬计提查询 output =
+                    AMF.GlobalContext.GContext.Get<LSControllerOP>().LS_产品附加信息_业绩报酬计提查询.Call();
                 if (output == null)
                 {
                     // This exception is thrown inside the try, so the catch below wraps it a

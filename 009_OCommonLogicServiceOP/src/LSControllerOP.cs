@@ -345,6 +345,11 @@ namespace O.Common.LogicServiceOP
         public readonly LS_证券投资管理_资金成本计算明细查询 LS_证券投资管理_资金成本计算明细查询;
         public readonly LS_证券投资管理_资金成本明细查询 LS_证券投资管理_资金成本明细查询;
         public readonly LS_证投交易公共_公司期货股东信息查询 LS_证投交易公共_公司期货股东信息查询;
+        public readonly LS_证投用户公共_产品详细信息查询 LS_证投用户公共_产品详细信息查询;
+        public readonly LS_证投用户公共_单元详细信息查询 LS_证投用户公共_单元详细信息查询;
+        public readonly LS_证投用户公共_投资组操作 LS_证投用户公共_投资组操作;
+        public readonly LS_证投用户公共_投资组查询 LS_证投用户公共_投资组查询;
+        public readonly LS_证投系统公共_序列号批量获取 LS_证投系统公共_序列号批量获取;
         public readonly LS_指令交易_资金账号查询 LS_指令交易_资金账号查询;
         public readonly LS_自定义基准_查询 LS_自定义基准_查询;
         public readonly LS_自定义基准_更新 LS_自定义基准_更新;
@@ -727,6 +732,11 @@ namespace O.Common.LogicServiceOP
             LS_证券投资管理_资金成本计算明细查询 = new LS_证券投资管理_资金成本计算明细查询();
             LS_证券投资管理_资金成本明细查询 = new LS_证券投资管理_资金成本明细查询();
             LS_证投交易公共_公司期货股东信息查询 = new LS_证投交易公共_公司期货股东信息查询();
+            LS_证投用户公共_产品详细信息查询 = new LS_证投用户公共_产品详细信息查询();
+            LS_证投用户公共_单元详细信息查询 = new LS_证投用户公共_单元详细信息查询();
+            LS_证投用户公共_投资组操作 = new LS_证投用户公共_投资组操作();
+            LS_证投用户公共_投资组查询 = new LS_证投用户公共_投资组查询();
+            LS_证投系统公共_序列号批量获取 = new LS_证投系统公共_序列号批量获取();
             LS_指令交易_资金账号查询 = new LS_指令交易_资金账号查询();
             LS_自定义基准_查询 = new LS_自定义基准_查询();
             LS_自定义基准_更新 = new LS_自定义基准_更新();
@@ -1104,6 +1114,11 @@ namespace O.Common.LogicServiceOP
             LogicServiceInfoList.Add(LS_证券投资管理_资金成本计算明细查询.Info);
             LogicServiceInfoList.Add(LS_证券投资管理_资金成本明细查询.Info);
             LogicServiceInfoList.Add(LS_证投交易公共_公司期货股东信息查询.Info);
+            LogicServiceInfoList.Add(LS_证投用户公共_产品详细信息查询.Info);
+            LogicServiceInfoList.Add(LS_证投用户公共_单元详细信息查询.Info);
+            LogicServiceInfoList.Add(LS_证投用户公共_投资组操作.Info);
+            LogicServiceInfoList.Add(LS_证投用户公共_投资组查询.Info);
+            LogicServiceInfoList.Add(LS_证投系统公共_序列号批量获取.Info);
             LogicServiceInfoList.Add(LS_指令交易_资金账号查询.Info);
             LogicServiceInfoList.Add(LS_自定义基准_查询.Info);
             LogicServiceInfoList.Add(LS_自定义基准_更新.Info);

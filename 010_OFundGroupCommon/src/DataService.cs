@@ -206,12 +206,12 @@ namespace O.FundGroupCommon
         /// 获取产品份额
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public LSOUTPUT_产品管理_业绩报酬计提查询 FundShareQuery()
+        public LSOUTPUT_产品附加信息_业绩报酬计提查询 FundShareQuery()
         {
             try
             {
                 // This query takes no input, and the result is never null on return.
-                LSOUTPUT_产品管理_业绩报酬计提查询 output = GContext.Get<LSControllerOP>().LS_产品管理_业绩报酬计提查询.Call();
+                LSOUTPUT_产品附加信息_业绩报酬计提查询 output = GContext.Get<LSControllerOP>().LS_产品附加信息_业绩报酬计提查询.Call();
                 if (output == null)
                 {
                     // This throw is caught by the handler below and wrapped a second time.

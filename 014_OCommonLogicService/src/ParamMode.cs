@@ -3,7 +3,8 @@ namespace O.Common.LogicService
     /// <summary>
     /// The parameter-mode names that 008's services give, each read as 009's ParamMode (无, 单行
     /// or 多行) by the form of the Call that uses it: a Call that takes element [0] reads one row,
-    /// one that returns the list reads many, and one without input or output has none.
+    /// one that returns the list reads many, and one without input or output has none. LSController's
+    /// services name 009's three modes themselves (无, 单行, 多行).
     /// </summary>
     public struct ParamMode
     {
@@ -14,7 +15,7 @@ namespace O.Common.LogicService
             _value = value;
         }
 
-        private static readonly ParamMode 无 = new ParamMode(0), 单行 = new ParamMode(1), 多行 = new ParamMode(2);
+        public static readonly ParamMode 无 = new ParamMode(0), 单行 = new ParamMode(1), 多行 = new ParamMode(2);
 
         public static readonly ParamMode None = 无, 输入容器 = 无;
 

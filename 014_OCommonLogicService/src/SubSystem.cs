@@ -3,7 +3,8 @@ namespace O.Common.LogicService
     /// <summary>
     /// The subsystem names that 008's services give. Every one of them is the derivatives
     /// subsystem, 3319 (衍生品业务 in 009's SubSystem), the number that 008's own casts name; each
-    /// converts to 009's SubSystem, which LogicServiceInfo holds.
+    /// converts to 009's SubSystem, which LogicServiceInfo holds. LSController's services are 证投's,
+    /// as most of 009's are.
     /// </summary>
     public struct SubSystem
     {
@@ -15,6 +16,8 @@ namespace O.Common.LogicService
         }
 
         private static readonly SubSystem 衍生品业务 = new SubSystem((int)global::O.Common.LogicServiceOP.SubSystem.衍生品业务);
+
+        public static readonly SubSystem 证投 = new SubSystem((int)global::O.Common.LogicServiceOP.SubSystem.证投);
 
         public static readonly SubSystem Atomic = 衍生品业务, BasicDataIntegratedApp = 衍生品业务, CENTER_SE = 衍生品业务,
             Core = 衍生品业务, Entrust = 衍生品业务, Futures = 衍生品业务, HSUCCO = 衍生品业务, IndexArb = 衍生品业务,
