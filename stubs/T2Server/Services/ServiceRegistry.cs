@@ -7,6 +7,13 @@ namespace T2Server.Services
         public static void RegisterAll(TradingServer server)
         {
             TradeCalendarServices.Register(server);
+            TradeDayServices.Register(server);
+            BondServices.Register(server);
+            BasicInfoServices.Register(server);
+            OperatorServices.Register(server);
+            ProductServices.Register(server);
+            RiskMonitorServices.Register(server);
+            FundGroupServices.Register(server);
         }
     }
 }
