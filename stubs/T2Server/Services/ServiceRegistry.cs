@@ -8,6 +8,13 @@ namespace T2Server.Services
         {
             CacheServices.Register(server);
             TradeCalendarServices.Register(server);
+            TradeDayServices.Register(server);
+            BondServices.Register(server);
+            BasicInfoServices.Register(server);
+            OperatorServices.Register(server);
+            ProductServices.Register(server);
+            RiskMonitorServices.Register(server);
+            FundGroupServices.Register(server);
         }
     }
 }
