@@ -37,6 +37,7 @@ namespace O.Client
             Connect(session.ServerAddress);
             GContext.Register(new LSControllerOP());
             GContext.Register(new LSControllerDE());
+            GContext.Register(new O.Common.LogicServiceEQ.LSControllerEQ());
         }
 
         private static BizDateInfo NewBizDate(string setting)
