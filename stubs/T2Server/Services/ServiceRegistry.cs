@@ -7,6 +7,10 @@ namespace T2Server.Services
         public static void RegisterAll(TradingServer server)
         {
             TradeCalendarServices.Register(server);
+            AdviceServices.Register(server);
+            EquityInstructionServices.Register(server);
+            EquityTradeServices.Register(server);
+            FixedIncomeServices.Register(server);
         }
     }
 }

@@ -1,0 +1,354 @@
+// Stand-in for the trading server: the fixed-income and agreement-repo services of LSControllerEQ
+// (固定收益_固收交易成交确认 1991012 and its rollback 1991013, 固定收益_债转股委托确认 1991014 and its
+// rollback 1991015, 质押式协议回购_协议回购成交确认 1991016 and its rollback 1991017), over the
+// store's tables instruction_stocks, positions, entrusts (business_class "fixed" or "zzg"),
+// realdeals (business_class "fixed" or "repo") and realdeal_pledged_bonds.
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace T2Server.Services
+{
+    public static class FixedIncomeServices
+    {
+        public const string ClassFixed = "fixed";
+        public const string ClassZzg = "zzg";
+        public const string ClassRepo = "repo";
+
+        public const int ErrorNoNoSuchInstruction = 1;
+        public const int ErrorNoNoSuchDeal = 1;
+        /// <summary>Entrust error of a sale beyond the holding, which the screen lets the trader force.</summary>
+        public const int ErrorNoNotAvailable = 799999;
+
+        /// <summary>The sale directions (卖出 2, 债券卖出 4, 现券卖出 104): they take from the holding.</summary>
+        private static readonly int[] SellDirections = { 2, 4, 104 };
+
+        public static void Register(TradingServer server)
+        {
+            server.Register(1991012, ConfirmDeal);
+            server.Register(1991013, RollbackDeal);
+            server.Register(1991014, ConvertEntrust);
+            server.Register(1991015, RollbackConvert);
+            server.Register(1991016, ConfirmRepo);
+            server.Register(1991017, RollbackRepo);
+        }
+
+        /// <summary>
+        /// 固定收益_固收交易成交确认: each deal of the list is stored as a dealt order and a deal
+        /// (REALDEAL_SERIAL_NO answers the first), moving the holding and the instruction stock's
+        /// entrusted, dealt amount and balance. With JUDGE_AVAILABLE '1' a sale beyond the holding
+        /// is refused in its entrust row (799999) and stores nothing. An unknown instruction stock
+        /// is the reply's error.
+        /// </summary>
+        private static IList<T2Row> ConfirmDeal(T2Request request)
+        {
+            bool judgeAvailable = request.Row.GetChar("JUDGE_AVAILABLE") == '1';
+            var entrusts = request.Table("entrusts");
+            var realdeals = request.Table("realdeals");
+            int batch = EquityStore.NextId(entrusts, "batch_serial_no");
+            var details = new List<T2Row>();
+            int realdealSerialNo = 0;
+            int order = 0;
+            foreach (var item in request.Row.GetRows("JY_OEXCHANGEBIZ_FIXED_INCOME_CONFIRM"))
+            {
+                order++;
+                DataRow stock;
+                if (!FindInstructionStock(request, item, out stock))
+                    return ErrorReply(request, ErrorNoNoSuchInstruction, "指令证券不存在：" + item.GetInt("ins_id") + "/" + item.GetInt("ins_stock_id"));
+
+                double amount = item.GetDouble("entrust_amount");
+                bool sell = SellDirections.Contains(item.GetInt("entrust_direction"));
+                var position = Position(request, item, false);
+                double held = position == null ? 0d : position.Field<double>("current_amount");
+                if (judgeAvailable && sell && amount > held)
+                {
+                    details.Add(EntrustDetail(0, batch, amount, order, ErrorNoNotAvailable, "可用数量不足，持仓：" + held));
+                    continue;
+                }
+
+                var entrust = EquityStore.AddEntrust(request, ClassFixed, batch, item, EquityStore.StatusDealt);
+                var deal = AddRealdeal(request, ClassFixed, item);
+                deal["entrust_serial_no"] = entrust.Field<int>("entrust_serial_no");
+                deal["deal_price"] = item.GetDouble("entrust_price");
+                deal["deal_amount"] = amount;
+                deal["deal_balance"] = item.GetDouble("entrust_balance");
+                if (realdealSerialNo == 0) realdealSerialNo = deal.Field<int>("realdeal_serial_no");
+
+                EquityStore.Add(Position(request, item, true), "current_amount", sell ? -amount : amount);
+                if (stock != null)
+                {
+                    EquityStore.Add(stock, "entrust_amount", amount);
+                    EquityStore.Add(stock, "deal_amount", amount);
+                    EquityStore.Add(stock, "deal_balance", item.GetDouble("entrust_balance"));
+                }
+                details.Add(EntrustDetail(entrust.Field<int>("entrust_serial_no"), batch, amount, order, 0, ""));
+            }
+            request.Store.AcceptChanges();
+            return new[]
+            {
+                new T2Row().With("ERROR_NO", 0).With("ERROR_INFO", "").With("REALDEAL_SERIAL_NO", realdealSerialNo)
+                    .With("JY_OEXCHANGEBIZ_ENTRUSTDETAIL", details)
+                    .With("JY_OEXCHANGEBIZ_RISKDETAIL", new List<T2Row>())
+            };
+        }
+
+        /// <summary>
+        /// 固定收益_固收交易成交确认回溯: undoes the confirmed deal REALDEAL_SERIAL_NO: its order and
+        /// deal go, the holding and the instruction stock move back. An unknown deal is the reply's
+        /// error.
+        /// </summary>
+        private static IList<T2Row> RollbackDeal(T2Request request)
+        {
+            int serialNo = request.Row.GetInt("REALDEAL_SERIAL_NO");
+            var deal = FindRealdeal(request, ClassFixed, serialNo);
+            if (deal == null)
+                return ErrorReply(request, ErrorNoNoSuchDeal, "成交不存在：" + serialNo);
+
+            double amount = deal.Field<double>("deal_amount");
+            bool sell = SellDirections.Contains(deal.Field<int>("entrust_direction"));
+            var key = new T2Row()
+                .With("combi_id", deal.Field<int>("combi_id")).With("fund_id", deal.Field<int>("fund_id"))
+                .With("asset_id", deal.Field<int>("asset_id")).With("market_no", deal.Field<int>("market_no"))
+                .With("report_code", deal.Field<string>("report_code"));
+            EquityStore.Add(Position(request, key, true), "current_amount", sell ? amount : -amount);
+            var stock = EquityStore.InstructionStock(request, deal.Field<int>("ins_id"), deal.Field<int>("ins_stock_id"));
+            if (stock != null)
+            {
+                EquityStore.Add(stock, "entrust_amount", -amount);
+                EquityStore.Add(stock, "deal_amount", -amount);
+                EquityStore.Add(stock, "deal_balance", -deal.Field<double>("deal_balance"));
+            }
+            var entrust = EquityStore.Find(request.Table("entrusts"), "entrust_serial_no", deal.Field<int>("entrust_serial_no"));
+            if (entrust != null) entrust.Delete();
+            deal.Delete();
+            request.Store.AcceptChanges();
+            return new[] { new T2Row().With("ERROR_NO", 0) };
+        }
+
+        /// <summary>
+        /// 固定收益_债转股委托确认: each conversion order of the list is stored as reported, all under
+        /// one new batch, and counts as entrusted on its instruction stock. An unknown instruction
+        /// stock is the reply's error.
+        /// </summary>
+        private static IList<T2Row> ConvertEntrust(T2Request request)
+        {
+            var entrusts = request.Table("entrusts");
+            int batch = EquityStore.NextId(entrusts, "batch_serial_no");
+            var details = new List<T2Row>();
+            foreach (var item in request.Row.GetRows("JY_OEXCHANGEBIZ_SPOT_ENTRUST"))
+            {
+                DataRow stock;
+                if (!FindInstructionStock(request, item, out stock))
+                    return ErrorReply(request, ErrorNoNoSuchInstruction, "指令证券不存在：" + item.GetInt("ins_id") + "/" + item.GetInt("ins_stock_id"));
+                var entrust = EquityStore.AddEntrust(request, ClassZzg, batch, item, EquityStore.StatusReported);
+                if (stock != null) EquityStore.Add(stock, "entrust_amount", item.GetDouble("entrust_amount"));
+                details.Add(new T2Row()
+                    .With("risk_serial_no", 0)
+                    .With("risk_warning_flag", '0')
+                    .With("entrust_serial_no", entrust.Field<int>("entrust_serial_no"))
+                    .With("batch_serial_no", batch)
+                    .With("entrust_amount", entrust.Field<double>("entrust_amount"))
+                    .With("error_no", 0)
+                    .With("error_info", ""));
+            }
+            request.Store.AcceptChanges();
+            return new[]
+            {
+                new T2Row().With("ERROR_NO", 0).With("ERROR_INFO", "")
+                    .With("JY_OEXCHANGEBIZ_ENTRUSTDETAIL", details)
+                    .With("JY_OEXCHANGEBIZ_RISKDETAIL", new List<T2Row>())
+            };
+        }
+
+        /// <summary>
+        /// 固定收益_债转股委托确认回溯: withdraws the conversion order ENTRUST_SERIAL_NO: it is
+        /// cancelled and what was not dealt leaves its instruction stock's entrusted amount. An
+        /// order that is unknown or no longer open is the reply's error.
+        /// </summary>
+        private static IList<T2Row> RollbackConvert(T2Request request)
+        {
+            int serialNo = request.Row.GetInt("ENTRUST_SERIAL_NO");
+            try
+            {
+                var entrust = EquityStore.OpenEntrust(request, ClassZzg, serialNo);
+                double cancelled = EquityStore.Cancel(entrust);
+                var stock = EquityStore.InstructionStock(request, entrust.Field<int>("ins_id"), entrust.Field<int>("ins_stock_id"));
+                if (stock != null) EquityStore.Add(stock, "entrust_amount", -cancelled);
+                request.Store.AcceptChanges();
+                return new[] { new T2Row().With("ERROR_NO", 0).With("ERROR_INFO", "") };
+            }
+            catch (T2ServerException ex)
+            {
+                return ErrorReply(request, ex.ErrorNo, ex.ErrorInfo);
+            }
+        }
+
+        /// <summary>
+        /// 质押式协议回购_协议回购成交确认: stores the repo deal (a new REALDEAL_SERIAL_NO; a first leg,
+        /// HG_SERIAL_NO 0, opens the repo under its own number) with its pledged bonds, and adds its
+        /// balance to the instruction stock's dealt balance. An unknown instruction stock is the
+        /// reply's error.
+        /// </summary>
+        private static IList<T2Row> ConfirmRepo(T2Request request)
+        {
+            var row = request.Row;
+            DataRow stock;
+            if (!FindInstructionStock(request, row, out stock))
+                return ErrorReply(request, ErrorNoNoSuchInstruction, "指令证券不存在：" + row.GetInt("INS_ID") + "/" + row.GetInt("INS_STOCK_ID"));
+
+            var deal = AddRealdeal(request, ClassRepo, row);
+            int serialNo = deal.Field<int>("realdeal_serial_no");
+            deal["deal_balance"] = row.GetDouble("DEAL_BALANCE");
+            deal["hg_rate"] = row.GetDouble("HG_RATE");
+            deal["hg_days"] = row.GetDouble("HG_DAYS");
+            deal["first_settle_date"] = row.GetInt("FIRST_SETTLE_DATE");
+            deal["hg_serial_no"] = row.GetInt("HG_SERIAL_NO") != 0 ? row.GetInt("HG_SERIAL_NO") : serialNo;
+            deal["remark"] = row.GetStr("REMARK");
+
+            var bonds = request.Table("realdeal_pledged_bonds");
+            foreach (var bond in row.GetRows("JY_OINSXYHG_PLEDGEDBONDDETAIL"))
+            {
+                var pledged = bonds.NewRow();
+                pledged["pledge_serial_no"] = EquityStore.NextId(bonds, "pledge_serial_no");
+                pledged["realdeal_serial_no"] = serialNo;
+                pledged["market_no"] = bond.GetInt("market_no");
+                pledged["report_code"] = bond.GetStr("report_code");
+                pledged["mortgage_amount"] = bond.GetDouble("mortgage_amount");
+                pledged["mortgage_ratio"] = bond.GetDouble("mortgage_ratio");
+                bonds.Rows.Add(pledged);
+            }
+            if (stock != null) EquityStore.Add(stock, "deal_balance", row.GetDouble("DEAL_BALANCE"));
+            request.Store.AcceptChanges();
+            return new[]
+            {
+                new T2Row().With("ERROR_NO", 0).With("ERROR_INFO", "").With("ERROR_PATHINFO", "")
+                    .With("REALDEAL_SERIAL_NO", serialNo).With("RISK_WARNING_FLAG", '0')
+                    .With("JY_OXYHG_RISKDETAIL_OUTPARAM", new List<T2Row>())
+            };
+        }
+
+        /// <summary>
+        /// 质押式协议回购_协议回购成交确认回溯: each listed repo deal goes with its pledged bonds, and
+        /// its balance leaves its instruction stock; one reply row per deal, an unknown deal
+        /// reported in its row.
+        /// </summary>
+        private static IList<T2Row> RollbackRepo(T2Request request)
+        {
+            var bonds = request.Table("realdeal_pledged_bonds");
+            var replies = new List<T2Row>();
+            foreach (var item in request.Row.GetRows("JY_OXYHG_DEALCONFIRMBACKTRACK_INPARAM"))
+            {
+                int serialNo = item.GetInt("realdeal_serial_no");
+                var deal = FindRealdeal(request, ClassRepo, serialNo);
+                if (deal == null)
+                {
+                    replies.Add(new T2Row().With("ERROR_NO", ErrorNoNoSuchDeal).With("ERROR_INFO", "成交不存在：" + serialNo));
+                    continue;
+                }
+                foreach (var pledged in bonds.AsEnumerable().Where(b => b.RowState != DataRowState.Deleted && b.Field<int>("realdeal_serial_no") == serialNo).ToList())
+                    pledged.Delete();
+                var stock = EquityStore.InstructionStock(request, deal.Field<int>("ins_id"), deal.Field<int>("ins_stock_id"));
+                if (stock != null) EquityStore.Add(stock, "deal_balance", -deal.Field<double>("deal_balance"));
+                deal.Delete();
+                replies.Add(new T2Row().With("ERROR_NO", 0).With("ERROR_INFO", ""));
+            }
+            request.Store.AcceptChanges();
+            return replies;
+        }
+
+        /// <summary>
+        /// The instruction stock a row names (ins_id, ins_stock_id); false when it names one the
+        /// store lacks. A row with no instruction (ins_id 0) gives true and no stock.
+        /// </summary>
+        private static bool FindInstructionStock(T2Request request, T2Row item, out DataRow stock)
+        {
+            stock = null;
+            int insId = item.GetInt("ins_id");
+            if (insId == 0) return true;
+            stock = EquityStore.InstructionStock(request, insId, item.GetInt("ins_stock_id"));
+            return stock != null;
+        }
+
+        /// <summary>The holding of the row's combi in its stock; created empty when asked to.</summary>
+        private static DataRow Position(T2Request request, T2Row item, bool create)
+        {
+            var positions = request.Table("positions");
+            var key = new object[] { item.GetInt("combi_id"), item.GetInt("market_no"), item.GetStr("report_code") };
+            var position = positions.AsEnumerable().FirstOrDefault(p => p.Field<int>("combi_id") == (int)key[0]
+                && p.Field<int>("market_no") == (int)key[1] && p.Field<string>("report_code") == (string)key[2]);
+            if (position == null && create)
+            {
+                position = positions.NewRow();
+                position["combi_id"] = key[0];
+                position["market_no"] = key[1];
+                position["report_code"] = key[2];
+                position["fund_id"] = item.GetInt("fund_id");
+                position["asset_id"] = item.GetInt("asset_id");
+                position["current_amount"] = 0d;
+                positions.Rows.Add(position);
+            }
+            return position;
+        }
+
+        /// <summary>A new deal from a row's account, instrument, instruction and counterparty fields.</summary>
+        private static DataRow AddRealdeal(T2Request request, string businessClass, T2Row item)
+        {
+            var realdeals = request.Table("realdeals");
+            var deal = realdeals.NewRow();
+            deal["realdeal_serial_no"] = EquityStore.NextId(realdeals, "realdeal_serial_no");
+            deal["company_id"] = request.SessionCompanyId;
+            deal["business_class"] = businessClass;
+            deal["ins_id"] = item.GetInt("ins_id");
+            deal["ins_stock_id"] = item.GetInt("ins_stock_id");
+            deal["fund_id"] = item.GetInt("fund_id");
+            deal["asset_id"] = item.GetInt("asset_id");
+            deal["combi_id"] = item.GetInt("combi_id");
+            deal["market_no"] = item.GetInt("market_no");
+            deal["report_code"] = item.GetStr("report_code");
+            deal["entrust_direction"] = item.GetInt("entrust_direction");
+            deal["deal_no"] = item.GetStr("deal_no");
+            deal["trade_rival_no"] = item.GetInt("trade_rival_no");
+            deal["rival_seat"] = item.GetStr("rival_seat");
+            deal["rival_tradercode"] = item.GetStr("rival_tradercode");
+            deal["engaged_no"] = item.GetStr("engaged_no");
+            deal["contact_id"] = item.GetInt("contact_id");
+            deal["business_date"] = request.SessionBusinessDate;
+            deal["operator_no"] = request.SessionOperatorNo;
+            realdeals.Rows.Add(deal);
+            return deal;
+        }
+
+        private static DataRow FindRealdeal(T2Request request, string businessClass, int serialNo)
+        {
+            var deal = EquityStore.Find(request.Table("realdeals"), "realdeal_serial_no", serialNo);
+            return deal == null || deal.Field<string>("business_class") != businessClass ? null : deal;
+        }
+
+        private static T2Row EntrustDetail(int entrustSerialNo, int batch, double amount, int order, int errorNo, string errorInfo)
+        {
+            return new T2Row()
+                .With("risk_serial_no", 0)
+                .With("external_ordid", 0)
+                .With("batch_serial_no", batch)
+                .With("entrust_serial_no", entrustSerialNo)
+                .With("report_serial_no", 0)
+                .With("risk_warning_flag", '0')
+                .With("entrust_amount", amount)
+                .With("request_order", order)
+                .With("error_no", errorNo)
+                .With("error_info", errorInfo)
+                .With("error_pathinfo", "")
+                .With("batch_no", 0);
+        }
+
+        /// <summary>
+        /// A reply that reports an error in its ERROR_NO and ERROR_INFO; what the request had
+        /// changed so far is undone (every service accepts its changes before it answers).
+        /// </summary>
+        private static IList<T2Row> ErrorReply(T2Request request, int errorNo, string errorInfo)
+        {
+            request.Store.RejectChanges();
+            return new[] { new T2Row().With("ERROR_NO", errorNo).With("ERROR_INFO", errorInfo) };
+        }
+    }
+}
