@@ -38,6 +38,7 @@ namespace O.Client
             GContext.Register(new LSControllerOP());
             GContext.Register(new LSControllerDE());
             GContext.Register(new O.Common.LogicService.LSController());
+            GContext.Register(new O.Common.LogicServiceEQ.LSControllerEQ());
         }
 
         private static BizDateInfo NewBizDate(string setting)

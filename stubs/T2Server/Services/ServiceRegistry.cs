@@ -15,6 +15,10 @@ namespace T2Server.Services
             ProductServices.Register(server);
             RiskMonitorServices.Register(server);
             FundGroupServices.Register(server);
+            AdviceServices.Register(server);
+            EquityInstructionServices.Register(server);
+            EquityTradeServices.Register(server);
+            FixedIncomeServices.Register(server);
         }
     }
 }
