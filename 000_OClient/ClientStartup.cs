@@ -4,6 +4,7 @@ using System.Globalization;
 using HSUCF.Core;
 using O.Common.GlobalContext;
 using O.Common.LogicServiceDE;
+using O.Common.LogicServiceFIX;
 using O.Common.LogicServiceOP;
 
 namespace O.Client
@@ -37,6 +38,7 @@ namespace O.Client
             Connect(session.ServerAddress);
             GContext.Register(new LSControllerOP());
             GContext.Register(new LSControllerDE());
+            GContext.Register(new LSControllerFIX());
         }
 
         private static BizDateInfo NewBizDate(string setting)

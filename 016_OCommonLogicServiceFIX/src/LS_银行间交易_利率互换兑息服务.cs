@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using HSUCF.Communication;
+using O.Common.LogicServiceOP;
+
+namespace O.Common.LogicServiceFIX
+{
+    /// <summary>
+    /// 对应服务：利率互换兑息服务。Service 1992007 (固收业务); its original function id is not in the tree,
+    /// so it takes the next free number of this project's 1992xxx range.
+    /// </summary>
+    public class LS_银行间交易_利率互换兑息服务 : LogicServiceBase<LSINPUT_银行间交易_利率互换兑息服务, LSOUTPUT_银行间交易_利率互换兑息服务>
+    {
+        public LS_银行间交易_利率互换兑息服务()
+        {
+            Info.FunctionId = 1992007;
+            Info.Name = "利率互换兑息服务";
+            Info.SubSystem = SubSystem.固收业务;
+            Info.InputParamMode = ParamMode.单行;
+            Info.OutputParamMode = ParamMode.单行;
+            Info.TimeoutSeconds = 60;
+        }
+
+        /// <summary>
+        /// The service answers one row.
+        /// </summary>
+        public LSOUTPUT_银行间交易_利率互换兑息服务 Call(LSINPUT_银行间交易_利率互换兑息服务 input, int companyId = -1)
+        {
+            return CallService(input, companyId)[0];
+        }
+    }
+
+    /// <summary>
+    /// 对应服务：利率互换兑息服务，输入参数。
+    /// </summary>
+    public class LSINPUT_银行间交易_利率互换兑息服务 : LSParamBase
+    {
+        private int _realdeal_serial_no;
+
+        /// <summary>
+        /// 属性：成交序号
+        /// </summary>
+        public int RealdealSerialNo
+        {
+            get { return _realdeal_serial_no; }
+            set { _realdeal_serial_no = value; }
+        }
+
+        public override void PackRowHeader(IT2Packer pack)
+        {
+            pack.AddFieldInt("realdeal_serial_no");
+        }
+
+        public override void PackRow(IT2Packer pack)
+        {
+            pack.AddValue(_realdeal_serial_no);
+        }
+    }
+
+    /// <summary>
+    /// 对应服务：利率互换兑息服务，输出参数。
+    /// </summary>
+    public class LSOUTPUT_银行间交易_利率互换兑息服务 : LSParamBase
+    {
+        private int _error_no;
+        private string _error_info;
+        private readonly List<jy_ointerbank_exchangerante_out> _jy_ointerbank_exchangerante_out;
+
+        /// <summary>
+        /// 属性：错误代号
+        /// </summary>
+        public int ErrorNo
+        {
+            get { return _error_no; }
+            set { _error_no = value; }
+        }
+
+        /// <summary>
+        /// 属性：错误描述
+        /// </summary>
+        public string ErrorInfo
+        {
+            get { return _error_info; }
+            set { CheckString(ref value, "error_info", 1024); _error_info = value; }
+        }
+
+        /// <summary>
+        /// 属性：兑息结果
+        /// </summary>
+        public List<jy_ointerbank_exchangerante_out> JyOinterbankExchangeranteOut
+        {
+            get { return _jy_ointerbank_exchangerante_out; }
+        }
+
+        public override void UnpackRow(IT2UnPacker unpack)
+        {
+            _error_no = unpack.GetInt("error_no");
+            _error_info = unpack.GetStr("error_info");
+            UnpackBizObjectList(unpack.GetRaw("jy_ointerbank_exchangerante_out"), _jy_ointerbank_exchangerante_out);
+        }
+
+        public LSOUTPUT_银行间交易_利率互换兑息服务()
+        {
+            _error_info = "";
+            _jy_ointerbank_exchangerante_out = new List<jy_ointerbank_exchangerante_out>();
+        }
+    }
+}

@@ -1,0 +1,522 @@
+using System.Collections.Generic;
+using HSUCF.Communication;
+using O.Common.LogicServiceOP;
+
+namespace O.Common.LogicServiceFIX
+{
+    /// <summary>
+    /// 对应服务：银行间买断式回购指令下达。Service 1992021 (固收业务); its original function id is not in the tree,
+    /// so it takes the next free number of this project's 1992xxx range.
+    /// </summary>
+    public class LS_银行间指令_银行间买断式回购指令下达 : LogicServiceBase<LSINPUT_银行间指令_银行间买断式回购指令下达, LSOUTPUT_银行间指令_银行间买断式回购指令下达>
+    {
+        public LS_银行间指令_银行间买断式回购指令下达()
+        {
+            Info.FunctionId = 1992021;
+            Info.Name = "银行间买断式回购指令下达";
+            Info.SubSystem = SubSystem.固收业务;
+            Info.InputParamMode = ParamMode.单行;
+            Info.OutputParamMode = ParamMode.单行;
+            Info.TimeoutSeconds = 60;
+        }
+
+        /// <summary>
+        /// The service answers one row.
+        /// </summary>
+        public LSOUTPUT_银行间指令_银行间买断式回购指令下达 Call(LSINPUT_银行间指令_银行间买断式回购指令下达 input, int companyId = -1)
+        {
+            return CallService(input, companyId)[0];
+        }
+    }
+
+    /// <summary>
+    /// 对应服务：银行间买断式回购指令下达，输入参数。
+    /// </summary>
+    public class LSINPUT_银行间指令_银行间买断式回购指令下达 : LSParamBase
+    {
+        private int _asset_id;
+        private int _clear_speed;
+        private int _combi_id;
+        private int _contact_id;
+        private int _entrust_direction;
+        private double _expire_full_price;
+        private double _expire_interest;
+        private double _expire_net_price;
+        private double _expire_settle_balance;
+        private int _expire_settle_date;
+        private char _expire_settle_type;
+        private double _face_balance;
+        private double _first_interest;
+        private int _first_settle_date;
+        private char _first_settle_type;
+        private double _first_yield_rate;
+        private double _full_price;
+        private int _fund_id;
+        private int _hg_days;
+        private double _ins_balance;
+        private int _ins_begin_date;
+        private int _ins_end_date;
+        private double _ins_price;
+        private int _ins_priority;
+        private char _invest_type;
+        private int _market_no;
+        private double _mature_yield;
+        private double _net_price;
+        private string _remark;
+        private string _report_code;
+        private char _risk_warning_interactive;
+        private double _total_fee;
+        private int _trade_operator;
+        private int _trade_rival_no;
+        private int _underlying_market_no;
+        private string _underlying_report_code;
+
+        /// <summary>
+        /// 属性：资产单元序号
+        /// </summary>
+        public int AssetId
+        {
+            get { return _asset_id; }
+            set { _asset_id = value; }
+        }
+
+        /// <summary>
+        /// 属性：清算速度
+        /// </summary>
+        public int ClearSpeed
+        {
+            get { return _clear_speed; }
+            set { _clear_speed = value; }
+        }
+
+        /// <summary>
+        /// 属性：组合序号
+        /// </summary>
+        public int CombiId
+        {
+            get { return _combi_id; }
+            set { _combi_id = value; }
+        }
+
+        /// <summary>
+        /// 属性：对手方联系人序号
+        /// </summary>
+        public int ContactId
+        {
+            get { return _contact_id; }
+            set { _contact_id = value; }
+        }
+
+        /// <summary>
+        /// 属性：委托方向
+        /// </summary>
+        public int EntrustDirection
+        {
+            get { return _entrust_direction; }
+            set { _entrust_direction = value; }
+        }
+
+        /// <summary>
+        /// 属性：到期全价
+        /// </summary>
+        public double ExpireFullPrice
+        {
+            get { return _expire_full_price; }
+            set { _expire_full_price = value; }
+        }
+
+        /// <summary>
+        /// 属性：到期应计利息
+        /// </summary>
+        public double ExpireInterest
+        {
+            get { return _expire_interest; }
+            set { _expire_interest = value; }
+        }
+
+        /// <summary>
+        /// 属性：到期净价
+        /// </summary>
+        public double ExpireNetPrice
+        {
+            get { return _expire_net_price; }
+            set { _expire_net_price = value; }
+        }
+
+        /// <summary>
+        /// 属性：到期结算金额
+        /// </summary>
+        public double ExpireSettleBalance
+        {
+            get { return _expire_settle_balance; }
+            set { _expire_settle_balance = value; }
+        }
+
+        /// <summary>
+        /// 属性：到期结算日
+        /// </summary>
+        public int ExpireSettleDate
+        {
+            get { return _expire_settle_date; }
+            set { _expire_settle_date = value; }
+        }
+
+        /// <summary>
+        /// 属性：到期结算方式
+        /// </summary>
+        public char ExpireSettleType
+        {
+            get { return _expire_settle_type; }
+            set { _expire_settle_type = value; }
+        }
+
+        /// <summary>
+        /// 属性：券面总额
+        /// </summary>
+        public double FaceBalance
+        {
+            get { return _face_balance; }
+            set { _face_balance = value; }
+        }
+
+        /// <summary>
+        /// 属性：首期应计利息
+        /// </summary>
+        public double FirstInterest
+        {
+            get { return _first_interest; }
+            set { _first_interest = value; }
+        }
+
+        /// <summary>
+        /// 属性：首期结算日
+        /// </summary>
+        public int FirstSettleDate
+        {
+            get { return _first_settle_date; }
+            set { _first_settle_date = value; }
+        }
+
+        /// <summary>
+        /// 属性：首期结算方式
+        /// </summary>
+        public char FirstSettleType
+        {
+            get { return _first_settle_type; }
+            set { _first_settle_type = value; }
+        }
+
+        /// <summary>
+        /// 属性：首期收益率
+        /// </summary>
+        public double FirstYieldRate
+        {
+            get { return _first_yield_rate; }
+            set { _first_yield_rate = value; }
+        }
+
+        /// <summary>
+        /// 属性：全价
+        /// </summary>
+        public double FullPrice
+        {
+            get { return _full_price; }
+            set { _full_price = value; }
+        }
+
+        /// <summary>
+        /// 属性：基金序号
+        /// </summary>
+        public int FundId
+        {
+            get { return _fund_id; }
+            set { _fund_id = value; }
+        }
+
+        /// <summary>
+        /// 属性：回购天数
+        /// </summary>
+        public int HgDays
+        {
+            get { return _hg_days; }
+            set { _hg_days = value; }
+        }
+
+        /// <summary>
+        /// 属性：指令金额
+        /// </summary>
+        public double InsBalance
+        {
+            get { return _ins_balance; }
+            set { _ins_balance = value; }
+        }
+
+        /// <summary>
+        /// 属性：指令开始日期
+        /// </summary>
+        public int InsBeginDate
+        {
+            get { return _ins_begin_date; }
+            set { _ins_begin_date = value; }
+        }
+
+        /// <summary>
+        /// 属性：指令结束日期
+        /// </summary>
+        public int InsEndDate
+        {
+            get { return _ins_end_date; }
+            set { _ins_end_date = value; }
+        }
+
+        /// <summary>
+        /// 属性：指令价格
+        /// </summary>
+        public double InsPrice
+        {
+            get { return _ins_price; }
+            set { _ins_price = value; }
+        }
+
+        /// <summary>
+        /// 属性：指令优先级
+        /// </summary>
+        public int InsPriority
+        {
+            get { return _ins_priority; }
+            set { _ins_priority = value; }
+        }
+
+        /// <summary>
+        /// 属性：投资类型
+        /// </summary>
+        public char InvestType
+        {
+            get { return _invest_type; }
+            set { _invest_type = value; }
+        }
+
+        /// <summary>
+        /// 属性：交易市场
+        /// </summary>
+        public int MarketNo
+        {
+            get { return _market_no; }
+            set { _market_no = value; }
+        }
+
+        /// <summary>
+        /// 属性：到期收益率
+        /// </summary>
+        public double MatureYield
+        {
+            get { return _mature_yield; }
+            set { _mature_yield = value; }
+        }
+
+        /// <summary>
+        /// 属性：净价
+        /// </summary>
+        public double NetPrice
+        {
+            get { return _net_price; }
+            set { _net_price = value; }
+        }
+
+        /// <summary>
+        /// 属性：备注
+        /// </summary>
+        public string Remark
+        {
+            get { return _remark; }
+            set { CheckString(ref value, "remark", 256); _remark = value; }
+        }
+
+        /// <summary>
+        /// 属性：证券代码
+        /// </summary>
+        public string ReportCode
+        {
+            get { return _report_code; }
+            set { CheckString(ref value, "report_code", 32); _report_code = value; }
+        }
+
+        /// <summary>
+        /// 属性：风控警告交互
+        /// </summary>
+        public char RiskWarningInteractive
+        {
+            get { return _risk_warning_interactive; }
+            set { _risk_warning_interactive = value; }
+        }
+
+        /// <summary>
+        /// 属性：费用合计
+        /// </summary>
+        public double TotalFee
+        {
+            get { return _total_fee; }
+            set { _total_fee = value; }
+        }
+
+        /// <summary>
+        /// 属性：交易员
+        /// </summary>
+        public int TradeOperator
+        {
+            get { return _trade_operator; }
+            set { _trade_operator = value; }
+        }
+
+        /// <summary>
+        /// 属性：交易对手序号
+        /// </summary>
+        public int TradeRivalNo
+        {
+            get { return _trade_rival_no; }
+            set { _trade_rival_no = value; }
+        }
+
+        /// <summary>
+        /// 属性：标的券市场
+        /// </summary>
+        public int UnderlyingMarketNo
+        {
+            get { return _underlying_market_no; }
+            set { _underlying_market_no = value; }
+        }
+
+        /// <summary>
+        /// 属性：标的券代码
+        /// </summary>
+        public string UnderlyingReportCode
+        {
+            get { return _underlying_report_code; }
+            set { CheckString(ref value, "underlying_report_code", 32); _underlying_report_code = value; }
+        }
+
+        public override void PackRowHeader(IT2Packer pack)
+        {
+            pack.AddFieldInt("asset_id");
+            pack.AddFieldInt("clear_speed");
+            pack.AddFieldInt("combi_id");
+            pack.AddFieldInt("contact_id");
+            pack.AddFieldInt("entrust_direction");
+            pack.AddFieldDouble("expire_full_price", 18, 4);
+            pack.AddFieldDouble("expire_interest", 18, 4);
+            pack.AddFieldDouble("expire_net_price", 18, 4);
+            pack.AddFieldDouble("expire_settle_balance", 18, 4);
+            pack.AddFieldInt("expire_settle_date");
+            pack.AddFieldChar("expire_settle_type");
+            pack.AddFieldDouble("face_balance", 18, 4);
+            pack.AddFieldDouble("first_interest", 18, 4);
+            pack.AddFieldInt("first_settle_date");
+            pack.AddFieldChar("first_settle_type");
+            pack.AddFieldDouble("first_yield_rate", 18, 8);
+            pack.AddFieldDouble("full_price", 18, 4);
+            pack.AddFieldInt("fund_id");
+            pack.AddFieldInt("hg_days");
+            pack.AddFieldDouble("ins_balance", 18, 4);
+            pack.AddFieldInt("ins_begin_date");
+            pack.AddFieldInt("ins_end_date");
+            pack.AddFieldDouble("ins_price", 18, 4);
+            pack.AddFieldInt("ins_priority");
+            pack.AddFieldChar("invest_type");
+            pack.AddFieldInt("market_no");
+            pack.AddFieldDouble("mature_yield", 18, 8);
+            pack.AddFieldDouble("net_price", 18, 4);
+            pack.AddFieldStr("remark", 256);
+            pack.AddFieldStr("report_code", 32);
+            pack.AddFieldChar("risk_warning_interactive");
+            pack.AddFieldDouble("total_fee", 18, 4);
+            pack.AddFieldInt("trade_operator");
+            pack.AddFieldInt("trade_rival_no");
+            pack.AddFieldInt("underlying_market_no");
+            pack.AddFieldStr("underlying_report_code", 32);
+        }
+
+        public override void PackRow(IT2Packer pack)
+        {
+            pack.AddValue(_asset_id);
+            pack.AddValue(_clear_speed);
+            pack.AddValue(_combi_id);
+            pack.AddValue(_contact_id);
+            pack.AddValue(_entrust_direction);
+            pack.AddValue(_expire_full_price);
+            pack.AddValue(_expire_interest);
+            pack.AddValue(_expire_net_price);
+            pack.AddValue(_expire_settle_balance);
+            pack.AddValue(_expire_settle_date);
+            pack.AddValue(_expire_settle_type);
+            pack.AddValue(_face_balance);
+            pack.AddValue(_first_interest);
+            pack.AddValue(_first_settle_date);
+            pack.AddValue(_first_settle_type);
+            pack.AddValue(_first_yield_rate);
+            pack.AddValue(_full_price);
+            pack.AddValue(_fund_id);
+            pack.AddValue(_hg_days);
+            pack.AddValue(_ins_balance);
+            pack.AddValue(_ins_begin_date);
+            pack.AddValue(_ins_end_date);
+            pack.AddValue(_ins_price);
+            pack.AddValue(_ins_priority);
+            pack.AddValue(_invest_type);
+            pack.AddValue(_market_no);
+            pack.AddValue(_mature_yield);
+            pack.AddValue(_net_price);
+            pack.AddValue(_remark);
+            pack.AddValue(_report_code);
+            pack.AddValue(_risk_warning_interactive);
+            pack.AddValue(_total_fee);
+            pack.AddValue(_trade_operator);
+            pack.AddValue(_trade_rival_no);
+            pack.AddValue(_underlying_market_no);
+            pack.AddValue(_underlying_report_code);
+        }
+
+        public LSINPUT_银行间指令_银行间买断式回购指令下达()
+        {
+            _remark = "";
+            _report_code = "";
+            _underlying_report_code = "";
+        }
+    }
+
+    /// <summary>
+    /// 对应服务：银行间买断式回购指令下达，输出参数。
+    /// </summary>
+    public class LSOUTPUT_银行间指令_银行间买断式回购指令下达 : LSParamBase
+    {
+        private readonly List<zl_ofixcomeinsdetail_out> _insdealdetail_out_list;
+        private readonly List<oinsbankoutriskdetail> _insrisk_out_list;
+
+        /// <summary>
+        /// 属性：指令下达结果
+        /// </summary>
+        public List<zl_ofixcomeinsdetail_out> InsdealdetailOutList
+        {
+            get { return _insdealdetail_out_list; }
+        }
+
+        /// <summary>
+        /// 属性：风控触发明细
+        /// </summary>
+        public List<oinsbankoutriskdetail> InsriskOutList
+        {
+            get { return _insrisk_out_list; }
+        }
+
+        public override void UnpackRow(IT2UnPacker unpack)
+        {
+            UnpackBizObjectList(unpack.GetRaw("insdealdetail_out_list"), _insdealdetail_out_list);
+            UnpackBizObjectList(unpack.GetRaw("insrisk_out_list"), _insrisk_out_list);
+        }
+
+        public LSOUTPUT_银行间指令_银行间买断式回购指令下达()
+        {
+            _insdealdetail_out_list = new List<zl_ofixcomeinsdetail_out>();
+            _insrisk_out_list = new List<oinsbankoutriskdetail>();
+        }
+    }
+}

@@ -1,0 +1,255 @@
+using System.Collections.Generic;
+using HSUCF.Communication;
+using O.Common.LogicServiceOP;
+
+namespace O.Common.LogicServiceFIX
+{
+    /// <summary>
+    /// 对应服务：银行间债券撮合指令下达。Service 1992025 (固收业务); its original function id is not in the tree,
+    /// so it takes the next free number of this project's 1992xxx range.
+    /// </summary>
+    public class LS_银行间指令_银行间债券撮合指令下达 : LogicServiceBase<LSINPUT_银行间指令_银行间债券撮合指令下达, LSOUTPUT_银行间指令_银行间债券撮合指令下达>
+    {
+        public LS_银行间指令_银行间债券撮合指令下达()
+        {
+            Info.FunctionId = 1992025;
+            Info.Name = "银行间债券撮合指令下达";
+            Info.SubSystem = SubSystem.固收业务;
+            Info.InputParamMode = ParamMode.单行;
+            Info.OutputParamMode = ParamMode.单行;
+            Info.TimeoutSeconds = 60;
+        }
+
+        /// <summary>
+        /// The service answers one row.
+        /// </summary>
+        public LSOUTPUT_银行间指令_银行间债券撮合指令下达 Call(LSINPUT_银行间指令_银行间债券撮合指令下达 input, int companyId = -1)
+        {
+            return CallService(input, companyId)[0];
+        }
+    }
+
+    /// <summary>
+    /// 对应服务：银行间债券撮合指令下达，输入参数。
+    /// </summary>
+    public class LSINPUT_银行间指令_银行间债券撮合指令下达 : LSParamBase
+    {
+        private int _asset_id;
+        private int _clear_speed;
+        private int _combi_id;
+        private char _first_settle_type;
+        private int _fund_id;
+        private int _ins_begin_date;
+        private int _ins_end_date;
+        private int _ins_priority;
+        private char _invest_type;
+        private int _market_no;
+        private char _risk_warning_interactive;
+        private int _trade_operator;
+        private char _yield_rate_type;
+        private readonly List<zl_oinsbondmatch_in> _insbondmatchdetail_in;
+
+        /// <summary>
+        /// 属性：资产单元序号
+        /// </summary>
+        public int AssetId
+        {
+            get { return _asset_id; }
+            set { _asset_id = value; }
+        }
+
+        /// <summary>
+        /// 属性：清算速度
+        /// </summary>
+        public int ClearSpeed
+        {
+            get { return _clear_speed; }
+            set { _clear_speed = value; }
+        }
+
+        /// <summary>
+        /// 属性：组合序号
+        /// </summary>
+        public int CombiId
+        {
+            get { return _combi_id; }
+            set { _combi_id = value; }
+        }
+
+        /// <summary>
+        /// 属性：首期结算方式
+        /// </summary>
+        public char FirstSettleType
+        {
+            get { return _first_settle_type; }
+            set { _first_settle_type = value; }
+        }
+
+        /// <summary>
+        /// 属性：基金序号
+        /// </summary>
+        public int FundId
+        {
+            get { return _fund_id; }
+            set { _fund_id = value; }
+        }
+
+        /// <summary>
+        /// 属性：指令开始日期
+        /// </summary>
+        public int InsBeginDate
+        {
+            get { return _ins_begin_date; }
+            set { _ins_begin_date = value; }
+        }
+
+        /// <summary>
+        /// 属性：指令结束日期
+        /// </summary>
+        public int InsEndDate
+        {
+            get { return _ins_end_date; }
+            set { _ins_end_date = value; }
+        }
+
+        /// <summary>
+        /// 属性：指令优先级
+        /// </summary>
+        public int InsPriority
+        {
+            get { return _ins_priority; }
+            set { _ins_priority = value; }
+        }
+
+        /// <summary>
+        /// 属性：投资类型
+        /// </summary>
+        public char InvestType
+        {
+            get { return _invest_type; }
+            set { _invest_type = value; }
+        }
+
+        /// <summary>
+        /// 属性：交易市场
+        /// </summary>
+        public int MarketNo
+        {
+            get { return _market_no; }
+            set { _market_no = value; }
+        }
+
+        /// <summary>
+        /// 属性：风控警告交互
+        /// </summary>
+        public char RiskWarningInteractive
+        {
+            get { return _risk_warning_interactive; }
+            set { _risk_warning_interactive = value; }
+        }
+
+        /// <summary>
+        /// 属性：交易员
+        /// </summary>
+        public int TradeOperator
+        {
+            get { return _trade_operator; }
+            set { _trade_operator = value; }
+        }
+
+        /// <summary>
+        /// 属性：收益率类型
+        /// </summary>
+        public char YieldRateType
+        {
+            get { return _yield_rate_type; }
+            set { _yield_rate_type = value; }
+        }
+
+        /// <summary>
+        /// 属性：撮合明细
+        /// </summary>
+        public List<zl_oinsbondmatch_in> InsbondmatchdetailIn
+        {
+            get { return _insbondmatchdetail_in; }
+        }
+
+        public override void PackRowHeader(IT2Packer pack)
+        {
+            pack.AddFieldInt("asset_id");
+            pack.AddFieldInt("clear_speed");
+            pack.AddFieldInt("combi_id");
+            pack.AddFieldChar("first_settle_type");
+            pack.AddFieldInt("fund_id");
+            pack.AddFieldInt("ins_begin_date");
+            pack.AddFieldInt("ins_end_date");
+            pack.AddFieldInt("ins_priority");
+            pack.AddFieldChar("invest_type");
+            pack.AddFieldInt("market_no");
+            pack.AddFieldChar("risk_warning_interactive");
+            pack.AddFieldInt("trade_operator");
+            pack.AddFieldChar("yield_rate_type");
+            pack.AddFieldRaw("insbondmatchdetail_in", 16000000);
+        }
+
+        public override void PackRow(IT2Packer pack)
+        {
+            pack.AddValue(_asset_id);
+            pack.AddValue(_clear_speed);
+            pack.AddValue(_combi_id);
+            pack.AddValue(_first_settle_type);
+            pack.AddValue(_fund_id);
+            pack.AddValue(_ins_begin_date);
+            pack.AddValue(_ins_end_date);
+            pack.AddValue(_ins_priority);
+            pack.AddValue(_invest_type);
+            pack.AddValue(_market_no);
+            pack.AddValue(_risk_warning_interactive);
+            pack.AddValue(_trade_operator);
+            pack.AddValue(_yield_rate_type);
+            pack.AddValue(PackBizObjectList(_insbondmatchdetail_in));
+        }
+
+        public LSINPUT_银行间指令_银行间债券撮合指令下达()
+        {
+            _insbondmatchdetail_in = new List<zl_oinsbondmatch_in>();
+        }
+    }
+
+    /// <summary>
+    /// 对应服务：银行间债券撮合指令下达，输出参数。
+    /// </summary>
+    public class LSOUTPUT_银行间指令_银行间债券撮合指令下达 : LSParamBase
+    {
+        private readonly List<zl_ofixcomeinsdetail_out> _insdealdetail_out_list;
+        private readonly List<oinsbankoutriskdetail> _insrisk_out_list;
+
+        /// <summary>
+        /// 属性：指令下达结果
+        /// </summary>
+        public List<zl_ofixcomeinsdetail_out> InsdealdetailOutList
+        {
+            get { return _insdealdetail_out_list; }
+        }
+
+        /// <summary>
+        /// 属性：风控触发明细
+        /// </summary>
+        public List<oinsbankoutriskdetail> InsriskOutList
+        {
+            get { return _insrisk_out_list; }
+        }
+
+        public override void UnpackRow(IT2UnPacker unpack)
+        {
+            UnpackBizObjectList(unpack.GetRaw("insdealdetail_out_list"), _insdealdetail_out_list);
+            UnpackBizObjectList(unpack.GetRaw("insrisk_out_list"), _insrisk_out_list);
+        }
+
+        public LSOUTPUT_银行间指令_银行间债券撮合指令下达()
+        {
+            _insdealdetail_out_list = new List<zl_ofixcomeinsdetail_out>();
+            _insrisk_out_list = new List<oinsbankoutriskdetail>();
+        }
+    }
+}
