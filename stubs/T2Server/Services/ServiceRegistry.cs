@@ -7,6 +7,10 @@ namespace T2Server.Services
         public static void RegisterAll(TradingServer server)
         {
             TradeCalendarServices.Register(server);
+            BankInstructionServices.Register(server);
+            BankDealServices.Register(server);
+            BankIrsServices.Register(server);
+            BankCommonServices.Register(server);
         }
     }
 }
