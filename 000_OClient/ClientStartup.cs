@@ -4,6 +4,7 @@ using System.Globalization;
 using HSUCF.Core;
 using O.Common.GlobalContext;
 using O.Common.LogicServiceDE;
+using O.Common.LogicServiceFIX;
 using O.Common.LogicServiceOP;
 
 namespace O.Client
@@ -39,6 +40,7 @@ namespace O.Client
             GContext.Register(new LSControllerDE());
             GContext.Register(new O.Common.LogicService.LSController());
             GContext.Register(new O.Common.LogicServiceEQ.LSControllerEQ());
+            GContext.Register(new LSControllerFIX());
         }
 
         private static BizDateInfo NewBizDate(string setting)

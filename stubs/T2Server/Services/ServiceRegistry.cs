@@ -19,6 +19,10 @@ namespace T2Server.Services
             EquityInstructionServices.Register(server);
             EquityTradeServices.Register(server);
             FixedIncomeServices.Register(server);
+            BankInstructionServices.Register(server);
+            BankDealServices.Register(server);
+            BankIrsServices.Register(server);
+            BankCommonServices.Register(server);
         }
     }
 }
