@@ -3,7 +3,9 @@ using System.Collections.Specialized;
 using System.Globalization;
 using HSUCF.Core;
 using O.Common.GlobalContext;
+using O.Common.LogicService;
 using O.Common.LogicServiceDE;
+using O.Common.LogicServiceEQ;
 using O.Common.LogicServiceFIX;
 using O.Common.LogicServiceOP;
 
@@ -38,8 +40,8 @@ namespace O.Client
             Connect(session.ServerAddress);
             GContext.Register(new LSControllerOP());
             GContext.Register(new LSControllerDE());
-            GContext.Register(new O.Common.LogicService.LSController());
-            GContext.Register(new O.Common.LogicServiceEQ.LSControllerEQ());
+            GContext.Register(new LSController());
+            GContext.Register(new LSControllerEQ());
             GContext.Register(new LSControllerFIX());
         }
 
