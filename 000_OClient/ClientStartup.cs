@@ -3,7 +3,10 @@ using System.Collections.Specialized;
 using System.Globalization;
 using HSUCF.Core;
 using O.Common.GlobalContext;
+using O.Common.LogicService;
 using O.Common.LogicServiceDE;
+using O.Common.LogicServiceEQ;
+using O.Common.LogicServiceFIX;
 using O.Common.LogicServiceOP;
 
 namespace O.Client
@@ -37,6 +40,9 @@ namespace O.Client
             Connect(session.ServerAddress);
             GContext.Register(new LSControllerOP());
             GContext.Register(new LSControllerDE());
+            GContext.Register(new LSController());
+            GContext.Register(new LSControllerEQ());
+            GContext.Register(new LSControllerFIX());
         }
 
         private static BizDateInfo NewBizDate(string setting)

@@ -8,6 +8,21 @@ namespace T2Server.Services
         {
             CacheServices.Register(server);
             TradeCalendarServices.Register(server);
+            TradeDayServices.Register(server);
+            BondServices.Register(server);
+            BasicInfoServices.Register(server);
+            OperatorServices.Register(server);
+            ProductServices.Register(server);
+            RiskMonitorServices.Register(server);
+            FundGroupServices.Register(server);
+            AdviceServices.Register(server);
+            EquityInstructionServices.Register(server);
+            EquityTradeServices.Register(server);
+            FixedIncomeServices.Register(server);
+            BankInstructionServices.Register(server);
+            BankDealServices.Register(server);
+            BankIrsServices.Register(server);
+            BankCommonServices.Register(server);
         }
     }
 }
