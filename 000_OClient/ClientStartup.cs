@@ -43,6 +43,7 @@ namespace O.Client
             GContext.Register(new LSController());
             GContext.Register(new LSControllerEQ());
             GContext.Register(new LSControllerFIX());
+            Caches.Load();
         }
 
         private static BizDateInfo NewBizDate(string setting)

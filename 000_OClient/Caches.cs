@@ -1,0 +1,36 @@
+using System.Data;
+using System.Linq;
+using O.BizCommon.Cache;
+using O.Common.GlobalContext;
+
+namespace O.Client
+{
+    /// <summary>
+    /// Loads the client caches from the trading server at start and registers their readers;
+    /// each part that needs more tables adds them in its own Caches.&lt;Part&gt;.cs.
+    /// </summary>
+    public static partial class Caches
+    {
+        public static void Load()
+        {
+            var cache = new ClientCacheReader();
+            cache.Fund.Load(CacheLoader.LoadTable("funds").AsEnumerable().Select(r => (IFundCache)new FundCache
+            {
+                FundId = r.Field<int>("fund_id"),
+                FundName = r.Field<string>("fund_name"),
+                CompanyId = r.Field<int>("company_id"),
+                DataRight = r.Field<string>("data_right"),
+            }));
+            cache.Stock.Load(CacheLoader.LoadTable("securities").AsEnumerable().Select(r => (IStockCache)new StockCache
+            {
+                ReportCode = r.Field<string>("report_code"),
+                MarketNo = r.Field<int>("market_no"),
+                StockName = r.Field<string>("stock_name"),
+            }));
+            LoadParts(cache);
+            GContext.Register<IClientCacheReader>(cache);
+        }
+
+        static partial void LoadParts(ClientCacheReader cache);
+    }
+}
