@@ -27,10 +27,24 @@ namespace O.Client
                 MarketNo = r.Field<int>("market_no"),
                 StockName = r.Field<string>("stock_name"),
             }));
-            LoadParts(cache);
+            LoadLogUpload(cache);
+            LoadAdviceToApprove(cache);
+            LoadPrint(cache);
+            LoadBank(cache);
+            LoadFundGroup(cache);
+            LoadInsTradeScreen(cache);
+            LoadRiskQuery(cache);
+            LoadFixedIncome(cache);
             GContext.Register<IClientCacheReader>(cache);
         }
 
-        static partial void LoadParts(ClientCacheReader cache);
+        static partial void LoadLogUpload(ClientCacheReader cache);        // 002
+        static partial void LoadAdviceToApprove(ClientCacheReader cache);  // 003
+        static partial void LoadPrint(ClientCacheReader cache);            // 004, 005
+        static partial void LoadBank(ClientCacheReader cache);             // 006
+        static partial void LoadFundGroup(ClientCacheReader cache);        // 007, 010
+        static partial void LoadInsTradeScreen(ClientCacheReader cache);   // 011
+        static partial void LoadRiskQuery(ClientCacheReader cache);        // 012
+        static partial void LoadFixedIncome(ClientCacheReader cache);      // 013
     }
 }
