@@ -57,6 +57,7 @@ namespace O.Menu.Manage.InsTradeScreen
         private int _hWnd;//窗体句柄
         private EventWaitHandle _hExit;//线程终中止信号量
 
+#if DUPLICATE_COPY // the control fields are declared again in InsExportPanel.Designer.cs, the copy built
         private IContainer components;
         private OPanel pnlBottom;
         private OPanel pnlSelect;
@@ -133,6 +134,7 @@ namespace O.Menu.Manage.InsTradeScreen
         private OTreeListColumn col_InsFillAmount;
         private OFlatButton btnReSetFillAmount;
         private OCheckBox cbNewShow;
+#endif
 
         public InsExportPanel()
         {

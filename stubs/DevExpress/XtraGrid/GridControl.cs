@@ -37,6 +37,7 @@ namespace DevExpress.XtraGrid
             _grid.CellFormatting += (s, e) => { if (_mainView != null) _mainView.OnCellFormatting(e); };
             _grid.CellPainting += (s, e) => { if (_mainView != null) _mainView.OnCellPainting(e); };
             _grid.CurrentCellChanged += (s, e) => { if (_mainView != null) _mainView.OnCurrentCellChanged(); };
+            _grid.CellClick += (s, e) => { if (_mainView != null) _mainView.OnCellClick(e); };
             _grid.DoubleClick += (s, e) =>
             {
                 OnDoubleClick(e);

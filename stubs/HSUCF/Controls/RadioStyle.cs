@@ -6,6 +6,8 @@ namespace HSUCF.Controls
         None,
         Left,
         Middle,
-        Right
+        Right,
+        /// <summary>A button standing alone, rounded on both sides.</summary>
+        both
     }
 }

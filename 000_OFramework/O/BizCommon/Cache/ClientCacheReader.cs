@@ -7,10 +7,26 @@ namespace O.BizCommon.Cache
         {
             Fund = new FundCacheTable();
             Stock = new StockCacheTable();
+            FundParamValue = new FundParamValueCacheTable();
+            Dictionary = new DictionaryCacheTable();
+            Market = new MarketCacheTable();
+            Asset = new AssetCacheTable();
+            Combi = new CombiCacheTable();
+            Operator = new OperatorCacheTable();
+            EtfBaseInfo = new CacheTable<IEtfBaseInfoCache>(() => new EtfBaseInfoCache());
+            EtfBaseInfoQuery = new EtfBaseInfoQueryCacheTable();
         }
 
         public FundCacheTable Fund { get; private set; }
         public StockCacheTable Stock { get; private set; }
+        public FundParamValueCacheTable FundParamValue { get; private set; }
+        public DictionaryCacheTable Dictionary { get; private set; }
+        public MarketCacheTable Market { get; private set; }
+        public AssetCacheTable Asset { get; private set; }
+        public CombiCacheTable Combi { get; private set; }
+        public OperatorCacheTable Operator { get; private set; }
+        public CacheTable<IEtfBaseInfoCache> EtfBaseInfo { get; private set; }
+        public EtfBaseInfoQueryCacheTable EtfBaseInfoQuery { get; private set; }
 
         IFundCacheTable IClientCacheReader.Fund
         {

@@ -5,5 +5,13 @@ namespace O.BizCommon.Cache
     {
         IFundCacheTable Fund { get; }
         IStockCacheTable Stock { get; }
+        FundParamValueCacheTable FundParamValue { get; }
+        DictionaryCacheTable Dictionary { get; }
+        MarketCacheTable Market { get; }
+        AssetCacheTable Asset { get; }
+        CombiCacheTable Combi { get; }
+        OperatorCacheTable Operator { get; }
+        CacheTable<IEtfBaseInfoCache> EtfBaseInfo { get; }
+        EtfBaseInfoQueryCacheTable EtfBaseInfoQuery { get; }
     }
 }

@@ -8,5 +8,9 @@ namespace O.BizCommon.Cache
         int CompanyId { get; }
         /// <summary>The operator's right on the fund's data: "I" may write.</summary>
         string DataRight { get; }
+        /// <summary>'1' for a fund in use.</summary>
+        char FundStatus { get; }
+        /// <summary>The trade right the fund is run under (e.g. 100001).</summary>
+        int FundTradeRight { get; }
     }
 }

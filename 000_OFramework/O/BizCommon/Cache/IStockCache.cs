@@ -6,5 +6,7 @@ namespace O.BizCommon.Cache
         string ReportCode { get; }
         int MarketNo { get; }
         string StockName { get; }
+        /// <summary>The security's type (证券类别).</summary>
+        int StockType { get; }
     }
 }

@@ -10,9 +10,10 @@ namespace O.BizControl.BaseControl
     /// A flat button. With EnabledValidate it first raises HSValidating on the controls set in its
     /// ValidateGroup; the first refusal is shown and the click does not happen.
     /// </summary>
-    public class OFlatButton : Button
+    public class OFlatButton : hsButton
     {
         private readonly Dictionary<Control, string> _validateGroups = new Dictionary<Control, string>();
+        private readonly Dictionary<Control, string> _failTexts = new Dictionary<Control, string>();
         private FlatButtonStyleEx _buttonStyleEx;
 
         public OFlatButton()
@@ -37,10 +38,6 @@ namespace O.BizControl.BaseControl
         /// <summary>The button's place in a row of joined buttons.</summary>
         public RadioStyle RadioStyle { get; set; }
 
-        public bool EnabledValidate { get; set; }
-
-        public string ValidateGroup { get; set; }
-
         /// <summary>Puts a control in a validate group (null or empty takes it out).</summary>
         public void SetValidateGroup(Control control, string group)
         {
@@ -48,6 +45,12 @@ namespace O.BizControl.BaseControl
                 _validateGroups.Remove(control);
             else
                 _validateGroups[control] = group;
+        }
+
+        /// <summary>What a refusal of the control says when its check gives no message of its own.</summary>
+        public void SetValidateFailText(Control control, string text)
+        {
+            _failTexts[control] = text;
         }
 
         protected override void OnClick(EventArgs e)
@@ -65,7 +68,10 @@ namespace O.BizControl.BaseControl
                 var result = control.RaiseHSValidating();
                 if (!result.Result)
                 {
-                    OMsgBoxUtility.ShowTips(FindForm(), result.ErrorMessage, true);
+                    string failText;
+                    var message = !string.IsNullOrEmpty(result.ErrorMessage) || !_failTexts.TryGetValue(pair.Key, out failText)
+                        ? result.ErrorMessage : failText;
+                    OMsgBoxUtility.ShowTips(FindForm(), message, true);
                     pair.Key.Focus();
                     return false;
                 }

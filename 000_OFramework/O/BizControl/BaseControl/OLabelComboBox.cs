@@ -9,9 +9,10 @@ namespace O.BizControl.BaseControl
 {
     /// <summary>
     /// A drop-down list with a caption: the rows of DataSource, shown by their VisibleColumnNames
-    /// (comma separated), with Value the KeyName field of the chosen row ("" for none).
+    /// (comma separated), with Value the KeyName field of the chosen row ("" for none). Rows that are
+    /// strings are their own key and text; an editable box (DropDowStyle not DropDownList) takes typed text.
     /// </summary>
-    public class OLabelComboBox : UserControl, IHSValidatingControl
+    public class OLabelComboBox : hsLabelComboBox, IHSValidatingControl
     {
         private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 67, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly ComboBox _combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
@@ -38,7 +39,7 @@ namespace O.BizControl.BaseControl
         public string VisibleColumnNames { get; set; }
         public string KeyName { get; set; }
 
-        public object DataSource
+        public override object DataSource
         {
             get { return _dataSource; }
             set
@@ -59,17 +60,33 @@ namespace O.BizControl.BaseControl
             }
         }
 
-        public string Value
+        public override string Value
         {
             get
             {
                 var item = _combo.SelectedItem as Item;
+                if (item == null && _combo.DropDownStyle != ComboBoxStyle.DropDownList) return _combo.Text;
                 return item == null ? "" : item.Key;
             }
             set
             {
-                _combo.SelectedItem = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Key == value);
+                var item = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Key == value);
+                _combo.SelectedItem = item;
+                if (item == null && _combo.DropDownStyle != ComboBoxStyle.DropDownList) _combo.Text = value ?? "";
             }
+        }
+
+        public ComboBoxStyle DropDowStyle
+        {
+            get { return _combo.DropDownStyle; }
+            set { _combo.DropDownStyle = value; }
+        }
+
+        /// <summary>Empties the list.</summary>
+        public void Clear()
+        {
+            _dataSource = null;
+            _combo.Items.Clear();
         }
 
         public HSValidatingEventArgs RaiseHSValidating()
@@ -87,6 +104,11 @@ namespace O.BizControl.BaseControl
             var properties = ListBindingHelper.GetListItemProperties(_dataSource);
             var key = properties.Find(KeyName ?? "", true);
             var shown = (VisibleColumnNames ?? "").Split(',').Select(n => properties.Find(n.Trim(), true)).Where(p => p != null).ToList();
+            if (rows != null && key == null)
+            {
+                foreach (var text in rows.OfType<string>()) _combo.Items.Add(new Item { Key = text, Text = text });
+                return;
+            }
             if (rows == null || key == null) return;
             foreach (var row in rows)
             {

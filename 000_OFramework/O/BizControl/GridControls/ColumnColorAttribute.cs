@@ -15,6 +15,12 @@ namespace O.BizControl.GridControls
             BackColor = backColor;
         }
 
+        /// <summary>The cell's fore colour only.</summary>
+        public ColumnColorAttribute(OSkinManager.ColorSetEnum foreColor)
+        {
+            ForeColor = foreColor;
+        }
+
         public OSkinManager.ColorSetEnum ForeColor { get; private set; }
         public OSkinManager.ColorSetEnum BackColor { get; private set; }
     }

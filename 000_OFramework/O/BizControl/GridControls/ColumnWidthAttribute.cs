@@ -11,6 +11,12 @@ namespace O.BizControl.GridControls
             Width = width;
         }
 
+        /// <summary>The width, with the column's least and greatest width (-1 for none).</summary>
+        public ColumnWidthAttribute(int width, int minWidth, int maxWidth)
+        {
+            Width = width;
+        }
+
         public int Width { get; private set; }
     }
 }

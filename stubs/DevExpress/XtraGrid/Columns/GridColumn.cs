@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Columns.GridColumn: one column of a grid view, showing the
 // FieldName property of each row.
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
@@ -24,6 +25,8 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get; set; }
         public FormatInfo DisplayFormat { get; private set; }
         public AppearanceObject AppearanceCell { get; private set; }
+        /// <summary>The in-place editor the cells show with; a link editor shows its Caption in each cell.</summary>
+        public RepositoryItem ColumnEdit { get; set; }
         /// <summary>The view the column belongs to.</summary>
         public ColumnView View { get; internal set; }
 

@@ -59,6 +59,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
+        internal virtual void OnCellClick(DataGridViewCellEventArgs e)
+        {
+        }
+
         internal void RaiseDoubleClick(EventArgs e)
         {
             if (DoubleClick != null) DoubleClick(this, e);

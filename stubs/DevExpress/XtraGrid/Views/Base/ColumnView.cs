@@ -200,6 +200,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null) return;
             var value = e.Value;
             e.Value = column.DisplayFormat.GetDisplayText(value);
+            var link = column.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit;
+            if (link != null && string.IsNullOrEmpty(e.Value as string))
+            {
+                e.Value = link.Caption;
+                e.CellStyle.ForeColor = Color.FromArgb(38, 120, 221);
+            }
             e.FormattingApplied = true;
             var appearance = new AppearanceObject();
             appearance.Assign(column.AppearanceCell);

@@ -21,6 +21,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event RowCellClickEventHandler RowCellClick;
+
+        internal override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            var column = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (column == null || RowCellClick == null) return;
+            RowCellClick(this, new RowCellClickEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
+        }
 
         internal override void ApplyOptions(DataGridView grid)
         {

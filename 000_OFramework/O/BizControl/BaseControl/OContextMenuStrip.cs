@@ -1,0 +1,14 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The client's context menu.</summary>
+    public class OContextMenuStrip : ContextMenuStrip
+    {
+        public OContextMenuStrip(IContainer container)
+            : base(container)
+        {
+        }
+    }
+}
