@@ -387,7 +387,7 @@ namespace O.Menu.Manage.InsTradeScreen
                 return;
             }
 
-            string businessDate = GContext.Get<IAppSession>().BizDate.ShBizDate;
+            int businessDate = GContext.Get<IAppSession>().BizDate.ShBizDate;
             var rows = new List<InsFillAmountItem>();
 
             // This works on the highlighted rows (Selection), not the check boxes used by export.
@@ -421,7 +421,7 @@ namespace O.Menu.Manage.InsTradeScreen
                     // thread while it is walked.
                     lock (comboInsGroup.Detail)
                     {
-                        comboInsGroup.Detail.ForEach(detail =>
+                        comboInsGroup.Detail.Cast<ComboInsEntity>().ToList().ForEach(detail =>
                         {
                             if (detail.InsFillAmount == 0)
                             {
@@ -431,7 +431,7 @@ namespace O.Menu.Manage.InsTradeScreen
                             }
                             InsFillAmountItem row = new InsFillAmountItem();
                             row.InsId = detail.InsId;
-                            row.InsStockId = detail.InsStockId;
+                            row.InsStockId = detail.InsStockID;
                             row.BizDate = businessDate;
                             row.InsFillAmount = detail.EntrustAmount;
                             rows.Add(row);

@@ -223,7 +223,7 @@ namespace O.Menu.Manage.InsTradeScreen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CheckAutoRight()
         {
-            IClientCacheReader clientCache = GContext.Get<IClientCacheReader>();
+            O.BizCommon.Cache.IClientCacheReader clientCache = GContext.Get<O.BizCommon.Cache.IClientCacheReader>();
             IFundCacheTable fundCache = clientCache.Fund;
             // Only funds with trade right 100001 are considered. Both the check here and
             // GetFeFundList use this same filter.
@@ -313,7 +313,7 @@ namespace O.Menu.Manage.InsTradeScreen
         {
             List<FeFund> retList = new List<FeFund>();
             FeFund fund;
-            IClientCacheReader clientCache = GContext.Get<IClientCacheReader>();
+            O.BizCommon.Cache.IClientCacheReader clientCache = GContext.Get<O.BizCommon.Cache.IClientCacheReader>();
             IFundCacheTable fundCache = clientCache.Fund;
             List<IFundCache> frfundcache = fundCache.FindAll(p => p.FundTradeRight == 100001);
 

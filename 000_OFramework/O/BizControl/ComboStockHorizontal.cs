@@ -42,7 +42,20 @@ namespace O.BizControl
         public string StockCode
         {
             get { return _code.Text.Trim(); }
+            set { _code.Text = value ?? ""; }
         }
+
+        public int LabelWidth
+        {
+            get { return _caption.Width; }
+            set { _caption.Width = value; }
+        }
+
+        public bool AllowEmpty { get; set; }
+        /// <summary>Whether only the securities of the white list are offered.</summary>
+        public bool EnableWhiteList { get; set; }
+        public FontSizeType FontSizeType { get; set; }
+        public OUsableRange UsableRange { get; set; }
 
         /// <summary>The security the code names, or the cache's empty record.</summary>
         public IStockCache Stock

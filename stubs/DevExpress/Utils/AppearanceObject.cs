@@ -9,7 +9,10 @@ namespace DevExpress.Utils
         public AppearanceObject()
         {
             TextOptions = new TextOptions();
+            Options = new AppearanceOptions();
         }
+
+        public AppearanceOptions Options { get; private set; }
 
         public Font Font { get; set; }
         public Color ForeColor { get; set; }

@@ -20,6 +20,8 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             ViewCollection = new ViewRepositoryCollection();
+            RepositoryItems = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+            LevelTree = new GridLevelNode();
             UseDisabledStatePainter = true;
             _grid = new DataGridView
             {
@@ -53,6 +55,9 @@ namespace DevExpress.XtraGrid
         }
 
         public ViewRepositoryCollection ViewCollection { get; private set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; private set; }
+        /// <summary>The master-detail levels (the grid shows the main view only).</summary>
+        public GridLevelNode LevelTree { get; private set; }
 
         /// <summary>Whether a disabled grid is drawn greyed (the DataGridView always is).</summary>
         public bool UseDisabledStatePainter { get; set; }

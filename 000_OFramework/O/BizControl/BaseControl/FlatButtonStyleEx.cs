@@ -8,6 +8,18 @@ namespace O.BizControl.BaseControl
         /// <summary>The screen's main action (filled blue).</summary>
         Highlight,
         /// <summary>A dialog's confirming action (filled blue).</summary>
-        Primary
+        Primary,
+        MarketTdFlatButtonStyle,
+        RedFlatButtonStyle,
+        Border,
+        Success,
+        Gray,
+        Confirm,
+        Cancel,
+        White,
+        SWitch,
+        StyleEx5,
+        hsFlatBtnStyleEx2,
+        hsFlatBtnStyleEx5
     }
 }

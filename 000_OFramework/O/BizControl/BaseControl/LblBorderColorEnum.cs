@@ -4,6 +4,8 @@ namespace O.BizControl.BaseControl
     public enum LblBorderColorEnum
     {
         None,
-        Normal
+        Normal,
+        White,
+        hsColor1
     }
 }

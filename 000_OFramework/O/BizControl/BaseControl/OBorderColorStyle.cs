@@ -4,6 +4,14 @@ namespace O.BizControl.BaseControl
     public enum OBorderColorStyle
     {
         None,
-        Line
+        Line,
+        BorderLine,
+        Light,
+        Separate,
+        White,
+        hsColor3,
+        色2,
+        TopBottomStationLabelMenuBorderColorStyle,
+        TradeWaBorderColorStyle
     }
 }

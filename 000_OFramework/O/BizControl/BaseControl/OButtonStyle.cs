@@ -5,6 +5,7 @@ namespace O.BizControl.BaseControl
     {
         Default,
         /// <summary>A small settings (gear) button on a toolbar.</summary>
-        ToolSetButtonStyle
+        ToolSetButtonStyle,
+        Setting
     }
 }

@@ -5,5 +5,6 @@ namespace O.BizControl.BaseControl
     /// <summary>The client's check box.</summary>
     public class OCheckBox : CheckBox
     {
+        public OCheckBoxColorStyle CheckBoxColorStyle { get; set; }
     }
 }

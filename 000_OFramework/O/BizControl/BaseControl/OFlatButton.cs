@@ -28,10 +28,13 @@ namespace O.BizControl.BaseControl
             set
             {
                 _buttonStyleEx = value;
-                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary;
-                BackColor = filled ? Color.FromArgb(38, 120, 221) : Color.White;
-                ForeColor = filled ? Color.White : Color.FromArgb(51, 51, 51);
-                FlatAppearance.BorderColor = filled ? Color.FromArgb(38, 120, 221) : Color.FromArgb(204, 204, 204);
+                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary
+                    || value == FlatButtonStyleEx.Success || value == FlatButtonStyleEx.Confirm;
+                bool red = value == FlatButtonStyleEx.RedFlatButtonStyle;
+                var fill = red ? Color.FromArgb(230, 0, 0) : Color.FromArgb(38, 120, 221);
+                BackColor = filled || red ? fill : Color.White;
+                ForeColor = filled || red ? Color.White : Color.FromArgb(51, 51, 51);
+                FlatAppearance.BorderColor = filled || red ? fill : Color.FromArgb(204, 204, 204);
             }
         }
 

@@ -36,6 +36,15 @@ namespace O.BizControl.BaseControl
             set { _label.Text = value; }
         }
 
+        public int LabelWidth
+        {
+            get { return _label.Width; }
+            set { _label.Width = value; }
+        }
+
+        /// <summary>What a failed check of the box says.</summary>
+        public string ErrorMessage { get; set; }
+
         public string VisibleColumnNames { get; set; }
         public string KeyName { get; set; }
 

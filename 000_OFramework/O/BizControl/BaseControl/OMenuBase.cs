@@ -1,8 +1,33 @@
+using System;
+using System.Windows.Forms;
+
 namespace O.BizControl.BaseControl
 {
     /// <summary>The base of a screen that the main window's menu opens in a tab.</summary>
     public class OMenuBase : OUserControl
     {
+        private Form _form;
+
+        /// <summary>Called when the window the screen is shown in closes.</summary>
+        protected virtual void OnFormClosing(FormClosingEventArgs e)
+        {
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            var form = FindForm();
+            if (form == null || form == _form) return;
+            if (_form != null) _form.FormClosing -= Form_FormClosing;
+            _form = form;
+            _form.FormClosing += Form_FormClosing;
+        }
+
+        private void Form_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            OnFormClosing(e);
+        }
+
         /// <summary>Reloads the screen's data; the host calls it when the user asks for a refresh.</summary>
         public virtual void RefreshData()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using O.Common.GlobalContext;
 using O.Common.Public;
 
 namespace O.BizControl.BaseControl
@@ -15,6 +16,20 @@ namespace O.BizControl.BaseControl
         public static bool ShowConfirmYesNo(IWin32Window owner, string text)
         {
             return MessageBox.Show(owner, text, "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
+        /// <summary>A Yes/No question whose focused button is the one given; true for Yes.</summary>
+        public static bool ShowConfirmYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focused, bool isWarning)
+        {
+            return MessageBox.Show(owner, text, "确认", MessageBoxButtons.YesNo, isWarning ? MessageBoxIcon.Warning : MessageBoxIcon.Question,
+                focused == FocusedMessageBoxButton.No ? MessageBoxDefaultButton.Button2 : MessageBoxDefaultButton.Button1) == DialogResult.Yes;
+        }
+
+        /// <summary>Shows the failure's message; needLog: whether it is written to the exception log too.</summary>
+        public static void ShowException(IWin32Window owner, Exception ex, bool needLog)
+        {
+            if (needLog) GContext.Get<ILogManager>().LogException("OMsgBoxUtility", ex.Message, ex);
+            ShowException(owner, ex);
         }
 
         /// <summary>Shows the failure's message under its title (an OException's, else 异常).</summary>

@@ -5,5 +5,6 @@ namespace O.BizControl.BaseControl
     /// <summary>The client's radio button.</summary>
     public class ORadioButton : RadioButton
     {
+        public ORadioButtonStyle RadioStyle { get; set; }
     }
 }

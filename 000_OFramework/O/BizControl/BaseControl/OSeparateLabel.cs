@@ -9,6 +9,16 @@ namespace O.BizControl.BaseControl
         private OBorderColorStyle _separateLine3;
         private bool _useBorderColorStyle;
 
+        /// <summary>The side the line runs along.</summary>
+        public SeparateDirection SeparateDirection { get; set; }
+
+        /// <summary>The line's colour style (as SeparateLine3).</summary>
+        public OBorderColorStyle SeparateLine
+        {
+            get { return _separateLine3; }
+            set { SeparateLine3 = value; }
+        }
+
         public OBorderColorStyle SeparateLine3
         {
             get { return _separateLine3; }

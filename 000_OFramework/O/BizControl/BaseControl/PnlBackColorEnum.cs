@@ -5,6 +5,12 @@ namespace O.BizControl.BaseControl
     {
         Default,
         /// <summary>The light strip that holds a screen's buttons and filters.</summary>
-        Toolbar
+        Toolbar,
+        BackgroundColor,
+        Gray,
+        DialogBack,
+        BottomPanel,
+        BottomBackColor,
+        hsColor3
     }
 }

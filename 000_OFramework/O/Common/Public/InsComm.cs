@@ -10,5 +10,21 @@ namespace O.Common.Public
         {
             return Math.Abs(value) < 0.000001;
         }
+
+        /// <summary>
+        /// The text of an instruction price: the price, or "" when the instruction gives none (0, at the
+        /// market). The market, security type and direction do not change the text of a spot price;
+        /// detailed is kept for callers that ask for the long form.
+        /// </summary>
+        public static string ConvertInsPrice(int marketNo, int stockType, int entrustDirection, double price, bool detailed = true)
+        {
+            return DoubleEqualZero(price) ? "" : price.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The text of a margin-trading instruction price (as ConvertInsPrice).</summary>
+        public static string RzrqConvertInsPrice(int marketNo, int stockType, int entrustDirection, double price, bool detailed = true)
+        {
+            return ConvertInsPrice(marketNo, stockType, entrustDirection, price, detailed);
+        }
     }
 }

@@ -10,11 +10,17 @@ namespace O.Common.Thread
     public class AsyncManager
     {
         private readonly Action<Exception> _failHandler;
+        private readonly System.Threading.SynchronizationContext _view = System.Threading.SynchronizationContext.Current;
         private readonly Dictionary<Delegate, AsyncContext> _running = new Dictionary<Delegate, AsyncContext>();
 
         public AsyncManager(Action<Exception> failHandler)
         {
             _failHandler = failHandler;
+        }
+
+        public bool IsRunning<T1>(Action<AsyncContext, T1> work)
+        {
+            return IsRunning((Delegate)work);
         }
 
         public bool IsRunning<T1, T2>(Action<AsyncContext, T1, T2> work)
@@ -37,6 +43,11 @@ namespace O.Common.Thread
             StopInvoke((Delegate)work);
         }
 
+        public void BeginInvoke<T1>(Action<AsyncContext, T1> work, T1 arg1)
+        {
+            Start(work, context => work(context, arg1));
+        }
+
         public void BeginInvoke<T1, T2>(Action<AsyncContext, T1, T2> work, T1 arg1, T2 arg2)
         {
             Start(work, context => work(context, arg1, arg2));
@@ -45,6 +56,21 @@ namespace O.Common.Thread
         public void BeginInvoke<T1, T2, T3>(Action<AsyncContext, T1, T2, T3> work, T1 arg1, T2 arg2, T3 arg3)
         {
             Start(work, context => work(context, arg1, arg2, arg3));
+        }
+
+        /// <summary>
+        /// Runs an action of the view on the thread the manager was made on (the view's), after what
+        /// that thread is doing; directly where the manager was made off a UI thread.
+        /// </summary>
+        public void CallView(Action action)
+        {
+            if (_view == null) action();
+            else _view.Post(state => action(), null);
+        }
+
+        public void CallView<T>(Action<T> action, T arg)
+        {
+            CallView(() => action(arg));
         }
 
         private bool IsRunning(Delegate work)

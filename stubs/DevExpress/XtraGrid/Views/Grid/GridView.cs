@@ -14,7 +14,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             OptionsView = new GridOptionsView();
             OptionsSelection = new GridOptionsSelection();
+            OptionsBehavior = new GridOptionsBehavior();
         }
+
+        public GridOptionsBehavior OptionsBehavior { get; private set; }
 
         public GridOptionsView OptionsView { get; private set; }
         public GridOptionsSelection OptionsSelection { get; private set; }

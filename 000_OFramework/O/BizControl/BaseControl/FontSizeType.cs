@@ -1,0 +1,9 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The text size of a labelled input.</summary>
+    public enum FontSizeType
+    {
+        ExtraSmall,
+        Normal
+    }
+}

@@ -1,0 +1,9 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The colours of an OCheckBox.</summary>
+    public enum OCheckBoxColorStyle
+    {
+        OrdinaryCheckBoxColorStyle,
+        Toolbar
+    }
+}

@@ -1,0 +1,9 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The look of an ORadioButton.</summary>
+    public enum ORadioButtonStyle
+    {
+        Toolbar,
+        MarketTDRadioButtonStyle
+    }
+}

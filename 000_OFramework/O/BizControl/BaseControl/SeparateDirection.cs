@@ -1,0 +1,10 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The side of an OSeparateLabel that its line runs along.</summary>
+    public enum SeparateDirection
+    {
+        Left,
+        /// <summary>A line across, from top to bottom.</summary>
+        Vertical
+    }
+}
