@@ -5,7 +5,7 @@ using O.Common.LogicServiceOP;
 namespace O.Common.LogicServiceEQ
 {
     /// <summary>
-    /// 权益类业务 service 沪深交易_指令成交录入. Records entrust (flag 1) or deal amounts against instruction
+    /// 权益类业务 service 沪深交易_指令成交录入. Imports (flag 1) or rolls back (flag -1) deals against instruction
     /// stocks; one result row per input row. Called from 011 Service.cs. The function id is this
     /// controller's own (the real one is unknown).
     /// </summary>

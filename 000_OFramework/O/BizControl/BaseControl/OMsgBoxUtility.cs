@@ -8,8 +8,15 @@ namespace O.BizControl.BaseControl
     /// <summary>The client's message boxes.</summary>
     public static class OMsgBoxUtility
     {
+        /// <summary>A tip box; shown on the owner's thread when called from another.</summary>
         public static void ShowTips(IWin32Window owner, string text, bool isWarning = false)
         {
+            var control = owner as Control;
+            if (control != null && control.InvokeRequired)
+            {
+                control.Invoke(new Action(() => ShowTips(owner, text, isWarning)));
+                return;
+            }
             MessageBox.Show(owner, text, "提示", MessageBoxButtons.OK, isWarning ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
         }
 
