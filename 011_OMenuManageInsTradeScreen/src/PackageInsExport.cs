@@ -132,7 +132,7 @@ namespace O.Menu.Manage.InsTradeScreen
             {
                 if (!m.FindByBatchSerialNo(batchSerialNo))
                 {
-                    m.InsBatchNos = m.InsBatchNos + "|" + batchSerialNo.ToString();
+                    m.InsBatchNos = m.InsBatchNos + "," + batchSerialNo.ToString();
                 }
             }
         }

@@ -1,5 +1,6 @@
 /* Stand-in for the Windows API entry points (user32, kernel32) that the client's parts call, for
- * Mono on Linux: the INI-file calls read and write real files, GetTickCount counts milliseconds,
+ * Mono on Linux: the INI-file calls read and write real files (a backslash in a path separates as
+ * on Windows), GetTickCount counts milliseconds,
  * and the window calls find no foreign window and say so. Built by WinApi.csproj with gcc; each
  * assembly that calls these maps the DLL names to libWinApi.so in its .dll.config (<dllmap>). */
 #include <ctype.h>
@@ -13,9 +14,20 @@ typedef int BOOL;
 
 /* ---------- INI files ---------- */
 
+/* A Windows path as this system writes it: backslashes are separators. */
+static FILE *open_path(const char *path, const char *mode)
+{
+    char *copy = strdup(path), *c;
+    FILE *f;
+    for (c = copy; *c; c++) if (*c == '\\') *c = '/';
+    f = fopen(copy, mode);
+    free(copy);
+    return f;
+}
+
 static char *read_all(const char *path, long *length)
 {
-    FILE *f = fopen(path, "rb");
+    FILE *f = open_path(path, "rb");
     char *text;
     if (!f) { *length = 0; return calloc(1, 1); }
     fseek(f, 0, SEEK_END);
@@ -207,7 +219,7 @@ static int ini_find(struct ini *ini, const char *section, int *end)
 static long ini_save(struct ini *ini, const char *path)
 {
     int i;
-    FILE *f = fopen(path, "wb");
+    FILE *f = open_path(path, "wb");
     for (i = 0; i < ini->count; i++) { if (f) fprintf(f, "%s\n", ini->lines[i]); free(ini->lines[i]); }
     free(ini->lines);
     if (f) fclose(f);

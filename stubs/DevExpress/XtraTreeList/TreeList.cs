@@ -355,7 +355,7 @@ namespace DevExpress.XtraTreeList
                 if (CustomDrawNodeCheckBox != null) CustomDrawNodeCheckBox(this, args);
                 if (args.Handled)
                 {
-                    e.PaintBackground(e.CellBounds, true);
+                    PaintCellBackground(e);
                     e.Handled = true;
                 }
                 return;
@@ -365,14 +365,22 @@ namespace DevExpress.XtraTreeList
             string text = e.FormattedValue == null ? "" : e.FormattedValue.ToString();
             var image = GetCellImage(node, column, ref text);
             if (image == null) return;
-            e.PaintBackground(e.CellBounds, true);
+            PaintCellBackground(e);
             var bounds = e.CellBounds;
             e.Graphics.DrawImage(image, bounds.Left + 2, bounds.Top + (bounds.Height - image.Height) / 2, image.Width, image.Height);
             var textBounds = new Rectangle(bounds.Left + image.Width + 4, bounds.Top, Math.Max(0, bounds.Width - image.Width - 4), bounds.Height);
-            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            bool selected = _grid.Rows[e.RowIndex].Selected;
             TextRenderer.DrawText(e.Graphics, text, e.CellStyle.Font, textBounds,
                 selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             e.Handled = true;
+        }
+
+        private void PaintCellBackground(DataGridViewCellPaintingEventArgs e)
+        {
+            bool selected = _grid.Rows[e.RowIndex].Selected;
+            using (var brush = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor))
+                e.Graphics.FillRectangle(brush, e.CellBounds);
+            e.Paint(e.CellBounds, DataGridViewPaintParts.Border);
         }
 
         private void Grid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -83,16 +83,31 @@ namespace O.Common.Skin
 
         public static class ImageAdapter
         {
-            private static Image _placeholder;
+            private static readonly System.Collections.Generic.Dictionary<ImageSetEnum, Image> _images =
+                new System.Collections.Generic.Dictionary<ImageSetEnum, Image>();
 
             /// <summary>
-            /// The image of an image set; null for None. The skin's image files are not in the tree:
-            /// every image is a blank 16x16 placeholder.
+            /// The image of an image set; null for None and for the empty image. The skin's image files
+            /// are not in the tree: each image is a 16x16 placeholder, a dot of a colour of its own.
             /// </summary>
             public static Image GetImageByEnums(ImageSetEnum image)
             {
-                if (image == ImageSetEnum.None) return null;
-                return _placeholder ?? (_placeholder = new Bitmap(16, 16));
+                if (image == ImageSetEnum.None || image == ImageSetEnum.图标_空) return null;
+                lock (_images)
+                {
+                    Image bitmap;
+                    if (_images.TryGetValue(image, out bitmap)) return bitmap;
+                    var colors = new[] { Color.FromArgb(230, 0, 0), Color.FromArgb(38, 120, 221), Color.FromArgb(0, 153, 0), Color.FromArgb(255, 128, 0) };
+                    var b = new Bitmap(16, 16);
+                    using (var g = Graphics.FromImage(b))
+                    using (var brush = new SolidBrush(colors[(int)image % colors.Length]))
+                    {
+                        g.Clear(Color.Transparent);
+                        g.FillEllipse(brush, 4, 4, 8, 8);
+                    }
+                    _images[image] = b;
+                    return b;
+                }
             }
         }
     }
