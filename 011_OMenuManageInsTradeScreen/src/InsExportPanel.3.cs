@@ -178,8 +178,12 @@ namespace O.Menu.Manage.InsTradeScreen
             Process[] pp = Process.GetProcesses(); //遍历系统中所有进程 
             foreach (Process p in pp)
             {
+                // Under Mono a process that has ended since GetProcesses has no name left to read
+                // (ProcessName throws; Windows reads it from the list taken), so it is passed over.
+                string name;
+                try { name = p.ProcessName; } catch (InvalidOperationException) { continue; }
                 // Every process with that name is killed, not only the one started here.
-                if (p.ProcessName == ShareMemoryProcessName)  //如果进程名和我制定的一样 
+                if (name == ShareMemoryProcessName)  //如果进程名和我制定的一样 
                 {
                     p.Kill(); //将其杀死
                 }

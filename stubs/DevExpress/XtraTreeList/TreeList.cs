@@ -91,7 +91,7 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        /// <summary>The node of the grid's current row; setting it makes that node's row current.</summary>
+        /// <summary>The node of the grid's current row; setting it makes that node's row current and selected.</summary>
         public TreeListNode FocusedNode
         {
             get
@@ -104,6 +104,8 @@ namespace DevExpress.XtraTreeList
                 int row = value == null ? -1 : _rows.IndexOf(value);
                 if (row < 0 || _grid.Columns.Count == 0) return;
                 _grid.CurrentCell = _grid.Rows[row].Cells[FirstDisplayedColumnIndex()];
+                _grid.ClearSelection();
+                _grid.Rows[row].Selected = true;
             }
         }
 
