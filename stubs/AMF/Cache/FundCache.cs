@@ -1,0 +1,25 @@
+// Stand-in for the AMF host framework's cached fund record; a new one with no FundId is the empty record.
+namespace AMF.Cache
+{
+    public class FundCache : IFundCache
+    {
+        public FundCache()
+        {
+            FundCode = "";
+            FundName = "";
+            DataRight = "";
+        }
+
+        public int FundId { get; set; }
+        public string FundCode { get; set; }
+        public string FundName { get; set; }
+        public int CompanyId { get; set; }
+        public char FundStatus { get; set; }
+        public string DataRight { get; set; }
+
+        public bool IsNull()
+        {
+            return FundId == 0;
+        }
+    }
+}

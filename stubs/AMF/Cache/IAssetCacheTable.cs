@@ -1,0 +1,16 @@
+// Stand-in for AMF.Cache.IAssetCacheTable (AMF host framework): the cached assets.
+using System;
+using System.Collections.Generic;
+
+namespace AMF.Cache
+{
+    public interface IAssetCacheTable
+    {
+        CacheInitStatus Status { get; }
+        /// <summary>The record, or an empty one (IsNull) when there is none.</summary>
+        IAssetCache GetPK(int assetId);
+        List<IAssetCache> GetAll();
+        IAssetCache Find(Predicate<IAssetCache> match);
+        List<IAssetCache> FindAll(Predicate<IAssetCache> match);
+    }
+}
