@@ -6,6 +6,19 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.Skins;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.ViewInfo;
+using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Registrator;
+using DevExpress.XtraGrid.Scrolling;
+using DevExpress.XtraGrid.Views.Base.Handler;
+using DevExpress.XtraGrid.Views.Base.ViewInfo;
+
 namespace DevExpress.XtraGrid
 {
     public class GridControl : UserControl, ISupportInitialize
@@ -37,6 +50,14 @@ namespace DevExpress.XtraGrid
             _grid.CellFormatting += (s, e) => { if (_mainView != null) _mainView.OnCellFormatting(e); };
             _grid.CellPainting += (s, e) => { if (_mainView != null) _mainView.OnCellPainting(e); };
             _grid.CurrentCellChanged += (s, e) => { if (_mainView != null) _mainView.OnCurrentCellChanged(); };
+            _grid.CellParsing += (s, e) => { if (_mainView != null) _mainView.OnCellParsing(e); };
+            _grid.CellBeginEdit += (s, e) =>
+            {
+                var view = _mainView as ColumnView;
+                if (view != null && !view.RaiseShowingEditor()) e.Cancel = true;
+            };
+            _grid.EditingControlShowing += (s, e) => { var view = _mainView as ColumnView; if (view != null) view.RaiseShownEditor(); };
+            _grid.DataError += (s, e) => e.ThrowException = false;
             _grid.DoubleClick += (s, e) =>
             {
                 OnDoubleClick(e);
@@ -91,5 +112,18 @@ namespace DevExpress.XtraGrid
         {
             RefreshDataSource();
         }
+        public virtual InfoCollection AvailableViews
+        {
+            get { return default(InfoCollection); }
+        }
+
+        protected virtual BaseView CreateDefaultView()
+        { return default(BaseView); }
+
+        protected virtual void RegisterAvailableViewsCore(InfoCollection collection)
+        { }
+
+        protected virtual void OnLoaded()
+        { }
     }
 }

@@ -18,7 +18,10 @@ namespace DevExpress.XtraGrid.Columns
             Name = "";
             DisplayFormat = new FormatInfo();
             AppearanceCell = new AppearanceObject();
+            OptionsColumn = new OptionsColumn();
         }
+
+        public OptionsColumn OptionsColumn { get; private set; }
 
         public string Name { get; set; }
         public string FieldName { get; set; }

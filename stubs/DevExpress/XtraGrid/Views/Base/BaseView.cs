@@ -55,6 +55,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
+        internal virtual void OnCellParsing(DataGridViewCellParsingEventArgs e)
+        {
+        }
+
         internal virtual void OnCurrentCellChanged()
         {
         }

@@ -32,6 +32,104 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumnCollection Columns { get; private set; }
 
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CancelEventHandler ShowingEditor;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event EventHandler ShownEditor;
+
+        /// <summary>The grid control's data source.</summary>
+        public object DataSource
+        {
+            get { return GridControl == null ? null : GridControl.DataSource; }
+        }
+
+        /// <summary>The cell editor open now, or null.</summary>
+        public Control ActiveEditor
+        {
+            get { return Grid == null ? null : Grid.EditingControl; }
+        }
+
+        public int TopRowIndex
+        {
+            get { return Grid == null ? 0 : Math.Max(Grid.FirstDisplayedScrollingRowIndex, 0); }
+            set { if (Grid != null && value >= 0 && value < Grid.Rows.Count) Grid.FirstDisplayedScrollingRowIndex = value; }
+        }
+
+        public void MoveLast()
+        {
+            if (RowCount > 0) FocusedRowHandle = RowCount - 1;
+        }
+
+        /// <summary>The handles of the selected rows (the focused row where none is selected).</summary>
+        public int[] GetSelectedRows()
+        {
+            var grid = Grid;
+            if (grid == null) return FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : new int[0];
+            var rows = grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+            return rows.Length > 0 || FocusedRowHandle < 0 ? rows : new[] { FocusedRowHandle };
+        }
+
+        public void SelectRow(int rowHandle)
+        {
+            if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = true;
+        }
+
+        public void SelectAll()
+        {
+            if (Grid != null) Grid.SelectAll();
+        }
+
+        public void ClearSelection()
+        {
+            if (Grid != null) Grid.ClearSelection();
+        }
+
+        public void BeginSelection()
+        {
+        }
+
+        public void EndSelection()
+        {
+        }
+
+        /// <summary>Sets a row's field and raises CellValueChanged.</summary>
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            SetValue(rowHandle, column, value);
+            if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        /// <summary>Edits a cell as its editor does: CellValueChanging, the row's field set, CellValueChanged.</summary>
+        public void EditRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            SetValue(rowHandle, column, value);
+            if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        private void SetValue(int rowHandle, GridColumn column, object value)
+        {
+            var row = GetRow(rowHandle);
+            var property = _properties.Find(column.FieldName, false);
+            if (row == null || property == null || property.IsReadOnly) return;
+            var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            property.SetValue(row, value == null || type.IsInstanceOfType(value) ? value
+                : value is string && (string)value == "" ? Activator.CreateInstance(type) : Convert.ChangeType(value, type));
+        }
+
+        internal bool RaiseShowingEditor()
+        {
+            var cancel = new CancelEventArgs();
+            if (ShowingEditor != null) ShowingEditor(this, cancel);
+            return !cancel.Cancel;
+        }
+
+        internal void RaiseShownEditor()
+        {
+            if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
+        }
+
         public int RowCount
         {
             get { return _rows.Count; }
@@ -164,7 +262,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     grid.Columns[i].HeaderText = columns[i].Caption;
                     grid.Columns[i].Width = columns[i].Width;
+                    grid.Columns[i].ReadOnly = !columns[i].OptionsColumn.AllowEdit;
                 }
+                grid.ReadOnly = !columns.Any(c => c.OptionsColumn.AllowEdit);
                 ApplyOptions(grid);
                 grid.Rows.Clear();
                 if (columns.Count > 0)
@@ -200,6 +300,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null) return;
             var value = e.Value;
             e.Value = column.DisplayFormat.GetDisplayText(value);
+            if (CustomColumnDisplayText != null)
+            {
+                var text = new CustomColumnDisplayTextEventArgs(e.RowIndex, column, value, (string)e.Value);
+                CustomColumnDisplayText(this, text);
+                e.Value = text.DisplayText;
+            }
             e.FormattingApplied = true;
             var appearance = new AppearanceObject();
             appearance.Assign(column.AppearanceCell);
@@ -207,6 +313,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 appearance.TextOptions.HAlignment = HorzAlignment.Far;
             OnRowCellStyle(e.RowIndex, column, appearance);
             ApplyAppearance(appearance, e.CellStyle);
+        }
+
+        /// <summary>An edited cell's text: the view's edit events and the row's field set.</summary>
+        internal override void OnCellParsing(DataGridViewCellParsingEventArgs e)
+        {
+            var column = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (column == null) return;
+            EditRowCellValue(e.RowIndex, column, e.Value);
+            e.Value = GetRowCellValue(e.RowIndex, column);
+            e.ParsingApplied = true;
         }
 
         internal override void OnCurrentCellChanged()

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.Skins.ISkinProvider (DevExpress).
+namespace DevExpress.Skins
+{
+    public interface ISkinProvider
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.Utils.AppearanceDefaultInfo (DevExpress).
+namespace DevExpress.Utils
+{
+    public class AppearanceDefaultInfo
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for DevExpress.Utils.WordWrap (DevExpress).
+namespace DevExpress.Utils
+{
+    public enum WordWrap
+    {
+        Default, Wrap, NoWrap 
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.XtraEditors.IScrollBar (DevExpress).
+namespace DevExpress.XtraEditors
+{
+    public interface IScrollBar
+    {
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemComboBox (DevExpress): a combo box editor: its items.
+using DevExpress.XtraEditors.Controls;
+
+using System;
+using System.Drawing;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemComboBox : RepositoryItem
+    {
+        public RepositoryItemComboBox()
+        {
+            Items = new ComboBoxItemCollection();
+        }
+
+        public ComboBoxItemCollection Items { get; private set; }
+        public virtual DevExpress.XtraEditors.BaseEdit CreateEditor()
+        { return default(DevExpress.XtraEditors.BaseEdit); }
+    }
+}

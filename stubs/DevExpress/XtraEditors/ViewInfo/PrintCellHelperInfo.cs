@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.XtraEditors.ViewInfo.PrintCellHelperInfo (DevExpress).
+namespace DevExpress.XtraEditors.ViewInfo
+{
+    public class PrintCellHelperInfo
+    {
+    }
+}

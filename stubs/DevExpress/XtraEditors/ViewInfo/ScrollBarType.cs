@@ -1,0 +1,8 @@
+// Stand-in for DevExpress.XtraEditors.ViewInfo.ScrollBarType (DevExpress).
+namespace DevExpress.XtraEditors.ViewInfo
+{
+    public enum ScrollBarType
+    {
+        Horizontal, Vertical 
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress.XtraGrid.Columns.LayoutViewColumnCollection (DevExpress): a layout view's columns.
+using DevExpress.XtraGrid.Views.Layout;
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class LayoutViewColumnCollection : GridColumnCollection
+    {
+        public LayoutViewColumnCollection(LayoutView view)
+            : base(view)
+        {
+        }
+
+        /// <summary>Makes the column that the collection adds for a new field.</summary>
+        protected virtual GridColumn CreateColumn()
+        {
+            return new LayoutViewColumn();
+        }
+    }
+}
