@@ -4,6 +4,7 @@ using AMF.BaseControlWF;
 
 namespace O.BizControl.Common
 {
+#if DUPLICATE_COPY // FundGroupSetView: the copy built is 010's (O.FundGroupCommon.FundGroupSetView).
     /// <summary>
     /// 赎回再申购设置控件基类
     /// </summary>
@@ -62,6 +63,7 @@ namespace O.BizControl.Common
 
         #endregion
     }
+#endif
 
     internal class __KFDCodeSG__
     {

@@ -512,6 +512,7 @@ namespace O.BizControl.Common
 		public const int CNS_9_手工单 = 9;
 	}
 
+#if DUPLICATE_COPY // ColumnAppearanceAttribute: the copy built is 010's (O.FundGroupCommon, ColumnAppearanceAttribute.cs).
 	/// <summary>
 	/// 列显示属性特性
 	/// 简要说明 : 主要定义行列显示树洞
@@ -604,4 +605,5 @@ namespace O.BizControl.Common
 			Level5 = 5
 		}
 	}
+#endif
 }

@@ -337,6 +337,11 @@ namespace O.FundGroupCommon
             get { return _isNewTypeGroup; }
             set { _isNewTypeGroup = value; }
         }
+
+        /// <summary>
+        /// 组合成员是否有变动
+        /// </summary>
+        public bool Changed { get; set; }
         #endregion
 
         /// <summary>
@@ -563,6 +568,14 @@ namespace O.FundGroupCommon
         {
             get { return _isNewTypeGroup; }
             set { _isNewTypeGroup = value; }
+        }
+
+        /// <summary>
+        /// 父组合行没有成员
+        /// </summary>
+        public bool Changed
+        {
+            get { return false; }
         }
 
         /// <summary>

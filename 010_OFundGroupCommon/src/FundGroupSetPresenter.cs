@@ -421,7 +421,7 @@ namespace O.FundGroupCommon
                     oriData.Clear();
                     foreach (FundGroupSetData item in fundgroupeqList)
                     {
-                        oriData.Add(item.DeepCopyByXml());
+                        oriData.Add(DeepCopy.DeepCopyByXml(item));
                     }
                 }
                 _async.CallView<List<FundGroupSetData>, List<FundAssetPairMix>>(_view.LoadDataLsBack, fundgroupeqList, allFundAssetList);

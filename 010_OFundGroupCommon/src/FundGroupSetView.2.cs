@@ -335,7 +335,7 @@ namespace O.FundGroupCommon
             // In add mode only the working list is searched; otherwise the original groups are
             // searched too, so a new ID cannot clash with either set.
             var alldata = new List<IFundGroupSetData>();
-            if (_groupType == GroupOperateName.DO_ADD)
+            if (_groupType == ((int)GroupType.CommType).ToString())
             {   //如果操作是添加时
                 // This takes the same list object rather than a copy; it is only read here.
                 alldata = _list;
@@ -365,7 +365,7 @@ namespace O.FundGroupCommon
         private List<IFundGroupSetData> GetCurrentAllGroupData()
         {
             var alldata = new List<IFundGroupSetData>();
-            if (_groupType == GroupOperateName.DO_ADD)
+            if (_groupType == ((int)GroupType.CommType).ToString())
             {   //如果操作是添加时
                 // In add mode the caller gets _list itself, not a copy, so changing the result
                 // changes the working list.

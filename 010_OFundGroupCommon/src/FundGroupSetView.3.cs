@@ -770,16 +770,16 @@ namespace O.FundGroupCommon
                 BeginInvoke(new Action(() => SaveDataLsBack()));
                 return;
             }
-            // The common type only shows a notice. Other types reload through refreshAction, if
-            // one is set.
+            // The common type only shows a notice. Other types call back through SaveBack, if a
+            // listener is attached.
             if (_groupType == ((int)GroupType.CommType).ToString())
             {
                 OMsgBoxUtility.ShowTips(FindForm(), Properties.Resources.AsyncCalService, true);
                 return;
             }
-            if (refreshAction != null)
+            if (SaveBack != null)
             {
-                refreshAction(true);
+                SaveBack(true);
             }
         }
     }

@@ -56,6 +56,11 @@ namespace O.FundGroupCommon
 
         private const string CNS_ALL_FUNDGROUP_NAME = "所有";
 
+        /// <summary>
+        /// 新组: the fixed group that keeps its place and always takes imported weights
+        /// </summary>
+        private const string QuickSearch = "新组";
+
         private const int CNS_MaxGroupCount = 100;
 
         private const int RefreshInterval = 2000;

@@ -104,5 +104,11 @@ namespace O.FundGroupCommon
         /// </summary>
         [TreeBrowsable(false)]
         bool IsNewTypeGroup { get; set; }
+
+        /// <summary>
+        /// 组合成员是否有变动
+        /// </summary>
+        [TreeBrowsable(false)]
+        bool Changed { get; }
     }
 }

@@ -15,5 +15,14 @@ namespace O.FundGroupCommon
     public class OControlGraphicsInfoArgs : ControlGraphicsInfoArgs
     {
         private RepositoryItem _item;
+
+        /// <summary>
+        /// The editor's view info drawn with the cache of the cell being drawn, for an item.
+        /// </summary>
+        public OControlGraphicsInfoArgs(DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo viewInfo, GraphicsInfoArgs info, RepositoryItem item)
+            : base(viewInfo, info.Cache, viewInfo.Bounds)
+        {
+            _item = item;
+        }
     }
 }

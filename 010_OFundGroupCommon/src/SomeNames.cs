@@ -264,6 +264,21 @@ namespace O.FundGroupCommon
             }
         }
 
+        /// <summary>
+        /// 单元代码: read from the asset cache by AssetID, like AssetName.
+        /// </summary>
+        [System.ComponentModel.Browsable(false)]
+        public string AssetCode
+        {
+            get
+            {
+                return GContext.Get<IClientCacheReader>().Asset.GetPK(this.AssetID, false).AssetCode;
+            }
+        }
+
+        [System.ComponentModel.Browsable(false)]
+        public string FundAssetType { get; set; }
+
         [ColumnWidth(120)]
         [System.ComponentModel.DisplayName("买入倍数/权重")]
         [System.ComponentModel.Browsable(true)]
@@ -315,6 +330,18 @@ namespace O.FundGroupCommon
             get { return _isFirstFund; }
             set { _isFirstFund = value; }
         }
+
+        /// <summary>
+        /// 是否主基金
+        /// </summary>
+        [System.ComponentModel.Browsable(false)]
+        public bool IsBase { get; set; }
+
+        /// <summary>
+        /// 是否基准
+        /// </summary>
+        [System.ComponentModel.Browsable(false)]
+        public bool IsBenchmark { get; set; }
 
         [System.ComponentModel.Browsable(false)]
         public bool NoRightFundAsset

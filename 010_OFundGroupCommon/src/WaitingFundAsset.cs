@@ -80,6 +80,7 @@ namespace O.FundGroupCommon
 
         private string _fundName;
         private string _assetName;
+        private string _assetCode;
 
         //产品单位净值
         private double _fundUnitNet;
@@ -144,6 +145,32 @@ namespace O.FundGroupCommon
             [MethodImpl(MethodImplOptions.NoInlining)]
             set;
         }
+
+        /// <summary>
+        /// 单元代码: read from the asset cache by AssetID; like AssetName, the setter's value is
+        /// not read back.
+        /// </summary>
+        [Browsable(false)]
+        public string AssetCode
+        {
+            get
+            {
+                return AssetCache.AssetCode;
+            }
+            set
+            {
+                _assetCode = value;
+            }
+        }
+
+        [Browsable(false)]
+        public string FundAssetType { get; set; }
+
+        /// <summary>
+        /// 期初份额, the value the waiting list's initial-share filter compares with
+        /// </summary>
+        [Browsable(false)]
+        public double FundInitialNet { get; set; }
 
         [Browsable(false)]
         public int CombiID

@@ -28,6 +28,8 @@ namespace O.Common.LogicServiceEQ
         public readonly LS_固定收益_债转股委托确认回溯 LS_固定收益_债转股委托确认回溯;
         public readonly LS_质押式协议回购_协议回购成交确认 LS_质押式协议回购_协议回购成交确认;
         public readonly LS_质押式协议回购_协议回购成交确认回溯 LS_质押式协议回购_协议回购成交确认回溯;
+        public readonly LS_策略备注_委托类型新增 LS_策略备注_委托类型新增;
+        public readonly LS_策略备注_委托类型变更 LS_策略备注_委托类型变更;
 
         /// <summary>
         /// The Info of every service above, in the same order.
@@ -53,6 +55,8 @@ namespace O.Common.LogicServiceEQ
             LS_固定收益_债转股委托确认回溯 = new LS_固定收益_债转股委托确认回溯();
             LS_质押式协议回购_协议回购成交确认 = new LS_质押式协议回购_协议回购成交确认();
             LS_质押式协议回购_协议回购成交确认回溯 = new LS_质押式协议回购_协议回购成交确认回溯();
+            LS_策略备注_委托类型新增 = new LS_策略备注_委托类型新增();
+            LS_策略备注_委托类型变更 = new LS_策略备注_委托类型变更();
 
             LogicServiceInfoList = new List<LogicServiceInfo>();
             LogicServiceInfoList.Add(LS_沪深投资建议_根据投资建议获取策略参数.Info);
@@ -72,6 +76,8 @@ namespace O.Common.LogicServiceEQ
             LogicServiceInfoList.Add(LS_固定收益_债转股委托确认回溯.Info);
             LogicServiceInfoList.Add(LS_质押式协议回购_协议回购成交确认.Info);
             LogicServiceInfoList.Add(LS_质押式协议回购_协议回购成交确认回溯.Info);
+            LogicServiceInfoList.Add(LS_策略备注_委托类型新增.Info);
+            LogicServiceInfoList.Add(LS_策略备注_委托类型变更.Info);
         }
 
         public string PluginName

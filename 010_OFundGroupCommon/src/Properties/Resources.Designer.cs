@@ -173,7 +173,7 @@ namespace O.FundGroupCommon.Properties
                 return ResourceManager.GetString(EncryptedStrings.Get(3682), resourceCulture);
             }
         }
-        internal static string TipDeleteGoup
+        internal static string TipDeleteGroup
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -189,7 +189,7 @@ namespace O.FundGroupCommon.Properties
                 return ResourceManager.GetString(EncryptedStrings.Get(3770), resourceCulture);
             }
         }
-        internal static string TipEmptyName
+        internal static string TipNameEmpty
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -347,6 +347,54 @@ namespace O.FundGroupCommon.Properties
             get
             {
                 return ResourceManager.GetString(EncryptedStrings.Get(4588), resourceCulture);
+            }
+        }
+        internal static string AsyncCalService
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return ResourceManager.GetString("AsyncCalService", resourceCulture);
+            }
+        }
+        internal static string TipConfirmSave
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return ResourceManager.GetString("TipConfirmSave", resourceCulture);
+            }
+        }
+        internal static string TipDefaultGroupName
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return ResourceManager.GetString("TipDefaultGroupName", resourceCulture);
+            }
+        }
+        internal static string TipNullOperatorSave
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return ResourceManager.GetString("TipNullOperatorSave", resourceCulture);
+            }
+        }
+        internal static string TipPrivateGroupTypeComCanNotPublic
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return ResourceManager.GetString("TipPrivateGroupTypeComCanNotPublic", resourceCulture);
+            }
+        }
+        internal static string TipPrivateGroupTypeCononNotPublic
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return ResourceManager.GetString("TipPrivateGroupTypeCononNotPublic", resourceCulture);
             }
         }
     }

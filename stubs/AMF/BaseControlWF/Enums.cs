@@ -9,6 +9,8 @@ namespace AMF.BaseControlWF
     public enum EButtonTypeH28 { 新建 }
     public enum SeparateDirection { Top, Left }
     public enum FocusedMessageBoxButton { Yes, No }
+    public enum FlatButtonStyleEx { Default, Blue, BlueBlock }
+    public enum FlatButtonImageStyle { None, Upload }
     public enum OButtonStyle
     {
         上移,

@@ -11,14 +11,17 @@ namespace AMF.BaseControlWF
             MessageBox.Show(owner, text, "提示", MessageBoxButtons.OK, isWarning ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
         }
 
-        public static void ShowSuccess(IWin32Window owner, string text)
+        public static void ShowSuccess(IWin32Window owner, string text, bool isWarning = false)
         {
             MessageBox.Show(owner, text, "成功", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        public static void ShowWarning(IWin32Window owner, string text)
+        /// <summary>A warning; needLog also writes it to the client's public log.</summary>
+        public static void ShowWarning(IWin32Window owner, string text, bool isWarning = true, bool needLog = false)
         {
-            MessageBox.Show(owner, text, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            if (needLog)
+                AMF.GlobalContext.GContext.Get<AMF.GlobalContext.ILogManager>().LogPublic("提示", text);
+            MessageBox.Show(owner, text, "警告", MessageBoxButtons.OK, isWarning ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
         }
 
         public static bool ShowConfirmYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focused = FocusedMessageBoxButton.Yes)

@@ -21,6 +21,13 @@ namespace AMF.Cache
         public string BusinessPropertyList { get; set; }
         public string DataRight { get; set; }
 
+        public System.DateTime AccessTime { get; private set; }
+
+        public void RefreshAccessTime()
+        {
+            AccessTime = System.DateTime.Now;
+        }
+
         public bool IsNull()
         {
             return AssetId == 0;

@@ -12,5 +12,10 @@ namespace AMF.Cache
         {
             return FindByKey(assetId);
         }
+
+        public IAssetCache GetPK(int assetId, bool refresh)
+        {
+            return FindByKey(assetId);
+        }
     }
 }

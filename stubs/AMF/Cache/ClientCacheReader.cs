@@ -12,6 +12,7 @@ namespace AMF.Cache
             Operator = new OperatorCacheTable();
             FundParamValue = new FundParamValueCacheTable();
             SysParamValue = new SysParamValueCacheTable();
+            Dictionary = new DictionaryCacheTable();
         }
 
         public FundCacheTable Fund { get; private set; }
@@ -20,10 +21,12 @@ namespace AMF.Cache
         public OperatorCacheTable Operator { get; private set; }
         public FundParamValueCacheTable FundParamValue { get; private set; }
         public SysParamValueCacheTable SysParamValue { get; private set; }
+        public DictionaryCacheTable Dictionary { get; private set; }
 
         IFundCacheTable IClientCacheReader.Fund { get { return Fund; } }
         IAssetCacheTable IClientCacheReader.Asset { get { return Asset; } }
         ICombiCacheTable IClientCacheReader.Combi { get { return Combi; } }
         IOperatorCacheTable IClientCacheReader.Operator { get { return Operator; } }
+        IDictionaryCacheTable IClientCacheReader.Dictionary { get { return Dictionary; } }
     }
 }

@@ -12,5 +12,10 @@ namespace AMF.Cache
         {
             return FindByKey(combiId);
         }
+
+        public ICombiCache GetPK(int combiId, bool refresh)
+        {
+            return FindByKey(combiId);
+        }
     }
 }

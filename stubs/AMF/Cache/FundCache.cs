@@ -16,6 +16,14 @@ namespace AMF.Cache
         public int CompanyId { get; set; }
         public char FundStatus { get; set; }
         public string DataRight { get; set; }
+        public double InitialInvestment { get; set; }
+
+        public System.DateTime AccessTime { get; private set; }
+
+        public void RefreshAccessTime()
+        {
+            AccessTime = System.DateTime.Now;
+        }
 
         public bool IsNull()
         {

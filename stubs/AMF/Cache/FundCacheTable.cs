@@ -12,5 +12,10 @@ namespace AMF.Cache
         {
             return FindByKey(fundId);
         }
+
+        public IFundCache GetPK(int fundId, bool refresh)
+        {
+            return FindByKey(fundId);
+        }
     }
 }

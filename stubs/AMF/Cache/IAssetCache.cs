@@ -12,5 +12,7 @@ namespace AMF.Cache
         string BusinessPropertyList { get; }
         string DataRight { get; }
         bool IsNull();
+        /// <summary>Marks the record as just used (the cache keeps the records used most recently).</summary>
+        void RefreshAccessTime();
     }
 }

@@ -9,5 +9,6 @@ namespace AMF.Cache
         IOperatorCacheTable Operator { get; }
         FundParamValueCacheTable FundParamValue { get; }
         SysParamValueCacheTable SysParamValue { get; }
+        IDictionaryCacheTable Dictionary { get; }
     }
 }

@@ -9,6 +9,10 @@ namespace AMF.Cache
         int CompanyId { get; }
         char FundStatus { get; }
         string DataRight { get; }
+        /// <summary>The fund's initial investment (期初投入).</summary>
+        double InitialInvestment { get; }
         bool IsNull();
+        /// <summary>Marks the record as just used (the cache keeps the records used most recently).</summary>
+        void RefreshAccessTime();
     }
 }

@@ -9,6 +9,8 @@ namespace AMF.Cache
         CacheInitStatus Status { get; }
         /// <summary>The record, or an empty one (IsNull) when there is none.</summary>
         IOperatorCache GetPK(int operatorNo);
+        /// <summary>The record; refresh asks for a reload, which a loaded table doesn't need.</summary>
+        IOperatorCache GetPK(int operatorNo, bool refresh);
         List<IOperatorCache> GetAll();
         IOperatorCache Find(Predicate<IOperatorCache> match);
         List<IOperatorCache> FindAll(Predicate<IOperatorCache> match);

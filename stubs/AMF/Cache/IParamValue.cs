@@ -7,5 +7,7 @@ namespace AMF.Cache
         int CompanyId { get; }
         int FundId { get; }
         string ParamValue { get; }
+        /// <summary>Whether no value is set for the parameter.</summary>
+        bool IsNull();
     }
 }

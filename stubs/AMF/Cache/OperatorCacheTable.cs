@@ -12,5 +12,10 @@ namespace AMF.Cache
         {
             return FindByKey(operatorNo);
         }
+
+        public IOperatorCache GetPK(int operatorNo, bool refresh)
+        {
+            return FindByKey(operatorNo);
+        }
     }
 }

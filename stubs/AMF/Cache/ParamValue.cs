@@ -13,6 +13,11 @@ namespace AMF.Cache
         public int FundId { get; set; }
         public string Value { get; set; }
 
+        public bool IsNull()
+        {
+            return string.IsNullOrEmpty(Value);
+        }
+
         string IParamValue.ParamValue
         {
             get { return Value; }

@@ -1,6 +1,5 @@
-// Stand-in for the AMF host framework's extension methods (AMF.Common): string, number and enum helpers.
+// Stand-in for the AMF host framework's extension methods (AMF.Common): string and number helpers.
 using System;
-using System.ComponentModel;
 using System.Linq;
 
 namespace AMF.Common
@@ -19,17 +18,15 @@ namespace AMF.Common
                 .Select(s => s.Trim()).Where(s => s.Length > 0).Select(int.Parse).ToArray();
         }
 
+        /// <summary>The values joined by a separator.</summary>
+        public static string ToString(this string[] values, string separator)
+        {
+            return string.Join(separator, values);
+        }
+
         public static bool DoubleEqualZero(this double value)
         {
             return Math.Abs(value) < 1e-9;
-        }
-
-        /// <summary>The enum value's [Description], or its name.</summary>
-        public static string GetDescription(this Enum value)
-        {
-            var field = value.GetType().GetField(value.ToString());
-            var description = field == null ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
-            return description != null ? description.Description : value.ToString();
         }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for AMF.Common.NumberHelper (AMF host framework): the format string of a number display format.
+// Stand-in for AMF.Common.NumberHelper (AMF host framework): the format string of a number display
+// format, and a number shown in it.
 namespace AMF.Common
 {
     public static class NumberHelper
@@ -12,6 +13,11 @@ namespace AMF.Common
                 case NumberDisplayFormat.sN4: return "{0:N4}";
                 default: return "{0}";
             }
+        }
+
+        public static string DisplayFormat(double value, NumberDisplayFormat format)
+        {
+            return string.Format(DisplayFormat(format), value);
         }
     }
 }

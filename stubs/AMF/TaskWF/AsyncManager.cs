@@ -1,7 +1,8 @@
 // Stand-in for AMF.TaskWF.AsyncManager (AMF host framework): runs work on a pool thread, one run
 // per work method at a time as the caller decides (IsRunning, StopInvoke); an exception from the
-// work goes to the failure handler. CallView/InvokeUI run on the thread that made the manager
-// (the UI thread, where it has a synchronization context), else at once.
+// work goes to the failure handler (one the handler raises in turn, to the log). CallView/InvokeUI
+// run on the thread that made the manager (the UI thread, where it has a synchronization
+// context), else at once.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -86,6 +87,20 @@ namespace AMF.TaskWF
                 _ui.Post(state => action(), null);
         }
 
+        /// <summary>Hands a failure to the failure handler; a failure the handler raises in turn is logged.</summary>
+        private void Fail(Exception ex)
+        {
+            if (_failHandler == null) return;
+            try
+            {
+                _failHandler(ex);
+            }
+            catch (Exception handlerEx)
+            {
+                AMF.GlobalContext.GContext.Get<AMF.GlobalContext.ILogManager>().LogException("AsyncManager", handlerEx.Message, handlerEx);
+            }
+        }
+
         private bool IsRunningWork(Delegate work)
         {
             lock (_running) return _running.ContainsKey(work);
@@ -116,7 +131,7 @@ namespace AMF.TaskWF
                 }
                 catch (Exception ex)
                 {
-                    if (_failHandler != null) _failHandler(ex);
+                    Fail(ex);
                 }
                 finally
                 {

@@ -7,7 +7,7 @@ namespace WindowsAPI
     public static class ControlPaintEx
     {
         /// <summary>An image of the rectangle's size: top piece, the middle stretched, bottom piece.</summary>
-        public static Image CombineVImg(Rectangle rect, Image top, Image middle, Image bottom)
+        public static Bitmap CombineVImg(Rectangle rect, Image top, Image middle, Image bottom)
         {
             var bitmap = new Bitmap(System.Math.Max(rect.Width, 1), System.Math.Max(rect.Height, 1));
             using (var g = Graphics.FromImage(bitmap))
@@ -21,7 +21,7 @@ namespace WindowsAPI
         }
 
         /// <summary>An image of the rectangle's size: left piece, the middle stretched, right piece.</summary>
-        public static Image CombineHImg(Rectangle rect, Image left, Image middle, Image right)
+        public static Bitmap CombineHImg(Rectangle rect, Image left, Image middle, Image right)
         {
             var bitmap = new Bitmap(System.Math.Max(rect.Width, 1), System.Math.Max(rect.Height, 1));
             using (var g = Graphics.FromImage(bitmap))

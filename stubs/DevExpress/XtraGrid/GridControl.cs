@@ -112,18 +112,60 @@ namespace DevExpress.XtraGrid
         {
             RefreshDataSource();
         }
+
+        private InfoCollection _availableViews;
+        private bool _viewsRegistered;
+
+        /// <summary>The kinds of view the grid can make, by name (registered on first use).</summary>
         public virtual InfoCollection AvailableViews
         {
-            get { return default(InfoCollection); }
+            get
+            {
+                if (_availableViews == null) _availableViews = new InfoCollection();
+                return _availableViews;
+            }
         }
 
+        /// <summary>The view with the focus: the main view.</summary>
+        public BaseView FocusedView
+        {
+            get { return _mainView; }
+        }
+
+        /// <summary>Makes a view of a registered kind, shown by this grid.</summary>
+        protected BaseView CreateView(string name)
+        {
+            var views = AvailableViews;
+            if (!_viewsRegistered)
+            {
+                _viewsRegistered = true;
+                RegisterAvailableViewsCore(views);
+            }
+            var registrator = views[name];
+            return registrator == null ? null : registrator.CreateView(this);
+        }
+
+        /// <summary>The main view of a grid that was given none.</summary>
         protected virtual BaseView CreateDefaultView()
-        { return default(BaseView); }
+        {
+            return new Views.Grid.GridView();
+        }
 
         protected virtual void RegisterAvailableViewsCore(InfoCollection collection)
-        { }
+        {
+        }
 
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (_mainView == null) MainView = CreateDefaultView();
+            OnLoaded();
+        }
+
+        /// <summary>Called once the grid has loaded; tells the main view.</summary>
         protected virtual void OnLoaded()
-        { }
+        {
+            if (_mainView != null) _mainView.OnLoaded();
+        }
     }
 }

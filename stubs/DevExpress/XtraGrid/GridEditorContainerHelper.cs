@@ -1,27 +1,40 @@
-// Stand-in for DevExpress.XtraGrid.GridEditorContainerHelper (DevExpress).
-using System;
+// Stand-in for DevExpress.XtraGrid.GridEditorContainerHelper (DevExpress): draws a cell's editor
+// with the painter of its repository item.
+using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
-
-using System.Windows.Forms;
-using DevExpress.Skins;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraGrid.Scrolling;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Handler;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using DevExpress.XtraEditors.ViewInfo;
 
 namespace DevExpress.XtraGrid
 {
     public class GridEditorContainerHelper
     {
-        public virtual void DrawCellEdit(GraphicsInfoArgs ginfo, RepositoryItem item, DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo vi, AppearanceObject cellStyle, Point offset)
-        { }
+        private readonly Dictionary<RepositoryItem, BaseEditPainter> _painters = new Dictionary<RepositoryItem, BaseEditPainter>();
+
+        public GridEditorContainerHelper(GridControl owner)
+        {
+            Owner = owner;
+        }
+
+        public GridControl Owner { get; private set; }
+
+        /// <summary>The painter of an item (made once an item).</summary>
+        public BaseEditPainter GetPainter(RepositoryItem item)
+        {
+            BaseEditPainter painter;
+            if (!_painters.TryGetValue(item, out painter)) _painters[item] = painter = item.CreatePainter();
+            return painter;
+        }
+
+        public virtual void DrawCellEdit(GraphicsInfoArgs ginfo, RepositoryItem item, BaseEditViewInfo vi, AppearanceObject cellStyle, Point offset)
+        {
+            if (cellStyle != null) vi.PaintAppearance = cellStyle;
+            vi.Offset(offset.X, offset.Y);
+            GetPainter(item).Draw(new ControlGraphicsInfoArgs(vi, ginfo.Cache, vi.Bounds));
+            vi.Offset(-offset.X, -offset.Y);
+        }
     }
 }

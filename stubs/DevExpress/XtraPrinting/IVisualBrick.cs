@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraPrinting.IVisualBrick (DevExpress).
+// Stand-in for DevExpress.XtraPrinting.IVisualBrick (DevExpress): something printed in a cell.
 namespace DevExpress.XtraPrinting
 {
     public interface IVisualBrick

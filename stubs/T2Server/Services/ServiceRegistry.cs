@@ -23,6 +23,7 @@ namespace T2Server.Services
             BankDealServices.Register(server);
             BankIrsServices.Register(server);
             BankCommonServices.Register(server);
+            StrategyRemarkServices.Register(server);
         }
     }
 }

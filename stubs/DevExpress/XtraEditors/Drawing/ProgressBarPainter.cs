@@ -1,14 +1,7 @@
-// Stand-in for DevExpress.XtraEditors.Drawing.ProgressBarPainter (DevExpress).
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-
+// Stand-in for DevExpress.XtraEditors.Drawing.ProgressBarPainter (DevExpress): draws a progress bar: its background and text.
 namespace DevExpress.XtraEditors.Drawing
 {
     public class ProgressBarPainter : BaseEditPainter
     {
-        public virtual void Draw(ControlGraphicsInfoArgs info)
-        { }
     }
 }

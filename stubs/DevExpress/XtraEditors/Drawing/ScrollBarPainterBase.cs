@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.Drawing.ScrollBarPainterBase (DevExpress).
+// Stand-in for DevExpress.XtraEditors.Drawing.ScrollBarPainterBase (DevExpress): the base of the scroll bar painters.
 namespace DevExpress.XtraEditors.Drawing
 {
     public class ScrollBarPainterBase

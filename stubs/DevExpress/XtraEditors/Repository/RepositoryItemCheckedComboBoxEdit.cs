@@ -1,14 +1,10 @@
-// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit (DevExpress): a checked combo box editor: its items.
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit (DevExpress): a
+// checked combo box's settings: its items.
 using DevExpress.XtraEditors.Controls;
-
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemCheckedComboBoxEdit : RepositoryItem
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemButtonEdit
     {
         public RepositoryItemCheckedComboBoxEdit()
         {
@@ -16,7 +12,15 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public ComboBoxItemCollection Items { get; private set; }
-        public virtual DevExpress.XtraEditors.BaseEdit CreateEditor()
-        { return default(DevExpress.XtraEditors.BaseEdit); }
+
+        public override string EditorTypeName
+        {
+            get { return "CheckedComboBoxEdit"; }
+        }
+
+        public override BaseEdit CreateEditor()
+        {
+            return new CheckedComboBoxEdit();
+        }
     }
 }

@@ -1,14 +1,10 @@
-// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemComboBox (DevExpress): a combo box editor: its items.
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemComboBox (DevExpress): a combo box's
+// settings: its items.
 using DevExpress.XtraEditors.Controls;
-
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemComboBox : RepositoryItem
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         public RepositoryItemComboBox()
         {
@@ -16,7 +12,15 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public ComboBoxItemCollection Items { get; private set; }
-        public virtual DevExpress.XtraEditors.BaseEdit CreateEditor()
-        { return default(DevExpress.XtraEditors.BaseEdit); }
+
+        public override string EditorTypeName
+        {
+            get { return "ComboBoxEdit"; }
+        }
+
+        public override BaseEdit CreateEditor()
+        {
+            return new ComboBoxEdit();
+        }
     }
 }

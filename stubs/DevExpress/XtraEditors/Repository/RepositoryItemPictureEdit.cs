@@ -1,38 +1,25 @@
-// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit (DevExpress).
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-
-using System.Windows.Forms;
-using DevExpress.Skins;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit (DevExpress): a picture
+// editor's settings.
 using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraGrid.Scrolling;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Handler;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using DevExpress.XtraEditors.ViewInfo;
 
 namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemPictureEdit : RepositoryItem
     {
-        public virtual string EditorTypeName
+        public override string EditorTypeName
         {
-            get { return default(string); }
+            get { return "PictureEdit"; }
         }
 
-        public virtual BaseEditViewInfo CreateViewInfo()
-        { return default(BaseEditViewInfo); }
+        public override BaseEditViewInfo CreateViewInfo()
+        {
+            return new PictureEditViewInfo(this);
+        }
 
-        public virtual DevExpress.XtraEditors.Drawing.BaseEditPainter CreatePainter()
-        { return default(DevExpress.XtraEditors.Drawing.BaseEditPainter); }
-
-        public virtual DevExpress.XtraPrinting.IVisualBrick GetBrick(PrintCellHelperInfo info)
-        { return default(DevExpress.XtraPrinting.IVisualBrick); }
+        public override BaseEditPainter CreatePainter()
+        {
+            return new PictureEditPainter();
+        }
     }
 }

@@ -1,6 +1,9 @@
 // Stand-in for DevExpress.XtraGrid.Columns.GridColumn: one column of a grid view, showing the
 // FieldName property of each row.
+using System;
 using DevExpress.Utils;
+using DevExpress.Utils.Controls;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
@@ -18,17 +21,32 @@ namespace DevExpress.XtraGrid.Columns
             Name = "";
             DisplayFormat = new FormatInfo();
             AppearanceCell = new AppearanceObject();
+            AppearanceHeader = new AppearanceObject();
             OptionsColumn = new OptionsColumn();
+            OptionsColumn.OptionChanged += (s, e) => OnOptionsChanged(s, e);
+            OptionsFilter = new OptionsColumnFilter();
         }
 
         public OptionsColumn OptionsColumn { get; private set; }
+        public OptionsColumnFilter OptionsFilter { get; private set; }
 
         public string Name { get; set; }
         public string FieldName { get; set; }
         public FormatInfo DisplayFormat { get; private set; }
         public AppearanceObject AppearanceCell { get; private set; }
+        public AppearanceObject AppearanceHeader { get; private set; }
+        /// <summary>The editor of the column's cells; null for the grid's default one.</summary>
+        public RepositoryItem ColumnEdit { get; set; }
+        public ColumnFilterMode FilterMode { get; set; }
+        public ColumnSortMode SortMode { get; set; }
         /// <summary>The view the column belongs to.</summary>
         public ColumnView View { get; internal set; }
+
+        /// <summary>The type of the rows' field the column shows (object where unknown).</summary>
+        public Type ColumnType
+        {
+            get { return View == null ? typeof(object) : View.GetColumnType(FieldName); }
+        }
 
         public string Caption
         {
@@ -66,8 +84,47 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
+        /// <summary>The field the column is filtered by.</summary>
+        protected string FilterFieldName
+        {
+            get { return FieldName; }
+        }
+
+        protected bool IsCheckedListFilterPopup
+        {
+            get { return OptionsFilter.FilterPopupMode == FilterPopupMode.CheckedList; }
+        }
+
+        protected bool IsListFilterPopup
+        {
+            get { return OptionsFilter.FilterPopupMode == FilterPopupMode.List; }
+        }
+
+        /// <summary>How the column sorts: by value where left to the default.</summary>
+        protected ColumnSortMode GetSortMode()
+        {
+            return SortMode == ColumnSortMode.Default ? ColumnSortMode.Value : SortMode;
+        }
+
+        protected ColumnFilterMode GetFilterMode()
+        {
+            return FilterMode;
+        }
+
+        /// <summary>Called when one of the column's options changes.</summary>
+        protected virtual void OnOptionsChanged(object sender, BaseOptionChangedEventArgs e)
+        {
+            Changed();
+        }
+
+        /// <summary>Called when the column changes, before the view is shown again.</summary>
+        protected virtual void OnChanged()
+        {
+        }
+
         private void Changed()
         {
+            OnChanged();
             if (View != null) View.LayoutChanged();
         }
     }

@@ -29,6 +29,17 @@ namespace DevExpress.XtraGrid.Columns
             foreach (var column in columns) Add(column);
         }
 
+        /// <summary>Makes the column that the view adds for a field.</summary>
+        protected virtual GridColumn CreateColumn()
+        {
+            return new GridColumn();
+        }
+
+        internal GridColumn NewColumn()
+        {
+            return CreateColumn();
+        }
+
         protected override void InsertItem(int index, GridColumn item)
         {
             item.View = _view;

@@ -1,17 +1,7 @@
-// Stand-in for DevExpress.XtraGrid.Columns.LayoutViewColumn (DevExpress).
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-
+// Stand-in for DevExpress.XtraGrid.Columns.LayoutViewColumn (DevExpress): a column (field) of a layout view.
 namespace DevExpress.XtraGrid.Columns
 {
     public class LayoutViewColumn : GridColumn
     {
-        protected virtual void OnOptionsChanged(object sender, DevExpress.Utils.Controls.BaseOptionChangedEventArgs e)
-        { }
-
-        protected virtual void OnChanged()
-        { }
     }
 }

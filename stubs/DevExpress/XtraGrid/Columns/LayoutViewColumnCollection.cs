@@ -10,8 +10,7 @@ namespace DevExpress.XtraGrid.Columns
         {
         }
 
-        /// <summary>Makes the column that the collection adds for a new field.</summary>
-        protected virtual GridColumn CreateColumn()
+        protected override GridColumn CreateColumn()
         {
             return new LayoutViewColumn();
         }

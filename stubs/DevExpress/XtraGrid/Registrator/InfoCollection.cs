@@ -1,21 +1,28 @@
-// Stand-in for DevExpress.XtraGrid.Registrator.InfoCollection (DevExpress).
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-
+// Stand-in for DevExpress.XtraGrid.Registrator.InfoCollection (DevExpress): the kinds of view a
+// grid can make, by index and by name.
 namespace DevExpress.XtraGrid.Registrator
 {
     public class InfoCollection : System.Collections.CollectionBase
     {
         public virtual BaseInfoRegistrator this[int index]
         {
-            get { return default(BaseInfoRegistrator); }
+            get { return (BaseInfoRegistrator)List[index]; }
         }
 
+        /// <summary>The kind of a view name, or null.</summary>
         public virtual BaseInfoRegistrator this[string name]
         {
-            get { return default(BaseInfoRegistrator); }
+            get
+            {
+                foreach (BaseInfoRegistrator info in List)
+                    if (info.ViewName == name) return info;
+                return null;
+            }
+        }
+
+        public int Add(BaseInfoRegistrator info)
+        {
+            return List.Add(info);
         }
     }
 }

@@ -1,46 +1,37 @@
-// Stand-in for DevExpress.XtraGrid.Registrator.LayoutViewInfoRegistrator (DevExpress).
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-
-using System.Windows.Forms;
-using DevExpress.Skins;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Scrolling;
+// Stand-in for DevExpress.XtraGrid.Registrator.LayoutViewInfoRegistrator (DevExpress): the layout
+// view kind: makes layout views, their handlers and view infos.
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Base.Handler;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraGrid.Views.Layout.Handler;
 
 namespace DevExpress.XtraGrid.Registrator
 {
     public class LayoutViewInfoRegistrator : BaseInfoRegistrator
     {
-        public virtual BaseViewHandler CreateHandler(BaseView view)
-        { return default(BaseViewHandler); }
-
-        public virtual BaseView CreateView(GridControl grid)
-        { return default(BaseView); }
-
-        public virtual DevExpress.XtraGrid.Views.Base.ViewInfo.BaseViewInfo CreateViewInfo(BaseView view)
-        { return default(DevExpress.XtraGrid.Views.Base.ViewInfo.BaseViewInfo); }
-
-        protected virtual void RegisterViewPaintStyles()
-        { }
-
-        public virtual DevExpress.XtraGrid.Registrator.PaintStyleCollection PaintStyles
+        public override string ViewName
         {
-            get { return default(DevExpress.XtraGrid.Registrator.PaintStyleCollection); }
+            get { return "LayoutView"; }
         }
 
-        public virtual string ViewName
+        public virtual BaseViewHandler CreateHandler(BaseView view)
         {
-            get { return default(string); }
+            return new LayoutViewHandler(view as LayoutView);
+        }
+
+        public override BaseView CreateView(GridControl grid)
+        {
+            return new LayoutView { GridControl = grid };
+        }
+
+        public virtual Views.Base.ViewInfo.BaseViewInfo CreateViewInfo(BaseView view)
+        {
+            return PaintStyleByView(view).CreateViewInfo(view);
+        }
+
+        protected override void RegisterViewPaintStyles()
+        {
+            PaintStyles.Add(new LayoutViewPaintStyle());
         }
     }
 }

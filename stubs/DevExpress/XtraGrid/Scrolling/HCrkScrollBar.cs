@@ -1,30 +1,66 @@
-// Stand-in for DevExpress.XtraGrid.Scrolling.HCrkScrollBar (DevExpress).
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-
-using System.Windows.Forms;
-using DevExpress.Skins;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
+// Stand-in for DevExpress.XtraGrid.Scrolling.HCrkScrollBar (DevExpress): a view's horizontal scroll
+// bar (a WinForms HScrollBar, which draws itself), with its view info and painter.
+using DevExpress.LookAndFeel.Helpers;
 using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Handler;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using DevExpress.XtraEditors.ViewInfo;
 
 namespace DevExpress.XtraGrid.Scrolling
 {
-    public class HCrkScrollBar : System.Windows.Forms.HScrollBar
+    public class HCrkScrollBar : System.Windows.Forms.HScrollBar, DevExpress.XtraEditors.IScrollBar
     {
+        private ScrollBarViewInfo _viewInfo;
+        private ScrollBarPainterBase _painter;
+
+        public HCrkScrollBar(ScrollInfo scrollInfo)
+        {
+            OwnerScrollInfo = scrollInfo;
+            LookAndFeel = new ControlUserLookAndFeel(this);
+        }
+
+        public ScrollInfo OwnerScrollInfo { get; private set; }
+        public ControlUserLookAndFeel LookAndFeel { get; private set; }
+
+        public ScrollBarType ScrollBarType
+        {
+            get { return ScrollBarType.Horizontal; }
+        }
+
+        public ScrollBarViewInfo ViewInfo
+        {
+            get
+            {
+                if (_viewInfo == null) _viewInfo = CreateScrollBarViewInfo();
+                return _viewInfo;
+            }
+        }
+
+        public ScrollBarPainterBase Painter
+        {
+            get
+            {
+                if (_painter == null) _painter = CreateScrollBarPainter();
+                return _painter;
+            }
+        }
+
+        public int GetWidth()
+        {
+            return Width;
+        }
+
+        public int GetHeight()
+        {
+            return Height;
+        }
+
         protected virtual ScrollBarViewInfo CreateScrollBarViewInfo()
-        { return default(ScrollBarViewInfo); }
+        {
+            return new ScrollBarViewInfo(this);
+        }
 
         protected virtual ScrollBarPainterBase CreateScrollBarPainter()
-        { return default(ScrollBarPainterBase); }
+        {
+            return new SkinScrollBarPainter(LookAndFeel);
+        }
     }
 }

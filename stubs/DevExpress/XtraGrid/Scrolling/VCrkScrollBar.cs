@@ -1,30 +1,66 @@
-// Stand-in for DevExpress.XtraGrid.Scrolling.VCrkScrollBar (DevExpress).
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-
-using System.Windows.Forms;
-using DevExpress.Skins;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
+// Stand-in for DevExpress.XtraGrid.Scrolling.VCrkScrollBar (DevExpress): a view's vertical scroll
+// bar (a WinForms VScrollBar, which draws itself), with its view info and painter.
+using DevExpress.LookAndFeel.Helpers;
 using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Handler;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using DevExpress.XtraEditors.ViewInfo;
 
 namespace DevExpress.XtraGrid.Scrolling
 {
-    public class VCrkScrollBar : System.Windows.Forms.VScrollBar
+    public class VCrkScrollBar : System.Windows.Forms.VScrollBar, DevExpress.XtraEditors.IScrollBar
     {
+        private ScrollBarViewInfo _viewInfo;
+        private ScrollBarPainterBase _painter;
+
+        public VCrkScrollBar(ScrollInfo scrollInfo)
+        {
+            OwnerScrollInfo = scrollInfo;
+            LookAndFeel = new ControlUserLookAndFeel(this);
+        }
+
+        public ScrollInfo OwnerScrollInfo { get; private set; }
+        public ControlUserLookAndFeel LookAndFeel { get; private set; }
+
+        public ScrollBarType ScrollBarType
+        {
+            get { return ScrollBarType.Vertical; }
+        }
+
+        public ScrollBarViewInfo ViewInfo
+        {
+            get
+            {
+                if (_viewInfo == null) _viewInfo = CreateScrollBarViewInfo();
+                return _viewInfo;
+            }
+        }
+
+        public ScrollBarPainterBase Painter
+        {
+            get
+            {
+                if (_painter == null) _painter = CreateScrollBarPainter();
+                return _painter;
+            }
+        }
+
+        public int GetWidth()
+        {
+            return Width;
+        }
+
+        public int GetHeight()
+        {
+            return Height;
+        }
+
         protected virtual ScrollBarViewInfo CreateScrollBarViewInfo()
-        { return default(ScrollBarViewInfo); }
+        {
+            return new ScrollBarViewInfo(this);
+        }
 
         protected virtual ScrollBarPainterBase CreateScrollBarPainter()
-        { return default(ScrollBarPainterBase); }
+        {
+            return new SkinScrollBarPainter(LookAndFeel);
+        }
     }
 }

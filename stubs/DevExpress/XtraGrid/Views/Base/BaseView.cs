@@ -23,7 +23,29 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        private BaseViewAppearanceCollection _appearance;
+
         public event EventHandler DoubleClick;
+
+        /// <summary>The appearances the view's elements are drawn with.</summary>
+        public BaseViewAppearanceCollection Appearance
+        {
+            get
+            {
+                if (_appearance == null) _appearance = CreateAppearances();
+                return _appearance;
+            }
+        }
+
+        protected virtual BaseViewAppearanceCollection CreateAppearances()
+        {
+            return new BaseViewAppearanceCollection(this);
+        }
+
+        /// <summary>Called when the view's grid control has loaded and shows the view.</summary>
+        protected internal virtual void OnLoaded()
+        {
+        }
 
         /// <summary>Reads the grid control's data source again and shows it.</summary>
         public abstract void RefreshData();

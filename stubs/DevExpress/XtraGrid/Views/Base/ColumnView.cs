@@ -27,10 +27,64 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public ColumnView()
         {
-            Columns = new GridColumnCollection(this);
+            Columns = CreateColumnCollection();
+            DataController = new DataController(this);
         }
 
         public GridColumnCollection Columns { get; private set; }
+        public DataController DataController { get; private set; }
+
+        /// <summary>Makes the view's column collection.</summary>
+        protected virtual GridColumnCollection CreateColumnCollection()
+        {
+            return new GridColumnCollection(this);
+        }
+
+        /// <summary>The column of the focused cell, or null.</summary>
+        public GridColumn FocusedColumn
+        {
+            get
+            {
+                var cell = Grid == null ? null : Grid.CurrentCell;
+                return cell == null ? null : Grid.Columns[cell.ColumnIndex].Tag as GridColumn;
+            }
+        }
+
+        /// <summary>Where the view is drawn: its grid control's client area.</summary>
+        public System.Drawing.Rectangle ViewRect
+        {
+            get { return GridControl == null ? System.Drawing.Rectangle.Empty : GridControl.ClientRectangle; }
+        }
+
+        /// <summary>The type of the rows' field (object where the rows have no such field).</summary>
+        internal Type GetColumnType(string fieldName)
+        {
+            var property = _properties.Find(fieldName, false);
+            return property == null ? typeof(object) : property.PropertyType;
+        }
+
+        /// <summary>Holds the view's repainting until EndUpdate.</summary>
+        public void BeginUpdate()
+        {
+            _lockLayout++;
+        }
+
+        public void EndUpdate()
+        {
+            _lockLayout--;
+            LayoutChanged();
+        }
+
+        /// <summary>Repaints the view.</summary>
+        public void Invalidate()
+        {
+            if (Grid != null) Grid.Invalidate();
+        }
+
+        public bool Focus()
+        {
+            return Grid != null && Grid.Focus();
+        }
 
         public event CellValueChangedEventHandler CellValueChanging;
         public event CellValueChangedEventHandler CellValueChanged;
@@ -182,7 +236,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (PropertyDescriptor property in _properties)
                 {
                     if (!property.IsBrowsable) continue;
-                    var column = new GridColumn { FieldName = property.Name, Name = "col" + property.Name, Caption = property.DisplayName };
+                    var column = Columns.NewColumn();
+                    column.FieldName = property.Name;
+                    column.Name = "col" + property.Name;
+                    column.Caption = property.DisplayName;
                     column.VisibleIndex = Columns.Count;
                     OnColumnPopulated(column, property);
                     Columns.Add(column);

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs (DevExpress): the text shown for a cell's value.
+// Stand-in for DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs (DevExpress): the
+// text shown for a cell's value. In the stand-in a row's handle is its index in the data source.
 using System;
 using DevExpress.XtraGrid.Columns;
 
@@ -15,6 +16,12 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public int ListSourceRowIndex { get; private set; }
+
+        public int RowHandle
+        {
+            get { return ListSourceRowIndex; }
+        }
+
         public GridColumn Column { get; private set; }
         public object Value { get; private set; }
         public string DisplayText { get; set; }

@@ -1,17 +1,20 @@
-// Stand-in for DevExpress.XtraGrid.Views.Layout.LayoutViewPaintStyle (DevExpress).
-using System;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
+// Stand-in for DevExpress.XtraGrid.Views.Layout.LayoutViewPaintStyle (DevExpress): the layout
+// view's paint style: makes its painters.
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Layout.Drawing;
 
 namespace DevExpress.XtraGrid.Views.Layout
 {
     public class LayoutViewPaintStyle : DevExpress.XtraGrid.Registrator.ViewPaintStyle
     {
-        public virtual DevExpress.XtraGrid.Views.Layout.Drawing.LayoutViewElementsPainter CreateElementsPainter(DevExpress.XtraGrid.Views.Base.BaseView view)
-        { return default(DevExpress.XtraGrid.Views.Layout.Drawing.LayoutViewElementsPainter); }
+        public virtual LayoutViewElementsPainter CreateElementsPainter(BaseView view)
+        {
+            return new LayoutViewElementsPainter(view);
+        }
 
-        public virtual DevExpress.XtraGrid.Views.Base.BaseViewPainter CreatePainter(DevExpress.XtraGrid.Views.Base.BaseView view)
-        { return default(DevExpress.XtraGrid.Views.Base.BaseViewPainter); }
+        public virtual BaseViewPainter CreatePainter(BaseView view)
+        {
+            return new LayoutViewPainter(view);
+        }
     }
 }

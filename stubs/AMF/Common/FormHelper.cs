@@ -1,4 +1,4 @@
-// Stand-in for AMF.BaseControlWF.FormHelper (AMF host framework): design-mode check, XML
+// Stand-in for AMF.Common.FormHelper (AMF host framework): design-mode check, XML
 // (de)serialisation and attribute look-ups.
 using System;
 using System.Collections.Generic;
@@ -8,7 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Xml.Serialization;
 
-namespace AMF.BaseControlWF
+namespace AMF.Common
 {
     public static class FormHelper
     {

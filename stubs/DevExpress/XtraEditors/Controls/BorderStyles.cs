@@ -1,0 +1,8 @@
+// Stand-in for DevExpress.XtraEditors.Controls.BorderStyles (DevExpress).
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles
+    {
+        Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003
+    }
+}

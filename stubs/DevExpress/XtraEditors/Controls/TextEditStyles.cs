@@ -1,0 +1,8 @@
+// Stand-in for DevExpress.XtraEditors.Controls.TextEditStyles (DevExpress): whether an editor's text can be typed.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum TextEditStyles
+    {
+        Standard, DisableTextEditor, HideTextEditor
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the data controller of DevExpress's column views: the view's rows by their index
+// in the data source.
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class DataController
+    {
+        private readonly ColumnView _view;
+
+        internal DataController(ColumnView view)
+        {
+            _view = view;
+        }
+
+        public object GetRowByListSourceIndex(int listSourceIndex)
+        {
+            return _view.GetRow(listSourceIndex);
+        }
+    }
+}
