@@ -315,6 +315,9 @@ namespace O.FundGroupCommon
                 }
                 _list.AddRange(allList.FindAll(m => m.OperatorName == "管理人"));
                 _list.AddRange(allList.FindAll(m => m.OperatorName != "管理人"));
+                // oriFundGroupData holds the groups the tree does not show (see
+                // accountMultiComb_ValueChanged); here the tree shows them all.
+                oriFundGroupData.Clear();
             }
             else
             {

@@ -1,6 +1,6 @@
 // Stand-in for AMF.BaseControlWF.OLabelMultiComboBox (AMF host framework): a caption and a list of
-// checkable items (DataSource); Value is the checked items joined by ',', GetSelectItems the
-// checked items (null when none).
+// checkable items (DataSource); Value is the checked items joined by ',' (setting it raises
+// ValueChanged when the checked items change), GetSelectItems the checked items (null when none).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -45,6 +45,7 @@ namespace AMF.BaseControlWF
             set
             {
                 var wanted = (value ?? "").Split(',');
+                var before = Value;
                 _setting = true;
                 try
                 {
@@ -55,7 +56,7 @@ namespace AMF.BaseControlWF
                 {
                     _setting = false;
                 }
-                RaiseValueChanged();
+                if (Value != before) RaiseValueChanged();
             }
         }
 

@@ -51,6 +51,7 @@ namespace DevExpress.XtraGrid
             _grid.CellPainting += (s, e) => { if (_mainView != null) _mainView.OnCellPainting(e); };
             _grid.CurrentCellChanged += (s, e) => { if (_mainView != null) _mainView.OnCurrentCellChanged(); };
             _grid.CellParsing += (s, e) => { if (_mainView != null) _mainView.OnCellParsing(e); };
+            _grid.CellValueChanged += (s, e) => { if (_mainView != null) _mainView.OnCellValueChanged(e); };
             _grid.CellBeginEdit += (s, e) =>
             {
                 var view = _mainView as ColumnView;

@@ -25,6 +25,7 @@ namespace DevExpress.XtraTreeList
         private object _dataSource;
         private bool _filling;
         private TreeListNode _focusedNode;
+        private DataGridViewCell _parsed;
 
         public TreeList()
         {
@@ -54,6 +55,7 @@ namespace DevExpress.XtraTreeList
             _grid.CurrentCellChanged += (s, e) => OnCurrentCellChanged();
             _grid.CellBeginEdit += OnCellBeginEdit;
             _grid.CellParsing += OnCellParsing;
+            _grid.CellValueChanged += OnCellValueChanged;
             _grid.CellFormatting += OnCellFormatting;
             _grid.DataError += (s, e) => e.ThrowException = false;
             _grid.CellClick += (s, e) => OnClick(e);
@@ -324,6 +326,21 @@ namespace DevExpress.XtraTreeList
             SetNodeValue(node, column, e.Value);
             e.Value = GetValue(GetDataRecordByNode(node), column.FieldName);
             e.ParsingApplied = true;
+            _parsed = _grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            BeginInvoke(new Action(Fill));
+        }
+
+        /// <summary>An edited value that the grid set without parsing it (Mono's grid does so): edited as OnCellParsing does.</summary>
+        private void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (_filling || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var cell = _grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            bool parsed = ReferenceEquals(cell, _parsed);
+            _parsed = null;
+            var node = FindNodeByID(e.RowIndex);
+            var column = ColumnAt(e.ColumnIndex);
+            if (parsed || node == null || column == null || column.ImageCell) return;
+            SetNodeValue(node, column, cell.Value);
             BeginInvoke(new Action(Fill));
         }
 

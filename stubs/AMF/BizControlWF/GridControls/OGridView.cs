@@ -1,12 +1,14 @@
 // Stand-in for AMF.BizControlWF.GridControls.OGridView (AMF host framework): a grid view whose
 // columns take width, colours, font, number format, editing and translation (a key shown as the
-// named field of its cache record) from the rows' column attributes; it shows a loading panel.
+// named field of its cache record) from the rows' column attributes (an editable number with an
+// edit format is edited in a spin editor); it shows a loading panel.
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using AMF.ThemeWF.Skin;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -41,6 +43,14 @@ namespace AMF.BizControlWF.GridControls
             }
             var editor = property.Attributes[typeof(ColumnEditorAttribute)] as ColumnEditorAttribute;
             column.OptionsColumn.AllowEdit = editor != null && editor.Editable && !property.IsReadOnly;
+            var editFormat = property.Attributes[typeof(CellNumberEditFormatAttribute)] as CellNumberEditFormatAttribute;
+            if (column.OptionsColumn.AllowEdit && editFormat != null)
+            {
+                var spin = new RepositoryItemSpinEdit();
+                spin.EditFormat.FormatType = FormatType.Numeric;
+                spin.EditFormat.FormatString = editFormat.FormatString;
+                column.ColumnEdit = spin;
+            }
             var translate = property.Attributes[typeof(CellTranslateAttribute)] as CellTranslateAttribute;
             if (translate != null)
                 CustomColumnDisplayText += (s, e) =>
@@ -64,10 +74,11 @@ namespace AMF.BizControlWF.GridControls
             return key;
         }
 
-        /// <summary>Selects a row, or takes it out of the selection.</summary>
-        public void SelectRow(int rowHandle, bool select)
+        /// <summary>Selects a row, scrolling it into view when makeVisible.</summary>
+        public void SelectRow(int rowHandle, bool makeVisible)
         {
-            if (select) SelectRow(rowHandle);
+            SelectRow(rowHandle);
+            if (makeVisible && rowHandle >= 0 && rowHandle < TopRowIndex) TopRowIndex = rowHandle;
         }
 
         public void ShowLoadingPanel()

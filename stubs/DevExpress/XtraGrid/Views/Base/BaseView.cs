@@ -81,6 +81,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
+        internal virtual void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+        }
+
         internal virtual void OnCurrentCellChanged()
         {
         }

@@ -24,6 +24,8 @@ namespace DevExpress.XtraGrid.Views.Base
         private int _focusedRowHandle = GridControl.InvalidRowHandle;
         private int _lockLayout;
         private bool _filling;
+        private bool _fillPending;
+        private DataGridViewCell _parsed;
 
         public ColumnView()
         {
@@ -281,7 +283,20 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void LayoutChanged()
         {
-            if (_lockLayout == 0) FillGrid();
+            if (_lockLayout != 0) return;
+            var grid = Grid;
+            if (grid != null && grid.IsCurrentCellInEditMode && grid.IsHandleCreated)
+            {
+                // A change made while a cell's edit is taken (a CellValueChanged handler's refresh) is
+                // shown once the edit has ended.
+                if (!_fillPending)
+                {
+                    _fillPending = true;
+                    grid.BeginInvoke(new Action(() => { _fillPending = false; LayoutChanged(); }));
+                }
+                return;
+            }
+            FillGrid();
         }
 
         /// <summary>The shown columns, left to right.</summary>
@@ -307,12 +322,13 @@ namespace DevExpress.XtraGrid.Views.Base
                     grid.Columns.Clear();
                     foreach (var column in columns)
                     {
-                        grid.Columns.Add(new DataGridViewTextBoxColumn
-                        {
-                            Name = column.FieldName,
-                            Tag = column,
-                            SortMode = DataGridViewColumnSortMode.NotSortable
-                        });
+                        var gridColumn = column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit
+                            ? new DataGridViewColumn(new SpinEditCell())
+                            : new DataGridViewTextBoxColumn();
+                        gridColumn.Name = column.FieldName;
+                        gridColumn.Tag = column;
+                        gridColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+                        grid.Columns.Add(gridColumn);
                     }
                 }
                 for (int i = 0; i < columns.Count; i++)
@@ -380,6 +396,22 @@ namespace DevExpress.XtraGrid.Views.Base
             EditRowCellValue(e.RowIndex, column, e.Value);
             e.Value = GetRowCellValue(e.RowIndex, column);
             e.ParsingApplied = true;
+            _parsed = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+        }
+
+        /// <summary>
+        /// An edited value that the grid set without parsing it (Mono's grid does so): the view's
+        /// edit events and the row's field set.
+        /// </summary>
+        internal override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (_filling || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var cell = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            var column = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            bool parsed = ReferenceEquals(cell, _parsed);
+            _parsed = null;
+            if (column == null || parsed) return;
+            EditRowCellValue(e.RowIndex, column, cell.Value);
         }
 
         internal override void OnCurrentCellChanged()
