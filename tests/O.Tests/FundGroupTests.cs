@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using O.FundGroupCommon;
 using Xunit;
 
@@ -60,18 +64,20 @@ namespace O.Tests
             }
         }
 
-        /// <summary>Answers the next message boxes (in order) by their buttons; returns their texts as shown.</summary>
-        private static List<string> Answer(params DialogResult[] answers)
+        /// <summary>
+        /// Answers every message box shown from now on with the answers in order (the last one
+        /// for the rest); returns their texts as shown. Stop() it after.
+        /// </summary>
+        private static List<string> Answer(out System.Windows.Forms.Timer timer, params DialogResult[] answers)
         {
             var texts = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null) return;
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                if (box == null || box.DialogResult != DialogResult.None) return;
                 texts.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
                 box.DialogResult = answers[Math.Min(texts.Count, answers.Length) - 1];
-                if (texts.Count >= answers.Length) timer.Stop();
             };
             timer.Start();
             return texts;
@@ -121,13 +127,13 @@ namespace O.Tests
             EditWeight(view, 0, "Multiple", "2.5");
             EditWeight(view, 0, "AmountMultiple", "4");
 
-            var answered = Answer(DialogResult.Yes);
+            System.Windows.Forms.Timer answering;
+            var answered = Answer(out answering, DialogResult.Yes);
             ClickTreeCell(view, "稳健组合", "Delete");
-            Assert.Contains("确定要删除该组合吗？", answered.Single());
-
-            Answer(DialogResult.Yes);
             Call(view, "btnSave_Click", null, EventArgs.Empty);
             Pump(() => dialog.DialogResult == DialogResult.OK);
+            answering.Stop();
+            Assert.Equal(new[] { "确定要删除该组合吗？", "确定要保存组合设置吗？" }, answered.ToArray());
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
             dialog.Close();
 
@@ -138,6 +144,176 @@ namespace O.Tests
             Assert.Equal(4, saved.FundAssetList[0].AmountMultiple);
             Assert.DoesNotContain(Groups(view), g => g.FundGroupName == "稳健组合");
             dialog.Close();
+        }
+
+        [Fact]
+        public void TheMenuOpensTheDialogListingTheOperatorsGroupsWithMembersAndWeights()
+        {
+            string[] names = null;
+            FundGroupSetData core = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<FundGroupSetDialog>().FirstOrDefault();
+                var view = dialog == null ? null : dialog.Controls.OfType<FundGroupSetView>().Single();
+                if (view == null || Groups(view).Count == 0) return;
+                timer.Stop();
+                names = Groups(view).Select(g => g.FundGroupName).ToArray();
+                core = Group(view, "沪深核心组");
+                dialog.Close();
+            };
+            using (var main = new O.Client.MainForm())
+            {
+                timer.Start();
+                main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "管理")
+                    .DropDownItems.OfType<ToolStripItem>().Single(m => m.Text == "投资组管理").PerformClick();
+            }
+
+            Assert.Equal(10, names.Count(n => n == "全部"));
+            Assert.Contains("期货公共组", names);
+            Assert.Equal(new[] { 101, 201 }, core.FundAssetList.Select(p => p.CombiID).ToArray());
+            Assert.Equal(new[] { 1.5, 3 }, core.FundAssetList.Select(p => p.Multiple).ToArray());
+            Assert.Equal("委托管理-沪深", core.FundGroupType);
+            Assert.Equal(new[] { 102 }, core.WaitFundAssetList.Select(p => p.CombiID).ToArray());
+        }
+
+        [Fact]
+        public void AHundredAndFirstNewGroupOfOneTypeIsRefusedWithItsTip()
+        {
+            FundGroupSetDialog dialog;
+            var view = Open(out dialog);
+            int before = Groups(view).Count;
+            System.Windows.Forms.Timer answering;
+            var tips = Answer(out answering, DialogResult.OK);
+            for (int i = 0; i < 101; i++) Call(view, "btnNewGroup_Click", null, EventArgs.Empty);
+            Pump(() => tips.Any(t => t.Contains("上限")));
+            answering.Stop();
+            dialog.Close();
+
+            Assert.Equal(before + 100, Groups(view).Count);
+            Assert.Equal("“日监控组”100个为组合数的上限，不能再增加组合！", tips.Last());
+        }
+
+        [Fact]
+        public void ARenameToAnotherGroupsNameIsRefusedAndUndone()
+        {
+            FundGroupSetDialog dialog;
+            var view = Open(out dialog);
+            var tree = Get<TreeList>(view, "tlstGroup");
+            var node = tree.FindNodeByID(Groups(view).IndexOf(Group(view, "沪深核心组")));
+            tree.FocusedNode = node;
+            tree.FocusedColumn = tree.Columns.Single(c => c.FieldName == FundGroupSetColumns.Name);
+            System.Windows.Forms.Timer answering;
+            var tips = Answer(out answering, DialogResult.OK);
+            tree.SetNodeValue(node, tree.FocusedColumn, "期货公共组");
+            answering.Stop();
+            dialog.Close();
+
+            Assert.Equal("组合名称“期货公共组”已存在！", tips.Single());
+            Assert.Equal("沪深核心组", ((IFundGroupSetData)tree.GetDataRecordByNode(node)).FundGroupName);
+        }
+
+        [Fact]
+        public void WeightsImportedFromAnXlsLandOnTheMatchingMembers()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "fundgroup-import-" + Guid.NewGuid().ToString("N") + ".xls");
+            var book = new HSSFWorkbook();
+            var sheet = book.CreateSheet("Sheet1");
+            var rows = new[]
+            {
+                new object[] { "基金名称", "资产名称", "数量/单位净值", "金额/资产净值", "基金份额/单位净值" },
+                new object[] { "债券增强二号", "债券增强二号单元", 7d, 3d, 1d },
+                new object[] { "稳健收益一号", "稳健一号股票单元", 6d, 2d, 1d },
+                new object[] { "成长精选三号", "成长精选三号单元", 9d, 9d, 9d },
+            };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++)
+                {
+                    if (rows[r][c] is double) row.CreateCell(c).SetCellValue((double)rows[r][c]);
+                    else row.CreateCell(c).SetCellValue((string)rows[r][c]);
+                }
+            }
+            using (var stream = File.Create(file)) book.Write(stream);
+
+            FundGroupSetDialog dialog;
+            var view = Open(out dialog);
+            Focus(view, "沪深核心组");
+            var picker = new System.Windows.Forms.Timer { Interval = 50 };
+            picker.Tick += (s, e) =>
+            {
+                var import = Application.OpenForms.OfType<FundGroupImportDialog>().FirstOrDefault();
+                if (import == null) return;
+                picker.Stop();
+                Get<AMF.BaseControlWF.OLabelTextBox>(import, "lblFundGroupImport").Value = file;
+                Get<Button>(import, "btnOK").PerformClick();
+            };
+            picker.Start();
+            System.Windows.Forms.Timer answering;
+            var tips = Answer(out answering, DialogResult.OK);
+            Call(view, "btnWeightImport_Click", null, EventArgs.Empty);
+            answering.Stop();
+            var members = Group(view, "沪深核心组").FundAssetList;
+            dialog.Close();
+
+            Assert.Equal("共读取EXCEL表单2行与组合匹配", tips.Single());
+            Assert.Equal(new[] { 6d, 7 }, members.Select(p => p.Multiple).ToArray());
+            Assert.Equal(new[] { 2d, 3 }, members.Select(p => p.AmountMultiple).ToArray());
+            Assert.Equal(new[] { 1d, 1 }, members.Select(p => p.FundMultiple).ToArray());
+        }
+
+        [Fact]
+        public void WeightsAreExportedToAnXlsThatReadsBack()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "fundgroup-export-" + Guid.NewGuid().ToString("N") + ".xls");
+            FundGroupSetDialog dialog;
+            var view = Open(out dialog);
+            Focus(view, "沪深核心组");
+            var table = (System.Data.DataTable)typeof(FundGroupSetView).GetMethod("GetDataTable", Private).Invoke(view, null);
+            view.SaveTableToXls(file, table);
+            var members = Group(view, "沪深核心组").FundAssetList;
+            dialog.Close();
+
+            ISheet sheet;
+            using (var stream = File.OpenRead(file)) sheet = WorkbookFactory.Create(stream).GetSheetAt(0);
+            Func<int, string[]> row = r => Enumerable.Range(0, 5).Select(c => sheet.GetRow(r).GetCell(c).StringCellValue).ToArray();
+            Assert.Equal(new[] { "基金名称", "资产名称", "数量/单位净值", "金额/资产净值", "基金份额/单位净值" }, row(0));
+            Func<FundAssetPairMix, string[]> weights = p => new[] { p.Multiple, p.AmountMultiple, p.FundMultiple }.Select(w => "\t" + w).ToArray();
+            Assert.Equal(new[] { "\t稳健收益一号", "\t稳健一号股票单元" }.Concat(weights(members[0])), row(1));
+            Assert.Equal(new[] { "\t债券增强二号", "\t债券增强二号单元" }.Concat(weights(members[1])), row(2));
+            Assert.Equal("\t1.5", row(1)[2]);
+            Assert.Equal(2, sheet.LastRowNum);
+        }
+
+        [Fact]
+        public void AFailedStrategyRemarkIsRecordedAndSentAgainOnTheTimer()
+        {
+            var tool = O.BizControl.Common.StrategyRemarkTool.Instance;
+            var file = Path.Combine(AMF.GlobalContext.GContext.Get<AMF.GlobalContext.IAppPath>().LocalConfigPath, "StrategyRemarkInfo.xml");
+            Func<string> saved = () => File.Exists(file) ? File.ReadAllText(file) : "";
+
+            // 9102 replaced algorithm order 9101, whose remark is not recorded yet: refused, kept to retry.
+            tool.EntrustTypeAddChangeAsync(new O.BizControl.Common.StrategyRemarkInfoEntity { EntrustSerialNo = 9102, OriginalEntrustSerialNo = 9101, BizType = 3 });
+            Pump(() => saved().Contains("<EntrustSerialNo>9102</EntrustSerialNo>"));
+            Assert.Contains("<SyncFlag>false</SyncFlag>", saved());
+
+            tool.EntrustTypeAddAsync(new O.BizControl.Common.StrategyRemarkInfoEntity { EntrustSerialNo = 9101, BizType = 3, StrategyRemark = "算法T0" });
+            Pump(() => Remark(9101) != null);
+            Call(tool, "RestartFailOption");
+            Pump(() => saved().Contains("<SyncFlag>true</SyncFlag>"));
+
+            Assert.Contains("<SyncFlag>true</SyncFlag>", saved());
+            Assert.Equal("算法T0", Remark(9102));
+        }
+
+        /// <summary>The strategy remark the server holds for an entrust, or null.</summary>
+        private static string Remark(int entrustSerialNo)
+        {
+            var table = ((T2Server.TradingServer)HSUCF.Core.UcfContext.T2.Server).Store.Tables["strategy_remarks"];
+            lock (table)
+                return table.Rows.Cast<DataRow>().Where(r => (int)r["entrust_serial_no"] == entrustSerialNo)
+                    .Select(r => (string)r["strategy_remark"]).FirstOrDefault();
         }
     }
 }
