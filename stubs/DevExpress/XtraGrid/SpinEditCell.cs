@@ -1,6 +1,6 @@
 // Stand-in for the in-place spin editor of DevExpress's grid: a cell of a column whose ColumnEdit
-// is a RepositoryItemSpinEdit is edited in a SpinEdit (the view's ActiveEditor) that takes the
-// column's spin settings; the value typed or spun goes back as the cell's text.
+// is a RepositoryItemSpinEdit is edited in a GridSpinEditingControl (a SpinEdit, the view's
+// ActiveEditor) that takes the column's spin settings, and is drawn as its text.
 using System;
 using System.Globalization;
 using System.Windows.Forms;
@@ -59,80 +59,6 @@ namespace DevExpress.XtraGrid
             if (item != null) editor.Properties.Assign(item);
             decimal value;
             editor.Value = decimal.TryParse(Convert.ToString(Value, CultureInfo.CurrentCulture), NumberStyles.Any, CultureInfo.CurrentCulture, out value) ? value : 0m;
-        }
-    }
-
-    internal class GridSpinEditingControl : SpinEdit, IDataGridViewEditingControl
-    {
-        private bool _changed;
-
-        public GridSpinEditingControl()
-        {
-            ValueChanged += (s, e) =>
-            {
-                _changed = true;
-                if (EditingControlDataGridView != null) EditingControlDataGridView.NotifyCurrentCellDirty(true);
-            };
-        }
-
-        public DataGridView EditingControlDataGridView { get; set; }
-        public int EditingControlRowIndex { get; set; }
-
-        public object EditingControlFormattedValue
-        {
-            get { return Value.ToString(CultureInfo.CurrentCulture); }
-            set
-            {
-                decimal parsed;
-                if (decimal.TryParse(Convert.ToString(value, CultureInfo.CurrentCulture), NumberStyles.Any, CultureInfo.CurrentCulture, out parsed)) Value = parsed;
-            }
-        }
-
-        public bool EditingControlValueChanged
-        {
-            get { return _changed; }
-            set { _changed = value; }
-        }
-
-        public Cursor EditingPanelCursor
-        {
-            get { return Cursors.IBeam; }
-        }
-
-        public bool RepositionEditingControlOnValueChange
-        {
-            get { return false; }
-        }
-
-        public void ApplyCellStyleToEditingControl(DataGridViewCellStyle style)
-        {
-            Font = style.Font;
-        }
-
-        public bool EditingControlWantsInputKey(Keys keyData, bool dataGridViewWantsInputKey)
-        {
-            switch (keyData & Keys.KeyCode)
-            {
-                case Keys.Up:
-                case Keys.Down:
-                case Keys.Left:
-                case Keys.Right:
-                case Keys.Home:
-                case Keys.End:
-                    return true;
-                default:
-                    return !dataGridViewWantsInputKey;
-            }
-        }
-
-        public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
-        {
-            return EditingControlFormattedValue;
-        }
-
-        public void PrepareEditingControlForEdit(bool selectAll)
-        {
-            if (selectAll) SelectAll();
         }
     }
 }
