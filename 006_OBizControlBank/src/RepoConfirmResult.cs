@@ -73,7 +73,7 @@ namespace O.BizControl.Bank
         [DisplayName("委托方向")]
         [Browsable(true)]
         [ColumnWidth(95)]
-        [CellDictionary(Common.MM610403)]
+        [CellDictionary(610403)]
         public int EntrustDirection { set; get; }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using O.BizCommon.FixCache;
+
 namespace O.BizCommon.Cache
 {
     /// <summary>The client's caches of the server's reference data, filled at sign-in.</summary>
@@ -5,5 +7,43 @@ namespace O.BizCommon.Cache
     {
         IFundCacheTable Fund { get; }
         IStockCacheTable Stock { get; }
+        IAssetCacheTable Asset { get; }
+        ICombiCacheTable Combi { get; }
+        IOperatorCacheTable Operator { get; }
+        MarketCacheTable Market { get; }
+        TradeRivalCacheTable TradeRival { get; }
+        TradeRivalLinkmanCacheTable TradeRivalLinkman { get; }
+        BondQueryCacheTable BondQuery { get; }
+        StockQueryCacheTable StockQuery { get; }
+        EntrustDirectionDefineCacheTable EntrustDirectionDefine { get; }
+        OrganizationCacheTable Organization { get; }
+        OrganAppraiseInnerCacheTable OrganAppraiseInner { get; }
+        OrganAppraiseOutCacheTable OrganAppraiseOut { get; }
+        BondAppraiseInnerCacheTable BondAppraiseInner { get; }
+        BondAppraiseOutCacheTable BondAppraiseOut { get; }
+        DictionaryCacheTable Dictionary { get; }
+        StockIssueInfoCacheTable StockIssueInfo { get; }
+
+        // The inter-bank (fixed-income) tables, also read through O.BizCommon.FixCache.IClientCacheReader.
+        BankInsCacheTable BankIns { get; }
+        BankInsStockCacheTable BankInsStock { get; }
+        BankDealConfirmCacheTable BankDealConfirm { get; }
+        BankOutInsAvailCacheTable BankOutInsAvail { get; }
+        BankTradeAvailCacheTable BankTradeAvail { get; }
+        BankOutInsSellEnableCacheTable BankOutInsSellEnable { get; }
+        BankTradeSellEnableCacheTable BankTradeSellEnable { get; }
+        BankAssetCacheTable BankAsset { get; }
+        OutBankPositionCacheTable OutBankPosition { get; }
+        PledgedBondInsCacheTable PledgedBondIns { get; }
+        PledgedBondTradeCacheTable PledgedBondTrade { get; }
+        OntheWayRateExchangeCacheTable OntheWayRateExchange { get; }
+        RateExchangeInsDetailCacheTable RateExchangeInsDetail { get; }
+        RateExchangeDealDetailCacheTable RateExchangeDealDetail { get; }
+        RateExchangeCashFlowCacheTable RateExchangeCashFlow { get; }
+        RateExchangeContraDetailCacheTable RateExchangeContraDetail { get; }
+        RateExchangePaymentCacheTable RateExchangePayment { get; }
+        BankSelfDealCacheTable BankSelfDeal { get; }
+        BankAffiliatesDealCacheTable BankAffiliatesDeal { get; }
+        BankMarginBondsCacheTable BankMarginBonds { get; }
     }
 }

@@ -8,6 +8,23 @@ namespace O.BizControl.BaseControl
         /// <summary>The screen's main action (filled blue).</summary>
         Highlight,
         /// <summary>A dialog's confirming action (filled blue).</summary>
-        Primary
+        Primary,
+        Biz3Style2,
+        Blue,
+        BlueButton,
+        ButtonInNormalPanel,
+        ContactVIP,
+        Gray,
+        GrayButton,
+        Link,
+        None,
+        Normal3,
+        NormalSquare,
+        Order,
+        RadiusBlue,
+        Reset,
+        Risk,
+        Style2,
+        Style4
     }
 }

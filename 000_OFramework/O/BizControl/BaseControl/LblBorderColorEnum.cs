@@ -4,6 +4,10 @@ namespace O.BizControl.BaseControl
     public enum LblBorderColorEnum
     {
         None,
-        Normal
+        Normal,
+        Border,
+        BorderColor,
+        PnlMainBorderColor,
+        浅
     }
 }

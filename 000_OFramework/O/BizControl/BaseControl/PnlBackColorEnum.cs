@@ -5,6 +5,33 @@ namespace O.BizControl.BaseControl
     {
         Default,
         /// <summary>The light strip that holds a screen's buttons and filters.</summary>
-        Toolbar
+        Toolbar,
+        BackColor3,
+        BonusPoolBkg,
+        Bottom,
+        ButtonBar,
+        ButtonPanel,
+        Control,
+        ControlDarkDark,
+        Dialog,
+        FormBackColor,
+        FormBackground,
+        FormBottomFill,
+        FreeColor,
+        IRS利率互换,
+        Light,
+        MonitorPanelTitleColor,
+        None,
+        Title,
+        TitleBack,
+        TitleBackColor,
+        ToolBar,
+        Transparent,
+        pnl_BgColor_WhiteGradualTransition,
+        pnl_bg_mulu_0,
+        不透明,
+        灰色,
+        透明,
+        面板灰底
     }
 }

@@ -4,6 +4,10 @@ namespace O.BizControl.BaseControl
     public enum PnlBorderColorEnum
     {
         None,
-        Border
+        Border,
+        Normal,
+        RightBorder,
+        TitleBorder,
+        TitleBorderColor
     }
 }

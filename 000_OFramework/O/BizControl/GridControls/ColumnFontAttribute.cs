@@ -9,7 +9,8 @@ namespace O.BizControl.GridControls
         /// <summary>The font the figures are shown in.</summary>
         public const string NumberFontFamily = "Tahoma";
 
-        public ColumnFontAttribute(bool enabled)
+        /// <param name="isDefault">Whether the font is the grid's own size (the figures' font is always).</param>
+        public ColumnFontAttribute(bool enabled = true, bool isDefault = false)
         {
             Enabled = enabled;
         }

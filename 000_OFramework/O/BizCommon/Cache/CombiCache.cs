@@ -1,0 +1,8 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>A cached record: a combination (组合).</summary>
+    public class CombiCache : CacheRecord, ICombiCache
+    {
+        public int CombiId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>In the client cache: a primary-market issue (一级市场发行信息).</summary>
+    public interface IStockIssueInfoCache : ICachePersistent
+    {
+        int MarketNo { get; }
+        string ReportCode { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>In the client cache: a counterparty contact (交易对手联系人).</summary>
+    public interface ITradeRivalLinkmanCache : ICachePersistent
+    {
+        int ContactId { get; }
+    }
+}

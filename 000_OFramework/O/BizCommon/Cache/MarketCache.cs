@@ -1,0 +1,8 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>A cached record: a market (交易市场) with its business date.</summary>
+    public class MarketCache : CacheRecord, IMarketCache
+    {
+        public int MarketNo { get; set; }
+    }
+}

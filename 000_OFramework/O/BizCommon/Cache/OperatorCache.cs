@@ -1,0 +1,8 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>A cached record: an operator (操作员).</summary>
+    public class OperatorCache : CacheRecord, IOperatorCache
+    {
+        public int OperatorNo { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>A cached record: a counterparty (交易对手).</summary>
+    public class TradeRivalCache : CacheRecord, ITradeRivalCache
+    {
+        public int TradeRivalNo { get; set; }
+    }
+}

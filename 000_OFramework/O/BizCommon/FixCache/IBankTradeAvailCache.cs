@@ -1,0 +1,10 @@
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.FixCache
+{
+    /// <summary>In the client cache: an asset unit's cash free for inter-bank trading (交易可用资金).</summary>
+    public interface IBankTradeAvailCache : ICachePersistent
+    {
+        int AssetId { get; }
+    }
+}

@@ -1,0 +1,12 @@
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.FixCache
+{
+    /// <summary>A cached record: a bond pledged by a deal (成交质押券).</summary>
+    public class PledgedBondTradeCache : CacheRecord, IPledgedBondTradeCache
+    {
+        public int RealdealSerialNo { get; set; }
+        public int MarketNo { get; set; }
+        public string ReportCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace O.BizControl.BaseControl
+{
+    /// <summary>A context menu in the skin's style.</summary>
+    public class OContextMenuStrip : ContextMenuStrip
+    {
+    }
+}

@@ -1,0 +1,34 @@
+namespace O.Common.Public
+{
+    /// <summary>Where a sort function puts its first row against its second (several names stand for each answer).</summary>
+    public enum SortResult
+    {
+        /// <summary>The first row goes before the second.</summary>
+        Less = -1,
+        LessThan = -1,
+        Smaller = -1,
+        Small = -1,
+        Left = -1,
+        Lefter = -1,
+        AFirst = -1,
+        data1_less_data2 = -1,
+        Desc = -1,
+        Descending = -1,
+        /// <summary>The two rows keep their order.</summary>
+        Equal = 0,
+        Equals = 0,
+        /// <summary>The first row goes after the second.</summary>
+        Greater = 1,
+        GreaterThan = 1,
+        Bigger = 1,
+        Big = 1,
+        Larger = 1,
+        More = 1,
+        Right = 1,
+        Righter = 1,
+        BFirst = 1,
+        data1_more_data2 = 1,
+        Asc = 1,
+        Ascending = 1
+    }
+}

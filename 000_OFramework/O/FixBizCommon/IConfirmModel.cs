@@ -1,0 +1,7 @@
+namespace O.FixBizCommon
+{
+    /// <summary>A row of a confirm dialog, with its risk outcome and prompt.</summary>
+    public interface IConfirmModel
+    {
+    }
+}

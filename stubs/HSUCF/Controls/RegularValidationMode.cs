@@ -1,0 +1,10 @@
+namespace HSUCF.Controls
+{
+    /// <summary>Stand-in: how a text box checks its text.</summary>
+    public enum RegularValidationMode
+    {
+        Custom,
+        EMilPhone,
+        EmptyValidation
+    }
+}
