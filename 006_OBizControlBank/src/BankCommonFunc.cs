@@ -13,6 +13,7 @@ using O.Common.Public.Log;
 using O.BizControl.GridControls.Classes;
 using O.Common.LogicService.ModelLogicService.FixEntrust;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.BizControl.Bank
 {

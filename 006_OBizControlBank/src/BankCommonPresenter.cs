@@ -195,7 +195,7 @@ namespace O.BizControl.Bank
                 // The counterparty contact cache is reloaded so the view can read the new entry
                 // before it is told that the operation finished.
                 GContext.Get<IClientCacheReader>().TradeRivalLinkman.RefreshFromServer();
-                context.AsynWaitCompleted(baseForm.FailHandle);
+                baseForm.AsyncDone();
             }
             catch (Exception e)
             {
@@ -223,7 +223,7 @@ namespace O.BizControl.Bank
                     return;
                 }
                 GContext.Get<IClientCacheReader>().TradeRivalLinkman.RefreshFromServer();
-                context.AsynWaitCompleted(baseForm.FailHandle);
+                baseForm.AsyncDone();
             }
             catch (Exception e)
             {
@@ -249,7 +249,7 @@ namespace O.BizControl.Bank
                     return;
                 }
                 GContext.Get<IClientCacheReader>().TradeRivalLinkman.RefreshFromServer();
-                context.AsynWaitCompleted(baseForm.FailHandle);
+                baseForm.AsyncDone();
             }
             catch (Exception e)
             {

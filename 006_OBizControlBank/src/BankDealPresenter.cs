@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using O.BizCommon.Cache;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.Common.GlobalContext;
 using O.Common.LogicServiceFIX;
 using O.Common.Public;

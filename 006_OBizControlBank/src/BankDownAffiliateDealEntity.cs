@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using O.BizCommon.Cache;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizControl.GridControls;
 using O.Common.GlobalContext;
 using O.Common.Public;

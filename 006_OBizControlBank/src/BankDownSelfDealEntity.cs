@@ -5,6 +5,7 @@ using O.Common.Skin;
 using O.Common.GlobalContext;
 using O.BizCommon.Cache;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.BizControl.Bank
 {

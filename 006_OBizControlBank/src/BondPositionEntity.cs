@@ -2,6 +2,7 @@ namespace O.BizControl.Bank
 {
     using O.BizCommon.Cache;
     using O.BizCommon.FixCache;
+    using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
     using O.BizControl.GridControls;
     using O.BizControl.Print;
     using O.Common.GlobalContext;

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using O.BizCommon.Cache;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizControl.BaseControl;
 using O.BizControl.GridControls;
 using O.BizControl.GridControls.DictionaryBinding;

@@ -12,6 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using O.BizCommon.Cache;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizControl.GridControls;
 using O.Common.GlobalContext;
 using O.Common.Public;

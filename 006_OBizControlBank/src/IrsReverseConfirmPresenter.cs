@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using O.BizCommon.Cache;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.Common.GlobalContext;
 using O.Common.LogicService;
 using O.Common.Public;

@@ -1,4 +1,5 @@
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizCommon.Cache;
 using O.Common.Public;
 using O.Common.Skin.Resource;

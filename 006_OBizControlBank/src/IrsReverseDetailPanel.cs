@@ -10,6 +10,7 @@ using O.BizControl;
 using O.BizControl.GridControls;
 
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizCommon.Cache;
 
 namespace O.BizControl.Bank

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using O.BizCommon.Cache;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizControl.Bank.Properties;
 using O.Common.GlobalContext;
 using O.Common.LogicService;

@@ -6,6 +6,7 @@ using O.BizCommon.Cache;
 using O.BizControl.GridControls;
 using O.BizControl.BaseControl;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizCommon;
 
 namespace O.BizControl.Bank

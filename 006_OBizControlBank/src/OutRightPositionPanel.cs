@@ -8,6 +8,7 @@ using System.Linq;
 using O.BizControl.BaseControl;
 using O.BizControl.GridControls;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizCommon.Cache;
 using O.Common.GlobalContext;
 using O.Common.Public;

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using O.BizControl.GridControls;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.Common.Public;
 using O.Common.Skin;
 using O.Common.GlobalContext;

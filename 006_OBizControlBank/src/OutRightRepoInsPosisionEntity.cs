@@ -6,6 +6,7 @@ namespace O.BizControl.Bank
     using System.ComponentModel;
     using O.BizCommon.Cache;
     using O.BizCommon.FixCache;
+    using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
     using O.BizControl.GridControls;
     using O.Common.Public;
     using O.Common.Skin;

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using O.Common.Skin;
 using O.BizControl.GridControls;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.Common.Public;
 using O.BizCommon.Cache;
 using O.Common.GlobalContext;

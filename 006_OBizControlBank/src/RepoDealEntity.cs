@@ -1,5 +1,6 @@
 using O.BizCommon.Cache;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizControl.GridControls;
 using O.Common.Public;
 using O.Common.Skin;

@@ -564,5 +564,9 @@ namespace O.BizControl.Bank
         /// 2-成交撤销
         /// </summary>
         public const char CNS_2_成交撤销 = '2';
+        /// <summary>
+        /// 成交的交易接口类型：2-质押式回购
+        /// </summary>
+        public const int Repo = 2;
     }
 }

@@ -5,6 +5,7 @@ using O.Common.Public;
 using O.BizControl.GridControls;
 using O.Common.Skin;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.Common.GlobalContext;
 
 namespace O.BizControl.Bank

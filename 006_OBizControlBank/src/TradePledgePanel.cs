@@ -1,5 +1,6 @@
 using DevExpress.XtraGrid.Views.Base;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizControl.BaseControl;
 using O.BizControl.GridControls;
 using O.Common.Public;

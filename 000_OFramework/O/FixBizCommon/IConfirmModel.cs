@@ -1,7 +1,10 @@
 namespace O.FixBizCommon
 {
-    /// <summary>A row of a confirm dialog, with its risk outcome and prompt.</summary>
+    /// <summary>A row of a confirm dialog, with its risk outcome (ConfirmResult) and prompt.</summary>
     public interface IConfirmModel
     {
+        string ConfirmStr { get; set; }
+        ConfirmType ConfirmResult { get; set; }
+        string TipStr { get; set; }
     }
 }

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizControl.BaseControl;
 using O.BizControl.GridControls;
 using O.Common.Public;

@@ -24,7 +24,7 @@ namespace DevExpress.XtraGrid
             _grid = new DataGridView
             {
                 Dock = DockStyle.Fill,
-                ReadOnly = true,
+                EditMode = DataGridViewEditMode.EditOnEnter,
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false,
@@ -35,6 +35,14 @@ namespace DevExpress.XtraGrid
                 BorderStyle = BorderStyle.None
             };
             _grid.CellFormatting += (s, e) => { if (_mainView != null) _mainView.OnCellFormatting(e); };
+            _grid.CellParsing += (s, e) => { if (_mainView != null) _mainView.OnCellParsing(e); };
+            _grid.CellValueChanged += (s, e) => { if (_mainView != null) _mainView.OnCellValueChanged(e); };
+            _grid.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                // A check box's change is taken at once, as the original grid does.
+                if (_grid.IsCurrentCellDirty && _grid.CurrentCell is DataGridViewCheckBoxCell) _grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            _grid.DataError += (s, e) => { e.ThrowException = false; };
             _grid.CellPainting += (s, e) => { if (_mainView != null) _mainView.OnCellPainting(e); };
             _grid.CurrentCellChanged += (s, e) => { if (_mainView != null) _mainView.OnCurrentCellChanged(); };
             _grid.DoubleClick += (s, e) =>
@@ -44,6 +52,24 @@ namespace DevExpress.XtraGrid
             };
             Controls.Add(_grid);
         }
+
+        /// <summary>The strip under the rows that shows the column summaries (GridView.OptionsView.ShowFooter).</summary>
+        internal Label Footer
+        {
+            get
+            {
+                if (_footer == null)
+                {
+                    _footer = new Label { Dock = DockStyle.Bottom, Height = 22, TextAlign = ContentAlignment.MiddleLeft, Visible = false };
+                    Controls.Add(_footer);
+                    _footer.SendToBack();
+                    _grid.BringToFront();
+                }
+                return _footer;
+            }
+        }
+
+        private Label _footer;
 
         /// <summary>The DataGridView that shows the main view.</summary>
         internal DataGridView Grid

@@ -1,3 +1,4 @@
+// Stand-in for HSUCF.Controls.NumericRangeType.
 namespace HSUCF.Controls
 {
     /// <summary>Stand-in: which numbers a numeric box accepts.</summary>

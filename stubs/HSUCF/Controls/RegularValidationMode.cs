@@ -1,3 +1,4 @@
+// Stand-in for HSUCF.Controls.RegularValidationMode.
 namespace HSUCF.Controls
 {
     /// <summary>Stand-in: how a text box checks its text.</summary>

@@ -4,5 +4,6 @@ namespace O.BizCommon.Cache
     public class AssetCache : CacheRecord, IAssetCache
     {
         public int AssetId { get; set; }
+        public string AssetName { get; set; }
     }
 }

@@ -5,5 +5,6 @@ namespace O.BizCommon.Cache
     {
         public int MarketNo { get; set; }
         public string ReportCode { get; set; }
+        public string OverallAppraise { get; set; }
     }
 }

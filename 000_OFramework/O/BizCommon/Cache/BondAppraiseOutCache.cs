@@ -6,5 +6,7 @@ namespace O.BizCommon.Cache
         public int MarketNo { get; set; }
         public string ReportCode { get; set; }
         public int AppraiseOrgan { get; set; }
+        public int AppraiseOrgId { get; set; }
+        public string OverallAppraise { get; set; }
     }
 }

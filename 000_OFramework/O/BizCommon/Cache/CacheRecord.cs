@@ -1,3 +1,5 @@
+using System;
+
 namespace O.BizCommon.Cache
 {
     /// <summary>
@@ -7,6 +9,14 @@ namespace O.BizCommon.Cache
     public abstract class CacheRecord : ICachePersistent
     {
         private bool _isNull;
+
+        /// <summary>When the record was last read by a screen that keeps it (RefreshAccessTime).</summary>
+        public DateTime AccessTime { get; private set; }
+
+        public void RefreshAccessTime()
+        {
+            AccessTime = DateTime.Now;
+        }
 
         public bool IsNull()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using O.Common.Public;
 
 namespace O.BizCommon.Cache
 {
@@ -8,7 +9,7 @@ namespace O.BizCommon.Cache
     /// A cache table: its records (TI as read, TC as loaded and inserted) by their key, loaded from
     /// the server through Source. A lookup that finds nothing answers an empty record (IsNull).
     /// </summary>
-    public class CacheTable<TI, TC> : ICacheReader<TI>, ICache<TC>
+    public class CacheTable<TI, TC> : ICacheReader<TI>, ICache<TC>, ICacheInfo, IReaderCacheInfo
         where TI : class, ICachePersistent
         where TC : CacheRecord, TI, new()
     {

@@ -99,6 +99,11 @@ namespace O.BizCommon.Cache
             get { return Stock; }
         }
 
+        IPledgedBondTradeCacheTable IClientCacheReader.PledgedBondTrade
+        {
+            get { return PledgedBondTrade; }
+        }
+
         IAssetCacheTable IClientCacheReader.Asset
         {
             get { return Asset; }

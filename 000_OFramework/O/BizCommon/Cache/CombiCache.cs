@@ -4,5 +4,8 @@ namespace O.BizCommon.Cache
     public class CombiCache : CacheRecord, ICombiCache
     {
         public int CombiId { get; set; }
+        public int AssetId { get; set; }
+        public string CombiName { get; set; }
+        public int FundId { get; set; }
     }
 }

@@ -5,5 +5,6 @@ namespace O.BizCommon.Cache
     {
         public int DictionaryId { get; set; }
         public string SubDicKey { get; set; }
+        public string SubDicName { get; set; }
     }
 }

@@ -1,8 +1,9 @@
 namespace O.BizCommon.Cache
 {
     /// <summary>A cached record: an entrust direction (委托方向).</summary>
-    public class EntrustDirectionDefineCache : CacheRecord, IEntrustDirectionDefineCache
+    public class EntrustDirectionDefineCache : CacheRecord, IEntrustDirectionCache
     {
         public int EntrustDirection { get; set; }
+        public string EntrustDirectionName { get; set; }
     }
 }

@@ -1,7 +1,7 @@
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached records of: an entrust direction (委托方向), by EntrustDirection.</summary>
-    public class EntrustDirectionDefineCacheTable : CacheTable<IEntrustDirectionDefineCache, EntrustDirectionDefineCache>
+    public class EntrustDirectionDefineCacheTable : CacheTable<IEntrustDirectionCache, EntrustDirectionDefineCache>
     {
         public EntrustDirectionDefineCacheTable()
             : base(r => new object[] { r.EntrustDirection })
@@ -9,13 +9,13 @@ namespace O.BizCommon.Cache
         }
 
         /// <summary>The record, or an empty one (IsNull).</summary>
-        public IEntrustDirectionDefineCache GetPK(int entrustDirection)
+        public IEntrustDirectionCache GetPK(int entrustDirection)
         {
             return GetByKey(entrustDirection);
         }
 
         /// <summary>The same lookup; every table is loaded at sign-in, so queryServer asks nothing more.</summary>
-        public IEntrustDirectionDefineCache GetPK(int entrustDirection, bool queryServer)
+        public IEntrustDirectionCache GetPK(int entrustDirection, bool queryServer)
         {
             return GetByKey(entrustDirection);
         }

@@ -4,5 +4,6 @@ namespace O.BizCommon.Cache
     public interface IAssetCache : ICachePersistent
     {
         int AssetId { get; }
+        string AssetName { get; }
     }
 }

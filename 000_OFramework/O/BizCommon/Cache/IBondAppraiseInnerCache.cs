@@ -5,5 +5,6 @@ namespace O.BizCommon.Cache
     {
         int MarketNo { get; }
         string ReportCode { get; }
+        string OverallAppraise { get; }
     }
 }

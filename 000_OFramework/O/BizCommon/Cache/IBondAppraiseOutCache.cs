@@ -6,5 +6,7 @@ namespace O.BizCommon.Cache
         int MarketNo { get; }
         string ReportCode { get; }
         int AppraiseOrgan { get; }
+        int AppraiseOrgId { get; }
+        string OverallAppraise { get; }
     }
 }

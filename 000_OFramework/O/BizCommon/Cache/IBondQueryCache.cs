@@ -5,5 +5,34 @@ namespace O.BizCommon.Cache
     {
         int MarketNo { get; }
         string ReportCode { get; }
+        double BasicRate { get; }
+        char BasicRateType { get; }
+        double BondInterest { get; }
+        double BpCeiling { get; }
+        double BpFloor { get; }
+        int ChangeBeginDate { get; }
+        int ChangeEndDate { get; }
+        double FaceValue { get; }
+        char InterestPayFreq { get; }
+        char InterestRateType { get; }
+        int InvestorOperationDate { get; }
+        double InvestorOperationPrice { get; }
+        char InvestorOperationType { get; }
+        double LeftTerm { get; }
+        int MaturityDate { get; }
+        char PayInterestType { get; }
+        int PublisherOperationDate { get; }
+        double PublisherOperationPrice { get; }
+        char PublisherOperationType { get; }
+        int Trustee { get; }
+        double ValuateConvexity { get; }
+        double ValuateDuration { get; }
+        double ValuatePointValue { get; }
+        int ValuateWaitingPeriod { get; }
+        double ValuateYieldRate { get; }
+        int ValueDate { get; }
+        double YearRate { get; }
+        int ZqhsBegindate { get; }
+        int ZqhsEnddate { get; }
     }
 }

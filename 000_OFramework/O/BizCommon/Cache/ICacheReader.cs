@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using O.Common.Public;
 
 namespace O.BizCommon.Cache
 {

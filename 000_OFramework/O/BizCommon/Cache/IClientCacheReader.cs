@@ -35,7 +35,7 @@ namespace O.BizCommon.Cache
         BankAssetCacheTable BankAsset { get; }
         OutBankPositionCacheTable OutBankPosition { get; }
         PledgedBondInsCacheTable PledgedBondIns { get; }
-        PledgedBondTradeCacheTable PledgedBondTrade { get; }
+        IPledgedBondTradeCacheTable PledgedBondTrade { get; }
         OntheWayRateExchangeCacheTable OntheWayRateExchange { get; }
         RateExchangeInsDetailCacheTable RateExchangeInsDetail { get; }
         RateExchangeDealDetailCacheTable RateExchangeDealDetail { get; }

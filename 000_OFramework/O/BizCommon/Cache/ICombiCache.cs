@@ -4,5 +4,8 @@ namespace O.BizCommon.Cache
     public interface ICombiCache : ICachePersistent
     {
         int CombiId { get; }
+        int AssetId { get; }
+        string CombiName { get; }
+        int FundId { get; }
     }
 }

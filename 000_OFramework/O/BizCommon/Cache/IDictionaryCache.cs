@@ -5,5 +5,6 @@ namespace O.BizCommon.Cache
     {
         int DictionaryId { get; }
         string SubDicKey { get; }
+        string SubDicName { get; }
     }
 }

@@ -4,5 +4,6 @@ namespace O.BizCommon.Cache
     public interface IMarketCache : ICachePersistent
     {
         int MarketNo { get; }
+        int BusinessDate { get; }
     }
 }

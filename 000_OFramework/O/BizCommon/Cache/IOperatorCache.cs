@@ -4,5 +4,6 @@ namespace O.BizCommon.Cache
     public interface IOperatorCache : ICachePersistent
     {
         int OperatorNo { get; }
+        string OperatorName { get; }
     }
 }

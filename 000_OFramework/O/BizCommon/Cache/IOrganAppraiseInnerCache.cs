@@ -5,5 +5,6 @@ namespace O.BizCommon.Cache
     {
         int OrganizationId { get; }
         int AppraiseType { get; }
+        string OverallAppraise { get; }
     }
 }

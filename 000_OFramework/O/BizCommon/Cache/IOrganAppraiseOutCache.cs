@@ -5,5 +5,7 @@ namespace O.BizCommon.Cache
     {
         int OrganizationId { get; }
         int AppraiseType { get; }
+        int OrgId { get; }
+        string OverallAppraise { get; }
     }
 }

@@ -4,5 +4,6 @@ namespace O.BizCommon.Cache
     public interface IOrganizationCache : ICachePersistent
     {
         int OrganizationId { get; }
+        string OrgName { get; }
     }
 }

@@ -5,5 +5,11 @@ namespace O.BizCommon.Cache
     {
         int MarketNo { get; }
         string ReportCode { get; }
+        int BeginBidDate { get; }
+        int BeginBidTime { get; }
+        System.DateTime BidDeadline { get; }
+        int EndBidTime { get; }
+        double IssueAmount { get; }
+        int PayLimitDate { get; }
     }
 }

@@ -5,5 +5,7 @@ namespace O.BizCommon.Cache
     {
         int MarketNo { get; }
         string ReportCode { get; }
+        int IssuerId { get; }
+        double LastPrice { get; }
     }
 }

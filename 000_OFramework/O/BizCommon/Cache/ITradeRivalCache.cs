@@ -4,5 +4,8 @@ namespace O.BizCommon.Cache
     public interface ITradeRivalCache : ICachePersistent
     {
         int TradeRivalNo { get; }
+        string RivalCode { get; }
+        int RivalId { get; }
+        string TraderivalName { get; }
     }
 }

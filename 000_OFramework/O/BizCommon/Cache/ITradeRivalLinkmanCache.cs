@@ -4,5 +4,11 @@ namespace O.BizCommon.Cache
     public interface ITradeRivalLinkmanCache : ICachePersistent
     {
         int ContactId { get; }
+        string Address { get; }
+        string Email { get; }
+        string FaxNo { get; }
+        string Linkman { get; }
+        string PhoneNo { get; }
+        string RivalCode { get; }
     }
 }

@@ -4,5 +4,6 @@ namespace O.BizCommon.Cache
     public class MarketCache : CacheRecord, IMarketCache
     {
         public int MarketNo { get; set; }
+        public int BusinessDate { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace O.BizCommon.Cache
     public class OperatorCache : CacheRecord, IOperatorCache
     {
         public int OperatorNo { get; set; }
+        public string OperatorName { get; set; }
     }
 }

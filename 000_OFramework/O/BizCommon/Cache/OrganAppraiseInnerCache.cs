@@ -5,5 +5,6 @@ namespace O.BizCommon.Cache
     {
         public int OrganizationId { get; set; }
         public int AppraiseType { get; set; }
+        public string OverallAppraise { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace O.BizCommon.Cache
     {
         public int OrganizationId { get; set; }
         public int AppraiseType { get; set; }
+        public int OrgId { get; set; }
+        public string OverallAppraise { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace O.BizCommon.Cache
     public class OrganizationCache : CacheRecord, IOrganizationCache
     {
         public int OrganizationId { get; set; }
+        public string OrgName { get; set; }
     }
 }

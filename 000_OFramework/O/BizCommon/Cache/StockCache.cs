@@ -17,5 +17,6 @@ namespace O.BizCommon.Cache
         {
             return string.IsNullOrEmpty(ReportCode);
         }
+        public char StockType { get; set; }
     }
 }

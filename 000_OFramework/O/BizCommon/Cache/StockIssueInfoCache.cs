@@ -5,5 +5,11 @@ namespace O.BizCommon.Cache
     {
         public int MarketNo { get; set; }
         public string ReportCode { get; set; }
+        public int BeginBidDate { get; set; }
+        public int BeginBidTime { get; set; }
+        public System.DateTime BidDeadline { get; set; }
+        public int EndBidTime { get; set; }
+        public double IssueAmount { get; set; }
+        public int PayLimitDate { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace O.BizCommon.Cache
     {
         public int MarketNo { get; set; }
         public string ReportCode { get; set; }
+        public int IssuerId { get; set; }
+        public double LastPrice { get; set; }
     }
 }

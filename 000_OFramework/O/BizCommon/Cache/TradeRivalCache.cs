@@ -4,5 +4,8 @@ namespace O.BizCommon.Cache
     public class TradeRivalCache : CacheRecord, ITradeRivalCache
     {
         public int TradeRivalNo { get; set; }
+        public string RivalCode { get; set; }
+        public int RivalId { get; set; }
+        public string TraderivalName { get; set; }
     }
 }

@@ -4,5 +4,11 @@ namespace O.BizCommon.Cache
     public class TradeRivalLinkmanCache : CacheRecord, ITradeRivalLinkmanCache
     {
         public int ContactId { get; set; }
+        public string Address { get; set; }
+        public string Email { get; set; }
+        public string FaxNo { get; set; }
+        public string Linkman { get; set; }
+        public string PhoneNo { get; set; }
+        public string RivalCode { get; set; }
     }
 }

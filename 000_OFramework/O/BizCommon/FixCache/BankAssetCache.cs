@@ -6,5 +6,6 @@ namespace O.BizCommon.FixCache
     public class BankAssetCache : CacheRecord, IBankAssetCache
     {
         public int AssetId { get; set; }
+        public double CurrentCash { get; set; }
     }
 }

@@ -8,5 +8,12 @@ namespace O.BizCommon.FixCache
         public int DealNo { get; set; }
         public int MarketNo { get; set; }
         public string ReportCode { get; set; }
+        public int AssetId { get; set; }
+        public int CombiId { get; set; }
+        public double ConversionRatio { get; set; }
+        public double CurrentFaceBalance { get; set; }
+        public int DealSerialNo { get; set; }
+        public int FundId { get; set; }
+        public string StockName { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace O.BizCommon.FixCache
         public int CombiId { get; set; }
         public string ReportCode { get; set; }
         public int MarketNo { get; set; }
+        public double T0StockEnableAmount { get; set; }
+        public double T1StockEnableAmount { get; set; }
     }
 }

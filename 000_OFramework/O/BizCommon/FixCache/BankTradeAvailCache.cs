@@ -6,5 +6,7 @@ namespace O.BizCommon.FixCache
     public class BankTradeAvailCache : CacheRecord, IBankTradeAvailCache
     {
         public int AssetId { get; set; }
+        public double T0CashAvailableValue { get; set; }
+        public double T1CashAvailableValue { get; set; }
     }
 }

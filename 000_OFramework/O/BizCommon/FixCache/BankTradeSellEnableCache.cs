@@ -9,5 +9,7 @@ namespace O.BizCommon.FixCache
         public string ReportCode { get; set; }
         public int MarketNo { get; set; }
         public char InvestType { get; set; }
+        public double T0StockEnableAmount { get; set; }
+        public double T1StockEnableAmount { get; set; }
     }
 }

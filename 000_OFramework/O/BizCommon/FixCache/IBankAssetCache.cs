@@ -6,5 +6,7 @@ namespace O.BizCommon.FixCache
     public interface IBankAssetCache : ICachePersistent
     {
         int AssetId { get; }
+        double CurrentCash { get; }
+        void RefreshAccessTime();
     }
 }

@@ -8,5 +8,12 @@ namespace O.BizCommon.FixCache
         int DealNo { get; }
         int MarketNo { get; }
         string ReportCode { get; }
+        int AssetId { get; }
+        int CombiId { get; }
+        double ConversionRatio { get; }
+        double CurrentFaceBalance { get; }
+        int DealSerialNo { get; }
+        int FundId { get; }
+        string StockName { get; }
     }
 }

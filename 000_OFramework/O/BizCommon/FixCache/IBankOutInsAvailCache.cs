@@ -6,5 +6,8 @@ namespace O.BizCommon.FixCache
     public interface IBankOutInsAvailCache : ICachePersistent
     {
         int AssetId { get; }
+        void RefreshAccessTime();
+        double T0CashAvailableValue { get; }
+        double T1CashAvailableValue { get; }
     }
 }

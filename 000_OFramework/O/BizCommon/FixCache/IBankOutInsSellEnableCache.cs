@@ -8,5 +8,8 @@ namespace O.BizCommon.FixCache
         int CombiId { get; }
         string ReportCode { get; }
         int MarketNo { get; }
+        void RefreshAccessTime();
+        double T0StockEnableAmount { get; }
+        double T1StockEnableAmount { get; }
     }
 }

@@ -9,5 +9,8 @@ namespace O.BizCommon.FixCache
         string ReportCode { get; }
         int MarketNo { get; }
         char InvestType { get; }
+        void RefreshAccessTime();
+        double T0StockEnableAmount { get; }
+        double T1StockEnableAmount { get; }
     }
 }

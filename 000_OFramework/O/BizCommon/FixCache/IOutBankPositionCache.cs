@@ -10,5 +10,12 @@ namespace O.BizCommon.FixCache
         char PositionType { get; }
         string ReportCode { get; }
         int MarketNo { get; }
+        int AssetId { get; }
+        double BuyAmount { get; }
+        double CurrentAmount { get; }
+        int FundId { get; }
+        double OriginalRealCost { get; }
+        double PretradeAmount { get; }
+        double SaleAmount { get; }
     }
 }

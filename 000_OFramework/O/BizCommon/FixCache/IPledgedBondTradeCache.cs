@@ -8,5 +8,11 @@ namespace O.BizCommon.FixCache
         int RealdealSerialNo { get; }
         int MarketNo { get; }
         string ReportCode { get; }
+        int AssetId { get; }
+        int CombiId { get; }
+        int FundId { get; }
+        double MortgageAmount { get; }
+        double MortgageRatio { get; }
+        char MortgageType { get; }
     }
 }

@@ -7,5 +7,12 @@ namespace O.BizCommon.FixCache
     {
         int DealNo { get; }
         int SerialNo { get; }
+        char DeliverStatus { get; }
+        double IrsConfirmBalance { get; }
+        double IrsForecastBalance { get; }
+        int OperateDate { get; }
+        char RateexchangeType { get; }
+        int RealdealSerialNo { get; }
+        int SettleDate { get; }
     }
 }

@@ -7,5 +7,15 @@ namespace O.BizCommon.FixCache
     {
         int DealNo { get; }
         int SerialNo { get; }
+        double BasicRate { get; }
+        int CalcData { get; }
+        int EndDate { get; }
+        double IrsRateTime { get; }
+        int NextCalDate { get; }
+        char OwnerCalcMethod { get; }
+        char RateexchangeType { get; }
+        int RealdealSerialNo { get; }
+        int SettleDate { get; }
+        double YearRate { get; }
     }
 }

@@ -10,5 +10,12 @@ namespace O.BizCommon.FixCache
         public char PositionType { get; set; }
         public string ReportCode { get; set; }
         public int MarketNo { get; set; }
+        public int AssetId { get; set; }
+        public double BuyAmount { get; set; }
+        public double CurrentAmount { get; set; }
+        public int FundId { get; set; }
+        public double OriginalRealCost { get; set; }
+        public double PretradeAmount { get; set; }
+        public double SaleAmount { get; set; }
     }
 }

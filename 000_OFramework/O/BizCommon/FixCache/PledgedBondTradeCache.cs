@@ -8,5 +8,11 @@ namespace O.BizCommon.FixCache
         public int RealdealSerialNo { get; set; }
         public int MarketNo { get; set; }
         public string ReportCode { get; set; }
+        public int AssetId { get; set; }
+        public int CombiId { get; set; }
+        public int FundId { get; set; }
+        public double MortgageAmount { get; set; }
+        public double MortgageRatio { get; set; }
+        public char MortgageType { get; set; }
     }
 }

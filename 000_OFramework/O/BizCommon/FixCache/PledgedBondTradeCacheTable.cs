@@ -3,7 +3,7 @@ using O.BizCommon.Cache;
 namespace O.BizCommon.FixCache
 {
     /// <summary>The cached records of: a bond pledged by a deal (成交质押券), by RealdealSerialNo, MarketNo, ReportCode.</summary>
-    public class PledgedBondTradeCacheTable : CacheTable<IPledgedBondTradeCache, PledgedBondTradeCache>
+    public class PledgedBondTradeCacheTable : CacheTable<IPledgedBondTradeCache, PledgedBondTradeCache>, IPledgedBondTradeCacheTable
     {
         public PledgedBondTradeCacheTable()
             : base(r => new object[] { r.RealdealSerialNo, r.MarketNo, r.ReportCode })

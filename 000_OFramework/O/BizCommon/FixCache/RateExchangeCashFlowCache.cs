@@ -7,5 +7,12 @@ namespace O.BizCommon.FixCache
     {
         public int DealNo { get; set; }
         public int SerialNo { get; set; }
+        public char DeliverStatus { get; set; }
+        public double IrsConfirmBalance { get; set; }
+        public double IrsForecastBalance { get; set; }
+        public int OperateDate { get; set; }
+        public char RateexchangeType { get; set; }
+        public int RealdealSerialNo { get; set; }
+        public int SettleDate { get; set; }
     }
 }

@@ -7,5 +7,15 @@ namespace O.BizCommon.FixCache
     {
         public int DealNo { get; set; }
         public int SerialNo { get; set; }
+        public double BasicRate { get; set; }
+        public int CalcData { get; set; }
+        public int EndDate { get; set; }
+        public double IrsRateTime { get; set; }
+        public int NextCalDate { get; set; }
+        public char OwnerCalcMethod { get; set; }
+        public char RateexchangeType { get; set; }
+        public int RealdealSerialNo { get; set; }
+        public int SettleDate { get; set; }
+        public double YearRate { get; set; }
     }
 }

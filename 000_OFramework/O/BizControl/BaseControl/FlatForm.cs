@@ -1,9 +1,10 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The base of the client's dialogs: fixed size, centred on its owner.</summary>
+    /// <summary>The base of the client's dialogs: fixed size, centred on its owner; handlers may run periodically while it is shown.</summary>
     public class FlatForm : Form
     {
         public FlatForm()
@@ -14,6 +15,20 @@ namespace O.BizControl.BaseControl
             MinimizeBox = false;
             ShowInTaskbar = false;
             BackColor = Color.White;
+        }
+
+        private AutoRunHandlers _autoRun;
+
+        /// <summary>Runs the handler every interval milliseconds while the dialog is shown.</summary>
+        public void RegisterVisibleAutoRunHandler(Action handler, int interval = 1000)
+        {
+            (_autoRun ?? (_autoRun = new AutoRunHandlers(this))).Register(handler, interval);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _autoRun != null) _autoRun.Clear();
+            base.Dispose(disposing);
         }
     }
 }

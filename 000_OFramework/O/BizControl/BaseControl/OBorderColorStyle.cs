@@ -4,6 +4,8 @@ namespace O.BizControl.BaseControl
     public enum OBorderColorStyle
     {
         None,
-        Line
+        Line,
+        Dark,
+        Level1
     }
 }

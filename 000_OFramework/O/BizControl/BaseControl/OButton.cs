@@ -2,8 +2,9 @@ using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A button in the skin's style.</summary>
+    /// <summary>A button in the skin's style (ButtonStyle picks the look of a tool button).</summary>
     public class OButton : Button
     {
+        public OButtonStyle ButtonStyle { get; set; }
     }
 }

@@ -2,8 +2,9 @@ using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A check box in the skin's style.</summary>
+    /// <summary>A check box in the skin's colours.</summary>
     public class OCheckBox : CheckBox
     {
+        public OCheckBoxColorStyle CheckBoxColorStyle { get; set; }
     }
 }

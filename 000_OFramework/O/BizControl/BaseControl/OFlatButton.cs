@@ -13,6 +13,7 @@ namespace O.BizControl.BaseControl
     public class OFlatButton : Button
     {
         private readonly Dictionary<Control, string> _validateGroups = new Dictionary<Control, string>();
+        private readonly Dictionary<Control, string> _validateFailTexts = new Dictionary<Control, string>();
         private FlatButtonStyleEx _buttonStyleEx;
 
         public OFlatButton()
@@ -39,6 +40,9 @@ namespace O.BizControl.BaseControl
 
         public bool EnabledValidate { get; set; }
 
+        /// <summary>The icon drawn on the button.</summary>
+        public FlatButtonImageStyle ImageStyle { get; set; }
+
         public string ValidateGroup { get; set; }
 
         /// <summary>Puts a control in a validate group (null or empty takes it out).</summary>
@@ -48,6 +52,12 @@ namespace O.BizControl.BaseControl
                 _validateGroups.Remove(control);
             else
                 _validateGroups[control] = group;
+        }
+
+        /// <summary>The text shown when the control refuses its value without a message of its own.</summary>
+        public void SetValidateFailText(Control control, string text)
+        {
+            _validateFailTexts[control] = text;
         }
 
         protected override void OnClick(EventArgs e)
@@ -65,7 +75,9 @@ namespace O.BizControl.BaseControl
                 var result = control.RaiseHSValidating();
                 if (!result.Result)
                 {
-                    OMsgBoxUtility.ShowTips(FindForm(), result.ErrorMessage, true);
+                    string failText;
+                    var message = string.IsNullOrEmpty(result.ErrorMessage) && _validateFailTexts.TryGetValue(pair.Key, out failText) ? failText : result.ErrorMessage;
+                    OMsgBoxUtility.ShowTips(FindForm(), message, true);
                     pair.Key.Focus();
                     return false;
                 }

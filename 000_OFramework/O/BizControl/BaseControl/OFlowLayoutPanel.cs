@@ -2,8 +2,9 @@ using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A flow layout panel.</summary>
+    /// <summary>A flow layout panel on the skin's background.</summary>
     public class OFlowLayoutPanel : FlowLayoutPanel
     {
+        public PnlBackColorEnum BackColorStyle { get; set; }
     }
 }

@@ -15,6 +15,12 @@ namespace O.BizControl.BaseControl
             set { _borderColorStyle = value; Invalidate(); }
         }
 
+        /// <summary>The skin colour of the text.</summary>
+        public LblForeColorEnum ForeColorStyle { get; set; }
+
+        /// <summary>The skin colour of the text while the label is disabled.</summary>
+        public LblForeColorEnum DisableColorStyle { get; set; }
+
         public Padding BorderWidth
         {
             get { return _borderWidth; }

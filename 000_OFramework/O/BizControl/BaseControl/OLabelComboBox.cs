@@ -72,6 +72,18 @@ namespace O.BizControl.BaseControl
             }
         }
 
+        public int SelectedIndex
+        {
+            get { return ItemIndex; }
+            set { ItemIndex = value; }
+        }
+
+        /// <summary>Chooses nothing.</summary>
+        public void Clear()
+        {
+            _combo.SelectedIndex = -1;
+        }
+
         public HSValidatingEventArgs RaiseHSValidating()
         {
             var args = new HSValidatingEventArgs();

@@ -18,6 +18,15 @@ namespace O.BizControl.BaseControl
             Today = DateTime.Today;
         }
 
+        public event EventHandler ValueChanged
+        {
+            add { _picker.ValueChanged += value; }
+            remove { _picker.ValueChanged -= value; }
+        }
+
+        /// <summary>Whether the user may lock the date (so it stays when the screen resets).</summary>
+        public bool EnableLockMode { get; set; }
+
         public string LabelText
         {
             get { return _label.Text; }

@@ -66,7 +66,80 @@ namespace O.BizControl.BaseControl
         }
 
         /// <summary>Whether the box takes values up to Maximum.</summary>
+        public decimal Minimum
+        {
+            get { return _numeric.Minimum; }
+            set { _numeric.Minimum = value; }
+        }
+
+        public int LabelWidth
+        {
+            get { return _label.Width; }
+            set { _label.Width = value; }
+        }
+
+        public bool ThousandsSeparator
+        {
+            get { return _numeric.ThousandsSeparator; }
+            set { _numeric.ThousandsSeparator = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return _numeric.ReadOnly; }
+            set
+            {
+                _numeric.ReadOnly = value;
+                _numeric.Increment = value ? 0 : Math.Max(_numeric.Increment, 1m / (decimal)Math.Pow(10, _numeric.DecimalPlaces));
+            }
+        }
+
+        /// <summary>Whether a zero value is refused (with ErrorMessage, or the caption and 不能为空).</summary>
+        public bool Required { get; set; }
+        public string ErrorMessage { get; set; }
+        public NumericRangeType DataRangeType { get; set; }
+
+        /// <summary>Whether Enter moves on from the box (as Tab does).</summary>
+        public bool EnableEnterSubtract { get; set; }
+
+        /// <summary>The side the figure is of (the buy side red, the sell side green).</summary>
+        public SaleStyle SaleStype
+        {
+            get { return _saleStyle; }
+            set
+            {
+                _saleStyle = value;
+                var name = value.ToString();
+                _numeric.ForeColor = name == "Buy" || name == "Purchase" || name == "SaleBuy" ? System.Drawing.Color.Red
+                    : name == "Sell" || name == "Sale" || name == "Sales" || name == "SaleSale" ? System.Drawing.Color.Green : System.Drawing.SystemColors.WindowText;
+            }
+        }
+
+        private SaleStyle _saleStyle;
+
         public bool MaxAllow { get; set; }
+
+        public int ToInt32()
+        {
+            return Convert.ToInt32(Value);
+        }
+
+        /// <summary>Sets the value back to zero (or the minimum above it).</summary>
+        public void Clear()
+        {
+            Value = Math.Max(0m, Minimum);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (EnableEnterSubtract && keyData == Keys.Enter)
+            {
+                var form = FindForm();
+                if (form != null) form.SelectNextControl(this, true, true, true, true);
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
 
         public double ToDouble()
         {
@@ -76,7 +149,12 @@ namespace O.BizControl.BaseControl
         public HSValidatingEventArgs RaiseHSValidating()
         {
             var args = new HSValidatingEventArgs();
-            if (HSValidating != null) HSValidating(this, args);
+            if (Required && Value == 0m)
+            {
+                args.Result = false;
+                args.ErrorMessage = string.IsNullOrEmpty(ErrorMessage) ? LabelText + "不能为空" : ErrorMessage;
+            }
+            if (args.Result && HSValidating != null) HSValidating(this, args);
             return args;
         }
     }

@@ -9,6 +9,14 @@ namespace O.BizControl.BaseControl
         private OBorderColorStyle _separateLine3;
         private bool _useBorderColorStyle;
 
+        public SeparateDirection SeparateDirection { get; set; }
+        public SeparateStyle SeparateStyle { get; set; }
+        public OBorderColorStyle SeparateLine { get; set; }
+        public OBorderColorStyle SeparateLine2 { get; set; }
+        public System.Drawing.Drawing2D.DashStyle SeparateLineDashStyle { get; set; }
+        public System.Drawing.Drawing2D.DashStyle SeparateLineDashStyle1 { get; set; }
+        public float SeparateLineWidth { get; set; }
+
         public OBorderColorStyle SeparateLine3
         {
             get { return _separateLine3; }

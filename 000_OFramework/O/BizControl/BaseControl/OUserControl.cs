@@ -1,9 +1,83 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The base of the client's panels.</summary>
+    /// <summary>
+    /// The base of the client's panels: a skin background, and handlers run periodically while the
+    /// panel is shown (RegisterVisibleAutoRunHandler) or at once (RunHandlerNow).
+    /// </summary>
     public class OUserControl : UserControl
     {
+        private UserctrlBackColorEnums _backColorStyle;
+        private AutoRunHandlers _autoRun;
+
+        /// <summary>The panel backgrounds of the skin.</summary>
+        public enum UserctrlBackColorEnums
+        {
+            Default,
+            Control,
+            Controlbkg,
+            FormBackColor,
+            PlainBackColor_240_240_240,
+            White,
+            Transparent,
+            透明色 = Transparent,
+            面板浅灰底
+        }
+
+        public UserctrlBackColorEnums BackColorStyle
+        {
+            get { return _backColorStyle; }
+            set
+            {
+                _backColorStyle = value;
+                switch (value)
+                {
+                    case UserctrlBackColorEnums.White:
+                    case UserctrlBackColorEnums.FormBackColor:
+                        BackColor = Color.White;
+                        break;
+                    case UserctrlBackColorEnums.Transparent:
+                        SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+                        BackColor = Color.Transparent;
+                        break;
+                    case UserctrlBackColorEnums.PlainBackColor_240_240_240:
+                    case UserctrlBackColorEnums.面板浅灰底:
+                    case UserctrlBackColorEnums.Controlbkg:
+                        BackColor = Color.FromArgb(240, 240, 240);
+                        break;
+                }
+            }
+        }
+
+        private AutoRunHandlers AutoRun
+        {
+            get { return _autoRun ?? (_autoRun = new AutoRunHandlers(this)); }
+        }
+
+        /// <summary>Runs the handler every interval milliseconds while the panel is shown.</summary>
+        public void RegisterVisibleAutoRunHandler(Action handler, int interval = 1000)
+        {
+            AutoRun.Register(handler, interval);
+        }
+
+        public void RemoveHandler(Action handler)
+        {
+            AutoRun.Remove(handler);
+        }
+
+        /// <summary>Runs the handler now, on the panel's thread.</summary>
+        public void RunHandlerNow(Action handler)
+        {
+            AutoRun.RunNow(handler);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _autoRun != null) _autoRun.Clear();
+            base.Dispose(disposing);
+        }
     }
 }

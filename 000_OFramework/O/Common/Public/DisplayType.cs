@@ -4,6 +4,13 @@ namespace O.Common.Public
     public enum DisplayType
     {
         /// <summary>Money in capital numerals: 壹拾贰万伍仟元整.</summary>
-        Default
+        Default,
+        BoundEn,
+        Brief,
+        HanziMonetary,
+        InstructionPage,
+        Money,
+        YuanAcronym,
+        小数
     }
 }

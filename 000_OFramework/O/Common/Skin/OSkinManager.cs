@@ -236,9 +236,23 @@ namespace O.Common.Skin
             常规
         }
 
+        /// <summary>The skin's fonts.</summary>
+        public static class FontPools
+        {
+            public static readonly Font MicrosoftYaHei10 = new Font("Microsoft YaHei", 10f);
+        }
+
         public static class ColorAdapter
         {
             private static readonly Regex RgbSuffix = new Regex("([0-9A-Fa-f]{6})$");
+
+            // The colours of trade status texts: done, in progress, stopped or refused, failed or
+            // forbidden, and abnormal.
+            public static Color 交易状态文字_完成 { get { return Color.FromArgb(0, 128, 0); } }
+            public static Color 交易状态文字_正在进行中 { get { return Color.FromArgb(0, 102, 204); } }
+            public static Color 交易状态文字_停用拒绝 { get { return Color.Gray; } }
+            public static Color 交易状态文字_失败禁止 { get { return Color.Red; } }
+            public static Color 交易状态文字_异常 { get { return Color.OrangeRed; } }
 
             /// <summary>The colour of a colour set; Empty for none.</summary>
             public static Color GetColorByEnums(ColorSetEnum color)

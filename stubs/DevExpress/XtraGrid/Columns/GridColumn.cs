@@ -18,12 +18,16 @@ namespace DevExpress.XtraGrid.Columns
             Name = "";
             DisplayFormat = new FormatInfo();
             AppearanceCell = new AppearanceObject();
+            SummaryItem = new GridSummaryItem();
         }
 
         public string Name { get; set; }
         public string FieldName { get; set; }
         public FormatInfo DisplayFormat { get; private set; }
         public AppearanceObject AppearanceCell { get; private set; }
+        public GridSummaryItem SummaryItem { get; private set; }
+        /// <summary>Whether the user may edit the column's cells.</summary>
+        public bool AllowEdit { get; set; }
         /// <summary>The view the column belongs to.</summary>
         public ColumnView View { get; internal set; }
 

@@ -55,6 +55,14 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
+        internal virtual void OnCellParsing(DataGridViewCellParsingEventArgs e)
+        {
+        }
+
+        internal virtual void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+        }
+
         internal virtual void OnCurrentCellChanged()
         {
         }

@@ -1,10 +1,21 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs.
+// Stand-in for DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs: a cell whose value the
+// user changed (or is changing).
 using System;
+using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    /// <summary>Stand-in: a cell whose value the user changed.</summary>
     public class CellValueChangedEventArgs : EventArgs
     {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Value = value;
+        }
+
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public object Value { get; private set; }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Base.ColumnView: the rows of the grid control's data
-// source shown in the view's columns (a row handle is the row's index in the data source), the
-// focused row, and export to Excel through NPOI.
+// source shown in the view's columns (a row handle is the row's index in the data source; rows a
+// CustomRowFilter handler hides keep their handle), the focused and selected rows, the cell text
+// events, and export to Excel through NPOI.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -38,6 +39,65 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event RowFilterEventHandler CustomRowFilter;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CellValueChangedEventHandler CellValueChanged;
+
+        /// <summary>The rows shown (the grid control's data source as a list).</summary>
+        public object DataSource
+        {
+            get { return _rows; }
+        }
+
+        public int DataRowCount
+        {
+            get { return _rows.Count; }
+        }
+
+        public int GetRowHandle(int listSourceRowIndex)
+        {
+            return listSourceRowIndex >= 0 && listSourceRowIndex < _rows.Count ? listSourceRowIndex : GridControl.InvalidRowHandle;
+        }
+
+        /// <summary>Whether the handle is the auto-filter row's (this view has none).</summary>
+        public bool IsFilterRow(int rowHandle)
+        {
+            return false;
+        }
+
+        /// <summary>The handles of the selected rows that are shown.</summary>
+        public int[] GetSelectedRows()
+        {
+            var grid = Grid;
+            if (grid == null) return new int[0];
+            return grid.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Index).OrderBy(i => i).ToArray();
+        }
+
+        public void SelectRow(int rowHandle)
+        {
+            var grid = Grid;
+            if (grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count && grid.Rows[rowHandle].Visible)
+                grid.Rows[rowHandle].Selected = true;
+        }
+
+        public void UnselectRow(int rowHandle)
+        {
+            var grid = Grid;
+            if (grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = false;
+        }
+
+        public void ClearSelection()
+        {
+            var grid = Grid;
+            if (grid != null) grid.ClearSelection();
+        }
+
+        public bool Focus()
+        {
+            var grid = Grid;
+            return grid != null && grid.Focus();
+        }
 
         public int FocusedRowHandle
         {
@@ -152,12 +212,14 @@ namespace DevExpress.XtraGrid.Views.Base
                     grid.Columns.Clear();
                     foreach (var column in columns)
                     {
-                        grid.Columns.Add(new DataGridViewTextBoxColumn
-                        {
-                            Name = column.FieldName,
-                            Tag = column,
-                            SortMode = DataGridViewColumnSortMode.NotSortable
-                        });
+                        var property = _properties.Find(column.FieldName, false);
+                        DataGridViewColumn gridColumn = property != null && property.PropertyType == typeof(bool)
+                            ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        gridColumn.Name = column.FieldName;
+                        gridColumn.Tag = column;
+                        gridColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+                        gridColumn.ReadOnly = !column.AllowEdit || property == null || property.IsReadOnly;
+                        grid.Columns.Add(gridColumn);
                     }
                 }
                 for (int i = 0; i < columns.Count; i++)
@@ -169,10 +231,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 grid.Rows.Clear();
                 if (columns.Count > 0)
                 {
+                    grid.CurrentCell = null;
                     for (int row = 0; row < _rows.Count; row++)
+                    {
                         grid.Rows.Add(columns.Select(c => GetRowCellValue(row, c)).ToArray());
+                        grid.Rows[row].Visible = RowVisible(row);
+                    }
                 }
-                var focused = grid.Rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Min(Math.Max(previous, 0), grid.Rows.Count - 1);
+                var shown = grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Index).ToList();
+                var focused = shown.Count == 0 ? GridControl.InvalidRowHandle
+                    : shown.Contains(previous) ? previous : shown.Where(i => i >= previous).DefaultIfEmpty(shown[shown.Count - 1]).First();
                 if (focused >= 0) grid.CurrentCell = grid.Rows[focused].Cells[0];
                 _focusedRowHandle = focused;
             }
@@ -180,8 +248,36 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 _filling = false;
             }
+            OnDataChanged();
             if (previous != _focusedRowHandle && FocusedRowChanged != null)
                 FocusedRowChanged(this, new FocusedRowChangedEventArgs(previous, _focusedRowHandle));
+        }
+
+        /// <summary>Whether a CustomRowFilter handler lets the data row show (shown unless it says otherwise).</summary>
+        private bool RowVisible(int listSourceRow)
+        {
+            if (CustomRowFilter == null) return true;
+            var args = new RowFilterEventArgs(listSourceRow);
+            CustomRowFilter(this, args);
+            return !args.Handled || args.Visible;
+        }
+
+        /// <summary>Shows the rows again under the CustomRowFilter handlers.</summary>
+        public void RefreshFilter()
+        {
+            LayoutChanged();
+        }
+
+        /// <summary>The text of a cell before CustomColumnDisplayText: the value in the column's format.</summary>
+        protected virtual string GetCellDisplayText(GridColumn column, int rowHandle, object value)
+        {
+            return column.DisplayFormat.GetDisplayText(value);
+        }
+
+        /// <summary>Lets a handler change a cell's text after CustomColumnDisplayText.</summary>
+        protected virtual string OnCellDisplayText(GridColumn column, int rowHandle, object value, string displayText)
+        {
+            return displayText;
         }
 
         /// <summary>Sets the view's options on the grid.</summary>
@@ -198,8 +294,15 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var column = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (column == null) return;
-            var value = e.Value;
-            e.Value = column.DisplayFormat.GetDisplayText(value);
+            var value = GetRowCellValue(e.RowIndex, column);
+            var text = GetCellDisplayText(column, e.RowIndex, value);
+            if (CustomColumnDisplayText != null)
+            {
+                var args = new CustomColumnDisplayTextEventArgs(column, e.RowIndex, value, text);
+                CustomColumnDisplayText(this, args);
+                text = args.DisplayText;
+            }
+            e.Value = OnCellDisplayText(column, e.RowIndex, value, text);
             e.FormattingApplied = true;
             var appearance = new AppearanceObject();
             appearance.Assign(column.AppearanceCell);
@@ -207,6 +310,43 @@ namespace DevExpress.XtraGrid.Views.Base
                 appearance.TextOptions.HAlignment = HorzAlignment.Far;
             OnRowCellStyle(e.RowIndex, column, appearance);
             ApplyAppearance(appearance, e.CellStyle);
+        }
+
+        /// <summary>An edited cell's text as the column's value type (the old value when it is not one).</summary>
+        internal override void OnCellParsing(DataGridViewCellParsingEventArgs e)
+        {
+            var column = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            var property = column == null ? null : _properties.Find(column.FieldName, false);
+            if (property == null || e.Value == null || property.PropertyType == typeof(bool)) return;
+            try
+            {
+                e.Value = Convert.ChangeType(e.Value.ToString().Replace(",", ""), Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
+            }
+            catch (FormatException)
+            {
+                e.Value = GetRowCellValue(e.RowIndex, column);
+            }
+            e.ParsingApplied = true;
+        }
+
+        /// <summary>Writes an edited cell back to its row, raising CellValueChanging and CellValueChanged.</summary>
+        internal override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (_filling || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var column = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            var property = column == null ? null : _properties.Find(column.FieldName, false);
+            var row = GetRow(e.RowIndex);
+            if (property == null || row == null || property.IsReadOnly) return;
+            var value = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            if (CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
+            property.SetValue(row, value);
+            if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
+            OnDataChanged();
+        }
+
+        /// <summary>Called after the rows were shown again or a cell edited (the footer's summaries follow).</summary>
+        internal virtual void OnDataChanged()
+        {
         }
 
         internal override void OnCurrentCellChanged()

@@ -1,10 +1,19 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base.RowFilterEventArgs.
+// Stand-in for DevExpress.XtraGrid.Views.Base.RowFilterEventArgs: whether a data row shows, for a
+// handler to decide (setting Handled).
 using System;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    /// <summary>Stand-in: whether a data row is shown, for a handler to decide.</summary>
     public class RowFilterEventArgs : EventArgs
     {
+        public RowFilterEventArgs(int listSourceRow)
+        {
+            ListSourceRow = listSourceRow;
+            Visible = true;
+        }
+
+        public int ListSourceRow { get; private set; }
+        public bool Visible { get; set; }
+        public bool Handled { get; set; }
     }
 }

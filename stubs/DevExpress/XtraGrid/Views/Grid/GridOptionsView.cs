@@ -16,5 +16,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public DefaultBoolean ShowHorizontalLines { get; set; }
         public DefaultBoolean ShowVerticalLines { get; set; }
+        /// <summary>Whether the column summaries show under the rows.</summary>
+        public bool ShowFooter { get; set; }
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
     }
 }

@@ -1,6 +1,11 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: a column view drawn as a table, with its
-// view and selection options and the cell style and cell drawing events.
+// view, selection and menu options, the cell style, drawing and editor events, hit testing, and
+// the column summaries in a footer strip.
+using System;
 using System.Drawing;
+using System.Linq;
+using DevExpress.Data;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
@@ -14,6 +19,80 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             OptionsView = new GridOptionsView();
             OptionsSelection = new GridOptionsSelection();
+            OptionsMenu = new GridOptionsMenu();
+        }
+
+        public GridOptionsMenu OptionsMenu { get; private set; }
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event CustomSummaryEventHandler CustomSummaryCalculate;
+
+        /// <summary>What of the grid lies under a point of the grid control.</summary>
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var grid = Grid;
+            if (grid == null) return new GridHitInfo(GridControl.InvalidRowHandle);
+            var hit = grid.HitTest(pt.X, pt.Y);
+            return new GridHitInfo(hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0 ? hit.RowIndex : GridControl.InvalidRowHandle);
+        }
+
+        /// <summary>An edited value as the cell's editor (chosen by a CustomRowCellEdit handler) takes it.</summary>
+        internal override void OnCellParsing(DataGridViewCellParsingEventArgs e)
+        {
+            base.OnCellParsing(e);
+            var column = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (column == null || CustomRowCellEdit == null) return;
+            var args = new CustomRowCellEditEventArgs(e.RowIndex, column, null);
+            CustomRowCellEdit(this, args);
+            if (args.RepositoryItem == null) return;
+            var accepted = args.RepositoryItem.ReadOnly ? null : args.RepositoryItem.Accept(e.Value);
+            e.Value = accepted ?? GetRowCellValue(e.RowIndex, column);
+            e.ParsingApplied = true;
+        }
+
+        /// <summary>Works out the summaries of the columns that have one and shows them in the footer.</summary>
+        internal override void OnDataChanged()
+        {
+            if (GridControl == null || !OptionsView.ShowFooter) return;
+            var parts = Columns.Where(c => c.Visible && c.SummaryItem.SummaryType != SummaryItemType.None).Select(c =>
+            {
+                var item = c.SummaryItem;
+                var field = string.IsNullOrEmpty(item.FieldName) ? c.FieldName : item.FieldName;
+                object total = null;
+                if (item.SummaryType == SummaryItemType.Custom)
+                {
+                    if (CustomSummaryCalculate != null)
+                    {
+                        var start = new CustomSummaryEventArgs(item, CustomSummaryProcess.Start, GridControl.InvalidRowHandle, null, null);
+                        CustomSummaryCalculate(this, start);
+                        total = start.TotalValue;
+                        for (int row = 0; row < RowCount; row++)
+                        {
+                            var step = new CustomSummaryEventArgs(item, CustomSummaryProcess.Calculate, row, GetRowCellValue(row, field), total);
+                            CustomSummaryCalculate(this, step);
+                            total = step.TotalValue;
+                        }
+                        var end = new CustomSummaryEventArgs(item, CustomSummaryProcess.Finalize, GridControl.InvalidRowHandle, null, total);
+                        CustomSummaryCalculate(this, end);
+                        total = end.TotalValue;
+                    }
+                }
+                else
+                {
+                    var values = Enumerable.Range(0, RowCount).Select(r => GetRowCellValue(r, field)).Where(v => v != null).ToList();
+                    switch (item.SummaryType)
+                    {
+                        case SummaryItemType.Count: total = values.Count; break;
+                        case SummaryItemType.Sum: total = values.Sum(v => Convert.ToDouble(v)); break;
+                        case SummaryItemType.Min: total = values.Count == 0 ? (object)null : values.Min(v => Convert.ToDouble(v)); break;
+                        case SummaryItemType.Max: total = values.Count == 0 ? (object)null : values.Max(v => Convert.ToDouble(v)); break;
+                        case SummaryItemType.Average: total = values.Count == 0 ? (object)null : values.Average(v => Convert.ToDouble(v)); break;
+                    }
+                }
+                item.SummaryValue = total;
+                return (c.Caption + " " + item.GetDisplayText()).Trim();
+            }).ToList();
+            GridControl.Footer.Text = string.Join("    ", parts);
+            GridControl.Footer.Visible = true;
         }
 
         public GridOptionsView OptionsView { get; private set; }

@@ -1,0 +1,8 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The icon an OFlatButton draws.</summary>
+    public enum FlatButtonImageStyle
+    {
+        BrowseFolder
+    }
+}

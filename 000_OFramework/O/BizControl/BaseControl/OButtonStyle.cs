@@ -1,0 +1,13 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The look of an OButton.</summary>
+    public enum OButtonStyle
+    {
+        AdvSet,
+        Common_ToolButton,
+        Setting,
+        SettingButtonStyle,
+        SettingGridMenu,
+        下单设置
+    }
+}

@@ -1,0 +1,11 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The colours of an OCheckBox.</summary>
+    public enum OCheckBoxColorStyle
+    {
+        Layer3,
+        Light,
+        Normal,
+        浅白
+    }
+}

@@ -1,0 +1,13 @@
+namespace O.Common.Public
+{
+    /// <summary>Whether a cache table has been loaded (several names stand for loaded).</summary>
+    public enum CacheInitStatus
+    {
+        /// <summary>Not loaded yet.</summary>
+        NotFound,
+        Initializing,
+        Initialized,
+        Finished = Initialized,
+        Inited = Initialized
+    }
+}

@@ -1,0 +1,9 @@
+namespace O.BizControl.Bank
+{
+    /// <summary>The markets.</summary>
+    public enum MarketEnum
+    {
+        IB = 5,
+        XSHB_XH = 5
+    }
+}
