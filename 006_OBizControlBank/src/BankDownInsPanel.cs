@@ -19,6 +19,7 @@ using DevExpress.XtraEditors;
 using O.Common.Skin;
 using HSUCF.Controls.SplitContainer;
 using O.FixBizCommon;
+using O.FixCommon.BizLogicCommon;
 
 namespace O.BizControl.Bank
 {
@@ -198,8 +199,8 @@ namespace O.BizControl.Bank
             // In the create-new cases, every field comes from the deal report, because the
             // placeholder entity passed in is empty. In all other cases the fields come from the
             // chosen instruction. StockName is only set in the second branch.
-            if (outEntity.BankdownDealStatus == BankDownDealStatus.撤销成交
-                || (filterCondition.bankDownDealStatus == BankDownDealStatus.成交 && filterCondition.dealtrType == (int)(DealtrType.补录)))
+            if (outEntity.BankdownDealStatus == BankDownDealStatus.CNS_H_交易撤销
+                || (filterCondition.bankDownDealStatus == BankDownDealStatus.CNS_F_已成交 && filterCondition.dealtrType == (int)(DealtrType.补录)))
             {
                 outEntity.InsId = filterCondition.insId;
                 outEntity.InsStockId = filterCondition.insStockId;
@@ -378,8 +379,8 @@ namespace O.BizControl.Bank
             // instruction, so no existing instruction is listed for it. btnHandMatch_Click and
             // ConvertHandMatchEntity test the same condition and must be kept in step with this
             // one.
-            if (filterCondition.bankDownDealStatus == BankDownDealStatus.撤销成交
-                || (filterCondition.bankDownDealStatus == BankDownDealStatus.成交 && filterCondition.dealtrType == (int)(DealtrType.补录)))
+            if (filterCondition.bankDownDealStatus == BankDownDealStatus.CNS_H_交易撤销
+                || (filterCondition.bankDownDealStatus == BankDownDealStatus.CNS_F_已成交 && filterCondition.dealtrType == (int)(DealtrType.补录)))
             {//对应此情况下新增一条
                 e.Visible = false;
                 e.Handled = true;
@@ -464,8 +465,8 @@ namespace O.BizControl.Bank
             BankDownInsEntity entity;
             // The same condition as in gv_ins_CustomRowFilter: here a blank entity is used, so its
             // InsId of 0 shows as the "新产生" label in the confirm message.
-            if (filterCondition.bankDownDealStatus == BankDownDealStatus.撤销成交//对应此情况下新增一条
-                   || (filterCondition.bankDownDealStatus == BankDownDealStatus.成交 && filterCondition.dealtrType == (int)(DealtrType.补录)))
+            if (filterCondition.bankDownDealStatus == BankDownDealStatus.CNS_H_交易撤销//对应此情况下新增一条
+                   || (filterCondition.bankDownDealStatus == BankDownDealStatus.CNS_F_已成交 && filterCondition.dealtrType == (int)(DealtrType.补录)))
             {
                 entity = new BankDownInsEntity();
             }

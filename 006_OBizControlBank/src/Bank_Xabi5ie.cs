@@ -46,7 +46,11 @@ namespace O.BizControl.Bank
         /// <summary>
         /// 调整期天数
         /// </summary>
-        ResetRate
+        ResetRate,
+        /// <summary>
+        /// 期限
+        /// </summary>
+        Limit
     }
 
     /// <summary>

@@ -345,8 +345,8 @@ namespace O.BizControl.Bank
         /// </summary>
         private void AsyncGetLatestIntDate(string reportCode)
         {
-            if (_async.IsRunning(GetLatestIntDateFromServer))
-                _async.StopInvoke(GetLatestIntDateFromServer);
+            if (_async.IsRunning<string>(GetLatestIntDateFromServer))
+                _async.StopInvoke<string>(GetLatestIntDateFromServer);
             _async.BeginInvoke(GetLatestIntDateFromServer, reportCode);
         }
 
@@ -399,8 +399,8 @@ namespace O.BizControl.Bank
 
         private void AsyncGetMsMaturity(string reportCode, int marketNo)
         {
-            if (_async.IsRunning(GetMsMaturityFromServer))
-                _async.StopInvoke(GetMsMaturityFromServer);
+            if (_async.IsRunning<string, int>(GetMsMaturityFromServer))
+                _async.StopInvoke<string, int>(GetMsMaturityFromServer);
             _async.BeginInvoke(GetMsMaturityFromServer, reportCode, marketNo);
         }
 

@@ -14,6 +14,13 @@ namespace O.BizControl.Bank
     /// </summary>
     public class IrsDealInsRecallViewModel : O.FixBizCommon.IConfirmModel
     {
+        /// <summary>The grid columns (field names) that the rollback confirm dialog draws by hand.</summary>
+        public const string FIELD_ENTRUSTDIRECTION = "EntrustDirection";
+        public const string FIELD_OWNERRATE = "OwnerRate";
+        public const string FIELD_RIVALRATE = "RivalRate";
+        public const string FIELD_BIDDEALNO = "BidDealNo";
+        public const string FIELD_ASKDEALNO = "AskDealNo";
+
         /// <summary>
         /// The entity must not be null, because the first assignment reads from it. Any field added
         /// to the grid also needs an assignment here, or it shows its default value.

@@ -18,6 +18,9 @@ namespace O.BizControl.Bank
     /// </summary>
     public class IrsFixRateDataEntity : CacheViewModel<IRateExchangePaymentCache>
     {
+        /// <summary>The column (field name) the cash-flow grids draw by hand.</summary>
+        public const string ColumnPriceChangeState = "RateDiff";
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IrsFixRateDataEntity()
         {

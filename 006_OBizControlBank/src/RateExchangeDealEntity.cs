@@ -23,6 +23,16 @@ namespace O.BizControl.Bank
     /// </summary>
     public class RateExchangeDealEntity : CacheViewModel<IBankDealConfirmCache> 
     {
+        /// <summary>The grid columns (field names) that the swap deal list draws by hand.</summary>
+        public const string FIELD_ENTRUSTDIRECTION = "EntrustDirection";
+        public const string FIELD_OWNERRATE = "OwnerRate";
+        public const string FIELD_RIVALRATE = "RivalRate";
+        public const string FIELD_ROLLBACKSTATUS = "RollbackStatus";
+        public const string FIELD_OWNERBID = "OwnerBid";
+        public const string FIELD_OWNERASK = "OwnerAsk";
+        public const string FIELD_RIVALBID = "RivalBid";
+        public const string FIELD_RIVALASK = "RivalAsk";
+
         #region 字段
         /// <summary>
         /// Detail record held for this row after the first lookup; RateExchangeDealDetail replaces

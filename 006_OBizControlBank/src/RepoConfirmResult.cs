@@ -229,9 +229,9 @@ namespace O.BizControl.Bank
             if (e == null)
                 return;
 
-            // Only the execution column named by Common.ExecObjs is recoloured; all other cells
-            // keep their default appearance.
-            if (e.EventArgs.Column.FieldName == Common.ExecObjs)
+            // Only the direction column is recoloured; all other cells keep their default
+            // appearance.
+            if (e.EventArgs.Column.FieldName == "EntrustDirection")
             {
                 // Rows of any other result type fail this cast and are left unstyled.
                 var data = e.RowData as RepoConfirmResult;

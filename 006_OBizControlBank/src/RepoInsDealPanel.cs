@@ -439,7 +439,7 @@ namespace O.BizControl.Bank
                 form.Active = Resources.回溯;
                 form.Unit = Resources.条;
                 form.Noun = Resources.成交记录;
-                form.DialogRowCellStyle += this.confirmDialog_DialogRowCellStyle;
+                form.DialogRowCellStyle += confirmDialog_DialogRowCellStyle;
                 if (form.ShowDialog(FindForm()) == DialogResult.OK)
                 {
                     // The button stays disabled until the presenter answers through

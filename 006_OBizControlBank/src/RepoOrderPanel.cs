@@ -175,7 +175,7 @@ namespace O.BizControl.Bank
 
         private void InitControl()
         {
-            pbOrder.ImageStyle = OSkinManager.ImageSetEnum.RepoButton;
+            pbOrder.ImageStyle = O.Common.Skin.OSkinManager.ImageSetEnum.RepoButton;
 
             cmbFund.RefreshData();
             cmbFirstSettlement.RefreshData();
@@ -775,7 +775,7 @@ namespace O.BizControl.Bank
                 {
                     OnFailSetFocus();
                 }
-                RepoInsResult.Show(new List<RepoInsResult>() { result }, resultFormShowImmediately: true);
+                RepoInsResult.Show(new List<RepoInsResult>() { result });
                 // The trade date is set back to the business date after every result, which raises
                 // dtpTradeDate_ValueChanged and recomputes settlement dates.
                 dtpTradeDate.Value = FormHelper.IntToDate(GlobalContext.GContext.Get<IClientCacheReader>().Market.GetPK((int)ExchangeType.NationalInterBankMarket, false).BusinessDate, 0);

@@ -69,7 +69,7 @@ namespace O.BizControl.Bank
         {
             // Both branches write the same fields from the trimmed inputs and change the caller's
             // record in place, even if the dialog is later cancelled.
-            if(_editMode == EditMode.AddMode)
+            if(_editMode == EditMode.NewMode)
             {
                 _linkInfo.RivalCode = _linkInfo.RivalCode;
                 _linkInfo.LinkManName = txtName.Value.Trim();

@@ -1,26 +1,47 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
+using HSUCF.Controls;
 using O.BizCommon.Cache;
+using O.BizControl.BaseControl;
 using O.Common.GlobalContext;
 
 namespace O.BizControl
 {
     /// <summary>
     /// A drop-down list of the cached funds (of CompanyID's company when it is set), with a caption.
-    /// FundID is the chosen fund's id, 0 for none; Value the same as text, "" for none.
+    /// FundID is the chosen fund's id, 0 for none; Value the same as text, "" for none (setting it
+    /// chooses that fund, also before the funds are loaded). With AllowEmpty false, HSValidating
+    /// refuses no fund with ErrorMessage (or the caption and 不能为空).
     /// </summary>
-    public class ComboFund : UserControl
+    public class ComboFund : UserControl, IHSValidatingControl
     {
         private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 67, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly ComboBox _combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
         private int _itemIndex = -1;
+        private string _pendingValue;
+        private bool _isLocked;
+        private string _lastValue = "";
 
         public ComboFund()
         {
             Padding = new Padding(0, 2, 0, 0);
+            AllowEmpty = true;
+            ErrorMessage = "";
             Controls.Add(_combo);
             Controls.Add(_label);
+            _combo.SelectedIndexChanged += (s, e) =>
+            {
+                var value = Value;
+                var args = new ComboBoxValueChangedEventArgs(_lastValue, value);
+                _lastValue = value;
+                if (ValueChanged != null) ValueChanged(this, args);
+            };
         }
+
+        public event EventHandler<ComboBoxValueChangedEventArgs> ValueChanged;
+        public event EventHandler<HSValidatingEventArgs> HSValidating;
+        public event EventHandler LockedChanged;
 
         public string LabelText
         {
@@ -28,10 +49,39 @@ namespace O.BizControl
             set { _label.Text = value; }
         }
 
+        public int LabelWidth
+        {
+            get { return _label.Width; }
+            set { _label.Width = value; }
+        }
+
         public int? CompanyID { get; set; }
 
         /// <summary>The markets the screen deals in.</summary>
         public string MarketLimit { get; set; }
+
+        /// <summary>The right on funds the list is of (the stand-in session may use every fund).</summary>
+        public OperateRight OperateRight { get; set; }
+
+        /// <summary>Whether the fund's credit line is checked on choosing it.</summary>
+        public bool NeedCheckCreditFlag { get; set; }
+
+        public bool AllowEmpty { get; set; }
+        public string ErrorMessage { get; set; }
+
+        /// <summary>Whether the user may lock the choice (IsLocked keeps it when the screen resets).</summary>
+        public bool EnableLockMode { get; set; }
+
+        public bool IsLocked
+        {
+            get { return _isLocked; }
+            set
+            {
+                if (_isLocked == value) return;
+                _isLocked = value;
+                if (LockedChanged != null) LockedChanged(this, EventArgs.Empty);
+            }
+        }
 
         /// <summary>The chosen fund's index; one set before RefreshData is chosen when the funds come.</summary>
         public int ItemIndex
@@ -56,20 +106,40 @@ namespace O.BizControl
         public string Value
         {
             get { return FundID == 0 ? "" : FundID.ToString(); }
+            set
+            {
+                var item = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Fund.FundId.ToString() == value);
+                _pendingValue = item == null ? value : null;
+                _combo.SelectedItem = item;
+                if (item == null) _combo.SelectedIndex = -1;
+            }
         }
 
         /// <summary>Loads the funds from the client cache, keeping the chosen one where it is still there.</summary>
         public void RefreshData()
         {
-            var chosen = FundID;
+            var chosen = _pendingValue ?? Value;
             var funds = GContext.Get<IClientCacheReader>().Fund.GetAll()
                 .Where(f => CompanyID == null || f.CompanyId == CompanyID.Value)
                 .OrderBy(f => f.FundId).ToList();
             _combo.Items.Clear();
             foreach (var fund in funds) _combo.Items.Add(new Item { Fund = fund });
-            var index = funds.FindIndex(f => f.FundId == chosen);
+            var index = funds.FindIndex(f => f.FundId.ToString() == chosen);
+            if (index >= 0) _pendingValue = null;
             if (index < 0 && _itemIndex < funds.Count) index = _itemIndex;
             _combo.SelectedIndex = index;
+        }
+
+        public HSValidatingEventArgs RaiseHSValidating()
+        {
+            var args = new HSValidatingEventArgs();
+            if (!AllowEmpty && FundID == 0)
+            {
+                args.Result = false;
+                args.ErrorMessage = string.IsNullOrEmpty(ErrorMessage) ? LabelText + "不能为空" : ErrorMessage;
+            }
+            if (args.Result && HSValidating != null) HSValidating(this, args);
+            return args;
         }
 
         private class Item

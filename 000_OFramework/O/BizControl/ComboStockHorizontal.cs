@@ -12,6 +12,8 @@ namespace O.BizControl
     /// <summary>
     /// A security code box laid out in a row: caption, code, and the name of the security the code
     /// names in the client cache (within MarketLimit, a comma-separated list of market numbers).
+    /// HSValueChanged is raised when the code names another security; with AllowEmpty false,
+    /// HSValidating refuses an empty code.
     /// </summary>
     public class ComboStockHorizontal : UserControl, IHSValidatingControl
     {
@@ -29,6 +31,32 @@ namespace O.BizControl
         }
 
         public event EventHandler<HSValidatingEventArgs> HSValidating;
+        public event EventHandler HSValueChanged;
+
+        public bool AllowEmpty { get; set; }
+
+        /// <summary>The caption before the code ("" keeps 证券代码).</summary>
+        public string CaptionCode
+        {
+            get { return _caption.Text; }
+            set { if (!string.IsNullOrEmpty(value)) _caption.Text = value; }
+        }
+
+        public int LabelWidth
+        {
+            get { return _caption.Width; }
+            set { _caption.Width = value; }
+        }
+
+        /// <summary>The name of the security found ("" for none).</summary>
+        public string StockName
+        {
+            get { return _name.Text; }
+        }
+
+        public OUsableRange UsableRange { get; set; }
+        public bool EnableWhiteList { get; set; }
+        public string LimitTradeBusin { get; set; }
 
         public string MarketLimit { get; set; }
         public string StockTypeLimit { get; set; }
@@ -74,7 +102,12 @@ namespace O.BizControl
         public HSValidatingEventArgs RaiseHSValidating()
         {
             var args = new HSValidatingEventArgs();
-            if (HSValidating != null) HSValidating(this, args);
+            if (!AllowEmpty && StockCode.Length == 0)
+            {
+                args.Result = false;
+                args.ErrorMessage = _caption.Text + "不能为空";
+            }
+            if (args.Result && HSValidating != null) HSValidating(this, args);
             return args;
         }
 
@@ -90,7 +123,10 @@ namespace O.BizControl
                     : GContext.Get<IClientCacheReader>().Stock.Find(s => s.ReportCode == code && (markets.Count == 0 || markets.Contains(s.MarketNo)));
             }
             if (stock != null) MarketNo = stock.MarketNo;
-            _name.Text = stock == null ? "" : stock.StockName;
+            var name = stock == null ? "" : stock.StockName;
+            var changed = name != _name.Text || stock != null;
+            _name.Text = name;
+            if (changed && HSValueChanged != null) HSValueChanged(this, EventArgs.Empty);
         }
     }
 }

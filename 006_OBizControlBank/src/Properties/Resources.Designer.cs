@@ -1215,5 +1215,454 @@ namespace O.BizControl.Bank.Properties {
                 return ResourceManager.GetString("重算", resourceCulture);
             }
         }
+            internal static string AvailableMessage {
+            get {
+                return ResourceManager.GetString("AvailableMessage", resourceCulture);
+            }
+        }
+
+        internal static string BondCodeT0AmountLackXXTip {
+            get {
+                return ResourceManager.GetString("BondCodeT0AmountLackXXTip", resourceCulture);
+            }
+        }
+
+        internal static string BondRepoStockAmountEnableLackTip {
+            get {
+                return ResourceManager.GetString("BondRepoStockAmountEnableLackTip", resourceCulture);
+            }
+        }
+
+        internal static string CancellationFailed {
+            get {
+                return ResourceManager.GetString("CancellationFailed", resourceCulture);
+            }
+        }
+
+        internal static string CancellationSuccessed {
+            get {
+                return ResourceManager.GetString("CancellationSuccessed", resourceCulture);
+            }
+        }
+
+        internal static string Complete {
+            get {
+                return ResourceManager.GetString("Complete", resourceCulture);
+            }
+        }
+
+        internal static string FirstLoadValue {
+            get {
+                return ResourceManager.GetString("FirstLoadValue", resourceCulture);
+            }
+        }
+
+        internal static string FundEmptyErrorTip {
+            get {
+                return ResourceManager.GetString("FundEmptyErrorTip", resourceCulture);
+            }
+        }
+
+        internal static string InsAmountMoreThanZero {
+            get {
+                return ResourceManager.GetString("InsAmountMoreThanZero", resourceCulture);
+            }
+        }
+
+        internal static string InsStatusCD {
+            get {
+                return ResourceManager.GetString("InsStatusCD", resourceCulture);
+            }
+        }
+
+        internal static string InsStatusPTCD {
+            get {
+                return ResourceManager.GetString("InsStatusPTCD", resourceCulture);
+            }
+        }
+
+        internal static string InsStatusYCX {
+            get {
+                return ResourceManager.GetString("InsStatusYCX", resourceCulture);
+            }
+        }
+
+        internal static string InsStatusYZZ {
+            get {
+                return ResourceManager.GetString("InsStatusYZZ", resourceCulture);
+            }
+        }
+
+        internal static string InsTradeStatus_CXJJXX {
+            get {
+                return ResourceManager.GetString("InsTradeStatus_CXJJXX", resourceCulture);
+            }
+        }
+
+        internal static string IrsTemplateDelOK {
+            get {
+                return ResourceManager.GetString("IrsTemplateDelOK", resourceCulture);
+            }
+        }
+
+        internal static string IrsTemplateSaveOK {
+            get {
+                return ResourceManager.GetString("IrsTemplateSaveOK", resourceCulture);
+            }
+        }
+
+        internal static string IsEmptyTip {
+            get {
+                return ResourceManager.GetString("IsEmptyTip", resourceCulture);
+            }
+        }
+
+        internal static string MessageCannotCheckName {
+            get {
+                return ResourceManager.GetString("MessageCannotCheckName", resourceCulture);
+            }
+        }
+
+        internal static string MessageCheckSuccess {
+            get {
+                return ResourceManager.GetString("MessageCheckSuccess", resourceCulture);
+            }
+        }
+
+        internal static string No {
+            get {
+                return ResourceManager.GetString("No", resourceCulture);
+            }
+        }
+
+        internal static string NotAllowOutInsBuy {
+            get {
+                return ResourceManager.GetString("NotAllowOutInsBuy", resourceCulture);
+            }
+        }
+
+        internal static string NotAllowOutInsSell {
+            get {
+                return ResourceManager.GetString("NotAllowOutInsSell", resourceCulture);
+            }
+        }
+
+        internal static string NotChosen {
+            get {
+                return ResourceManager.GetString("NotChosen", resourceCulture);
+            }
+        }
+
+        internal static string NumericNull {
+            get {
+                return ResourceManager.GetString("NumericNull", resourceCulture);
+            }
+        }
+
+        internal static string Order {
+            get {
+                return ResourceManager.GetString("Order", resourceCulture);
+            }
+        }
+
+        internal static string OrderRiskFailTip {
+            get {
+                return ResourceManager.GetString("OrderRiskFailTip", resourceCulture);
+            }
+        }
+
+        internal static string PackCashAvailableEnoughTipsFormat {
+            get {
+                return ResourceManager.GetString("PackCashAvailableEnoughTipsFormat", resourceCulture);
+            }
+        }
+
+        internal static string PerAnnum {
+            get {
+                return ResourceManager.GetString("PerAnnum", resourceCulture);
+            }
+        }
+
+        internal static string PerMonth {
+            get {
+                return ResourceManager.GetString("PerMonth", resourceCulture);
+            }
+        }
+
+        internal static string PerQuarter {
+            get {
+                return ResourceManager.GetString("PerQuarter", resourceCulture);
+            }
+        }
+
+        internal static string PerSemiAnnum {
+            get {
+                return ResourceManager.GetString("PerSemiAnnum", resourceCulture);
+            }
+        }
+
+        internal static string RMBWanYuan {
+            get {
+                return ResourceManager.GetString("RMBWanYuan", resourceCulture);
+            }
+        }
+
+        internal static string ReverseBondRepoCanCashAmountEnableLackTip {
+            get {
+                return ResourceManager.GetString("ReverseBondRepoCanCashAmountEnableLackTip", resourceCulture);
+            }
+        }
+
+        internal static string RiskSuccess {
+            get {
+                return ResourceManager.GetString("RiskSuccess", resourceCulture);
+            }
+        }
+
+        internal static string RollBackFailed {
+            get {
+                return ResourceManager.GetString("RollBackFailed", resourceCulture);
+            }
+        }
+
+        internal static string RollBackSuccessed {
+            get {
+                return ResourceManager.GetString("RollBackSuccessed", resourceCulture);
+            }
+        }
+
+        internal static string RollBacking {
+            get {
+                return ResourceManager.GetString("RollBacking", resourceCulture);
+            }
+        }
+
+        internal static string RollbackStatus0 {
+            get {
+                return ResourceManager.GetString("RollbackStatus0", resourceCulture);
+            }
+        }
+
+        internal static string RollbackStatus1 {
+            get {
+                return ResourceManager.GetString("RollbackStatus1", resourceCulture);
+            }
+        }
+
+        internal static string SavePrintRtf_XmlName {
+            get {
+                return ResourceManager.GetString("SavePrintRtf_XmlName", resourceCulture);
+            }
+        }
+
+        internal static string SubmitFailed {
+            get {
+                return ResourceManager.GetString("SubmitFailed", resourceCulture);
+            }
+        }
+
+        internal static string SubmitSuccessed {
+            get {
+                return ResourceManager.GetString("SubmitSuccessed", resourceCulture);
+            }
+        }
+
+        internal static string Submitted {
+            get {
+                return ResourceManager.GetString("Submitted", resourceCulture);
+            }
+        }
+
+        internal static string TextAppRejected {
+            get {
+                return ResourceManager.GetString("TextAppRejected", resourceCulture);
+            }
+        }
+
+        internal static string TextFixed {
+            get {
+                return ResourceManager.GetString("TextFixed", resourceCulture);
+            }
+        }
+
+        internal static string TextWaitForPush {
+            get {
+                return ResourceManager.GetString("TextWaitForPush", resourceCulture);
+            }
+        }
+
+        internal static string TextWaitingApprove {
+            get {
+                return ResourceManager.GetString("TextWaitingApprove", resourceCulture);
+            }
+        }
+
+        internal static string Tian {
+            get {
+                return ResourceManager.GetString("Tian", resourceCulture);
+            }
+        }
+
+        internal static string TipInsBalanceStringXX {
+            get {
+                return ResourceManager.GetString("TipInsBalanceStringXX", resourceCulture);
+            }
+        }
+
+        internal static string TradeRecall {
+            get {
+                return ResourceManager.GetString("TradeRecall", resourceCulture);
+            }
+        }
+
+        internal static string TraderivalEmptyErrorTip {
+            get {
+                return ResourceManager.GetString("TraderivalEmptyErrorTip", resourceCulture);
+            }
+        }
+
+        internal static string UseCapital {
+            get {
+                return ResourceManager.GetString("UseCapital", resourceCulture);
+            }
+        }
+
+        internal static string UseStockAmount {
+            get {
+                return ResourceManager.GetString("UseStockAmount", resourceCulture);
+            }
+        }
+
+        internal static string WaitForContra {
+            get {
+                return ResourceManager.GetString("WaitForContra", resourceCulture);
+            }
+        }
+
+        internal static string WanYuan {
+            get {
+                return ResourceManager.GetString("WanYuan", resourceCulture);
+            }
+        }
+
+        internal static string Yes {
+            get {
+                return ResourceManager.GetString("Yes", resourceCulture);
+            }
+        }
+
+        internal static string YuanYi {
+            get {
+                return ResourceManager.GetString("YuanYi", resourceCulture);
+            }
+        }
+
+        internal static string Yuans {
+            get {
+                return ResourceManager.GetString("Yuans", resourceCulture);
+            }
+        }
+
+        internal static string ZhangUnit {
+            get {
+                return ResourceManager.GetString("ZhangUnit", resourceCulture);
+            }
+        }
+
+        internal static string 优先 {
+            get {
+                return ResourceManager.GetString("优先", resourceCulture);
+            }
+        }
+
+        internal static string 半很每金额 {
+            get {
+                return ResourceManager.GetString("半很每金额", resourceCulture);
+            }
+        }
+
+        internal static string 半每金额 {
+            get {
+                return ResourceManager.GetString("半每金额", resourceCulture);
+            }
+        }
+
+        internal static string 可回溯 {
+            get {
+                return ResourceManager.GetString("可回溯", resourceCulture);
+            }
+        }
+
+        internal static string 回溯处理结果 {
+            get {
+                return ResourceManager.GetString("回溯处理结果", resourceCulture);
+            }
+        }
+
+        internal static string 完成 {
+            get {
+                return ResourceManager.GetString("完成", resourceCulture);
+            }
+        }
+
+        internal static string 已回溯 {
+            get {
+                return ResourceManager.GetString("已回溯", resourceCulture);
+            }
+        }
+
+        internal static string 强制下达 {
+            get {
+                return ResourceManager.GetString("强制下达", resourceCulture);
+            }
+        }
+
+        internal static string 操作 {
+            get {
+                return ResourceManager.GetString("操作", resourceCulture);
+            }
+        }
+
+        internal static string 普通 {
+            get {
+                return ResourceManager.GetString("普通", resourceCulture);
+            }
+        }
+
+        internal static string 普通下达 {
+            get {
+                return ResourceManager.GetString("普通下达", resourceCulture);
+            }
+        }
+
+        internal static string 生效 {
+            get {
+                return ResourceManager.GetString("生效", resourceCulture);
+            }
+        }
+
+        internal static string 订单 {
+            get {
+                return ResourceManager.GetString("订单", resourceCulture);
+            }
+        }
+
+        internal static string 超级优先 {
+            get {
+                return ResourceManager.GetString("超级优先", resourceCulture);
+            }
+        }
+
+        internal static string 超级优先2 {
+            get {
+                return ResourceManager.GetString("超级优先2", resourceCulture);
+            }
+        }
+
+        internal static string 风控检查 {
+            get {
+                return ResourceManager.GetString("风控检查", resourceCulture);
+            }
+        }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for HSUCF.Controls.hsLabelComboBox: a drop-down list with a caption, the base of the
 // client's label combo controls. It lists the rows of DataSource, shown by VisibleColumnNames
-// (comma separated) and keyed by the KeyName field, less the keys not in Includes or in Excludes
-// (keys separated by ',' or '#'); Value is the chosen row's key ("" for none).
+// (separated by ',' or '#') and keyed by the KeyName field (names match the rows' fields without
+// regard to case or '_'; a key name that matches none keys by the first field), less the keys not in
+// Includes or in Excludes (keys separated by ',' or '#'); Value is the chosen row's key ("" for none).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,6 +23,7 @@ namespace HSUCF.Controls
         private int _itemIndex = -1;
         private string _pendingValue;
         private bool _isLocked;
+        private string _lastValue = "";
 
         public hsLabelComboBox()
         {
@@ -29,10 +31,16 @@ namespace HSUCF.Controls
             ErrorMessage = "";
             Controls.Add(_combo);
             Controls.Add(_label);
-            _combo.SelectedIndexChanged += (s, e) => OnValueChanged(e);
+            _combo.SelectedIndexChanged += (s, e) =>
+            {
+                var value = Value;
+                var args = new ComboBoxValueChangedEventArgs(_lastValue, value);
+                _lastValue = value;
+                OnValueChanged(args);
+            };
         }
 
-        public event EventHandler ValueChanged;
+        public event EventHandler<ComboBoxValueChangedEventArgs> ValueChanged;
         public event EventHandler<HSValidatingEventArgs> HSValidating;
         public event EventHandler LockedChanged;
 
@@ -172,7 +180,7 @@ namespace HSUCF.Controls
             return args;
         }
 
-        protected virtual void OnValueChanged(EventArgs e)
+        protected virtual void OnValueChanged(ComboBoxValueChangedEventArgs e)
         {
             if (ValueChanged != null) ValueChanged(this, e);
         }
@@ -187,8 +195,8 @@ namespace HSUCF.Controls
             {
                 var rows = ListBindingHelper.GetList(_dataSource) as IList;
                 var properties = ListBindingHelper.GetListItemProperties(_dataSource);
-                var key = properties.Find(KeyName ?? "", true);
-                var shown = (VisibleColumnNames ?? "").Split(',').Select(n => properties.Find(n.Trim(), true)).Where(p => p != null).ToList();
+                var key = Field(properties, KeyName) ?? (properties.Count > 0 ? properties[0] : null);
+                var shown = (VisibleColumnNames ?? "").Split(',', '#').Select(n => Field(properties, n)).Where(p => p != null).ToList();
                 var includes = Keys(_includes);
                 var excludes = Keys(_excludes);
                 if (rows != null && key != null)
@@ -214,6 +222,13 @@ namespace HSUCF.Controls
                 _pendingValue = null;
             }
             else if (_itemIndex >= 0 && _itemIndex < _combo.Items.Count) _combo.SelectedIndex = _itemIndex;
+        }
+
+        private static PropertyDescriptor Field(PropertyDescriptorCollection properties, string name)
+        {
+            var wanted = (name ?? "").Replace("_", "").Trim();
+            if (wanted.Length == 0) return null;
+            return properties.Cast<PropertyDescriptor>().FirstOrDefault(p => string.Equals(p.Name.Replace("_", ""), wanted, StringComparison.OrdinalIgnoreCase));
         }
 
         private static HashSet<string> Keys(string list)

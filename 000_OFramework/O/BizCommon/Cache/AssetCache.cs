@@ -5,5 +5,6 @@ namespace O.BizCommon.Cache
     {
         public int AssetId { get; set; }
         public string AssetName { get; set; }
+        public int FundId { get; set; }
     }
 }

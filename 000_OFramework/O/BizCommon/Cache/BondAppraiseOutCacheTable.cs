@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached records of: a bond's external rating by one agency (债券外部评级), by MarketNo, ReportCode, AppraiseOrgan.</summary>
@@ -18,6 +19,12 @@ namespace O.BizCommon.Cache
         public IBondAppraiseOutCache GetPK(int marketNo, string reportCode, int appraiseOrgan, bool queryServer)
         {
             return GetByKey(marketNo, reportCode, appraiseOrgan);
+        }
+    
+        /// <summary>A bond's external ratings, one an agency.</summary>
+        public List<IBondAppraiseOutCache> Get1(int marketNo, string reportCode)
+        {
+            return FindAll(r => r.MarketNo == marketNo && r.ReportCode == reportCode);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace O.BizCommon.Cache
         public int PublisherOperationDate { get; set; }
         public double PublisherOperationPrice { get; set; }
         public char PublisherOperationType { get; set; }
-        public int Trustee { get; set; }
+        public char Trustee { get; set; }
         public double ValuateConvexity { get; set; }
         public double ValuateDuration { get; set; }
         public double ValuatePointValue { get; set; }

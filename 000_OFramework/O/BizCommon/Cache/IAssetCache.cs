@@ -5,5 +5,6 @@ namespace O.BizCommon.Cache
     {
         int AssetId { get; }
         string AssetName { get; }
+        int FundId { get; }
     }
 }

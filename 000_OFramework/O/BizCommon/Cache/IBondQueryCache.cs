@@ -24,7 +24,7 @@ namespace O.BizCommon.Cache
         int PublisherOperationDate { get; }
         double PublisherOperationPrice { get; }
         char PublisherOperationType { get; }
-        int Trustee { get; }
+        char Trustee { get; }
         double ValuateConvexity { get; }
         double ValuateDuration { get; }
         double ValuatePointValue { get; }

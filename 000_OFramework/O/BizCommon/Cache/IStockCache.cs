@@ -6,6 +6,6 @@ namespace O.BizCommon.Cache
         string ReportCode { get; }
         int MarketNo { get; }
         string StockName { get; }
-        char StockType { get; }
+        int StockType { get; }
     }
 }

@@ -17,6 +17,6 @@ namespace O.BizCommon.Cache
         {
             return string.IsNullOrEmpty(ReportCode);
         }
-        public char StockType { get; set; }
+        public int StockType { get; set; }
     }
 }

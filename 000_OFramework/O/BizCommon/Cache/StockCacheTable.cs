@@ -29,6 +29,13 @@ namespace O.BizCommon.Cache
             return GetPK(reportCode, marketNo);
         }
 
+        public IStockCache GetPK(string reportCode)
+        {
+            var inter = GetPK(reportCode, 5);
+            if (!inter.IsNull()) return inter;
+            return _stocks.FirstOrDefault(o => o.ReportCode == reportCode) ?? new StockCache();
+        }
+
         public IStockCache Find(Predicate<IStockCache> match)
         {
             return _stocks.Find(match);

@@ -5,7 +5,7 @@ namespace O.BizCommon.FixCache
     /// <summary>A cached record: a downstream deal of an affiliate (下行关联方成交).</summary>
     public class BankAffiliatesDealCache : CacheRecord, IBankAffiliatesDealCache
     {
-        public int DealNo { get; set; }
+        public string DealNo { get; set; }
         public int AssetId { get; set; }
         public string BankdownDealStatus { get; set; }
         public string BuyPartyId { get; set; }

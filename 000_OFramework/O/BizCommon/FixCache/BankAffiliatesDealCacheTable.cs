@@ -11,13 +11,13 @@ namespace O.BizCommon.FixCache
         }
 
         /// <summary>The record, or an empty one (IsNull).</summary>
-        public IBankAffiliatesDealCache GetPK(int dealNo)
+        public IBankAffiliatesDealCache GetPK(string dealNo)
         {
             return GetByKey(dealNo);
         }
 
         /// <summary>The same lookup; every table is loaded at sign-in, so queryServer asks nothing more.</summary>
-        public IBankAffiliatesDealCache GetPK(int dealNo, bool queryServer)
+        public IBankAffiliatesDealCache GetPK(string dealNo, bool queryServer)
         {
             return GetByKey(dealNo);
         }

@@ -38,7 +38,7 @@ namespace O.BizCommon.FixCache
         public double NetPrice { get; set; }
         public int PaymentDate { get; set; }
         public string ReportCode { get; set; }
-        public char StockType { get; set; }
+        public int StockType { get; set; }
         public double TotalFee { get; set; }
         public int TradeRivalNo { get; set; }
         public char YieldRateType { get; set; }

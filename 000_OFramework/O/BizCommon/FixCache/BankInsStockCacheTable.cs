@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.FixCache
@@ -20,6 +21,12 @@ namespace O.BizCommon.FixCache
         public IBankInsStockCache GetPK(int insId, int insStockId, bool queryServer)
         {
             return GetByKey(insId, insStockId);
+        }
+    
+        /// <summary>The securities of an instruction.</summary>
+        public List<IBankInsStockCache> Get1(int insId)
+        {
+            return FindAll(r => r.InsId == insId);
         }
     }
 }

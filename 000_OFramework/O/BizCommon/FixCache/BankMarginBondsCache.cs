@@ -5,7 +5,7 @@ namespace O.BizCommon.FixCache
     /// <summary>A cached record: a bond pledged by a downstream deal (下行质押券).</summary>
     public class BankMarginBondsCache : CacheRecord, IBankMarginBondsCache
     {
-        public int DealNo { get; set; }
+        public string DealNo { get; set; }
         public int MarketNo { get; set; }
         public string ReportCode { get; set; }
         public int AssetId { get; set; }

@@ -11,13 +11,13 @@ namespace O.BizCommon.FixCache
         }
 
         /// <summary>The record, or an empty one (IsNull).</summary>
-        public IBankMarginBondsCache GetPK(int dealNo, int marketNo, string reportCode)
+        public IBankMarginBondsCache GetPK(string dealNo, int marketNo, string reportCode)
         {
             return GetByKey(dealNo, marketNo, reportCode);
         }
 
         /// <summary>The same lookup; every table is loaded at sign-in, so queryServer asks nothing more.</summary>
-        public IBankMarginBondsCache GetPK(int dealNo, int marketNo, string reportCode, bool queryServer)
+        public IBankMarginBondsCache GetPK(string dealNo, int marketNo, string reportCode, bool queryServer)
         {
             return GetByKey(dealNo, marketNo, reportCode);
         }

@@ -5,7 +5,7 @@ namespace O.BizCommon.FixCache
     /// <summary>A cached record: a downstream deal of our own (下行本方成交).</summary>
     public class BankSelfDealCache : CacheRecord, IBankSelfDealCache
     {
-        public int DealNo { get; set; }
+        public string DealNo { get; set; }
         public int AssetId { get; set; }
         public string BankdownDealStatus { get; set; }
         public string BuyPartyId { get; set; }

@@ -11,13 +11,13 @@ namespace O.BizCommon.FixCache
         }
 
         /// <summary>The record, or an empty one (IsNull).</summary>
-        public IBankSelfDealCache GetPK(int dealNo)
+        public IBankSelfDealCache GetPK(string dealNo)
         {
             return GetByKey(dealNo);
         }
 
         /// <summary>The same lookup; every table is loaded at sign-in, so queryServer asks nothing more.</summary>
-        public IBankSelfDealCache GetPK(int dealNo, bool queryServer)
+        public IBankSelfDealCache GetPK(string dealNo, bool queryServer)
         {
             return GetByKey(dealNo);
         }

@@ -38,7 +38,7 @@ namespace O.BizCommon.FixCache
         double NetPrice { get; }
         int PaymentDate { get; }
         string ReportCode { get; }
-        char StockType { get; }
+        int StockType { get; }
         double TotalFee { get; }
         int TradeRivalNo { get; }
         char YieldRateType { get; }

@@ -5,7 +5,7 @@ namespace O.BizCommon.FixCache
     /// <summary>In the client cache: a downstream deal of our own (下行本方成交).</summary>
     public interface IBankSelfDealCache : ICachePersistent
     {
-        int DealNo { get; }
+        string DealNo { get; }
         int AssetId { get; }
         string BankdownDealStatus { get; }
         string BuyPartyId { get; }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.FixCache
@@ -20,6 +21,12 @@ namespace O.BizCommon.FixCache
         public IRateExchangeCashFlowCache GetPK(int dealNo, int serialNo, bool queryServer)
         {
             return GetByKey(dealNo, serialNo);
+        }
+    
+        /// <summary>The cash flows of a swap deal.</summary>
+        public List<IRateExchangeCashFlowCache> Get1(int dealNo)
+        {
+            return FindAll(r => r.DealNo == dealNo);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.FixCache
@@ -20,6 +21,12 @@ namespace O.BizCommon.FixCache
         public IRateExchangeContraDetailCache GetPK(int realdealSerialNo, bool queryServer)
         {
             return GetByKey(realdealSerialNo);
+        }
+    
+        /// <summary>The reversals of a swap deal.</summary>
+        public List<IRateExchangeContraDetailCache> Get1(int dealNo)
+        {
+            return FindAll(r => r.RealdealSerialNo == dealNo);
         }
     }
 }

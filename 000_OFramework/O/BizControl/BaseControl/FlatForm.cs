@@ -20,9 +20,11 @@ namespace O.BizControl.BaseControl
         private AutoRunHandlers _autoRun;
 
         /// <summary>Runs the handler every interval milliseconds while the dialog is shown.</summary>
-        public void RegisterVisibleAutoRunHandler(Action handler, int interval = 1000)
+        public void RegisterVisibleAutoRunHandler(Action handler, int interval = 1000, bool runNow = false)
         {
-            (_autoRun ?? (_autoRun = new AutoRunHandlers(this))).Register(handler, interval);
+            var autoRun = _autoRun ?? (_autoRun = new AutoRunHandlers(this));
+            autoRun.Register(handler, interval);
+            if (runNow) autoRun.RunNow(handler);
         }
 
         protected override void Dispose(bool disposing)

@@ -5,5 +5,13 @@ namespace O.BizControl.BaseControl
     /// <summary>A context menu in the skin's style.</summary>
     public class OContextMenuStrip : ContextMenuStrip
     {
+        public OContextMenuStrip()
+        {
+        }
+
+        public OContextMenuStrip(System.ComponentModel.IContainer container)
+            : base(container)
+        {
+        }
     }
 }

@@ -68,7 +68,7 @@ namespace O.BizControl.BaseControl
         public RegularValidationMode RegularMode { get; set; }
         public string CustomRegExp { get; set; }
         public string CustomErrorMessage { get; set; }
-        public LblForeColorEnum ForeColorStyle { get; set; }
+        public TxtboxForeColorEnum ForeColorStyle { get; set; }
 
         public FontSizeType FontSizeType
         {

@@ -58,9 +58,10 @@ namespace O.BizControl.BaseControl
         }
 
         /// <summary>Runs the handler every interval milliseconds while the panel is shown.</summary>
-        public void RegisterVisibleAutoRunHandler(Action handler, int interval = 1000)
+        public void RegisterVisibleAutoRunHandler(Action handler, int interval = 1000, bool runNow = false)
         {
             AutoRun.Register(handler, interval);
+            if (runNow) AutoRun.RunNow(handler);
         }
 
         public void RemoveHandler(Action handler)

@@ -36,6 +36,13 @@ namespace O.BizControl.GridControls
 
         public event EventHandler<ImageCellCustomImageArgs> ImageCellCustomImage;
 
+        /// <summary>Selects the row; with focus it also becomes the focused row.</summary>
+        public void SelectRow(int rowHandle, bool focus)
+        {
+            if (focus) FocusedRowHandle = rowHandle;
+            SelectRow(rowHandle);
+        }
+
         protected override void OnColumnPopulated(GridColumn column, PropertyDescriptor property)
         {
             _properties[column] = property;

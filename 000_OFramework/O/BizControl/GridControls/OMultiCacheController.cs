@@ -8,7 +8,7 @@ namespace O.BizControl.GridControls
 {
     /// <summary>
     /// Shows two cache tables in one grid as rows of a common model: a TView1 row for each record
-    /// of the first table and a TView2 row for each of the second that pass their filters, in the
+    /// of the first table and a TView2 row for each of the second whose records pass their filters, in the
     /// sort function's order; shown again whenever either table changes.
     /// </summary>
     public class OMultiCacheController<TModel, TView1, TView2, TCache1, TCache2> : IDisposable
@@ -18,13 +18,13 @@ namespace O.BizControl.GridControls
         private readonly GridControl _grid;
         private readonly ICacheReader<TCache1> _cache1;
         private readonly ICacheReader<TCache2> _cache2;
-        private readonly Predicate<TView1> _filter1;
-        private readonly Predicate<TView2> _filter2;
+        private readonly Predicate<TCache1> _filter1;
+        private readonly Predicate<TCache2> _filter2;
         private readonly SortFunc<TModel> _sort;
         private bool _loaded;
 
         public OMultiCacheController(GridControl grid, ICacheReader<TCache1> cache1, ICacheReader<TCache2> cache2,
-            Predicate<TView1> filter1, Predicate<TView2> filter2, SortFunc<TModel> sort, int refreshLimit = 1000, bool pageLayout = true)
+            Predicate<TCache1> filter1, Predicate<TCache2> filter2, SortFunc<TModel> sort, int refreshLimit = 1000, bool pageLayout = true)
         {
             _grid = grid;
             _cache1 = cache1;
@@ -55,15 +55,17 @@ namespace O.BizControl.GridControls
             var rows = new List<TModel>();
             foreach (var item in _cache1.GetAll())
             {
+                if (_filter1 != null && !_filter1(item)) continue;
                 var row = new TView1 { CacheItem = item };
                 row.SetValue();
-                if (_filter1 == null || _filter1(row)) rows.Add(row);
+                rows.Add(row);
             }
             foreach (var item in _cache2.GetAll())
             {
+                if (_filter2 != null && !_filter2(item)) continue;
                 var row = new TView2 { CacheItem = item };
                 row.SetValue();
-                if (_filter2 == null || _filter2(row)) rows.Add(row);
+                rows.Add(row);
             }
             if (_sort != null)
             {

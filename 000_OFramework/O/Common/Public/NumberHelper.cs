@@ -12,6 +12,17 @@ namespace O.Common.Public
             return value.ToString("N" + decimals, CultureInfo.CurrentCulture);
         }
 
+        public static string DisplayMoney(long value, int decimals = 2)
+        {
+            return value.ToString("N" + decimals, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>The amount as the style writes it (DigitalString: figures with separators, two places).</summary>
+        public static string DisplayMoney(decimal value, MoneyShowStyle style)
+        {
+            return value.ToString("N2", CultureInfo.CurrentCulture);
+        }
+
         public static string DisplayMoney(decimal value, int decimals = 2)
         {
             return value.ToString("N" + decimals, CultureInfo.CurrentCulture);
@@ -32,7 +43,7 @@ namespace O.Common.Public
         }
 
         /// <summary>dividend / divisor rounded to the places; 0 when the divisor is 0.</summary>
-        public static double DoubleDivision(double dividend, double divisor, int decimals, RoundMode mode)
+        public static double DoubleDivision(double dividend, double divisor, int decimals, RoundMode mode = RoundMode.Round)
         {
             if (divisor == 0) return 0d;
             return Round(dividend / divisor, decimals, mode);
@@ -56,19 +67,24 @@ namespace O.Common.Public
         /// A quantity brought to whole lots of lotSize: Round to the nearest, RoundUp up, LotNumber
         /// down (and 金额 as LotNumber); Auto leaves a whole lot as it is and rounds the rest up.
         /// </summary>
-        public static double StockNumberFormat(long value, StockNumberMode mode = StockNumberMode.Auto, int lotSize = 10)
+        public static long StockNumberFormat(long value, StockNumberMode mode = StockNumberMode.Auto, int lotSize = 10)
         {
             if (lotSize <= 0) return value;
             var lots = (double)value / lotSize;
+            return (long)Lots(lots, mode) * lotSize;
+        }
+
+        private static double Lots(double lots, StockNumberMode mode)
+        {
             switch (mode)
             {
                 case StockNumberMode.Round:
-                    return Math.Round(lots, MidpointRounding.AwayFromZero) * lotSize;
+                    return Math.Round(lots, MidpointRounding.AwayFromZero);
                 case StockNumberMode.LotNumber:
                 case StockNumberMode.金额:
-                    return Math.Floor(lots) * lotSize;
+                    return Math.Floor(lots);
                 default:
-                    return Math.Ceiling(lots) * lotSize;
+                    return Math.Ceiling(lots);
             }
         }
     }

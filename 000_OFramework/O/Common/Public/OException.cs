@@ -8,6 +8,16 @@ namespace O.Common.Public
     /// </summary>
     public class OException : Exception
     {
+        public OException(string title, string message)
+            : this(title, message, true)
+        {
+        }
+
+        public OException(string title, Exception innerException)
+            : this(title, innerException, true)
+        {
+        }
+
         public OException(string title, string message, bool needLog)
             : base(message)
         {
