@@ -17,6 +17,7 @@ namespace O.Client
         public MainForm()
         {
             var session = GContext.Get<IAppSession>();
+            GContext.Register<IFrameUtility>(new FrameUtility(this));
             Text = "O 交易客户端";
             Size = new Size(1280, 800);
             var status = new StatusStrip();

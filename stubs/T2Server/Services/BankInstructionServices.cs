@@ -133,7 +133,7 @@ namespace T2Server.Services
                 row["ins_price"] = Price(o.Fields, kind);
                 if (kind == BankStore.KindIrs) row["ins_balance"] = Face(o.Fields, kind);
                 row["ins_status"] = BankStore.InsOpen;
-                row["newins_flag"] = "0";
+                row["newins_flag"] = "1";
                 row["deal_face_balance"] = 0d;
                 row["deal_balance"] = 0d;
                 row["operator_no"] = request.SessionOperatorNo;

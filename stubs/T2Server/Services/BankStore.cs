@@ -21,9 +21,10 @@ namespace T2Server.Services
         public const string KindIrs = "5";
         public const string KindPrimary = "6";
 
-        // Instruction status: open, partly dealt, fully dealt.
+        // Instruction status: open (also while partly dealt, as 006's instruction hub lists an
+        // instruction in execution whatever of it is dealt), fully dealt.
         public const string InsOpen = "1";
-        public const string InsPartial = "2";
+        public const string InsPartial = "1";
         public const string InsCompleted = "3";
 
         // Deal status (006's DealStatus): 0 done, 1 rolled back. Deal source (DealSource): 1 entered, 2 downstream.

@@ -17,6 +17,17 @@ namespace O.BizCommon.Cache
             _byKey = _stocks.ToDictionary(o => Key(o.ReportCode, o.MarketNo));
         }
 
+        /// <summary>Adds securities to those cached (one already cached with the same code and market is replaced).</summary>
+        public void Add(IEnumerable<IStockCache> stocks)
+        {
+            foreach (var stock in stocks)
+            {
+                _stocks.RemoveAll(o => o.ReportCode == stock.ReportCode && o.MarketNo == stock.MarketNo);
+                _stocks.Add(stock);
+                _byKey[Key(stock.ReportCode, stock.MarketNo)] = stock;
+            }
+        }
+
         public IStockCache GetPK(string reportCode, int marketNo)
         {
             IStockCache stock;
