@@ -183,6 +183,8 @@ namespace O.Client
             });
             Keep(cache.BankAffiliatesDeal, "fix_bankdown_affiliate_deals");
             Keep(cache.BankMarginBonds, "fix_bankdown_pledges");
+            // The fixed-income screens ask for the reader under its FixCache name.
+            GContext.Register<O.BizCommon.FixCache.IClientCacheReader>(cache);
         }
 
         /// <summary>The table's records as loaded now and by RefreshFromServer, made by Rows.</summary>

@@ -10,32 +10,110 @@ namespace O.Client
 {
     /// <summary>
     /// 006's inter-bank panels, which no menu in the tree hosts: the menu 银行间 opens the order
-    /// panels, the deal lists (with the instruction whose deals they show), the downstream
-    /// matching, swap and position panels, and the counterparty contacts.
+    /// panels (each over the holdings of its unit), the deal lists (with the instruction whose
+    /// deals they show; the pledged bonds show under the deals), the downstream matching and swap
+    /// panels, and the counterparty contacts.
     /// </summary>
     public static partial class Screens
     {
         static partial void AddBank(MainForm main)
         {
-            main.AddScreen("银行间", "现券买卖指令", () => new BondOrderPanel());
-            main.AddScreen("银行间", "质押式回购指令", () => new RepoOrderPanel());
-            main.AddScreen("银行间", "买断式回购指令", () => new OutRightRepoOrderPanel());
+            main.AddScreen("银行间", "现券买卖指令", () =>
+            {
+                // The order over the holdings of its unit; a double-clicked holding fills the order.
+                var order = new BondOrderPanel();
+                var position = new BondPositionPanel();
+                order.AssetChanged += (s, e) =>
+                {
+                    position.AssetId = e.AssetId;
+                    position.CombiId = e.CombiId;
+                    position.RefreshNow();
+                };
+                position.DoubleClick += order.PositionDoubleClick;
+                return Split(order, position);
+            });
+            main.AddScreen("银行间", "质押式回购指令", () =>
+            {
+                var order = new RepoOrderPanel();
+                var position = new RepoPisitionPanel();
+                order.AssetChanged += (s, e) => position.ChangeAsset(e.FundId, e.AssetId, e.CombiId);
+                return Split(order, position);
+            });
+            main.AddScreen("银行间", "买断式回购指令", () =>
+            {
+                var order = new OutRightRepoOrderPanel();
+                var position = new OutRightPositionPanel();
+                order.FundAssetCombiChange += (s, e) => position.SetFilterCondition(e);
+                position.InsDoubleClick += (s, e) => order.PositionDoubleClick(e);
+                return Split(order, position);
+            });
             main.AddScreen("银行间", "利率互换指令", () => new RateExchangeOrderPanel());
-            main.AddScreen("银行间", "全部成交", () => new BankAllDeal());
+            main.AddScreen("银行间", "全部成交", () =>
+            {
+                var all = new BankAllDeal();
+                all.HandleCreated += (s, e) => all.AsynInitAllDeal();
+                return all;
+            });
             main.AddScreen("银行间", "现券买卖成交", () => new InsDealHost(10, new BondInsDealPanel(), id => ((BondInsDealPanel)id.Panel).AsynInitInsDeal(id.InsId)));
             main.AddScreen("银行间", "质押式回购成交", () => new InsDealHost(11, new RepoInsDealPanel(), id => ((RepoInsDealPanel)id.Panel).AsynInitInsDeal(id.InsId)));
             main.AddScreen("银行间", "买断式回购成交", () => new InsDealHost(12, new OutRightRepoInsDealPanel(), id => ((OutRightRepoInsDealPanel)id.Panel).AsynInitInsDeal(id.InsId)));
             main.AddScreen("银行间", "一级市场成交", () => new InsDealHost(13, new PrimaryInsDealPanel(), id => ((PrimaryInsDealPanel)id.Panel).AsynInitInsDeal(id.InsId)));
             main.AddScreen("银行间", "债券撮合成交", () => new InsDealHost(15, new MatchInsDealPanel(), id => ((MatchInsDealPanel)id.Panel).AsynInitInsDeal(id.InsId)));
             main.AddScreen("银行间", "利率互换成交", () => new InsDealHost(17, new RateExchangeInsDealPannel(), id => ((RateExchangeInsDealPannel)id.Panel).AsynInitInsDeal(id.InsId)));
-            main.AddScreen("银行间", "下行手工匹配", () => Split(new BankDownInsPanel(), new BankDownDealPanel()));
+            main.AddScreen("银行间", "下行手工匹配", () =>
+            {
+                // The downstream deals over the instructions a focused deal may be matched to.
+                var deals = new BankDownDealPanel();
+                var ins = new BankDownInsPanel();
+                deals.FocusRowChanged += (s, e) => ins.SetFilterCondition(e);
+                ins.HandMatchFinishedEvent += (s, e) => deals.AfterMatch();
+                deals.RollBackMatchFinishedEvent += (s, e) => ins.RefreshData();
+                return Split(deals, ins);
+            });
             main.AddScreen("银行间", "利率互换兑息", () => new IrsRatePanel());
-            main.AddScreen("银行间", "利率互换冲销", () => new IrsReverseConfirmPanel());
-            main.AddScreen("银行间", "利率互换现金流", () => new O.BizControl.Bank.View.IrsCashFlowGrid());
-            main.AddScreen("银行间", "债券持仓", () => new BondPositionPanel());
-            main.AddScreen("银行间", "质押券", () => new TradePledgePanel());
-            main.AddScreen("银行间", "买断式回购质押券", () => new OutRightRepoTradePledgePanel());
-            main.AddScreen("银行间", "交易对手联系人", () => new RivalTraderForm(""));
+            main.AddScreen("银行间", "利率互换冲销", () =>
+            {
+                // The swaps in force over the reversals of the focused one.
+                var reverse = new IrsReverseConfirmPanel();
+                var detail = new IrsReverseDetailPanel();
+                reverse.SelectedRowChanged += (s, e) => detail.InitDataAsync(e == null ? 0 : e.DealNo);
+                return Split(reverse, detail);
+            });
+            main.AddScreen("银行间", "利率互换现金流", () =>
+            {
+                // The swaps in force over the cash flows of the focused one.
+                var grid = new O.BizControl.Bank.View.IrsCashFlowGrid();
+                var detail = new O.BizControl.Bank.View.IrsCashFlowDetailPanel();
+                grid.RowSelectChanged += (s, e) =>
+                {
+                    detail.DealNo = e == null ? 0 : e.DealNo;
+                    detail.RefreshData();
+                };
+                return Split(grid, detail);
+            });
+            main.AddScreen("银行间", "交易对手联系人", () => new RivalHost());
+        }
+
+        /// <summary>The counterparties; 联系人 opens the contacts of the chosen one (RivalTraderForm).</summary>
+        private class RivalHost : UserControl
+        {
+            public RivalHost()
+            {
+                var rivals = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 300, Left = 80, Top = 8 };
+                var open = new Button { Text = "联系人", Left = 390, Top = 6, Width = 80 };
+                Controls.Add(new Label { Text = "交易对手", Left = 8, Top = 12, Width = 70 });
+                Controls.Add(rivals);
+                Controls.Add(open);
+                foreach (var rival in GContext.Get<IClientCacheReader>().TradeRival.GetAll().OrderBy(r => r.RivalCode))
+                    rivals.Items.Add(rival.RivalCode + " " + rival.TraderivalName);
+                if (rivals.Items.Count > 0) rivals.SelectedIndex = 0;
+                open.Click += (s, e) =>
+                {
+                    if (rivals.SelectedItem == null) return;
+                    using (var form = new RivalTraderForm(rivals.SelectedItem.ToString().Split(' ')[0]))
+                        form.ShowDialog(FindForm());
+                };
+            }
         }
 
         /// <summary>Two panels one over the other.</summary>

@@ -71,11 +71,8 @@ namespace HSUCF.Controls
             set { _combo.DropDownStyle = value; }
         }
 
-        public int ItemHeight
-        {
-            get { return _combo.ItemHeight; }
-            set { _combo.ItemHeight = value; }
-        }
+        /// <summary>The row height of the original list (the WinForms list keeps the font's).</summary>
+        public int ItemHeight { get; set; }
 
         // Keyboard behaviour of the original control; the WinForms list moves by itself.
         public bool IsSkipByDown { get; set; }

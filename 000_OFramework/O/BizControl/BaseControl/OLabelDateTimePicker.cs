@@ -54,19 +54,27 @@ namespace O.BizControl.BaseControl
         public DateTime Value
         {
             get { return _picker.Value; }
-            set { _picker.Value = value; }
+            set { _picker.Value = Within(value); }
         }
 
+        /// <summary>The earliest date (no earlier than the picker can show).</summary>
         public DateTime MinDate
         {
             get { return _picker.MinDate; }
-            set { _picker.MinDate = value; }
+            set { _picker.MinDate = Within(value); }
         }
 
+        /// <summary>The latest date (no later than the picker can show).</summary>
         public DateTime MaxDate
         {
             get { return _picker.MaxDate; }
-            set { _picker.MaxDate = value; }
+            set { _picker.MaxDate = Within(value); }
+        }
+
+        private static DateTime Within(DateTime date)
+        {
+            return date < DateTimePicker.MinimumDateTime ? DateTimePicker.MinimumDateTime
+                : date > DateTimePicker.MaximumDateTime ? DateTimePicker.MaximumDateTime : date;
         }
 
         /// <summary>The date as yyyymmdd, e.g. 20180816.</summary>

@@ -1,3 +1,5 @@
+using System.ComponentModel;
+
 namespace O.BizControl.GridControls
 {
     /// <summary>
@@ -7,6 +9,7 @@ namespace O.BizControl.GridControls
     /// </summary>
     public abstract class CacheViewModel<T>
     {
+        [Browsable(false)]
         public T CacheItem { get; set; }
 
         public virtual void SetValue()
