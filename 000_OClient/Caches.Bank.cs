@@ -203,34 +203,45 @@ namespace O.Client
         /// </summary>
         private static List<T> Rows<T>(string name, Action<DataRow, T> extra, Func<DataRow, bool> which) where T : new()
         {
-            var table = Table(name);
-            var fields = typeof(T).GetProperties().Where(p => p.CanWrite)
-                .Select(p => new { Property = p, Column = table.Columns[Snake(p.Name)] }).Where(f => f.Column != null).ToList();
-            var rows = new List<T>();
-            foreach (DataRow r in table.Rows)
+            lock (Loaded)
             {
-                if (which != null && !which(r)) continue;
-                var item = new T();
-                foreach (var f in fields) f.Property.SetValue(item, Value(r[f.Column], f.Property.PropertyType), null);
-                if (extra != null) extra(r, item);
-                rows.Add(item);
+                _scope++;
+                try
+                {
+                    var table = Table(name);
+                    var fields = typeof(T).GetProperties().Where(p => p.CanWrite)
+                        .Select(p => new { Property = p, Column = table.Columns[Snake(p.Name)] }).Where(f => f.Column != null).ToList();
+                    var rows = new List<T>();
+                    foreach (DataRow r in table.Rows)
+                    {
+                        if (which != null && !which(r)) continue;
+                        var item = new T();
+                        foreach (var f in fields) f.Property.SetValue(item, Value(r[f.Column], f.Property.PropertyType), null);
+                        if (extra != null) extra(r, item);
+                        rows.Add(item);
+                    }
+                    return rows;
+                }
+                finally
+                {
+                    if (--_scope == 0) Loaded.Clear();
+                }
             }
-            return rows;
         }
 
         private static readonly Dictionary<string, DataTable> Loaded = new Dictionary<string, DataTable>();
+        private static int _scope;
 
-        /// <summary>The store table as the server answers it now (a table read by several caches is asked for once a load).</summary>
+        /// <summary>The store table as the server answers it now (asked for once while one table's records are made).</summary>
         private static DataTable Table(string name)
         {
             lock (Loaded)
             {
                 DataTable table;
-                if (!Loaded.TryGetValue(name, out table) || DateTime.Now - (DateTime)table.ExtendedProperties["loaded"] > TimeSpan.FromSeconds(1))
+                if (!Loaded.TryGetValue(name, out table))
                 {
                     table = CacheLoader.LoadTable(name);
-                    table.ExtendedProperties["loaded"] = DateTime.Now;
-                    Loaded[name] = table;
+                    if (_scope > 0) Loaded[name] = table;
                 }
                 return table;
             }

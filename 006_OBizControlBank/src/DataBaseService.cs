@@ -52,7 +52,8 @@ namespace O.BizControl.Bank
                 args.InsnewflagList.Add(new zl_oinsnewflag
                 {
                     InsId = insId,
-                    NewinsFlag = setOld ? '1' : '0'
+                    // '1' marks new and '0' read, as BankInsEntity.IsNewIns reads the flag.
+                    NewinsFlag = setOld ? '0' : '1'
                 });
             }
 

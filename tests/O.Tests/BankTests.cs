@@ -122,5 +122,151 @@ namespace O.Tests
             Cache.BankInsStock.RefreshFromServer();
             Assert.Equal(100 * 10000 / 100, Cache.BankInsStock.Get1(view.Result.InsId).Single().InsAmount);
         }
+    
+        private static BankInsResult PlaceBond(string code, int direction, long faceWan, double netPrice)
+        {
+            var view = new BondView();
+            new BondPresenter(view).InsOrder(BondOrder(code, direction, faceWan, netPrice));
+            Pump(() => view.Result != null || view.Error != null);
+            Assert.Null(view.Error);
+            return view.Result;
+        }
+
+        private class ConfirmView : IBondConfirmView
+        {
+            public BankConfirmResult Result;
+            public Exception Error;
+
+            public void FailHandle(Exception ex) { Error = ex; }
+            public void ConfirmOptionLoad() { }
+            public void ConfirmResult(BankConfirmResult result) { Result = result; }
+            public bool OrderRiskConfirm(List<RuleInfo> args) { return true; }
+        }
+
+        private class DealView : IBankDealView
+        {
+            public List<RollBackResultForm> Results;
+            public Exception Error;
+
+            public string MenuIdList { get { return ""; } }
+            public int InsId { get; set; }
+            public void ShowRollBackResult(List<RollBackResultForm> list) { Results = list; }
+            public void OnError(Exception exception) { Error = exception; }
+            public void RefreshViewNow() { }
+            public void BeginUpdate() { }
+            public void EndUpdate() { }
+        }
+
+        private static BankConfirmResult ConfirmBond(BankInsResult ins, long faceWan, string dealNo)
+        {
+            var order = BondOrder("200205", 1, faceWan, 100.2);
+            order.InsId = ins.InsId;
+            order.InsStockId = 1;
+            order.OutDealNo = dealNo;
+            var view = new ConfirmView();
+            new BondConfirmPresenter(view).BondConfirm(order);
+            Pump(() => view.Result != null || view.Error != null);
+            Assert.Null(view.Error);
+            return view.Result;
+        }
+
+        [Fact]
+        public void B6_MarkingInstructionsReadStoresTheFlag()
+        {
+            var ins = PlaceBond("200205", 1, 10, 100.1);
+            Cache.BankIns.RefreshFromServer();
+            Assert.True(new BankInsEntity { CacheItem = Cache.BankIns.GetPK(ins.InsId) }.IsNewIns);
+
+            new DataBaseService().UpdateInsNewFlags(new List<int> { ins.InsId }, true);
+            Cache.BankIns.RefreshFromServer();
+
+            Assert.False(new BankInsEntity { CacheItem = Cache.BankIns.GetPK(ins.InsId) }.IsNewIns);
+        }
+
+        [Fact]
+        public void B7_B8_BondDealIsConfirmedAgainstItsInstructionAndRolledBack()
+        {
+            var ins = PlaceBond("200205", 1, 100, 100.2);
+
+            var confirmed = ConfirmBond(ins, 40, "CBT-B7-1");
+            Assert.Equal(0, confirmed.ErrorNo);
+            var deal = Cache.BankDealConfirm.GetPK(confirmed.ConfirmNo);
+            Assert.False(deal.IsNull());
+            Cache.BankInsStock.RefreshFromServer();
+            var entity = new BankInsEntity { CacheItem = Cache.BankIns.GetPK(ins.InsId) };
+            Assert.Equal(60d, entity.UnDealAmount, 4);
+
+            // More than is left of the instruction is refused.
+            var tooMuch = ConfirmBondFails(ins, 80);
+            Assert.Contains("超过指令未成交数量", tooMuch.Message);
+
+            var view = new DealView { InsId = ins.InsId };
+            new BankDealPresenter(view).AsyncRollBack(new List<int> { confirmed.ConfirmNo });
+            Pump(() => view.Results != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Results.Single().ErrorNo);
+            Cache.BankDealConfirm.RefreshFromServer();
+            Assert.Equal(BankRollbackType.HaveRollback, Cache.BankDealConfirm.GetPK(confirmed.ConfirmNo).RollbackStatus);
+            Cache.BankInsStock.RefreshFromServer();
+            Assert.Equal(100d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(ins.InsId) }.UnDealAmount, 4);
+        }
+
+        private static Exception ConfirmBondFails(BankInsResult ins, long faceWan)
+        {
+            var order = BondOrder("200205", 1, faceWan, 100.2);
+            order.InsId = ins.InsId;
+            order.InsStockId = 1;
+            order.OutDealNo = "CBT-B7-2";
+            var view = new ConfirmView();
+            new BondConfirmPresenter(view).BondConfirm(order);
+            Pump(() => view.Result != null || view.Error != null);
+            Assert.NotNull(view.Error);
+            return view.Error;
+        }
+
+        private class ContactView : IBankBaseView
+        {
+            public int Done;
+            public Exception Error;
+
+            public void FailHandle(Exception e) { Error = e; }
+            public void AsyncDone() { Done++; }
+        }
+
+        [Fact]
+        public void B13_CounterpartyContactIsAddedChangedAndDeleted()
+        {
+            var view = new ContactView();
+            var presenter = new BankCommonPresenter(view);
+            presenter.AsyncAddRivalTrader(view, new LinkInfoRecord { RivalCode = "R003", LinkManName = "陈经理", Phone = "0755-1", FaxNo = "", Email = "", Address = "" });
+            Pump(() => view.Done == 1 || view.Error != null);
+            Assert.Null(view.Error);
+            var added = Cache.TradeRivalLinkman.Find(l => l.RivalCode == "R003" && l.Linkman == "陈经理");
+            Assert.NotNull(added);
+
+            presenter.AsyncModifyRivalTrader(view, new LinkInfoRecord { RivalCode = "R003", ContactId = added.ContactId, LinkManName = "陈经理", Phone = "0755-2", FaxNo = "", Email = "", Address = "" });
+            Pump(() => view.Done == 2 || view.Error != null);
+            Assert.Equal("0755-2", Cache.TradeRivalLinkman.GetPK(added.ContactId).PhoneNo);
+
+            presenter.AsyncDeleteRivalTrader(view, new RivalTraderEntity(Cache.TradeRivalLinkman.GetPK(added.ContactId)));
+            Pump(() => view.Done == 3 || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.True(Cache.TradeRivalLinkman.GetPK(added.ContactId).IsNull());
+        }
+
+        [Fact]
+        public void B14_PricingAndCalendarHelpersAnswerFromTheServer()
+        {
+            // 22国开05: 3.00% a year from 2022-04-15; on 2026-12-16, 245 days of the coupon year have run.
+            var interest = BankCommonPresenter.GetAssureInterest(null, "220205", 5, 20261216);
+            Assert.Equal(3.0 * 245 / 365, interest, 2);
+            // The panels pass and read yields as fractions (MatchOrderPanel divides by 100).
+            var full = BankCommonPresenter.CalcFullPrice("220205", 5, 20261216, 0.022, '1');
+            Assert.True(full > 100 + interest, "full " + full + " interest " + interest);
+            Assert.Equal(0.022, BankCommonPresenter.CalcYield("220205", 5, 20261216, full, '1'), 5);
+            Assert.True(new DataBaseService().GetMsMaturity("220205", 5) > 0);
+            // 2026-12-18 is a Friday: the next trade day is Monday the 21st.
+            Assert.Equal(20261221, BankCommonPresenter.GetNextTradeDate(20261218, 1));
+        }
     }
 }
