@@ -56,6 +56,7 @@ namespace O.Menu.Manage.LogUpload
 			this.gcListRight.DataSource = this.OperatorList;
 			this.gcListLeft.DataSource = this.CompanyList;
 			this.GetDataSource();
+			this.gcListLeft.RefreshDataSource();
 		}
 
 		private void GetDataSource()
@@ -150,9 +151,9 @@ namespace O.Menu.Manage.LogUpload
 					{
 						return;
 					}
-					// Cell names must match Operator property names; "OperatorAccount" holds
-					// item.OperatorCode.
-					string operatorAccount = this.gvListRight.GetRowCellValue(this.gvListRight.FocusedRowHandle, "OperatorAccount").ToString();
+					// Cell names must match Operator property names; the form takes the operator's
+					// number (OperatorNo), not its code (OperatorAccount).
+					string operatorAccount = this.gvListRight.GetRowCellValue(this.gvListRight.FocusedRowHandle, "OperatorNo").ToString();
 					string companyId = this.gvListRight.GetRowCellValue(this.gvListRight.FocusedRowHandle, "CompanyID").ToString();
 					new UpLoadLogForm(companyId, operatorAccount).ShowDialog(base.FindForm());
 				}

@@ -60,6 +60,24 @@ namespace O.Menu.Manage.LogUpload.Properties
             }
         }
 
+        internal static string OffLine
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return ResourceManager.GetString("OffLine", resourceCulture);
+            }
+        }
+
+        internal static string OnLine
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return ResourceManager.GetString("OnLine", resourceCulture);
+            }
+        }
+
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         internal static ResourceManager ResourceManager
         {

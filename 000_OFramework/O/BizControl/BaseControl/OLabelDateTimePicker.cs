@@ -74,6 +74,7 @@ namespace O.BizControl.BaseControl
         public bool LoadTodayEachTime { get; set; }
 
         public bool AllowEmpty { get; set; }
+        public FontSizeType FontSizeType { get; set; }
         public DateTime? NullValue { get; set; }
         public int Radius { get; set; }
 

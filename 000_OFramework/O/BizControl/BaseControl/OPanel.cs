@@ -16,6 +16,7 @@ namespace O.BizControl.BaseControl
             {
                 _backColorStyle = value;
                 if (value == PnlBackColorEnum.Toolbar) BackColor = Color.FromArgb(245, 246, 248);
+                if (value == PnlBackColorEnum.White) BackColor = Color.White;
             }
         }
 

@@ -15,6 +15,9 @@ namespace O.BizControl.BaseControl
             set { _separateLine3 = value; ApplyColor(); }
         }
 
+        /// <summary>The side the line runs along.</summary>
+        public SeparateDirection SeparateDirection { get; set; }
+
         /// <summary>Whether the line takes its colour from SeparateLine3.</summary>
         public bool UseBorderColorStyle
         {

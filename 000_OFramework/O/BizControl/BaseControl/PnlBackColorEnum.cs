@@ -5,6 +5,8 @@ namespace O.BizControl.BaseControl
     {
         Default,
         /// <summary>The light strip that holds a screen's buttons and filters.</summary>
-        Toolbar
+        Toolbar,
+        StyleOne,
+        White
     }
 }

@@ -11,6 +11,12 @@ namespace O.BizControl.GridControls
             Width = width;
         }
 
+        /// <summary>The width; the bounds (-1: none) and the fixed-width flag are not applied, the view sizes the column by Width.</summary>
+        public ColumnWidthAttribute(int width, int minWidth, int maxWidth, bool fixedWidth)
+            : this(width)
+        {
+        }
+
         public int Width { get; private set; }
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -21,6 +22,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
+
+        /// <summary>What lies at a point given in the grid control's client coordinates.</summary>
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var grid = Grid;
+            if (grid == null) return new GridHitInfo(false);
+            var hit = grid.HitTest(pt.X - grid.Left, pt.Y - grid.Top);
+            return new GridHitInfo(hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0);
+        }
 
         internal override void ApplyOptions(DataGridView grid)
         {

@@ -1,0 +1,8 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The text size of a labelled input.</summary>
+    public enum FontSizeType
+    {
+        Small
+    }
+}

@@ -1,0 +1,8 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The side of an OSeparateLabel that its line runs along.</summary>
+    public enum SeparateDirection
+    {
+        Left
+    }
+}
