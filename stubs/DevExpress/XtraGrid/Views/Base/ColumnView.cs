@@ -65,7 +65,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var row = GetRow(rowHandle);
-            var property = _properties.Find(fieldName, false);
+            // A field hidden from the columns (Browsable(false)) is still read from the row.
+            var property = _properties.Find(fieldName, false) ?? (row == null ? null : TypeDescriptor.GetProperties(row).Find(fieldName, false));
             return row == null || property == null ? null : property.GetValue(row);
         }
 
