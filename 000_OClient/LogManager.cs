@@ -17,9 +17,12 @@ namespace O.Client
 
         public void LogPublic(string module, string message) { Write("PUBLIC", module, message); }
         public void LogMenu(string menu, string message) { Write("MENU", menu, message); }
+        public void LogMenu(L2Menu menu, string message) { Write("MENU", menu.ToString(), message); }
+        public void LogMenu(L3Operation operation, string message) { Write("MENU", operation.ToString(), message); }
         public void LogMenu_Warn(string menu, string message) { Write("WARN", menu, message); }
         public void LogMenu_Error(string menu, string message) { Write("ERROR", menu, message); }
         public void LogException(string module, string message, Exception ex) { Write("EXCEPTION", module, message + " " + ex); }
+        public void LogException(string module, string message, Exception ex, bool silent) { LogException(module, message, ex); }
 
         public T2LogContent GetNewT2LogContent() { return new T2LogContent(); }
 

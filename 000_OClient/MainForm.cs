@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using O.BizControl.BaseControl;
 using O.Common.GlobalContext;
 
 namespace O.Client
@@ -36,7 +37,10 @@ namespace O.Client
             top.DropDownItems.Add(item, null, (s, e) => Open(item, create));
         }
 
-        /// <summary>Opens a screen in a tab, or shows its tab where it is open already.</summary>
+        /// <summary>
+        /// Opens a screen in a tab, or shows its tab where it is open already; a menu screen (OMenuBase)
+        /// sits in its host (OPluginBase), which tells it each time it is opened.
+        /// </summary>
         public Control Open(string title, Func<Control> create)
         {
             foreach (TabPage page in _tabs.TabPages)
@@ -44,7 +48,10 @@ namespace O.Client
                 if (page.Text == title)
                 {
                     _tabs.SelectedTab = page;
-                    return page.Controls[0];
+                    var host = page.Controls[0] as OPluginBase;
+                    if (host == null) return page.Controls[0];
+                    host.Open();
+                    return host.Menu;
                 }
             }
             var screen = create();
@@ -55,10 +62,14 @@ namespace O.Client
                 return form;
             }
             var tab = new TabPage(title);
-            screen.Dock = DockStyle.Fill;
-            tab.Controls.Add(screen);
+            var menu = screen as OMenuBase;
+            var plugin = menu == null ? null : new OPluginBase(menu, "");
+            var hosted = plugin ?? screen;
+            hosted.Dock = DockStyle.Fill;
+            tab.Controls.Add(hosted);
             _tabs.TabPages.Add(tab);
             _tabs.SelectedTab = tab;
+            if (plugin != null) plugin.Open();
             return screen;
         }
 

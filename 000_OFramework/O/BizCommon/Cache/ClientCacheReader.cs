@@ -7,10 +7,24 @@ namespace O.BizCommon.Cache
         {
             Fund = new FundCacheTable();
             Stock = new StockCacheTable();
+            Asset = new AssetCacheTable();
+            Dictionary = new DictionaryCacheTable();
+            PriceInterval = new PriceIntervalCacheTable();
+            OptionProperty = new OptionPropertyCacheTable();
+            Stockholder = new StockholderCacheTable();
+            Future = new FutureCacheTable();
+            FutureArbiCode = new FutureArbiCodeCacheTable();
         }
 
         public FundCacheTable Fund { get; private set; }
         public StockCacheTable Stock { get; private set; }
+        public AssetCacheTable Asset { get; private set; }
+        public DictionaryCacheTable Dictionary { get; private set; }
+        public PriceIntervalCacheTable PriceInterval { get; private set; }
+        public OptionPropertyCacheTable OptionProperty { get; private set; }
+        public StockholderCacheTable Stockholder { get; private set; }
+        public FutureCacheTable Future { get; private set; }
+        public FutureArbiCodeCacheTable FutureArbiCode { get; private set; }
 
         IFundCacheTable IClientCacheReader.Fund
         {
@@ -21,5 +35,13 @@ namespace O.BizCommon.Cache
         {
             get { return Stock; }
         }
+
+        IAssetCacheTable IClientCacheReader.Asset { get { return Asset; } }
+        IDictionaryCacheTable IClientCacheReader.Dictionary { get { return Dictionary; } }
+        IPriceIntervalCacheTable IClientCacheReader.PriceInterval { get { return PriceInterval; } }
+        IOptionPropertyCacheTable IClientCacheReader.OptionProperty { get { return OptionProperty; } }
+        IStockholderCacheTable IClientCacheReader.Stockholder { get { return Stockholder; } }
+        IFutureCacheTable IClientCacheReader.Future { get { return Future; } }
+        IFutureArbiCodeCacheTable IClientCacheReader.FutureArbiCode { get { return FutureArbiCode; } }
     }
 }

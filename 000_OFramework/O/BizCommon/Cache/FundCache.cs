@@ -13,6 +13,7 @@ namespace O.BizCommon.Cache
         public string FundName { get; set; }
         public int CompanyId { get; set; }
         public string DataRight { get; set; }
+        public char FundStatus { get; set; }
 
         public bool IsNull()
         {

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -18,6 +19,17 @@ namespace O.BizCommon.Cache
         {
             IFundCache fund;
             return _funds.TryGetValue(fundId, out fund) ? fund : new FundCache();
+        }
+
+        /// <summary>Every fund is loaded at sign-in, so one the cache lacks has no more to ask.</summary>
+        public IFundCache GetPK(int fundId, bool queryServer)
+        {
+            return GetPK(fundId);
+        }
+
+        public List<IFundCache> FindAll(Predicate<IFundCache> match)
+        {
+            return _funds.Values.Where(o => match(o)).ToList();
         }
 
         public List<IFundCache> GetAll()

@@ -5,5 +5,12 @@ namespace O.BizCommon.Cache
     {
         IFundCacheTable Fund { get; }
         IStockCacheTable Stock { get; }
+        IAssetCacheTable Asset { get; }
+        IDictionaryCacheTable Dictionary { get; }
+        IPriceIntervalCacheTable PriceInterval { get; }
+        IOptionPropertyCacheTable OptionProperty { get; }
+        IStockholderCacheTable Stockholder { get; }
+        IFutureCacheTable Future { get; }
+        IFutureArbiCodeCacheTable FutureArbiCode { get; }
     }
 }

@@ -8,5 +8,7 @@ namespace O.BizCommon.Cache
         int CompanyId { get; }
         /// <summary>The operator's right on the fund's data: "I" may write.</summary>
         string DataRight { get; }
+        /// <summary>'1' while the fund is in use.</summary>
+        char FundStatus { get; }
     }
 }

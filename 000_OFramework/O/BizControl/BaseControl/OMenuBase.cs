@@ -1,11 +1,25 @@
+using System;
+
 namespace O.BizControl.BaseControl
 {
     /// <summary>The base of a screen that the main window's menu opens in a tab.</summary>
     public class OMenuBase : OUserControl
     {
+        /// <summary>Raised by the screen's host (its OPluginBase) each time the menu opens the screen.</summary>
+        public event EventHandler PluginOpened;
+
+        /// <summary>The menu entry that opened the screen (none where the screen sits inside another).</summary>
+        public object MenuItem { get; set; }
+
         /// <summary>Reloads the screen's data; the host calls it when the user asks for a refresh.</summary>
         public virtual void RefreshData()
         {
+        }
+
+        /// <summary>Raises PluginOpened.</summary>
+        public void OnPluginOpened()
+        {
+            if (PluginOpened != null) PluginOpened(this, EventArgs.Empty);
         }
     }
 }

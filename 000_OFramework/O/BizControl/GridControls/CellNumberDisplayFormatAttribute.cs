@@ -13,7 +13,14 @@ namespace O.BizControl.GridControls
             FormatString = formatString;
         }
 
+        public CellNumberDisplayFormatAttribute(NumberDisplayFormat format, string formatString, RoundMode roundMode)
+            : this(format, formatString)
+        {
+            RoundMode = roundMode;
+        }
+
         public NumberDisplayFormat Format { get; private set; }
+        public RoundMode RoundMode { get; private set; }
         public string FormatString { get; private set; }
     }
 }

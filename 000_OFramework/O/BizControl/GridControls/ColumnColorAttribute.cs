@@ -7,8 +7,8 @@ namespace O.BizControl.GridControls
     [AttributeUsage(AttributeTargets.Property)]
     public class ColumnColorAttribute : Attribute
     {
-        public ColumnColorAttribute(OSkinManager.ColorSetEnum foreColor, OSkinManager.ColorSetEnum backColor,
-            OSkinManager.ColorSetEnum selectedForeColor, OSkinManager.ColorSetEnum selectedBackColor)
+        public ColumnColorAttribute(OSkinManager.ColorSetEnum foreColor, OSkinManager.ColorSetEnum backColor = OSkinManager.ColorSetEnum.Empty,
+            OSkinManager.ColorSetEnum selectedForeColor = OSkinManager.ColorSetEnum.Empty, OSkinManager.ColorSetEnum selectedBackColor = OSkinManager.ColorSetEnum.Empty)
         {
             // The selected row keeps the grid's selection colours.
             ForeColor = foreColor;

@@ -9,6 +9,11 @@ namespace O.BizControl.GridControls
         /// <summary>The font the figures are shown in.</summary>
         public const string NumberFontFamily = "Tahoma";
 
+        public ColumnFontAttribute()
+            : this(true)
+        {
+        }
+
         public ColumnFontAttribute(bool enabled)
         {
             Enabled = enabled;

@@ -11,6 +11,18 @@ namespace O.BizControl.GridControls
             Width = width;
         }
 
+        /// <summary>The width, with the least and most the user may drag it to (-1: no bound) and whether it may be dragged.</summary>
+        public ColumnWidthAttribute(int width, int minWidth, int maxWidth, bool resizable = true)
+            : this(width)
+        {
+            MinWidth = minWidth;
+            MaxWidth = maxWidth;
+            Resizable = resizable;
+        }
+
         public int Width { get; private set; }
+        public int MinWidth { get; private set; }
+        public int MaxWidth { get; private set; }
+        public bool Resizable { get; private set; }
     }
 }

@@ -2,7 +2,7 @@ using System.Drawing;
 
 namespace O.Common.Skin
 {
-    /// <summary>The client's skin: named colours.</summary>
+    /// <summary>The client's skin: named colours, fonts and images.</summary>
     public static class OSkinManager
     {
         public enum ColorSetEnum
@@ -11,11 +11,66 @@ namespace O.Common.Skin
             /// <summary>Losses and outflows (green).</summary>
             LossColor,
             /// <summary>Thin lines between areas.</summary>
-            SplitLineColor
+            SplitLineColor,
+            Null, ColumnNone, ColumnDefault, ColumnCritical, ColumnStationary, ColorSet1,
+            AmountColor, AmountColumn, AssetWealth, ColumnColorBalance, ColumnColorDealCode, ColumnColorPrice,
+            ColumnColorStockName, ColumnColorVolume, DetailsBalanceUnderLine, EntrustColorAmount, EntrustColorError,
+            EntrustColorPrice, ErrorColumn, Failure, FontGood, FontHead_CommonText, FontHighlight,
+            ForeColor_3, ForeColor_4, ForeColor_9, ForeColor_10, ForeColor_12,
+            FunctionListConvertibleBondsText, FunctionListFutureDataText, FunctionListRequiredText, FunctionListSubText,
+            FunctionListTodayDataText, GridBODCell, GridErrorCell, GridFocusedRow, GridFocusedRowSys, GridFont,
+            GridNotFocusedRow, GridNotFocusedRowSystem, GridPriceCell, GridSecurityCell, HighLightColor, Instrument,
+            InstrumentName, LinkColor, MoneyColor, OrerListCannelFore, OrerListDWAmountFore, OrerListDWPriceFore,
+            OrerListDoneFore, OrerListNormalFore, PriceColor, PriceColumn, PriceUp, QuantityColumn, RankNameColor, Red,
+            RemindColor, StableAmount, StableLowerFlag, StockCodeColumn, StockColor, StockNameColumn, StrongTableText,
+            StrongTableTitle, TextBlue, Value, VolumeColor, Text_12, Text_15, Text_16, Text_17,
+            买入_涨_开仓, 卖出_跌_平仓, 字体_常规, 数量, 数量df上, 最新价df上, 论坛名字, 论坛节点, 错误标记,
+            黄, 蓝, 淡黄, 浅蓝, 浅绿
+        }
+
+        /// <summary>The skin's images (the stand-in client draws none; the names only choose).</summary>
+        public enum ImageSetEnum
+        {
+            None, Separate, TIP___6, 可用, 停用, M中等, M删除小, M完成小圆, M普通
+        }
+
+        public static class FontPools
+        {
+            public static readonly Font MicrosoftYaHei10 = new Font("微软雅黑", 10F, FontStyle.Regular, GraphicsUnit.Pixel);
+        }
+
+        public static class ImagePools
+        {
+            /// <summary>The small information sign: a blue circle with an "i".</summary>
+            public static Image 信息提示_小_信息
+            {
+                get
+                {
+                    var image = new Bitmap(16, 16);
+                    using (var g = Graphics.FromImage(image))
+                    using (var font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Pixel))
+                    {
+                        g.FillEllipse(Brushes.SteelBlue, 0, 0, 15, 15);
+                        g.DrawString("i", font, Brushes.White, 5, 1);
+                    }
+                    return image;
+                }
+            }
         }
 
         public static class ColorAdapter
         {
+            public static Color 交易状态文字_完成 { get { return Color.FromArgb(0, 153, 0); } }
+            public static Color 交易状态文字_正在进行中 { get { return Color.FromArgb(38, 120, 221); } }
+            public static Color 交易状态文字_停用拒绝 { get { return Color.FromArgb(153, 153, 153); } }
+            public static Color 交易状态文字_失败禁止 { get { return Color.FromArgb(221, 51, 51); } }
+            public static Color 买入_涨_开仓 { get { return Color.FromArgb(221, 51, 51); } }
+            public static Color 卖出_跌_平仓 { get { return Color.FromArgb(0, 153, 0); } }
+            public static Color 字体_常规 { get { return Color.FromArgb(51, 51, 51); } }
+            public static Color 信息提示_完成_字体 { get { return Color.FromArgb(0, 153, 0); } }
+            public static Color 信息提示_错误_字体 { get { return Color.FromArgb(221, 51, 51); } }
+            public static Color 信息说明_标题_字体 { get { return Color.FromArgb(51, 51, 51); } }
+
             /// <summary>The colour of a colour set; Empty for none.</summary>
             public static Color GetColorByEnums(ColorSetEnum color)
             {
@@ -23,6 +78,20 @@ namespace O.Common.Skin
                 {
                     case ColorSetEnum.LossColor: return Color.FromArgb(0, 153, 0);
                     case ColorSetEnum.SplitLineColor: return Color.FromArgb(221, 221, 221);
+                    case ColorSetEnum.Red:
+                    case ColorSetEnum.PriceUp:
+                    case ColorSetEnum.Failure:
+                    case ColorSetEnum.ErrorColumn:
+                    case ColorSetEnum.EntrustColorError:
+                    case ColorSetEnum.错误标记: return 交易状态文字_失败禁止;
+                    case ColorSetEnum.LinkColor:
+                    case ColorSetEnum.TextBlue:
+                    case ColorSetEnum.ColumnCritical:
+                    case ColorSetEnum.StrongTableText: return 交易状态文字_正在进行中;
+                    case ColorSetEnum.PriceColor:
+                    case ColorSetEnum.ColumnColorPrice:
+                    case ColorSetEnum.EntrustColorPrice: return Color.FromArgb(204, 102, 0);
+                    case ColorSetEnum.FontGood: return 交易状态文字_完成;
                     default: return Color.Empty;
                 }
             }

@@ -17,6 +17,96 @@ namespace O.Common.Thread
             _failHandler = failHandler;
         }
 
+        public bool IsRunning(Action<AsyncContext> work)
+        {
+            return IsRunning((Delegate)work);
+        }
+
+        public bool IsRunning<T1>(Action<AsyncContext, T1> work)
+        {
+            return IsRunning((Delegate)work);
+        }
+
+        public bool IsRunning<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
+        {
+            return IsRunning((Delegate)work);
+        }
+
+        public void StopInvoke(Action<AsyncContext> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
+        public void StopInvoke<T1>(Action<AsyncContext, T1> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
+        public void StopInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
+        public void BeginInvoke(Action<AsyncContext> work)
+        {
+            Start(work, work);
+        }
+
+        public void BeginInvoke<T1>(Action<AsyncContext, T1> work, T1 arg1)
+        {
+            Start(work, context => work(context, arg1));
+        }
+
+        public void BeginInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work, T1 arg1, T2 arg2, T3 arg3, T4 arg4)
+        {
+            Start(work, context => work(context, arg1, arg2, arg3, arg4));
+        }
+
+        /// <summary>Runs a view method on the UI thread (after the current work step, without waiting for it).</summary>
+        public void CallView(Action view)
+        {
+            Post(view);
+        }
+
+        public void CallView<T1>(Action<T1> view, T1 arg1)
+        {
+            Post(() => view(arg1));
+        }
+
+        public void CallView<T1, T2>(Action<T1, T2> view, T1 arg1, T2 arg2)
+        {
+            Post(() => view(arg1, arg2));
+        }
+
+        public void CallView<T1, T2, T3>(Action<T1, T2, T3> view, T1 arg1, T2 arg2, T3 arg3)
+        {
+            Post(() => view(arg1, arg2, arg3));
+        }
+
+        /// <summary>Runs a delegate on the UI thread and waits for its result (at once where the caller is on it).</summary>
+        public object InvokeUI(Delegate method, params object[] args)
+        {
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired) return ui.Invoke(method, args);
+            return method.DynamicInvoke(args);
+        }
+
+        /// <summary>A control of the UI thread: the first open form (none while the client shows no window).</summary>
+        private static System.Windows.Forms.Control UiControl()
+        {
+            var forms = System.Windows.Forms.Application.OpenForms;
+            return forms.Count > 0 && forms[0].IsHandleCreated ? forms[0] : null;
+        }
+
+        private static void Post(Action view)
+        {
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired)
+                ui.BeginInvoke(view);
+            else
+                view();
+        }
+
         public bool IsRunning<T1, T2>(Action<AsyncContext, T1, T2> work)
         {
             return IsRunning((Delegate)work);

@@ -1,0 +1,7 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>The cached investment combinations (投资组合), by combination id; the grids name it to show names for ids.</summary>
+    public interface ICombiCacheTable
+    {
+    }
+}

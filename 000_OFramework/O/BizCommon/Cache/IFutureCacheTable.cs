@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.Cache
+{
+    /// <summary>The cached futures contracts.</summary>
+    public interface IFutureCacheTable : ICacheReader<IFutureCache>, ICacheInfo
+    {
+        IFutureCache GetPK(int marketNo, string reportCode);
+        IFutureCache GetPK(int marketNo, string reportCode, bool queryServer);
+    }
+}

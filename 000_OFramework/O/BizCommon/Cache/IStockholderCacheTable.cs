@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.Cache
+{
+    /// <summary>The cached stockholder accounts.</summary>
+    public interface IStockholderCacheTable : ICacheReader<IStockholderCache>, ICacheInfo
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.DerCache
+{
+    /// <summary>The cached futures holdings.</summary>
+    public interface IFuturePositionCacheTable : ICacheReader<IFuturePositionCache>, ICacheInfo
+    {
+
+    }
+}

@@ -1,0 +1,39 @@
+namespace O.BizCommon.EquityCache
+{
+    /// <summary>The client's equity caches; the start sets their loaders and registers this reader.</summary>
+    public class ClientCacheReader : IClientCacheReader
+    {
+        public ClientCacheReader()
+        {
+            SpotEntrust = new SpotEntrustCacheTable();
+            SpotRealdeal = new SpotRealdealCacheTable();
+            ShszCash = new ShszCashCacheTable();
+            ShszTradeAvail = new ShszTradeAvailCacheTable();
+            NeeqCash = new NeeqCashCacheTable();
+            NeeqStock = new NeeqStockCacheTable();
+            SpotInsBusiness = new SpotInsBusinessCacheTable();
+            SpotCommBusiness = new SpotCommBusinessCacheTable();
+            SpotPosition = new SpotPositionCacheTable();
+        }
+
+        public SpotEntrustCacheTable SpotEntrust { get; private set; }
+        public SpotRealdealCacheTable SpotRealdeal { get; private set; }
+        public ShszCashCacheTable ShszCash { get; private set; }
+        public ShszTradeAvailCacheTable ShszTradeAvail { get; private set; }
+        public NeeqCashCacheTable NeeqCash { get; private set; }
+        public NeeqStockCacheTable NeeqStock { get; private set; }
+        public SpotInsBusinessCacheTable SpotInsBusiness { get; private set; }
+        public SpotCommBusinessCacheTable SpotCommBusiness { get; private set; }
+        public SpotPositionCacheTable SpotPosition { get; private set; }
+
+        ISpotEntrustCacheTable IClientCacheReader.SpotEntrust { get { return SpotEntrust; } }
+        ISpotRealdealCacheTable IClientCacheReader.SpotRealdeal { get { return SpotRealdeal; } }
+        IShszCashCacheTable IClientCacheReader.ShszCash { get { return ShszCash; } }
+        IShszTradeAvailCacheTable IClientCacheReader.ShszTradeAvail { get { return ShszTradeAvail; } }
+        INeeqCashCacheTable IClientCacheReader.NeeqCash { get { return NeeqCash; } }
+        INeeqStockCacheTable IClientCacheReader.NeeqStock { get { return NeeqStock; } }
+        ISpotInsBusinessCacheTable IClientCacheReader.SpotInsBusiness { get { return SpotInsBusiness; } }
+        ISpotCommBusinessCacheTable IClientCacheReader.SpotCommBusiness { get { return SpotCommBusiness; } }
+        ISpotPositionCacheTable IClientCacheReader.SpotPosition { get { return SpotPosition; } }
+    }
+}

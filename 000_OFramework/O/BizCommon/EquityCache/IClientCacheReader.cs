@@ -1,0 +1,16 @@
+namespace O.BizCommon.EquityCache
+{
+    /// <summary>The client's caches of equity (Shanghai/Shenzhen spot and NEEQ) trading.</summary>
+    public interface IClientCacheReader
+    {
+        ISpotEntrustCacheTable SpotEntrust { get; }
+        ISpotRealdealCacheTable SpotRealdeal { get; }
+        IShszCashCacheTable ShszCash { get; }
+        IShszTradeAvailCacheTable ShszTradeAvail { get; }
+        INeeqCashCacheTable NeeqCash { get; }
+        INeeqStockCacheTable NeeqStock { get; }
+        ISpotInsBusinessCacheTable SpotInsBusiness { get; }
+        ISpotCommBusinessCacheTable SpotCommBusiness { get; }
+        ISpotPositionCacheTable SpotPosition { get; }
+    }
+}

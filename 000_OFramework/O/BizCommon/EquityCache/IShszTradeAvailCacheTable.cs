@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.EquityCache
+{
+    /// <summary>The cached Shanghai/Shenzhen trade-available figures (沪深交易可用).</summary>
+    public interface IShszTradeAvailCacheTable : ICacheReader<IShszTradeAvailCache>, ICacheInfo
+    {
+
+    }
+}

@@ -1,0 +1,19 @@
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.EquityCache
+{
+    /// <summary>A spot holding (现货持仓) of a combination.</summary>
+    public interface ISpotPositionCache : ICachePersistent
+    {
+        int FundId { get; }
+        int AssetId { get; }
+        int CombiId { get; }
+        int MarketNo { get; }
+        string ReportCode { get; }
+        char InvestType { get; }
+        char PositionType { get; }
+        double CurrentAmount { get; }
+        double EnableAmount { get; }
+        string AssetType { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Linq;
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.EquityCache
+{
+    /// <summary>The cached spot holdings, by combination, security, invest type and side.</summary>
+    public class SpotPositionCacheTable : CacheTable<ISpotPositionCache, SpotPositionCache>, ISpotPositionCacheTable
+    {
+        public SpotPositionCacheTable()
+            : base(o => (object)(o.CombiId + "|" + o.MarketNo + "|" + o.ReportCode + "|" + o.InvestType + "|" + o.PositionType), null)
+        {
+        }
+    }
+}
