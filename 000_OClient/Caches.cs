@@ -20,12 +20,14 @@ namespace O.Client
                 FundName = r.Field<string>("fund_name"),
                 CompanyId = r.Field<int>("company_id"),
                 DataRight = r.Field<string>("data_right"),
+                FundStatus = FirstChar(r.Field<string>("fund_status")),
             }));
             cache.Stock.Load(CacheLoader.LoadTable("securities").AsEnumerable().Select(r => (IStockCache)new StockCache
             {
                 ReportCode = r.Field<string>("report_code"),
                 MarketNo = r.Field<int>("market_no"),
                 StockName = r.Field<string>("stock_name"),
+                StockType = r.Field<int>("stock_type"),
             }));
             LoadLogUpload(cache);
             LoadAdviceToApprove(cache);
@@ -36,6 +38,12 @@ namespace O.Client
             LoadRiskQuery(cache);
             LoadFixedIncome(cache);
             GContext.Register<IClientCacheReader>(cache);
+        }
+
+        /// <summary>The first character of a one-character column (a space when empty).</summary>
+        public static char FirstChar(string value)
+        {
+            return string.IsNullOrEmpty(value) ? ' ' : value[0];
         }
 
         static partial void LoadLogUpload(ClientCacheReader cache);        // 002

@@ -2,12 +2,14 @@ using System;
 using System.Collections.Specialized;
 using System.Globalization;
 using HSUCF.Core;
+using O.BizCommon.H5Service;
 using O.Common.GlobalContext;
 using O.Common.LogicService;
 using O.Common.LogicServiceDE;
 using O.Common.LogicServiceEQ;
 using O.Common.LogicServiceFIX;
 using O.Common.LogicServiceOP;
+using O.Common.Thread;
 
 namespace O.Client
 {
@@ -37,6 +39,10 @@ namespace O.Client
             GContext.Register<IAppPath>(new AppPath(workingPath));
             GContext.Register<ILogManager>(new LogManager(workingPath));
             GContext.Register<IThreadManager>(new ThreadManager());
+            GContext.Register<IFrameUtility>(new FrameUtility());
+            GContext.Register(new AsyncManager(ex => GContext.Get<ILogManager>().LogException("AsyncManager", "界面调用出错", ex)));
+            GContext.Register<IAutoRunHandlerService>(new AutoRunHandlerService());
+            GContext.Register<IH5Service>(new H5Service());
             Connect(session.ServerAddress);
             GContext.Register(new LSControllerOP());
             GContext.Register(new LSControllerDE());

@@ -1,6 +1,7 @@
 using O.BizCommon.Cache;
 using O.BizCommon.EquityCache;
 using O.Common.GlobalContext;
+using IClientCacheReader = O.BizCommon.EquityCache.IClientCacheReader;
 
 namespace O.Menu.Manage.RiskQuery
 {

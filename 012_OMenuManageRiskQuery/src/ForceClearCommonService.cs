@@ -9,6 +9,7 @@ using O.Common.GlobalContext;
 using O.Common.LogicService;
 using O.Common.Public;
 using O.Menu.Manage.RiskQuery.Properties;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.Menu.Manage.RiskQuery
 {

@@ -16,6 +16,7 @@ using O.BizCommon.H5Service;
 using DerCacheReader = O.BizCommon.DerCache.IClientCacheReader;
 using EquityCacheReader = O.BizCommon.EquityCache.IClientCacheReader;
 using CacheReader = O.BizCommon.Cache.IClientCacheReader;
+using ServiceCallerException = HSUCF.Communication.ServiceCallerException;
 
 namespace O.Menu.Manage.RiskQuery
 {

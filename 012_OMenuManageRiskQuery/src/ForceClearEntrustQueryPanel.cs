@@ -26,10 +26,8 @@ using O.Common.Public;
 using O.Common.Skin;
 using O.Common.Thread;
 using O.Menu.Manage.RiskQuery.Properties;
-using FINOPER_TRADE_FORCECLEARDER = O.Common.LogicServiceDE.FINOPER_TRADE_FORCECLEARDER;
-using FINOPER_TRADE_FORCECLEARSPOT = O.Common.LogicServiceDE.FINOPER_TRADE_FORCECLEARSPOT;
-using STOCK_PRICE = O.Common.LogicService.STOCK_PRICE;
-using STOCK_VALUE = O.Common.LogicService.STOCK_VALUE;
+// (Four aliases of FINOPER_TRADE_FORCECLEARDER/-SPOT and STOCK_PRICE/-VALUE stood here: no file of the
+// tree holds those types and this file never uses the aliases.)
 
 namespace O.Menu.Manage.RiskQuery
 {

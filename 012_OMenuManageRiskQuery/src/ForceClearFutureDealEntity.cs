@@ -14,6 +14,7 @@ using O.BizControl;
 using O.Common.LogicServiceEQ;
 using O.Common.LogicServiceDE;
 using O.Common.Public;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.Menu.Manage.RiskQuery
 {

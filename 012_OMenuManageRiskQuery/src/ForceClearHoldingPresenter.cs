@@ -11,6 +11,7 @@ using O.Common.GlobalContext;
 using O.Common.Thread;
 using O.Common.Public;
 using O.Menu.Manage.RiskQuery.Properties;
+using jy_oexchangebizentrustresultdetail = O.Common.LogicServiceEQ.jy_oexchangebizentrustresultdetail;
 
 namespace O.Menu.Manage.RiskQuery
 {

@@ -353,11 +353,11 @@ namespace O.Menu.Manage.RiskQuery
             }
         }
 
-        public bool ConfirmRisk(O.BizCommon.H5.Model.RiskWarnDetailModel[] entitys, int iEntrustCount)
+        public bool ConfirmRisk(RiskWarnDetailModel[] entitys, int iEntrustCount)
         {
             if (this.InvokeRequired)
             {
-                return (bool)this.Invoke(new Func<O.BizCommon.H5.Model.RiskWarnDetailModel[], int, bool>(ConfirmRisk), new object[] { entitys, iEntrustCount });
+                return (bool)this.Invoke(new Func<RiskWarnDetailModel[], int, bool>(ConfirmRisk), new object[] { entitys, iEntrustCount });
             }
             // Each risk warning becomes a RuleInfo. The compare direction is passed as text, and
             // the amount and price units are left empty.

@@ -1,6 +1,7 @@
 using O.BizCommon.DerCache;
 using O.BizCommon.Cache;
 using O.Common.GlobalContext;
+using IClientCacheReader = O.BizCommon.DerCache.IClientCacheReader;
 
 namespace O.Menu.Manage.RiskQuery
 {

@@ -7,6 +7,7 @@ using O.BizControl.GridControls;
 using O.Common.GlobalContext;
 using O.Common.Public;
 using O.Common.Skin;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.Menu.Manage.RiskQuery
 {

@@ -7,6 +7,7 @@ using O.Common.Public;
 using O.Common.Skin;
 using System;
 using System.ComponentModel;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.Menu.Manage.RiskQuery
 {

@@ -296,7 +296,7 @@ namespace O.Menu.Manage.RiskQuery
 
                 // Only the snapshot's update time is kept. The rest of the quote is not copied
                 // onto the row, so later reads return whatever the service holds at that moment.
-                return (snap as ICachePersistent).UpdateTime;
+                return (snap as IQuotationCache).UpdateTime;
 
             }
         }

@@ -65,6 +65,8 @@ namespace O.Menu.Manage.RiskQuery
     public enum ConfirmType
     {
         可执行 = 0,
+        /// <summary>ConfirmDialog's name for an executable row.</summary>
+        正常 = 可执行,
         触犯风控 = 1,
         不可执行 = 2
     }

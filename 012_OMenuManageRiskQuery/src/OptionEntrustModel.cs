@@ -5,6 +5,7 @@ using O.Common.GlobalContext;
 using O.Common.Public;
 using O.Common.Skin;
 using System.ComponentModel;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.Menu.Manage.RiskQuery
 {

@@ -9,6 +9,7 @@ using O.Common.GlobalContext;
 using System.ComponentModel;
 using O.BizCommon.DerCache;
 using O.BizCommon.EquityCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.Menu.Manage.RiskQuery
 {

@@ -4,6 +4,7 @@ using O.Common.GlobalContext;
 using O.Common.LogicService;
 using O.Common.Public;
 using O.Common.Thread;
+using LogicServiceInfo = O.Common.LogicServiceOP.LogicServiceInfo;
 
 
 namespace O.Menu.Manage.RiskQuery

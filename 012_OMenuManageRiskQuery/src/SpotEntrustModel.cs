@@ -7,6 +7,7 @@ using O.Common.Skin;
 using O.Common.GlobalContext;
 using O.BizCommon.EquityCache;
 using O.Common.Public;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 
 namespace O.Menu.Manage.RiskQuery

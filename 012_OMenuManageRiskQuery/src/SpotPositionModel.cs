@@ -12,6 +12,7 @@ namespace O.Menu.Manage.RiskQuery
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
+    using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
     /// <summary>
     /// Grid row for one spot holding. Most values are read on demand from the position cache and

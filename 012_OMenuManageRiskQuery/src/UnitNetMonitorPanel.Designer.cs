@@ -205,7 +205,7 @@ namespace O.Menu.Manage.RiskQuery
             this.forceClearQueryHoldingPanel.NeedRefreshView = false;
             this.forceClearQueryHoldingPanel.Size = new System.Drawing.Size(675, 233);
             this.forceClearQueryHoldingPanel.TabIndex = 0;
-            this.forceClearQueryHoldingPanel.TradeMode = O.Common.Public.FutureTradeMode.期货单产品;
+            this.forceClearQueryHoldingPanel.TradeMode = FutureTradeMode.期货单产品;
             //
             // tbgEntrust
             //
@@ -223,7 +223,7 @@ namespace O.Menu.Manage.RiskQuery
             this.forceClearEntrustQueryPanel.AdviseFlag = false;
             this.forceClearEntrustQueryPanel.AssetsCombis = "";
             this.forceClearEntrustQueryPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.forceClearEntrustQueryPanel.EntrustFormType = O.Common.Public.EntrustFormType.强平委托;
+            this.forceClearEntrustQueryPanel.EntrustFormType = EntrustFormType.强平委托;
             this.forceClearEntrustQueryPanel.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.forceClearEntrustQueryPanel.FundId = 0;
             this.forceClearEntrustQueryPanel.GridName = "";
@@ -233,7 +233,7 @@ namespace O.Menu.Manage.RiskQuery
             this.forceClearEntrustQueryPanel.NeedRefreshView = false;
             this.forceClearEntrustQueryPanel.Size = new System.Drawing.Size(675, 233);
             this.forceClearEntrustQueryPanel.TabIndex = 0;
-            this.forceClearEntrustQueryPanel.TradeMode = O.Common.Public.FutureTradeMode.期货单产品;
+            this.forceClearEntrustQueryPanel.TradeMode = FutureTradeMode.期货单产品;
             //
             // tbgDeal
             //
@@ -261,7 +261,7 @@ namespace O.Menu.Manage.RiskQuery
             this.forceClearDealQueryPanel.NeedRefreshView = false;
             this.forceClearDealQueryPanel.Size = new System.Drawing.Size(675, 233);
             this.forceClearDealQueryPanel.TabIndex = 0;
-            this.forceClearDealQueryPanel.TradeMode = O.Common.Public.FutureTradeMode.期货单产品;
+            this.forceClearDealQueryPanel.TradeMode = FutureTradeMode.期货单产品;
             //
             // tbgAdvise
             //
@@ -279,7 +279,7 @@ namespace O.Menu.Manage.RiskQuery
             this.forceClearEntrustQueryAdvisePanel.AdviseFlag = false;
             this.forceClearEntrustQueryAdvisePanel.AssetsCombis = "";
             this.forceClearEntrustQueryAdvisePanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.forceClearEntrustQueryAdvisePanel.EntrustFormType = O.Common.Public.EntrustFormType.投顾委托;
+            this.forceClearEntrustQueryAdvisePanel.EntrustFormType = EntrustFormType.投顾委托;
             this.forceClearEntrustQueryAdvisePanel.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.forceClearEntrustQueryAdvisePanel.FundId = 0;
             this.forceClearEntrustQueryAdvisePanel.GridName = "";
@@ -289,7 +289,7 @@ namespace O.Menu.Manage.RiskQuery
             this.forceClearEntrustQueryAdvisePanel.NeedRefreshView = false;
             this.forceClearEntrustQueryAdvisePanel.Size = new System.Drawing.Size(675, 233);
             this.forceClearEntrustQueryAdvisePanel.TabIndex = 0;
-            this.forceClearEntrustQueryAdvisePanel.TradeMode = O.Common.Public.FutureTradeMode.期货单产品;
+            this.forceClearEntrustQueryAdvisePanel.TradeMode = FutureTradeMode.期货单产品;
             //
             // UnitNetMonitorPanel
             //

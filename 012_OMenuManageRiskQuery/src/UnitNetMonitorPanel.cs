@@ -18,6 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using O.BizControl.FrameControl;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.Menu.Manage.RiskQuery
 {

@@ -1,10 +1,15 @@
-// Stand-in for the protector hook cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.KBhh67czFEGyD() as named
-// without a namespace: does nothing.
-public static class cJxwT5Abi5ieaPFhYb
+// Stand-in for the protector hooks cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.KBhh67czFEGyD() and
+// .RkS7B0Nzi4web(), named without an enclosing namespace (or reached through a using of
+// cJxwT5Abi5ieaPFhYb): they do nothing.
+namespace cJxwT5Abi5ieaPFhYb
 {
     public static class VGBw0HDkD6ecRxNgrT
     {
         public static void KBhh67czFEGyD()
+        {
+        }
+
+        public static void RkS7B0Nzi4web()
         {
         }
     }

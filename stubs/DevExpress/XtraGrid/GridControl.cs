@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraGrid.GridControl: a UserControl hosting a DataGridView that shows
-// the rows of DataSource in the columns of MainView. The grid's events go to MainView.
+// the rows of DataSource in the columns of MainView. The grid's events (cells formatted, painted,
+// clicked, focus and selection changed, mouse moves) go to MainView.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -20,6 +21,8 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             ViewCollection = new ViewRepositoryCollection();
+            LevelTree = new GridLevelNode();
+            EmbeddedNavigator = new Control { Visible = false };
             UseDisabledStatePainter = true;
             _grid = new DataGridView
             {
@@ -37,6 +40,9 @@ namespace DevExpress.XtraGrid
             _grid.CellFormatting += (s, e) => { if (_mainView != null) _mainView.OnCellFormatting(e); };
             _grid.CellPainting += (s, e) => { if (_mainView != null) _mainView.OnCellPainting(e); };
             _grid.CurrentCellChanged += (s, e) => { if (_mainView != null) _mainView.OnCurrentCellChanged(); };
+            _grid.SelectionChanged += (s, e) => { if (_mainView != null) _mainView.OnSelectionChanged(); };
+            _grid.CellClick += (s, e) => { if (_mainView != null) _mainView.OnCellClick(e.RowIndex, e.ColumnIndex); };
+            _grid.MouseMove += (s, e) => { if (_mainView != null) _mainView.RaiseMouseMove(e); };
             _grid.DoubleClick += (s, e) =>
             {
                 OnDoubleClick(e);
@@ -52,6 +58,12 @@ namespace DevExpress.XtraGrid
         }
 
         public ViewRepositoryCollection ViewCollection { get; private set; }
+
+        /// <summary>The grid's levels (the stand-in shows the main level only).</summary>
+        public GridLevelNode LevelTree { get; private set; }
+
+        /// <summary>The grid's record navigator (never shown by the stand-in).</summary>
+        public Control EmbeddedNavigator { get; private set; }
 
         /// <summary>Whether a disabled grid is drawn greyed (the DataGridView always is).</summary>
         public bool UseDisabledStatePainter { get; set; }

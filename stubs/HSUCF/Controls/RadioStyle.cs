@@ -6,6 +6,10 @@ namespace HSUCF.Controls
         None,
         Left,
         Middle,
-        Right
+        Right,
+        /// <summary>A button standing alone, joined to none.</summary>
+        NoRadio,
+        /// <summary>A button rounded on all sides.</summary>
+        All
     }
 }

@@ -16,6 +16,11 @@ namespace T2Server.Services
         /// <summary>entrust_status of a fully dealt order (已成).</summary>
         public const string StatusDealt = "8";
 
+        /// <summary>The form type (界面类型) the force-clear screen puts first in its orders' remarks (控台设置拆单交易).</summary>
+        public const string FormTypeForceClear = "19";
+        /// <summary>trade_interface_type of an order placed from the force-clear system (强平系统).</summary>
+        public const int TradeInterfaceForceClear = 31;
+
         /// <summary>One more than the largest value of an int column (1 for an empty table).</summary>
         public static int NextId(DataTable table, string column)
         {
@@ -55,7 +60,9 @@ namespace T2Server.Services
         /// Stores an order of the given business class from an order row that carries fund_id,
         /// asset_id, combi_id, market_no, report_code, entrust_direction, entrust_amount and,
         /// where it has them, entrust_price_type, entrust_price, ins_id, ins_stock_id,
-        /// external_ordid and engaged_no.
+        /// external_ordid, engaged_no and trade_interface_type (where it has none, the order's
+        /// remark tells it: one beginning with the force-clear form type comes from the
+        /// force-clear system).
         /// </summary>
         public static DataRow AddEntrust(T2Request request, string businessClass, int batchSerialNo, T2Row order, string status)
         {
@@ -81,6 +88,8 @@ namespace T2Server.Services
             entrust["entrust_status"] = status;
             entrust["external_ordid"] = order.GetInt("external_ordid");
             entrust["engaged_no"] = order.GetStr("engaged_no");
+            entrust["trade_interface_type"] = order.Has("trade_interface_type") ? order.GetInt("trade_interface_type")
+                : (order.GetStr("third_remark") + order.GetStr("inner_remark")).StartsWith(FormTypeForceClear) ? TradeInterfaceForceClear : 0;
             entrust["business_date"] = request.SessionBusinessDate;
             entrust["operator_no"] = request.SessionOperatorNo;
             entrusts.Rows.Add(entrust);

@@ -80,7 +80,7 @@ namespace T2Server.Services
 
         /// <summary>
         /// 沪深交易_现货撤补委托: each listed spot order still open is cancelled and placed again, in a
-        /// new batch, at the row's price type, price and amount. Its result row names the order it
+        /// new batch, at the row's price type, price and amount (from the same trade interface). Its result row names the order it
         /// replaced (reentrust_serial_no) and the new order (entrust_serial_no); an order that is
         /// unknown or no longer open is reported in its row.
         /// </summary>
@@ -108,7 +108,8 @@ namespace T2Server.Services
                         .With("entrust_direction", item.GetInt("entrust_direction", old.Field<int>("entrust_direction")))
                         .With("entrust_price_type", item.GetStr("entrust_price_type"))
                         .With("entrust_price", item.GetDouble("entrust_price"))
-                        .With("entrust_amount", item.GetDouble("entrust_amount"));
+                        .With("entrust_amount", item.GetDouble("entrust_amount"))
+                        .With("trade_interface_type", old.Field<int>("trade_interface_type"));
                     var placed = EquityStore.AddEntrust(request, ClassSpot, batch, order, EquityStore.StatusReported);
                     results.Add(result
                         .With("entrust_serial_no", placed.Field<int>("entrust_serial_no"))

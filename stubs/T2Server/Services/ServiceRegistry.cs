@@ -23,6 +23,8 @@ namespace T2Server.Services
             BankDealServices.Register(server);
             BankIrsServices.Register(server);
             BankCommonServices.Register(server);
+            DerivativeTradeServices.Register(server);
+            QuotationServices.Register(server);
         }
     }
 }

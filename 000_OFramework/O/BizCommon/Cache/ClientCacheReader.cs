@@ -14,6 +14,10 @@ namespace O.BizCommon.Cache
             Stockholder = new StockholderCacheTable();
             Future = new FutureCacheTable();
             FutureArbiCode = new FutureArbiCodeCacheTable();
+            RiskRuleType = new RiskRuleTypeCacheTable();
+            Market = new MarketCacheTable();
+            Combi = new CombiCacheTable();
+            EntrustDirectionDefine = new EntrustDirectionDefineCacheTable();
         }
 
         public FundCacheTable Fund { get; private set; }
@@ -25,6 +29,10 @@ namespace O.BizCommon.Cache
         public StockholderCacheTable Stockholder { get; private set; }
         public FutureCacheTable Future { get; private set; }
         public FutureArbiCodeCacheTable FutureArbiCode { get; private set; }
+        public RiskRuleTypeCacheTable RiskRuleType { get; private set; }
+        public MarketCacheTable Market { get; private set; }
+        public CombiCacheTable Combi { get; private set; }
+        public EntrustDirectionDefineCacheTable EntrustDirectionDefine { get; private set; }
 
         IFundCacheTable IClientCacheReader.Fund
         {
@@ -43,5 +51,9 @@ namespace O.BizCommon.Cache
         IStockholderCacheTable IClientCacheReader.Stockholder { get { return Stockholder; } }
         IFutureCacheTable IClientCacheReader.Future { get { return Future; } }
         IFutureArbiCodeCacheTable IClientCacheReader.FutureArbiCode { get { return FutureArbiCode; } }
+        IRiskRuleTypeCacheTable IClientCacheReader.RiskRuleType { get { return RiskRuleType; } }
+        IMarketCacheTable IClientCacheReader.Market { get { return Market; } }
+        ICombiCacheTable IClientCacheReader.Combi { get { return Combi; } }
+        IEntrustDirectionDefineCacheTable IClientCacheReader.EntrustDirectionDefine { get { return EntrustDirectionDefine; } }
     }
 }

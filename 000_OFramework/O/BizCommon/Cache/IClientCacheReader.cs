@@ -12,5 +12,9 @@ namespace O.BizCommon.Cache
         IStockholderCacheTable Stockholder { get; }
         IFutureCacheTable Future { get; }
         IFutureArbiCodeCacheTable FutureArbiCode { get; }
+        IRiskRuleTypeCacheTable RiskRuleType { get; }
+        IMarketCacheTable Market { get; }
+        ICombiCacheTable Combi { get; }
+        IEntrustDirectionDefineCacheTable EntrustDirectionDefine { get; }
     }
 }

@@ -1,7 +1,11 @@
+using System.Collections.Generic;
+using O.BizCommon.Cache;
+
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached markets (交易市场), by market number; the grids name it to show names for ids.</summary>
-    public interface IMarketCacheTable
+    public interface IMarketCacheTable : ICacheReader<IMarketCache>, ICacheInfo
     {
+        IMarketCache GetPK(int marketNo);
     }
 }

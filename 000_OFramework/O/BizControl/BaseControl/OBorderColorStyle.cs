@@ -4,6 +4,8 @@ namespace O.BizControl.BaseControl
     public enum OBorderColorStyle
     {
         None,
-        Line
+        Line,
+        ThemeColor_HL,
+        边框颜色Ⅲ
     }
 }

@@ -13,6 +13,9 @@ namespace O.BizControl.BaseControl
     public class OFlatButton : Button
     {
         private readonly Dictionary<Control, string> _validateGroups = new Dictionary<Control, string>();
+
+        /// <summary>Texts shown when a control of the validate group refuses and names no reason itself.</summary>
+        protected readonly Dictionary<Control, string> ValidateFailTexts = new Dictionary<Control, string>();
         private FlatButtonStyleEx _buttonStyleEx;
 
         public OFlatButton()
@@ -65,7 +68,9 @@ namespace O.BizControl.BaseControl
                 var result = control.RaiseHSValidating();
                 if (!result.Result)
                 {
-                    OMsgBoxUtility.ShowTips(FindForm(), result.ErrorMessage, true);
+                    string failText;
+                    var message = string.IsNullOrEmpty(result.ErrorMessage) && ValidateFailTexts.TryGetValue(pair.Key, out failText) ? failText : result.ErrorMessage;
+                    OMsgBoxUtility.ShowTips(FindForm(), message, true);
                     pair.Key.Focus();
                     return false;
                 }

@@ -7,7 +7,30 @@ namespace O.BizControl.BaseControl
     public class OLabel : Label
     {
         private LblBorderColorEnum _borderColorStyle;
+        private LblForeColorEnum _foreColorStyle;
+
+        /// <summary>The skin's text colour (None keeps ForeColor).</summary>
+        public LblForeColorEnum ForeColorStyle
+        {
+            get { return _foreColorStyle; }
+            set
+            {
+                _foreColorStyle = value;
+                switch (value)
+                {
+                    case LblForeColorEnum.完成: ForeColor = O.Common.Skin.OSkinManager.ColorAdapter.信息提示_完成_字体; break;
+                    case LblForeColorEnum.错误:
+                    case LblForeColorEnum.重要提示文字:
+                    case LblForeColorEnum.Backcolor_AB554E: ForeColor = O.Common.Skin.OSkinManager.ColorAdapter.信息提示_错误_字体; break;
+                    case LblForeColorEnum.None: break;
+                    default: ForeColor = O.Common.Skin.OSkinManager.ColorAdapter.字体_常规; break;
+                }
+            }
+        }
         private Padding _borderWidth;
+
+        /// <summary>The text colour while the label is disabled.</summary>
+        public Color DisableColor { get; set; }
 
         public LblBorderColorEnum BorderColorStyle
         {

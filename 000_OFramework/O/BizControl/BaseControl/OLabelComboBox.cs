@@ -9,7 +9,8 @@ namespace O.BizControl.BaseControl
 {
     /// <summary>
     /// A drop-down list with a caption: the rows of DataSource, shown by their VisibleColumnNames
-    /// (comma separated), with Value the KeyName field of the chosen row ("" for none).
+    /// (comma separated), with Value the KeyName field of the chosen row ("" for none); a list of
+    /// plain values (no KeyName) shows each value as itself.
     /// </summary>
     public class OLabelComboBox : UserControl, IHSValidatingControl
     {
@@ -33,6 +34,12 @@ namespace O.BizControl.BaseControl
         {
             get { return _label.Text; }
             set { _label.Text = value; }
+        }
+
+        public int LabelWidth
+        {
+            get { return _label.Width; }
+            set { _label.Width = value; }
         }
 
         public string VisibleColumnNames { get; set; }
@@ -87,7 +94,15 @@ namespace O.BizControl.BaseControl
             var properties = ListBindingHelper.GetListItemProperties(_dataSource);
             var key = properties.Find(KeyName ?? "", true);
             var shown = (VisibleColumnNames ?? "").Split(',').Select(n => properties.Find(n.Trim(), true)).Where(p => p != null).ToList();
-            if (rows == null || key == null) return;
+            if (rows == null) return;
+            if (key == null && string.IsNullOrEmpty(KeyName))
+            {
+                // A list of plain values (e.g. strings): each value is its own key and text.
+                foreach (var row in rows) _combo.Items.Add(new Item { Key = Convert.ToString(row), Text = Convert.ToString(row) });
+                if (_itemIndex >= 0 && _itemIndex < _combo.Items.Count) _combo.SelectedIndex = _itemIndex;
+                return;
+            }
+            if (key == null) return;
             foreach (var row in rows)
             {
                 _combo.Items.Add(new Item

@@ -1,10 +1,14 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using O.Common.Public;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The client's message boxes.</summary>
+    /// <summary>
+    /// The client's message boxes. clientOnly: the message concerns this client alone (the stand-in
+    /// client keeps no message history elsewhere, so it changes nothing here).
+    /// </summary>
     public static class OMsgBoxUtility
     {
         public static void ShowTips(IWin32Window owner, string text, bool isWarning = false)
@@ -17,11 +21,49 @@ namespace O.BizControl.BaseControl
             return MessageBox.Show(owner, text, "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
 
+        public static bool ShowConfirmYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focused, bool clientOnly = false)
+        {
+            return MessageBox.Show(owner, text, "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, Default(focused)) == DialogResult.Yes;
+        }
+
+        public static bool ShowWarningYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focused, bool clientOnly = false)
+        {
+            return MessageBox.Show(owner, text, "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, Default(focused)) == DialogResult.Yes;
+        }
+
+        /// <summary>A warning with its text in a colour (the stand-in's message box shows it plain) and, where given, a second line.</summary>
+        public static bool ShowWarningYesNo(IWin32Window owner, string text, Color textColor, FocusedMessageBoxButton focused, bool clientOnly = false, string detail = null)
+        {
+            var message = string.IsNullOrEmpty(detail) ? text : text + Environment.NewLine + detail;
+            return ShowWarningYesNo(owner, message, focused, clientOnly);
+        }
+
+        public static void ShowError(IWin32Window owner, string text, bool clientOnly = false)
+        {
+            MessageBox.Show(owner, text, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        public static void ShowSuccess(IWin32Window owner, string text, bool clientOnly = false)
+        {
+            MessageBox.Show(owner, text, "成功", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         /// <summary>Shows the failure's message under its title (an OException's, else 异常).</summary>
-        public static void ShowException(IWin32Window owner, Exception ex)
+        public static void ShowException(IWin32Window owner, Exception ex, bool clientOnly = false)
         {
             var oex = ex as OException;
             MessageBox.Show(owner, ex.Message, oex != null ? oex.Title : "异常", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>Shows the failure under the given title.</summary>
+        public static void ShowException(IWin32Window owner, Exception ex, string title, bool clientOnly = false)
+        {
+            MessageBox.Show(owner, ex.Message, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private static MessageBoxDefaultButton Default(FocusedMessageBoxButton focused)
+        {
+            return focused == FocusedMessageBoxButton.No ? MessageBoxDefaultButton.Button2 : MessageBoxDefaultButton.Button1;
         }
     }
 }

@@ -7,6 +7,15 @@ namespace O.BizControl.BaseControl
     public class OSeparateLabel : Label
     {
         private OBorderColorStyle _separateLine3;
+
+        /// <summary>A second line colour (drawn where the skin draws a double line).</summary>
+        public OBorderColorStyle SeparateLine2 { get; set; }
+        /// <summary>The line's thickness and dash style where it is drawn as a line.</summary>
+        public float SeparateLineWidth { get; set; }
+        public System.Drawing.Drawing2D.DashStyle SeparateLineDashStyle { get; set; }
+        public Color LineColor1 { get; set; }
+        /// <summary>Whether the line runs across (Horizontal) or down (Vertical, 纵向).</summary>
+        public SeparateDirection SeparateDirection { get; set; }
         private bool _useBorderColorStyle;
 
         public OBorderColorStyle SeparateLine3
@@ -24,7 +33,7 @@ namespace O.BizControl.BaseControl
 
         private void ApplyColor()
         {
-            if (_useBorderColorStyle && _separateLine3 == OBorderColorStyle.Line) BackColor = Color.FromArgb(221, 221, 221);
+            if (_useBorderColorStyle && _separateLine3 != OBorderColorStyle.None) BackColor = Color.FromArgb(221, 221, 221);
         }
     }
 }

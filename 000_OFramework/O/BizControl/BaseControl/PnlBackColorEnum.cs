@@ -5,6 +5,7 @@ namespace O.BizControl.BaseControl
     {
         Default,
         /// <summary>The light strip that holds a screen's buttons and filters.</summary>
-        Toolbar
+        Toolbar,
+        NoBackColor, Transparent, UCBackColor, Panel背景I, 窗体背景, MaskedArea, FUNC, Color3, Backcolor_FFDB7E
     }
 }

@@ -10,6 +10,11 @@ namespace O.BizControl.GridControls
     [AttributeUsage(AttributeTargets.Property)]
     public class CellMoneyDisplayStyleAttribute : Attribute
     {
+        public CellMoneyDisplayStyleAttribute(MoneyShowStyle style)
+            : this(style, 2)
+        {
+        }
+
         public CellMoneyDisplayStyleAttribute(MoneyShowStyle style, string scaleProperty)
         {
             Style = style;

@@ -7,6 +7,11 @@ namespace O.BizControl.GridControls
     [AttributeUsage(AttributeTargets.Property)]
     public class CellNumberDisplayFormatAttribute : Attribute
     {
+        public CellNumberDisplayFormatAttribute(NumberDisplayFormat format)
+            : this(format, "")
+        {
+        }
+
         public CellNumberDisplayFormatAttribute(NumberDisplayFormat format, string formatString)
         {
             Format = format;

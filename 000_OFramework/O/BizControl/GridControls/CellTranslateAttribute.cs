@@ -4,7 +4,9 @@ namespace O.BizControl.GridControls
 {
     /// <summary>
     /// The grid column showing a key property shows a field of the record the key finds in a cache
-    /// table (the table's type, e.g. IFundCacheTable, and the field, e.g. "FundName").
+    /// table (the table's type, e.g. IFundCacheTable, and the field, e.g. "FundName"). The key is the
+    /// cell's value, or the values of the row's KeyFields; the table is asked through its method
+    /// MethodName (GetPK where none is named).
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class CellTranslateAttribute : Attribute
@@ -21,14 +23,21 @@ namespace O.BizControl.GridControls
         }
 
         public CellTranslateAttribute(Type tableType, string displayField, string[] keyFields, Type[] keyTypes)
+            : this(tableType, "GetPK", displayField, keyFields, keyTypes)
+        {
+        }
+
+        public CellTranslateAttribute(Type tableType, string methodName, string displayField, string[] keyFields, Type[] keyTypes)
         {
             TableType = tableType;
+            MethodName = methodName;
             DisplayField = displayField;
             KeyFields = keyFields;
             KeyTypes = keyTypes;
         }
 
         public Type TableType { get; private set; }
+        public string MethodName { get; private set; }
         public string DisplayField { get; private set; }
         public string[] KeyFields { get; private set; }
         public Type[] KeyTypes { get; private set; }

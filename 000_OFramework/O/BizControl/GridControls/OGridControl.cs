@@ -1,11 +1,36 @@
+using System.Drawing;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace O.BizControl.GridControls
 {
     /// <summary>The client's grid control.</summary>
     public class OGridControl : GridControl
     {
-        /// <summary>Whether rows can be selected by dragging over them.</summary>
-        public bool DragSelectEnabled { get; set; }
+        private bool _dragSelectEnabled;
+
+        /// <summary>Whether rows can be selected by dragging over them (several rows at once).</summary>
+        public bool DragSelectEnabled
+        {
+            get { return _dragSelectEnabled; }
+            set
+            {
+                _dragSelectEnabled = value;
+                var view = MainView as GridView;
+                if (view != null) view.OptionsSelection.MultiSelect = value;
+            }
+        }
+
+        /// <summary>The main view as the client's grid view.</summary>
+        public OGridView OMainView
+        {
+            get { return MainView as OGridView; }
+        }
+
+        /// <summary>Whether a line is drawn under the header (in HeaderLineColor) and under the grid (in BottomLineColor).</summary>
+        public bool IsDrawHeaderLine { get; set; }
+        public bool IsDrawBottomLine { get; set; }
+        public Color HeaderLineColor { get; set; }
+        public Color BottomLineColor { get; set; }
     }
 }

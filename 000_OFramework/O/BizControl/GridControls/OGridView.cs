@@ -1,20 +1,39 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using O.BizCommon.Cache;
+using O.Common.GlobalContext;
+using O.Common.Public;
 using O.Common.Skin;
 
 namespace O.BizControl.GridControls
 {
     /// <summary>
     /// The client's grid view: the columns it makes for the rows' properties take their width, font,
-    /// colours and number format from the properties' column attributes.
+    /// colours, visibility and number format from the properties' column attributes, and their text
+    /// from the data dictionary (CellDictionary), a cache table (CellTranslate), the money and "none"
+    /// formats; an image cell (CellCustomImage) asks ImageCellCustomImage for its text and raises
+    /// ImageCellClick when clicked.
     /// </summary>
     public class OGridView : GridView
     {
+        private readonly Dictionary<string, AttributeCollection> _attributes = new Dictionary<string, AttributeCollection>();
+
+        public OGridView()
+        {
+            RowCellClick += (s, e) =>
+            {
+                if (ImageCellClick != null && Attribute<CellCustomImageAttribute>(e.Column) != null)
+                    ImageCellClick(this, new ImageCellClickEventArgs(e.RowHandle, e.Column));
+            };
+        }
+
         /// <summary>The name the view's column layout is kept under.</summary>
         public string GridViewName { get; set; }
         public bool IsCustomSort { get; set; }
@@ -22,9 +41,31 @@ namespace O.BizControl.GridControls
         public Control OFindControlView { get; set; }
         /// <summary>What the view runs to reload its data.</summary>
         public Action RefreshDataAction { get; set; }
+        /// <summary>Whether typing in the grid moves to the row whose LocateFieldName starts with what is typed.</summary>
+        public bool LocateEnabled { get; set; }
+        public string LocateFieldName { get; set; }
+
+        public event EventHandler<ImageCellCustomImageArgs> ImageCellCustomImage;
+        public event EventHandler<ImageCellClickEventArgs> ImageCellClick;
+
+        /// <summary>Selects the rows (after clearing the selection, where asked).</summary>
+        public void SelectRows(int[] rowHandles, bool clearOthers)
+        {
+            if (clearOthers) ClearSelection();
+            foreach (var rowHandle in rowHandles) SelectRow(rowHandle);
+        }
+
+        /// <summary>Selects the row, the selection being kept (as SelectRow) or being this row alone.</summary>
+        public void SelectRow(int rowHandle, bool clearOthers)
+        {
+            if (clearOthers) ClearSelection();
+            SelectRow(rowHandle);
+        }
 
         protected override void OnColumnPopulated(GridColumn column, PropertyDescriptor property)
         {
+            _attributes[property.Name] = property.Attributes;
+
             var width = property.Attributes[typeof(ColumnWidthAttribute)] as ColumnWidthAttribute;
             if (width != null) column.Width = width.Width;
 
@@ -40,11 +81,131 @@ namespace O.BizControl.GridControls
             }
 
             var format = property.Attributes[typeof(CellNumberDisplayFormatAttribute)] as CellNumberDisplayFormatAttribute;
-            if (format != null)
+            if (format != null && !string.IsNullOrEmpty(format.FormatString) && !IsTime(format.Format))
             {
                 column.DisplayFormat.FormatType = FormatType.Numeric;
                 column.DisplayFormat.FormatString = format.FormatString;
             }
+
+            var visible = property.Attributes[typeof(ColumnVisibleAttribute)] as ColumnVisibleAttribute;
+            if (visible != null && !visible.Visible) column.Visible = false;
+        }
+
+        protected override string GetDisplayText(int rowHandle, GridColumn column, object value, string displayText)
+        {
+            var text = AttributeText(rowHandle, column, value) ?? displayText;
+            if (ImageCellCustomImage != null && Attribute<CellCustomImageAttribute>(column) != null)
+            {
+                var args = new ImageCellCustomImageArgs(rowHandle, column, text);
+                ImageCellCustomImage(this, args);
+                text = args.DisplayText;
+            }
+            return base.GetDisplayText(rowHandle, column, value, text);
+        }
+
+        private T Attribute<T>(GridColumn column) where T : Attribute
+        {
+            AttributeCollection attributes;
+            return column != null && _attributes.TryGetValue(column.FieldName, out attributes) ? attributes[typeof(T)] as T : null;
+        }
+
+        /// <summary>The text the column's attributes give a value, or null where they give none.</summary>
+        private string AttributeText(int rowHandle, GridColumn column, object value)
+        {
+            if (value == null) return null;
+            var none = Attribute<CellNullValueAttribute>(column);
+            if (none != null && value is double && (double)value == none.NullValue) return none.DisplayText;
+
+            var dictionary = Attribute<CellDictionaryAttribute>(column);
+            if (dictionary != null)
+            {
+                var item = ClientCache().Dictionary.GetPK(dictionary.DictionaryNo, Convert.ToString(value), false);
+                return item == null || item.IsNull() ? null : item.SubDicName;
+            }
+
+            var translate = Attribute<CellTranslateAttribute>(column);
+            if (translate != null) return Translate(translate, GetRow(rowHandle), value);
+
+            var money = Attribute<CellMoneyDisplayStyleAttribute>(column);
+            if (money != null && IsNumber(value))
+            {
+                var amount = Convert.ToDouble(value);
+                var places = money.Places;
+                if (!string.IsNullOrEmpty(money.ScaleProperty))
+                {
+                    var scale = PropertyValue(GetRow(rowHandle), money.ScaleProperty);
+                    if (scale != null) places = Convert.ToInt32(scale);
+                }
+                if (money.Style == MoneyShowStyle.Wanyuan) amount /= 10000;
+                return amount.ToString("N" + Math.Max(places, 0));
+            }
+
+            var format = Attribute<CellNumberDisplayFormatAttribute>(column);
+            if (format != null && IsTime(format.Format) && value is int)
+            {
+                var time = (int)value;
+                return string.Format("{0:00}:{1:00}:{2:00}", time / 10000, time / 100 % 100, time % 100);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The DisplayField of the record that the attribute's table finds for the key (the cell's
+        /// value, or the row's KeyFields); null where no table of the client cache has that type or
+        /// no record is found.
+        /// </summary>
+        private static string Translate(CellTranslateAttribute translate, object row, object value)
+        {
+            var cache = ClientCache();
+            var table = cache.GetType().GetInterfaces().Concat(new[] { cache.GetType() })
+                .SelectMany(t => t.GetProperties())
+                .Where(p => p.PropertyType == translate.TableType)
+                .Select(p => p.GetValue(cache, null))
+                .FirstOrDefault(t => t != null);
+            if (table == null) return null;
+            var keys = translate.KeyFields == null || translate.KeyFields.Length == 0
+                ? new[] { value }
+                : translate.KeyFields.Select(f => PropertyValue(row, f)).ToArray();
+            var method = translate.TableType.GetMethods()
+                .Concat(translate.TableType.GetInterfaces().SelectMany(i => i.GetMethods()))
+                .FirstOrDefault(m => m.Name == translate.MethodName && m.GetParameters().Length == keys.Length);
+            if (method == null) return null;
+            var parameters = method.GetParameters();
+            object record;
+            try
+            {
+                record = method.Invoke(table, keys.Select((k, i) => Convert.ChangeType(k, parameters[i].ParameterType)).ToArray());
+            }
+            catch (InvalidCastException)
+            {
+                return null;
+            }
+            var persistent = record as ICachePersistent;
+            if (record == null || (persistent != null && persistent.IsNull())) return null;
+            var field = PropertyValue(record, translate.DisplayField);
+            return field == null ? null : Convert.ToString(field);
+        }
+
+        private static object PropertyValue(object row, string name)
+        {
+            if (row == null) return null;
+            var property = TypeDescriptor.GetProperties(row).Find(name, false);
+            return property == null ? null : property.GetValue(row);
+        }
+
+        private static IClientCacheReader ClientCache()
+        {
+            return GContext.Get<IClientCacheReader>();
+        }
+
+        private static bool IsTime(NumberDisplayFormat format)
+        {
+            return format == NumberDisplayFormat.Time || format == NumberDisplayFormat.DateTime;
+        }
+
+        private static bool IsNumber(object value)
+        {
+            return value is double || value is float || value is decimal || value is int || value is long;
         }
     }
 }

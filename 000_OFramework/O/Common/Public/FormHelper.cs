@@ -1,4 +1,6 @@
 using System.ComponentModel;
+using System.IO;
+using System.Xml.Serialization;
 
 namespace O.Common.Public
 {
@@ -9,6 +11,23 @@ namespace O.Common.Public
         public static bool IsDesignMode()
         {
             return LicenseManager.UsageMode == LicenseUsageMode.Designtime;
+        }
+
+        /// <summary>An object read back from the XML that ObjectSerializeXml wrote.</summary>
+        public static T XmlDeserializeObject<T>(string xml)
+        {
+            using (var reader = new StringReader(xml))
+                return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
+        }
+
+        /// <summary>An object's public properties as XML.</summary>
+        public static string ObjectSerializeXml(object value)
+        {
+            using (var writer = new StringWriter())
+            {
+                new XmlSerializer(value.GetType()).Serialize(writer, value);
+                return writer.ToString();
+            }
         }
     }
 }

@@ -6,6 +6,12 @@ namespace O.Common.Public
     /// <summary>Turns numbers into the text the client shows.</summary>
     public static class NumberHelper
     {
+        /// <summary>The value in a .NET custom or standard number format, e.g. "#,##0.####".</summary>
+        public static string DisplayFormat(this decimal value, string format)
+        {
+            return value.ToString(format, CultureInfo.CurrentCulture);
+        }
+
         /// <summary>
         /// The value in a .NET numeric format such as "N0" or "N4", rounded to the format's places as
         /// the mode says (None cuts the places off).

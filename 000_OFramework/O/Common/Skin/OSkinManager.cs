@@ -12,7 +12,7 @@ namespace O.Common.Skin
             LossColor,
             /// <summary>Thin lines between areas.</summary>
             SplitLineColor,
-            Null, ColumnNone, ColumnDefault, ColumnCritical, ColumnStationary, ColorSet1,
+            Null, Invalid, ColumnNone, ColumnDefault, ColumnCritical, ColumnStationary, ColorSet1,
             AmountColor, AmountColumn, AssetWealth, ColumnColorBalance, ColumnColorDealCode, ColumnColorPrice,
             ColumnColorStockName, ColumnColorVolume, DetailsBalanceUnderLine, EntrustColorAmount, EntrustColorError,
             EntrustColorPrice, ErrorColumn, Failure, FontGood, FontHead_CommonText, FontHighlight,

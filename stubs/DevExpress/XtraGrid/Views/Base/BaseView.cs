@@ -24,6 +24,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public event EventHandler DoubleClick;
+        public event MouseEventHandler MouseMove;
 
         /// <summary>Reads the grid control's data source again and shows it.</summary>
         public abstract void RefreshData();
@@ -57,6 +58,19 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void OnCurrentCellChanged()
         {
+        }
+
+        internal virtual void OnSelectionChanged()
+        {
+        }
+
+        internal virtual void OnCellClick(int rowIndex, int columnIndex)
+        {
+        }
+
+        internal void RaiseMouseMove(MouseEventArgs e)
+        {
+            if (MouseMove != null) MouseMove(this, e);
         }
 
         internal void RaiseDoubleClick(EventArgs e)

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Base.ColumnView: the rows of the grid control's data
-// source shown in the view's columns (a row handle is the row's index in the data source), the
-// focused row, and export to Excel through NPOI.
+// source that CustomRowFilter lets through, shown in the view's columns (a row handle is the row's
+// index among the shown rows), the text of each cell (CustomColumnDisplayText), the focused and the
+// selected rows, and export to Excel through NPOI.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,11 +20,14 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class ColumnView : BaseView
     {
+        private IList _source = new object[0];
+        private List<int> _shown = new List<int>();
         private IList _rows = new object[0];
         private PropertyDescriptorCollection _properties = PropertyDescriptorCollection.Empty;
         private int _focusedRowHandle = GridControl.InvalidRowHandle;
         private int _lockLayout;
         private bool _filling;
+        private List<object> _previousRows = new List<object>();
 
         public ColumnView()
         {
@@ -38,6 +42,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event RowFilterEventHandler CustomRowFilter;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
 
         public int FocusedRowHandle
         {
@@ -55,6 +62,68 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRow(int rowHandle)
         {
             return rowHandle >= 0 && rowHandle < _rows.Count ? _rows[rowHandle] : null;
+        }
+
+        /// <summary>The handle of a data-source row (while the filter runs, every row is shown).</summary>
+        public int GetRowHandle(int listSourceRow)
+        {
+            var handle = _shown.IndexOf(listSourceRow);
+            return handle < 0 ? GridControl.InvalidRowHandle : handle;
+        }
+
+        /// <summary>The next shown row's handle, or a negative handle after the last.</summary>
+        public int GetNextVisibleRow(int rowHandle)
+        {
+            return rowHandle + 1 < _rows.Count ? rowHandle + 1 : GridControl.InvalidRowHandle;
+        }
+
+        /// <summary>The handle of the row at the top of the grid's shown area.</summary>
+        public int TopRowIndex
+        {
+            get
+            {
+                var grid = Grid;
+                return grid == null || grid.Rows.Count == 0 ? 0 : Math.Max(grid.FirstDisplayedScrollingRowIndex, 0);
+            }
+        }
+
+        public int RowHeight
+        {
+            get { return Grid == null ? 22 : Grid.RowTemplate.Height; }
+        }
+
+        /// <summary>The handles of the selected rows, in order.</summary>
+        public int[] GetSelectedRows()
+        {
+            var grid = Grid;
+            if (grid == null) return FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : new int[0];
+            return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+        }
+
+        public void SelectAll()
+        {
+            if (Grid != null) Grid.SelectAll();
+        }
+
+        public void SelectRow(int rowHandle)
+        {
+            if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = true;
+        }
+
+        public void ClearSelection()
+        {
+            if (Grid != null) Grid.ClearSelection();
+        }
+
+        /// <summary>Shows that the view's rows are being loaded (the wait cursor over the grid).</summary>
+        public void ShowLoadingPanel()
+        {
+            if (Grid != null) Grid.UseWaitCursor = true;
+        }
+
+        public void HideLoadingPanel()
+        {
+            if (Grid != null) Grid.UseWaitCursor = false;
         }
 
         public object GetFocusedRow()
@@ -116,8 +185,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             var source = GridControl == null ? null : GridControl.DataSource;
-            _rows = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
+            _source = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
             _properties = source == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(source);
+            Filter();
             if (Columns.Count == 0 && _properties.Count > 0)
                 PopulateColumns();
             else
@@ -127,6 +197,40 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void LayoutChanged()
         {
             if (_lockLayout == 0) FillGrid();
+        }
+
+        /// <summary>Keeps the data-source rows that CustomRowFilter shows (all rows where it does not decide).</summary>
+        private void Filter()
+        {
+            var all = Enumerable.Range(0, _source.Count).ToList();
+            _shown = all;
+            _rows = _source;
+            if (CustomRowFilter == null) return;
+            var shown = new List<int>();
+            foreach (var index in all)
+            {
+                var args = new RowFilterEventArgs(index);
+                CustomRowFilter(this, args);
+                if (!args.Handled || args.Visible) shown.Add(index);
+            }
+            _shown = shown;
+            _rows = shown.Select(i => _source[i]).ToList();
+        }
+
+        /// <summary>The text a cell shows: its value in the column's format, then as CustomColumnDisplayText has it.</summary>
+        protected virtual string GetDisplayText(int rowHandle, GridColumn column, object value, string displayText)
+        {
+            if (CustomColumnDisplayText == null) return displayText;
+            var listRow = rowHandle >= 0 && rowHandle < _shown.Count ? _shown[rowHandle] : rowHandle;
+            var args = new CustomColumnDisplayTextEventArgs(rowHandle, listRow, column, value, displayText);
+            CustomColumnDisplayText(this, args);
+            return args.DisplayText;
+        }
+
+        /// <summary>The caption a column's header shows.</summary>
+        protected virtual string GetColumnCaption(GridColumn column)
+        {
+            return column.Caption;
         }
 
         /// <summary>The shown columns, left to right.</summary>
@@ -162,10 +266,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 for (int i = 0; i < columns.Count; i++)
                 {
-                    grid.Columns[i].HeaderText = columns[i].Caption;
+                    grid.Columns[i].HeaderText = GetColumnCaption(columns[i]);
                     grid.Columns[i].Width = columns[i].Width;
                 }
                 ApplyOptions(grid);
+                // The rows selected before stay selected where they are still shown.
+                var selected = new HashSet<object>(grid.SelectedRows.Cast<DataGridViewRow>()
+                    .Where(r => r.Index < _previousRows.Count).Select(r => _previousRows[r.Index]));
                 grid.Rows.Clear();
                 if (columns.Count > 0)
                 {
@@ -175,6 +282,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 var focused = grid.Rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Min(Math.Max(previous, 0), grid.Rows.Count - 1);
                 if (focused >= 0) grid.CurrentCell = grid.Rows[focused].Cells[0];
                 _focusedRowHandle = focused;
+                if (selected.Count > 0)
+                {
+                    grid.ClearSelection();
+                    for (int row = 0; row < _rows.Count; row++)
+                        if (selected.Contains(_rows[row])) grid.Rows[row].Selected = true;
+                }
+                _previousRows = _rows.Cast<object>().ToList();
             }
             finally
             {
@@ -199,7 +313,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var column = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (column == null) return;
             var value = e.Value;
-            e.Value = column.DisplayFormat.GetDisplayText(value);
+            e.Value = GetDisplayText(e.RowIndex, column, value, column.DisplayFormat.GetDisplayText(value));
             e.FormattingApplied = true;
             var appearance = new AppearanceObject();
             appearance.Assign(column.AppearanceCell);
@@ -214,6 +328,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (_filling || Grid == null) return;
             var cell = Grid.CurrentCell;
             SetFocusedRow(cell == null ? GridControl.InvalidRowHandle : cell.RowIndex);
+        }
+
+        internal override void OnSelectionChanged()
+        {
+            if (!_filling && SelectionChanged != null) SelectionChanged(this, new DevExpress.Data.SelectionChangedEventArgs());
         }
 
         private void SetFocusedRow(int rowHandle)
@@ -285,7 +404,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (IsNumber(value))
                         cell.SetCellValue(Convert.ToDouble(value));
                     else
-                        cell.SetCellValue(columns[i].DisplayFormat.GetDisplayText(value));
+                        cell.SetCellValue(GetDisplayText(row, columns[i], value, columns[i].DisplayFormat.GetDisplayText(value)));
                 }
             }
             using (var stream = new FileStream(filePath, FileMode.Create, FileAccess.Write))

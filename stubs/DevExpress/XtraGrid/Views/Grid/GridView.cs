@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: a column view drawn as a table, with its
-// view and selection options and the cell style and cell drawing events.
+// view and selection options, the cell style, cell drawing, cell click and header drawing events,
+// and what lies under a point.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -21,6 +23,45 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event RowCellClickEventHandler RowCellClick;
+        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
+
+        /// <summary>The rows' area, in the grid control's coordinates.</summary>
+        public Rectangle DataViewRect
+        {
+            get
+            {
+                var grid = Grid;
+                if (grid == null) return Rectangle.Empty;
+                var header = grid.ColumnHeadersVisible ? grid.ColumnHeadersHeight : 0;
+                return new Rectangle(0, header, grid.ClientSize.Width, Math.Max(grid.ClientSize.Height - header, 0));
+            }
+        }
+
+        /// <summary>The row and column under a point of the grid control.</summary>
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point)
+        {
+            var grid = Grid;
+            if (grid == null) return new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo(GridControl.InvalidRowHandle, null);
+            var hit = grid.HitTest(point.X, point.Y);
+            var column = hit.ColumnIndex >= 0 ? grid.Columns[hit.ColumnIndex].Tag as GridColumn : null;
+            return new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo(hit.Type == DataGridViewHitTestType.Cell ? hit.RowIndex : GridControl.InvalidRowHandle, column);
+        }
+
+        protected override string GetColumnCaption(GridColumn column)
+        {
+            if (CustomDrawColumnHeader == null) return column.Caption;
+            var args = new ColumnHeaderCustomDrawEventArgs(column, column.Caption);
+            CustomDrawColumnHeader(this, args);
+            return args.Info.Caption;
+        }
+
+        internal override void OnCellClick(int rowIndex, int columnIndex)
+        {
+            if (RowCellClick == null || rowIndex < 0 || columnIndex < 0) return;
+            var column = Grid.Columns[columnIndex].Tag as GridColumn;
+            if (column != null) RowCellClick(this, new RowCellClickEventArgs(rowIndex, column));
+        }
 
         internal override void ApplyOptions(DataGridView grid)
         {

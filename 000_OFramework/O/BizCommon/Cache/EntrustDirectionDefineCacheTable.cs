@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Linq;
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.Cache
+{
+    /// <summary>The cached order directions (委托方向), by direction (null where there is none).</summary>
+    public class EntrustDirectionDefineCacheTable : CacheTable<IEntrustDirectionDefineCache, IEntrustDirectionDefineCache>, IEntrustDirectionDefineCacheTable
+    {
+        public EntrustDirectionDefineCacheTable()
+            : base(o => (object)o.EntrustDirection, null)
+        {
+        }
+
+        public IEntrustDirectionDefineCache GetPK(int entrustDirection)
+        {
+            return Get(entrustDirection);
+        }
+    }
+}

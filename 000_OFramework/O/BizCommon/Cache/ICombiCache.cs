@@ -1,0 +1,9 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>An investment combination (投资组合) and its name.</summary>
+    public interface ICombiCache : ICachePersistent
+    {
+        int CombiId { get; }
+        string CombiName { get; }
+    }
+}

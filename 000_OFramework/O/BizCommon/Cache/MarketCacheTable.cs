@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Linq;
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.Cache
+{
+    /// <summary>The cached markets (交易市场), by market number (null where there is none).</summary>
+    public class MarketCacheTable : CacheTable<IMarketCache, IMarketCache>, IMarketCacheTable
+    {
+        public MarketCacheTable()
+            : base(o => (object)o.MarketNo, null)
+        {
+        }
+
+        public IMarketCache GetPK(int marketNo)
+        {
+            return Get(marketNo);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The looks of a 28-pixel-high flat button.</summary>
+    public enum EButtonTypeH28
+    {
+        A,
+        B,
+        C
+    }
+}

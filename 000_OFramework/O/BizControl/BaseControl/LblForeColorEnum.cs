@@ -1,0 +1,15 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The text colour of an OLabel.</summary>
+    public enum LblForeColorEnum
+    {
+        None,
+        颜色I,
+        Backcolor_AB554E,
+        IndexDeep_1,
+        USE_NORMAL_INFO,
+        完成,
+        重要提示文字,
+        错误
+    }
+}

@@ -1,0 +1,9 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The text colour of an OCheckBox.</summary>
+    public enum OCheckBoxColorStyle
+    {
+        None,
+        颜色I
+    }
+}

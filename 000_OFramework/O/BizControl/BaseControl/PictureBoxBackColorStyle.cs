@@ -1,0 +1,10 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The background of an OPictureBox.</summary>
+    public enum PictureBoxBackColorStyle
+    {
+        None,
+        PureColor,
+        Backcolor_FFDB7E
+    }
+}
