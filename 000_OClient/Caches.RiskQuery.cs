@@ -9,7 +9,7 @@ namespace O.Client
 {
     /// <summary>
     /// The caches the risk monitor (012) reads: asset units with the operator's data rights, data
-    /// dictionaries, futures contracts, and the derivatives and equity caches of the company's orders,
+    /// dictionaries, futures contracts, price steps, and the derivatives and equity caches of the company's orders,
     /// deals and holdings (each reloaded from the server by its RefreshFromServer).
     /// </summary>
     public static partial class Caches
@@ -46,6 +46,17 @@ namespace O.Client
                 ReportCode = r.Field<string>("report_code"),
                 FutureKindId = r.Field<int>("future_kind_id"),
                 Multiple = r.Field<double>("multiple"),
+            }).ToList();
+            cache.PriceInterval.Loader = () => CacheLoader.LoadTable("price_intervals").AsEnumerable().Select(r => (IPriceIntervalCache)new PriceIntervalCache
+            {
+                MarketNo = r.Field<int>("market_no"),
+                StockType = r.Field<int>("stock_type"),
+                CurrencyNo = r.Field<string>("currency_no"),
+                FutureKindId = r.Field<int>("future_kind_id"),
+                OptionType = r.Field<int>("option_type"),
+                PriceMin = r.Field<double>("price_min"),
+                PriceMax = r.Field<double>("price_max"),
+                PriceInterval = r.Field<double>("price_interval"),
             }).ToList();
 
             var der = new DerCache.ClientCacheReader();
@@ -87,7 +98,7 @@ namespace O.Client
                     AssetType = "",
                 }).ToList();
 
-            foreach (var table in new ICacheInfo[] { cache.Asset, cache.Dictionary, cache.Future, der.FutureEntrust, der.OptionEntrust, der.FutureRealdeal,
+            foreach (var table in new ICacheInfo[] { cache.Asset, cache.Dictionary, cache.Future, cache.PriceInterval, der.FutureEntrust, der.OptionEntrust, der.FutureRealdeal,
                 der.OptionRealdeal, der.FuturePosition, equity.SpotEntrust, equity.SpotRealdeal, equity.SpotPosition })
                 table.RefreshFromServer();
             GContext.Register<DerCache.IClientCacheReader>(der);

@@ -154,9 +154,13 @@ namespace O.Menu.Manage.RiskQuery
                         result.FundId, result.ReportCode, result.EntrustDirection, result.EntrustAmount, result.EntrustPrice, result.Result));
                 }
                 dataCount = results.Exists(p => p.ErrorNo == 0);
-                if (dataCount && _sendTrade != null)
+                if (dataCount)
                 {
-                    _sendTrade(this);
+                    RefreshEntrusts();
+                    if (_sendTrade != null)
+                    {
+                        _sendTrade(this);
+                    }
                 }
             }
             catch (Exception ex)
@@ -165,7 +169,10 @@ namespace O.Menu.Manage.RiskQuery
             }
         }
 
-        /// <summary>The holdings of a fund that can be force-cleared: futures first, then spot.</summary>
+        /// <summary>
+        /// The holdings of a fund that can be force-cleared (of a kind of security the force-clear
+        /// orders support, as the entrust list shows them): futures first, then spot.
+        /// </summary>
         private static List<IPositionModel> Holdings(int fundId)
         {
             var list = new List<IPositionModel>();
@@ -176,24 +183,29 @@ namespace O.Menu.Manage.RiskQuery
             foreach (var position in FuturePositions.FindAll(p => p.FundId == fundId && p.CurrentAmount > 0))
             {
                 var model = new FuturePositionModel(position);
-                if (model.StockInfo.IsNull()) continue;
+                if (!Supported(model)) continue;
                 model.SetValue();
                 list.Add(model);
             }
             foreach (var position in SpotPositions.FindAll(p => p.FundId == fundId && p.CurrentAmount > 0))
             {
                 var model = new SpotPositionModel(position);
-                if (model.StockInfo.IsNull()) continue;
+                if (!Supported(model)) continue;
                 model.SetValue();
                 list.Add(model);
             }
             return list;
         }
 
+        private static bool Supported(IPositionModel holding)
+        {
+            return !holding.StockInfo.IsNull() && ForceClearEntrustQueryPanel.supportStockType.Contains(holding.StockInfo.StockType);
+        }
+
         /// <summary>
         /// An order for each holding: proportion percent of what may be closed (down to whole lots
         /// where it is a part), in the holding's closing direction, at its price type's price.
-        /// Holdings with nothing to close or no price are left out.
+        /// Holdings with nothing to close or no price (no quote: logged) are left out.
         /// </summary>
         private static List<FutureSpotEntrust> GetForceClearEntrusts(IEnumerable<IPositionModel> holdings, double proportion)
         {
@@ -214,7 +226,16 @@ namespace O.Menu.Manage.RiskQuery
                 }
                 var priceType = holding.CacheType == CacheType.期货持仓 ? param.FutureForceClearPriceType : param.SpotForceClearPriceType;
                 var direction = service.GetSpotEntrustDirection(holding.ReportCode, holding.MarketNo, holding.PositionType);
-                var price = service.GetEntrustPrice(direction, priceType, holding.ReportCode, holding.MarketNo);
+                double price;
+                try
+                {
+                    price = service.GetEntrustPrice(direction, priceType, holding.ReportCode, holding.MarketNo);
+                }
+                catch (Exception ex)
+                {
+                    GContext.Get<ILogManager>().LogException("强平", "强平委托价格", ex);
+                    continue;
+                }
                 if (price <= 0)
                 {
                     continue;
@@ -240,6 +261,14 @@ namespace O.Menu.Manage.RiskQuery
                 });
             }
             return entrusts;
+        }
+
+        /// <summary>Reloads the order caches the force-clear orders went into, so the order lists show them as the server keeps them.</summary>
+        private static void RefreshEntrusts()
+        {
+            ((ICacheInfo)GContext.Get<O.BizCommon.DerCache.IClientCacheReader>().FutureEntrust).RefreshFromServer();
+            ((ICacheInfo)GContext.Get<O.BizCommon.DerCache.IClientCacheReader>().OptionEntrust).RefreshFromServer();
+            ((ICacheInfo)GContext.Get<O.BizCommon.EquityCache.IClientCacheReader>().SpotEntrust).RefreshFromServer();
         }
 
         /// <summary>Sends the orders by business: futures, options (stock types 60/61), NEEQ (market 10), spot.</summary>
@@ -319,19 +348,10 @@ namespace O.Menu.Manage.RiskQuery
             {
                 return;
             }
-            List<FutureSpotEntrust> entrusts;
-            try
-            {
-                entrusts = GetForceClearEntrusts(selected, proportion);
-            }
-            catch (Exception ex)
-            {
-                Exception(new OException(Properties.Resources.GetEntrustPriceFail, ex, true));
-                return;
-            }
+            var entrusts = GetForceClearEntrusts(selected, proportion);
             if (entrusts.Count == 0)
             {
-                OMsgBoxUtility.ShowTips(this.FindForm(), "选中的持仓没有可平的数量");
+                OMsgBoxUtility.ShowTips(this.FindForm(), "选中的持仓没有可平的数量或行情");
                 return;
             }
             using (var confirmForm = new ConfirmDialog<FutureSpotEntrust>(entrusts, string.Format("确定下达{0}条强平委托吗？", entrusts.Count)))
@@ -360,6 +380,7 @@ namespace O.Menu.Manage.RiskQuery
                 return;
             }
             var results = EntrustAll(entrusts);
+            RefreshEntrusts();
             this._asynManager.CallView(ShowForceClearResults, results);
         }
 

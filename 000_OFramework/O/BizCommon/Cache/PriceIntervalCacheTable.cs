@@ -5,7 +5,7 @@ using O.BizCommon.Cache;
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached price tiers of a market and kind of security.</summary>
-    public class PriceIntervalCacheTable : CacheTable<IPriceIntervalCache, IPriceIntervalCache>, IPriceIntervalCacheTable
+    public class PriceIntervalCacheTable : CacheTable<IPriceIntervalCache, PriceIntervalCache>, IPriceIntervalCacheTable
     {
         public PriceIntervalCacheTable()
             : base(o => (object)(o.MarketNo + "|" + o.StockType + "|" + o.CurrencyNo + "|" + o.FutureKindId + "|" + o.OptionType + "|" + o.PriceMin), null)

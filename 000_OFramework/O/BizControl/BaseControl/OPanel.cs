@@ -15,7 +15,20 @@ namespace O.BizControl.BaseControl
             set
             {
                 _backColorStyle = value;
-                if (value == PnlBackColorEnum.Toolbar) BackColor = Color.FromArgb(245, 246, 248);
+                switch (value)
+                {
+                    case PnlBackColorEnum.Toolbar:
+                    case PnlBackColorEnum.Panel背景I:
+                    case PnlBackColorEnum.Color3:
+                    case PnlBackColorEnum.UCBackColor:
+                    case PnlBackColorEnum.窗体背景:
+                    case PnlBackColorEnum.FUNC:
+                        BackColor = Color.FromArgb(245, 246, 248);
+                        break;
+                    case PnlBackColorEnum.Backcolor_FFDB7E:
+                        BackColor = Color.FromArgb(0xFF, 0xDB, 0x7E);
+                        break;
+                }
             }
         }
 

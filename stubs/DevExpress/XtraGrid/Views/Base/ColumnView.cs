@@ -186,7 +186,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var source = GridControl == null ? null : GridControl.DataSource;
             _source = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
-            _properties = source == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(source);
+            _properties = source == null ? PropertyDescriptorCollection.Empty : ItemProperties(source);
             Filter();
             if (Columns.Count == 0 && _properties.Count > 0)
                 PopulateColumns();
@@ -197,6 +197,16 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void LayoutChanged()
         {
             if (_lockLayout == 0) FillGrid();
+        }
+
+        /// <summary>
+        /// The properties of the data source's rows: those of its item type where it is a typed list
+        /// (so that a list of an interface shows the interface's properties for rows of any class).
+        /// </summary>
+        private static PropertyDescriptorCollection ItemProperties(object source)
+        {
+            var typed = source.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>));
+            return typed != null ? TypeDescriptor.GetProperties(typed.GetGenericArguments()[0]) : ListBindingHelper.GetListItemProperties(source);
         }
 
         /// <summary>Keeps the data-source rows that CustomRowFilter shows (all rows where it does not decide).</summary>
