@@ -9,7 +9,7 @@ namespace O.Client
 {
     /// <summary>
     /// The caches the risk monitor (012) reads: asset units with the operator's data rights, data
-    /// dictionaries, futures contracts, price steps, and the derivatives and equity caches of the company's orders,
+    /// dictionaries, futures contracts, price steps, spot businesses, and the derivatives and equity caches of the company's orders,
     /// deals and holdings (each reloaded from the server by its RefreshFromServer).
     /// </summary>
     public static partial class Caches
@@ -97,9 +97,26 @@ namespace O.Client
                     EnableAmount = r.Field<double>("current_amount"),
                     AssetType = "",
                 }).ToList();
+            equity.SpotInsBusiness.Loader = () => CacheLoader.LoadTable("spot_businesses").AsEnumerable().Select(r => (EquityCache.ISpotInsBusinessCache)new EquityCache.SpotInsBusinessCache
+            {
+                MarketNo = r.Field<int>("market_no"),
+                TradePlatform = r.Field<int>("trade_platform"),
+                StockType = r.Field<int>("stock_type"),
+                EntrustDirection = r.Field<int>("entrust_direction"),
+                SupportRedirect = r.Field<int>("support_cancel") == 1,
+            }).ToList();
+            equity.SpotCommBusiness.Loader = () => CacheLoader.LoadTable("spot_businesses").AsEnumerable().Select(r => (EquityCache.ISpotCommBusinessCache)new EquityCache.SpotCommBusinessCache
+            {
+                MarketNo = r.Field<int>("market_no"),
+                TradePlatform = r.Field<int>("trade_platform"),
+                StockType = r.Field<int>("stock_type"),
+                EntrustDirection = r.Field<int>("entrust_direction"),
+                PriceInterval = r.Field<double>("price_interval"),
+                SupportCancel = r.Field<int>("support_cancel") == 1,
+            }).ToList();
 
             foreach (var table in new ICacheInfo[] { cache.Asset, cache.Dictionary, cache.Future, cache.PriceInterval, der.FutureEntrust, der.OptionEntrust, der.FutureRealdeal,
-                der.OptionRealdeal, der.FuturePosition, equity.SpotEntrust, equity.SpotRealdeal, equity.SpotPosition })
+                der.OptionRealdeal, der.FuturePosition, equity.SpotEntrust, equity.SpotRealdeal, equity.SpotPosition, equity.SpotInsBusiness, equity.SpotCommBusiness })
                 table.RefreshFromServer();
             GContext.Register<DerCache.IClientCacheReader>(der);
             GContext.Register<EquityCache.IClientCacheReader>(equity);

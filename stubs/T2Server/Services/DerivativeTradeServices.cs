@@ -91,12 +91,12 @@ namespace T2Server.Services
 
         /// <summary>
         /// 期货交易_期货撤补委托: each listed futures order still open is cancelled and placed again, in a
-        /// new batch, at the row's price type, price and amount; its result row names the order it
-        /// replaced.
+        /// new batch, at the row's price type, price and amount (and direction, where the row gives
+        /// one); its result row names the order it replaced.
         /// </summary>
         private static IList<T2Row> FutureReentrust(T2Request request)
         {
-            var results = Reentrust(request, ClassFuture, (old, item) => item.GetInt("entrust_direction", old.Field<int>("entrust_direction")),
+            var results = Reentrust(request, ClassFuture, (old, item) => item.GetInt("entrust_direction") > 0 ? item.GetInt("entrust_direction") : old.Field<int>("entrust_direction"),
                 serialNo => new T2Row().With("entrust_serial_no", serialNo).With("risk_serial_no", 0));
             return new[] { Reply().With("jy_oexchangebiz_reentrust_return", results).With("jy_oexchangebiz_riskdetail", new List<T2Row>()) };
         }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A label with an optional border, BorderWidth pixels on each side.</summary>
+    /// <summary>A label with an optional border, BorderWidth pixels on each side; font tags in its text are not shown.</summary>
     public class OLabel : Label
     {
         private LblBorderColorEnum _borderColorStyle;
@@ -46,7 +46,17 @@ namespace O.BizControl.BaseControl
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            base.OnPaint(e);
+            if (Text.IndexOf("<font", System.StringComparison.OrdinalIgnoreCase) < 0)
+            {
+                base.OnPaint(e);
+            }
+            else
+            {
+                // Text marked up with <font color=...> tags is shown without them.
+                var plain = System.Text.RegularExpressions.Regex.Replace(Text, "<[^>]*>", "");
+                TextRenderer.DrawText(e.Graphics, plain, Font, ClientRectangle, Enabled || DisableColor.IsEmpty ? ForeColor : DisableColor,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            }
             if (_borderColorStyle == LblBorderColorEnum.None) return;
             using (var brush = new SolidBrush(Color.FromArgb(204, 204, 204)))
             {
