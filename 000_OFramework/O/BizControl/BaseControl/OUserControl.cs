@@ -1,12 +1,23 @@
-using System;
 using System.Threading;
 using System.Windows.Forms;
+using System;
+using System.Windows.Forms;
+using O.Common.GlobalContext;
+using O.Common.Thread;
 
 namespace O.BizControl.BaseControl
 {
     /// <summary>The base of the client's panels.</summary>
     public class OUserControl : UserControl
     {
+        /// <summary>The skin's background of a panel.</summary>
+        public enum UserctrlBackColorEnums
+        {
+            None,
+            磨砂玻璃窗口色
+        }
+
+        public UserctrlBackColorEnums BackColorStyle { get; set; }
         /// <summary>
         /// Runs a handler every interval milliseconds while the control is visible, until it is
         /// disposed: on the UI thread, or else on a pool thread (one run at a time), where the handler
@@ -33,6 +44,17 @@ namespace O.BizControl.BaseControl
             };
             Disposed += (s, e) => timer.Dispose();
             timer.Start();
+        }
+
+        /// <summary>Runs a recurring method now (the method itself where none is registered for it).</summary>
+        protected void RunHandlerNow(Action handler)
+        {
+            GContext.Get<IAutoRunHandlerService>().RunHandlerNow(handler);
+        }
+
+        protected void RemoveHandler(Action handler)
+        {
+            GContext.Get<IAutoRunHandlerService>().RemoveHandler(handler);
         }
     }
 }

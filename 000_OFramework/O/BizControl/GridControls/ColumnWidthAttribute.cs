@@ -11,12 +11,18 @@ namespace O.BizControl.GridControls
             Width = width;
         }
 
-        /// <summary>The width; the bounds (-1: none) and the fixed-width flag are not applied, the view sizes the column by Width.</summary>
-        public ColumnWidthAttribute(int width, int minWidth, int maxWidth, bool fixedWidth)
+        /// <summary>The width, with the least and most the user may drag it to (-1: no bound) and whether it may be dragged.</summary>
+        public ColumnWidthAttribute(int width, int minWidth, int maxWidth, bool resizable = true)
             : this(width)
         {
+            MinWidth = minWidth;
+            MaxWidth = maxWidth;
+            Resizable = resizable;
         }
 
         public int Width { get; private set; }
+        public int MinWidth { get; private set; }
+        public int MaxWidth { get; private set; }
+        public bool Resizable { get; private set; }
     }
 }

@@ -10,12 +10,20 @@ namespace O.BizControl.GridControls
     /// </summary>
     public class ImageCellCustomImageArgs : EventArgs
     {
-        public readonly int RowHandle = -1;
-        public readonly GridColumn Column;
+        public ImageCellCustomImageArgs(int rowHandle, GridColumn column, string displayText)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            DisplayText = displayText;
+        }
 
-        public OSkinManager.ImageSetEnum ImageEnum;
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
 
         public string DisplayText = string.Empty;
+        public OSkinManager.ImageSetEnum ImageEnum { get; set; }
+        /// <summary>Whether the cell shows its text where it has no image.</summary>
+        public bool ImageIsNullShowDisplay { get; set; }
 
         public ImageCellCustomImageArgs(int rowHandle, GridColumn column)
         {
