@@ -182,6 +182,21 @@ namespace O.Tests
             Assert.False(cancelled.Single().Success);
         }
 
+        [Fact]
+        public void AnOptionOrderIsPlacedAndCancelledThroughTheOptionServices()
+        {
+            var entrust = new FutureSpotEntrust { FundId = 3, AssetId = 31, CombiId = 311, MarketNo = 1, ReportCode = "10005001", EntrustDirection = 2, EntrustAmount = 3, EntrustPrice = 0.25 };
+            var placed = new ForceClearHoldingPresenter(new QueryPanel()).EntrustOption(new List<FutureSpotEntrust> { entrust }).Single();
+            Assert.Equal(0, placed.ErrorNo);
+            var table = GContext.Get<DerReader>().OptionEntrust;
+            table.RefreshFromServer();
+            var order = new OptionEntrustModel(table.GetPK(placed.EntrustSerialNo));
+            Assert.Equal(3, order.EntrustAmount);
+
+            var cancelled = new ForceClearEntrustPresenter(new QueryPanel()).CancelOrderOption(new List<OptionEntrustModel> { order });
+            Assert.True(cancelled.Single().Success);
+        }
+
         private static int PlaceFuture(int fundId, double amount)
         {
             var entrust = new FutureSpotEntrust { FundId = fundId, AssetId = fundId * 10 + 1, CombiId = fundId * 100 + 11, MarketNo = 7, ReportCode = "IF2512", EntrustDirection = 4, EntrustAmount = amount, EntrustPrice = 3960, InvestType = '1' };

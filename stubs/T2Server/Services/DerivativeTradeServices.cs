@@ -32,14 +32,17 @@ namespace T2Server.Services
         /// </summary>
         private static IList<T2Row> FutureEntrust(T2Request request)
         {
-            var details = Entrust(request, ClassFuture, "jy_oexchangebiz_futures_entrust", "_report_code", "_third_remark");
+            var details = Entrust(request, ClassFuture, "jy_oexchangebiz_futures_entrust", "_report_code", "_third_remark", false);
             return new[] { Reply().With("jy_oexchangebiz_entrustdetail", details).With("jy_oexchangebiz_riskdetail", new List<T2Row>()) };
         }
 
-        /// <summary>期权交易_股票期权拆单委托: as the futures orders, for the option orders of the list.</summary>
+        /// <summary>
+        /// 期权交易_股票期权拆单委托: as the futures orders, for the option orders of the list; a detail row's
+        /// external_ordid is the order's place in the list (from 1), which the client reads it as.
+        /// </summary>
         private static IList<T2Row> OptionEntrust(T2Request request)
         {
-            var details = Entrust(request, ClassOption, "jy_oexchangebiz_stockoption_entrust", "report_code", "third_remark");
+            var details = Entrust(request, ClassOption, "jy_oexchangebiz_stockoption_entrust", "report_code", "third_remark", true);
             return new[] { Reply().With("jy_oexchangebiz_entrustdetail", details).With("jy_oexchangebiz_riskdetail", new List<T2Row>()) };
         }
 
@@ -109,13 +112,15 @@ namespace T2Server.Services
             return new[] { Reply().With("jy_oexchangebiz_reentrust_return", results) };
         }
 
-        private static List<T2Row> Entrust(T2Request request, string businessClass, string listName, string codeField, string remarkField)
+        private static List<T2Row> Entrust(T2Request request, string businessClass, string listName, string codeField, string remarkField, bool numbered)
         {
             var entrusts = request.Table("entrusts");
             int batch = EquityStore.NextId(entrusts, "batch_serial_no");
             var details = new List<T2Row>();
+            int place = 0;
             foreach (var item in request.Row.GetRows(listName))
             {
+                place++;
                 var order = new T2Row()
                     .With("fund_id", item.GetInt("fund_id"))
                     .With("asset_id", item.GetInt("asset_id"))
@@ -134,7 +139,7 @@ namespace T2Server.Services
                 details.Add(new T2Row()
                     .With("batch_serial_no", batch)
                     .With("risk_serial_no", 0)
-                    .With("external_ordid", item.GetInt("external_ordid"))
+                    .With("external_ordid", numbered ? place : item.GetInt("external_ordid"))
                     .With("entrust_serial_no", entrust.Field<int>("entrust_serial_no"))
                     .With("risk_warning_flag", '0')
                     .With("entrust_amount", entrust.Field<double>("entrust_amount"))
