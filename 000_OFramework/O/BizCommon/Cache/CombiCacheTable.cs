@@ -1,7 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached investment combinations (投资组合), by combination id (null where there is none).</summary>

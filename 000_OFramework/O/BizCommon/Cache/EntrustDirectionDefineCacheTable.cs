@@ -1,7 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached order directions (委托方向), by direction (null where there is none).</summary>

@@ -1,7 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached futures arbitrage codes, by market and code (null where there is none).</summary>

@@ -1,7 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached futures contracts, by market and code.</summary>

@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached investment combinations (投资组合), by combination id; the grids name it to show names for ids.</summary>

@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached order directions (委托方向), by direction; the grids name it to show names for ids.</summary>

@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached markets (交易市场), by market number; the grids name it to show names for ids.</summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using O.BizCommon.Cache;
 
 namespace O.BizCommon.Cache
 {

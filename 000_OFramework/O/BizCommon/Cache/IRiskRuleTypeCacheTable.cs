@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached risk rule types (风控规则类别), by rule type; the grids name it to show names for ids.</summary>

@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached stockholder accounts.</summary>

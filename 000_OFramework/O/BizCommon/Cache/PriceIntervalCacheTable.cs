@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
-using O.BizCommon.Cache;
 
 namespace O.BizCommon.Cache
 {

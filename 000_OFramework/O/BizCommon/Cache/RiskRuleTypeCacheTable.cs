@@ -1,7 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.Cache
 {
     /// <summary>The cached risk rule types (风控规则类别), by rule type (null where there is none).</summary>

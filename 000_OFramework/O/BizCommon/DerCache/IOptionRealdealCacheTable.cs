@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.DerCache
