@@ -38,6 +38,7 @@ namespace O.Common.Public { }
 namespace O.Common.Public.DataCache { }
 namespace O.Common.Skin { }
 namespace O.Common.Thread { }
+namespace O.Menu.Manage.RiskQuery { }
 namespace O.Menu.Manage.RiskQuery.Properties { }
 namespace btFy13pd5uf4WC4h18 { }
 namespace cJxwT5Abi5ieaPFhYb { }
