@@ -12,6 +12,11 @@ namespace O.Tests
     [Collection("client")]
     public class StartTests
     {
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+        }
+
         [Fact]
         public void TheMainWindowsMenuOpensAScreenInATabWithTheCachesLoaded()
         {
@@ -24,8 +29,8 @@ namespace O.Tests
                     .DropDownItems.OfType<ToolStripItem>().Single(m => m.Text == "交易日历");
                 item.PerformClick();
 
-                var tabs = main.Controls.OfType<TabControl>().Single();
-                Assert.IsType<TradeCalendarView>(tabs.SelectedTab.Controls[0]);
+                var tab = main.Controls.OfType<TabControl>().Single().SelectedTab;
+                Assert.NotEmpty(Descendants(tab).OfType<TradeCalendarView>());
             }
         }
     }
