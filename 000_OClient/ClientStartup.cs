@@ -37,6 +37,7 @@ namespace O.Client
             GContext.Register<IAppPath>(new AppPath(workingPath));
             GContext.Register<ILogManager>(new LogManager(workingPath));
             GContext.Register<IThreadManager>(new ThreadManager());
+            GContext.Register<IFrameUtility>(new FrameUtility());
             Connect(session.ServerAddress);
             GContext.Register(new LSControllerOP());
             GContext.Register(new LSControllerDE());

@@ -4,6 +4,8 @@ namespace O.BizControl.BaseControl
     public enum OBorderColorStyle
     {
         None,
-        Line
+        Line,
+        /// <summary>A light line.</summary>
+        Light
     }
 }

@@ -27,7 +27,7 @@ namespace O.BizControl.BaseControl
             set
             {
                 _buttonStyleEx = value;
-                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary;
+                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary || value == FlatButtonStyleEx.Blue;
                 BackColor = filled ? Color.FromArgb(38, 120, 221) : Color.White;
                 ForeColor = filled ? Color.White : Color.FromArgb(51, 51, 51);
                 FlatAppearance.BorderColor = filled ? Color.FromArgb(38, 120, 221) : Color.FromArgb(204, 204, 204);

@@ -25,6 +25,7 @@ namespace O.BizControl.BaseControl
         private void ApplyColor()
         {
             if (_useBorderColorStyle && _separateLine3 == OBorderColorStyle.Line) BackColor = Color.FromArgb(221, 221, 221);
+            if (_useBorderColorStyle && _separateLine3 == OBorderColorStyle.Light) BackColor = Color.FromArgb(235, 235, 235);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Drawing;
 using DevExpress.XtraGrid;
 
 namespace O.BizControl.GridControls
@@ -7,5 +8,8 @@ namespace O.BizControl.GridControls
     {
         /// <summary>Whether rows can be selected by dragging over them.</summary>
         public bool DragSelectEnabled { get; set; }
+
+        /// <summary>The colour of a line along the grid's bottom edge; Transparent (the only one set in the tree) for none.</summary>
+        public Color BottomLineColor { get; set; }
     }
 }

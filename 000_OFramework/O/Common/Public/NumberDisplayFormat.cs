@@ -4,6 +4,8 @@ namespace O.Common.Public
     public enum NumberDisplayFormat
     {
         /// <summary>An amount in units of ten thousand yuan, two places.</summary>
-        Yuan_w2
+        Yuan_w2,
+        /// <summary>A plain number.</summary>
+        Number
     }
 }

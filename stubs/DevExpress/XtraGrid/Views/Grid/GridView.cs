@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: a column view drawn as a table, with its
-// view and selection options and the cell style and cell drawing events.
+// view and selection options, the cell style and cell drawing events, and print preview.
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -21,6 +21,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
+
+        /// <summary>Previews the rows as a table: the visible columns' captions, then one line a row.</summary>
+        public void ShowPrintPreview()
+        {
+            new DevExpress.XtraPrinting.ComponentPrinter(new GridViewPrintable(this)).ShowPreview(null);
+        }
 
         internal override void ApplyOptions(DataGridView grid)
         {
