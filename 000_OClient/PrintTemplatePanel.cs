@@ -31,6 +31,7 @@ namespace O.Client
 
         public PrintTemplatePanel()
         {
+            Size = new Size(744, 390);
             var templateLabel = new Label { Text = "模板文件:", Location = new Point(12, 15), Size = new Size(70, 20) };
             _templates = new TextBox
             {

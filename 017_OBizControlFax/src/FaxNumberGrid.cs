@@ -1,19 +1,15 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace O.BizControl.Fax
 {
     /// <summary>
     /// An editable list of fax numbers: a row is typed into the last (new) row, a selected row is
-    /// removed with Delete. Numbers gives the rows that have a number, as copies.
+    /// removed with Delete. Numbers gives the rows that have a number.
     /// </summary>
     internal class FaxNumberGrid : DataGridView
     {
-        private readonly BindingList<FaxNumber> _rows = new BindingList<FaxNumber>();
-
         public FaxNumberGrid()
         {
             AllowUserToAddRows = true;
@@ -21,20 +17,27 @@ namespace O.BizControl.Fax
             RowHeadersWidth = 24;
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             BackgroundColor = Color.White;
-            DataSource = _rows;
+            Columns.Add("Name", "接收方");
+            Columns.Add("Number", "传真号码");
         }
 
         public List<FaxNumber> Numbers
         {
             get
             {
-                return _rows.Where(r => r != null && !string.IsNullOrWhiteSpace(r.Number))
-                    .Select(r => new FaxNumber { Name = (r.Name ?? "").Trim(), Number = r.Number.Trim() }).ToList();
+                var numbers = new List<FaxNumber>();
+                foreach (DataGridViewRow row in Rows)
+                {
+                    if (row.IsNewRow) continue;
+                    var number = string.Format("{0}", row.Cells[1].Value).Trim();
+                    if (number.Length > 0) numbers.Add(new FaxNumber { Name = string.Format("{0}", row.Cells[0].Value).Trim(), Number = number });
+                }
+                return numbers;
             }
             set
             {
-                _rows.Clear();
-                foreach (var number in value) _rows.Add(new FaxNumber { Name = number.Name, Number = number.Number });
+                Rows.Clear();
+                foreach (var number in value) Rows.Add(number.Name, number.Number);
             }
         }
     }

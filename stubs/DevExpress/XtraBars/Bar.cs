@@ -83,6 +83,13 @@ namespace DevExpress.XtraBars
                 if (images != null && item.ImageIndex >= 0 && item.ImageIndex < images.Images.Count)
                     button.Image = images.Images[item.ImageIndex];
                 if (!item.Appearance.BackColor.IsEmpty) button.BackColor = item.Appearance.BackColor;
+                // Sized from the caption's measured width: Mono's own sizing leaves CJK captions short.
+                using (var bitmap = new Bitmap(1, 1))
+                using (var g = Graphics.FromImage(bitmap))
+                {
+                    button.AutoSize = false;
+                    button.Size = new Size((int)g.MeasureString(item.Caption ?? "", Strip.Font).Width + (button.Image != null ? 28 : 12), 22);
+                }
                 button.Click += (s, e) => link.Item.OnClick(link);
                 Strip.Items.Add(button);
             }

@@ -44,7 +44,7 @@ namespace DevExpress.XtraPrinting
             using (var bitmap = new Bitmap(1, 1))
             using (var g = Graphics.FromImage(bitmap))
             {
-                g.PageUnit = GraphicsUnit.Point;
+                g.PageUnit = GraphicsUnit.Pixel;
                 foreach (var paragraph in content.Paragraphs)
                 {
                     if (paragraph.PageBreakBefore && (page.Texts.Count > 0 || y > Margin))
@@ -60,13 +60,13 @@ namespace DevExpress.XtraPrinting
                         foreach (var piece in line)
                         {
                             ascent = Math.Max(ascent, Ascent(piece.Font));
-                            height = Math.Max(height, piece.Font.GetHeight(g));
+                            height = Math.Max(height, LineSpacing(piece.Font));
                             if (piece.Text.Trim().Length > 0) lineWidth = piece.X + piece.Width;
                         }
                         if (line.Count == 0)
                         {
                             ascent = Ascent(emptyFont);
-                            height = emptyFont.GetHeight(g);
+                            height = LineSpacing(emptyFont);
                         }
                         if (y + height > PageHeight - Margin && (page.Texts.Count > 0 || y > Margin))
                         {
@@ -110,7 +110,9 @@ namespace DevExpress.XtraPrinting
                         x = NextTab(paragraph, x);
                         continue;
                     }
-                    float w = g.MeasureString(token, run.Font, PointF.Empty, Format).Width;
+                    float w;
+                    using (var font = InPoints(run.Font))
+                        w = g.MeasureString(token, font, PointF.Empty, Format).Width;
                     bool blank = token.Trim().Length == 0;
                     if (x + w > width && line.Count > 0 && !blank)
                     {
@@ -152,6 +154,19 @@ namespace DevExpress.XtraPrinting
                     i += char.IsHighSurrogate(c) && i + 1 < text.Length ? 2 : 1;
                 yield return text.Substring(start, i - start);
             }
+        }
+
+        /// <summary>The font sized in pixels as many as its points, for drawing on a page in points.</summary>
+        internal static Font InPoints(Font font)
+        {
+            return new Font(font.FontFamily, font.SizeInPoints, font.Style, GraphicsUnit.Pixel);
+        }
+
+        /// <summary>The font's line spacing in points.</summary>
+        private static float LineSpacing(Font font)
+        {
+            var family = font.FontFamily;
+            return font.SizeInPoints * family.GetLineSpacing(font.Style) / family.GetEmHeight(font.Style);
         }
 
         /// <summary>The font's ascent in points.</summary>

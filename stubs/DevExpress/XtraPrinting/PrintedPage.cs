@@ -18,13 +18,19 @@ namespace DevExpress.XtraPrinting
         public float Height { get; private set; }
         public List<PrintedText> Texts { get; private set; }
 
-        /// <summary>Draws the text; the graphics' unit must be points.</summary>
-        public void Draw(Graphics g)
+        /// <summary>
+        /// Draws the text, scale device pixels a point. Positions and font sizes both go through
+        /// the scale transform (Mono does not scale text positions under GraphicsUnit.Point).
+        /// </summary>
+        public void Draw(Graphics g, float scale)
         {
+            g.PageUnit = GraphicsUnit.Pixel;
+            g.ScaleTransform(scale, scale);
             foreach (var text in Texts)
             {
+                using (var font = PageLayout.InPoints(text.Font))
                 using (var brush = new SolidBrush(text.Color.IsEmpty ? Color.Black : text.Color))
-                    g.DrawString(text.Text, text.Font, brush, text.X, text.Y, PageLayout.Format);
+                    g.DrawString(text.Text, font, brush, text.X, text.Y, PageLayout.Format);
             }
         }
 
@@ -36,9 +42,8 @@ namespace DevExpress.XtraPrinting
             using (var g = Graphics.FromImage(bitmap))
             {
                 g.Clear(Color.White);
-                g.PageUnit = GraphicsUnit.Point;
                 g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                Draw(g);
+                Draw(g, dpi / 72f);
             }
             return bitmap;
         }

@@ -98,8 +98,7 @@ namespace DevExpress.XtraPrinting.Preview
                     int next = 0;
                     document.PrintPage += (s, e) =>
                     {
-                        e.Graphics.PageUnit = GraphicsUnit.Point;
-                        PrintingSystem.Pages[next++].Draw(e.Graphics);
+                        PrintingSystem.Pages[next++].Draw(e.Graphics, e.Graphics.DpiX / 72f);
                         e.HasMorePages = next < PrintingSystem.Pages.Count;
                     };
                     if (dialog.ShowDialog(this) == DialogResult.OK) document.Print();

@@ -46,6 +46,17 @@ namespace DevExpress.XtraRichEdit.Internal
             });
         }
 
+        /// <summary>
+        /// The RTF with an empty paragraph before its first one: RichTextBox merges the first
+        /// paragraph of inserted RTF into the line it is put in, losing its alignment and font; the
+        /// empty one is merged instead (after a page break it goes with the break, see Paragraphs).
+        /// </summary>
+        public static string WithLeadingParagraph(string rtf)
+        {
+            var first = Regex.Match(rtf, @"\\pard(?![a-zA-Z])");
+            return first.Success ? rtf.Insert(first.Index, "\\pard\\par") : rtf;
+        }
+
         /// <summary>A bookmark name as written in RTF (\'hh bytes in the code page, \uN characters) as text.</summary>
         private static string DecodeName(string text, Encoding encoding)
         {
@@ -128,7 +139,8 @@ namespace DevExpress.XtraRichEdit.Internal
         }
 
         /// <summary>
-        /// The box's paragraphs ('\n' ends one, the page break ends one and breaks the page) with
+        /// The box's paragraphs ('\n' ends one, the page break ends one and breaks the page, a '\n'
+        /// right after it is part of the break) with
         /// their alignment and their runs of one font and colour.
         /// </summary>
         public static List<DevExpress.XtraPrinting.PrintParagraph> Paragraphs(RichTextBox box)
@@ -143,6 +155,8 @@ namespace DevExpress.XtraRichEdit.Internal
             bool atStart = true;
             for (int i = 0; i <= text.Length; i++)
             {
+                // A line break right after a page break goes with it.
+                if (i < text.Length && text[i] == '\n' && i > 0 && text[i - 1] == PageBreak) continue;
                 Font font = box.Font;
                 Color color = box.ForeColor;
                 if (i < text.Length)

@@ -72,7 +72,7 @@ namespace DevExpress.XtraRichEdit.API.Native
                 var content = Read(fileName, format, names);
                 _box.Select(start, 0);
                 if (format == DocumentFormat.Rtf)
-                    _box.SelectedRtf = content;
+                    _box.SelectedRtf = RtfMarkup.WithLeadingParagraph(content);
                 else
                     _box.SelectedText = content;
                 Moved(start, 0, _box.TextLength - before);
