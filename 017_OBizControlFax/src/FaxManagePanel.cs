@@ -16,6 +16,7 @@ namespace O.BizControl.Fax
 
         public FaxManagePanel()
         {
+            Size = new Size(640, 400);
             var docLabel = new Label { Text = "传真文档目录:", Location = new Point(16, 19), Size = new Size(96, 20) };
             _docPath = new TextBox { Name = "txtDocPath", Location = new Point(116, 16), Size = new Size(420, 21) };
             var browse = new OFlatButton { Name = "btnBrowse", Text = "浏览...", Location = new Point(544, 13), Size = new Size(78, 27) };
@@ -44,7 +45,6 @@ namespace O.BizControl.Fax
             Controls.Add(numbersLabel);
             Controls.Add(_grid);
             Controls.Add(save);
-            Size = new Size(640, 400);
             ShowConfig();
         }
 
