@@ -1,15 +1,16 @@
+using O.BizCommon.H5Service;
+using O.Common.LogicServiceOP;
+using O.Common.Thread;
 using System;
 using System.Collections.Specialized;
 using System.Globalization;
 using HSUCF.Core;
-using O.BizCommon.H5Service;
 using O.Common.GlobalContext;
 using O.Common.LogicService;
 using O.Common.LogicServiceDE;
 using O.Common.LogicServiceEQ;
 using O.Common.LogicServiceFIX;
 using O.Common.LogicServiceOP;
-using O.Common.Thread;
 
 namespace O.Client
 {

@@ -9,6 +9,8 @@ namespace O.BizControl.BaseControl
         Highlight,
         /// <summary>A dialog's confirming action (filled blue).</summary>
         Primary,
+        /// <summary>A confirming button (filled blue).</summary>
+        Blue,
         Confirm_2,
         Cancel_1,
         Cancel_4

@@ -4,20 +4,35 @@ using System;
 using System.Windows.Forms;
 using O.Common.GlobalContext;
 using O.Common.Thread;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
     /// <summary>The base of the client's panels.</summary>
     public class OUserControl : UserControl
     {
-        /// <summary>The skin's background of a panel.</summary>
+        /// <summary>The backgrounds a panel takes from the skin.</summary>
         public enum UserctrlBackColorEnums
         {
+            Default,
+            /// <summary>The light blue of management screens.</summary>
+            Lightbule,
             None,
             磨砂玻璃窗口色
-        }
+    }
 
-        public UserctrlBackColorEnums BackColorStyle { get; set; }
+        private UserctrlBackColorEnums _backColorStyle;
+
+        public UserctrlBackColorEnums BackColorStyle
+        {
+            get { return _backColorStyle; }
+            set
+            {
+                _backColorStyle = value;
+                if (value == UserctrlBackColorEnums.Lightbule) BackColor = Color.FromArgb(234, 242, 252);
+            }
+        }
         /// <summary>
         /// Runs a handler every interval milliseconds while the control is visible, until it is
         /// disposed: on the UI thread, or else on a pool thread (one run at a time), where the handler

@@ -1,14 +1,14 @@
 using DevExpress.XtraGrid;
-using System.Drawing;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using System.Drawing;
+using DevExpress.XtraGrid;
 
 namespace O.BizControl.GridControls
 {
     /// <summary>The client's grid control.</summary>
     public class OGridControl : GridControl
     {
-        private bool _dragSelectEnabled;
 
         /// <summary>Whether rows can be selected by dragging over them (several rows at once).</summary>
         public bool DragSelectEnabled
@@ -22,6 +22,10 @@ namespace O.BizControl.GridControls
             }
         }
 
+        /// <summary>The colour of a line along the grid's bottom edge; Transparent (the only one set in the tree) for none.</summary>
+        public Color BottomLineColor { get; set; }
+        private bool _dragSelectEnabled;
+
         /// <summary>The main view as the client's grid view.</summary>
         public OGridView OMainView
         {
@@ -32,6 +36,5 @@ namespace O.BizControl.GridControls
         public bool IsDrawHeaderLine { get; set; }
         public bool IsDrawBottomLine { get; set; }
         public Color HeaderLineColor { get; set; }
-        public Color BottomLineColor { get; set; }
     }
 }

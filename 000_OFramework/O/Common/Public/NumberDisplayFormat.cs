@@ -5,7 +5,9 @@ namespace O.Common.Public
     {
         /// <summary>An amount in units of ten thousand yuan, two places.</summary>
         Yuan_w2,
-        Standard, Integer, Price, Volume, Number, Double, Round, Custom, Normal, M2, CurrencyValue, TenThousand,
+        /// <summary>A plain number.</summary>
+        Number,
+        Standard, Integer, Price, Volume, Double, Round, Custom, Normal, M2, CurrencyValue, TenThousand,
         ThousandFormatDown, ThousandthPlaces,
         /// <summary>A time of day held as HHmmss.</summary>
         Time,

@@ -6,6 +6,11 @@ namespace O.Common.Public
     /// <summary>Turns numbers into the text the client shows.</summary>
     public static class NumberHelper
     {
+        /// <summary>The value written with the given composite format (e.g. "{0:N2}").</summary>
+        public static string DisplayFormat(decimal value, NumberDisplayFormat displayFormat, string format)
+        {
+            return string.Format(CultureInfo.CurrentCulture, format, value);
+        }
         /// <summary>The value in a .NET custom or standard number format, e.g. "#,##0.####".</summary>
         public static string DisplayFormat(this decimal value, string format)
         {

@@ -28,52 +28,8 @@ namespace O.Common.Skin
             黄, 蓝, 淡黄, 浅蓝, 浅绿
     }
 
-        /// <summary>The skin's images (the stand-in client draws none; the names only choose).</summary>
-        public enum ImageSetEnum
-        {
-            None, Separate, TIP___6, 可用, 停用, M中等, M删除小, M完成小圆, M普通,
-            /// <summary>An operator who is signed in.</summary>
-            Online,
-            /// <summary>An operator who is not signed in.</summary>
-            OffLine
-    }
-
-        public static class FontPools
-        {
-            public static readonly Font MicrosoftYaHei10 = new Font("微软雅黑", 10F, FontStyle.Regular, GraphicsUnit.Pixel);
-        }
-
-        public static class ImagePools
-        {
-            /// <summary>The small information sign: a blue circle with an "i".</summary>
-            public static Image 信息提示_小_信息
-            {
-                get
-                {
-                    var image = new Bitmap(16, 16);
-                    using (var g = Graphics.FromImage(image))
-                    using (var font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Pixel))
-                    {
-                        g.FillEllipse(Brushes.SteelBlue, 0, 0, 15, 15);
-                        g.DrawString("i", font, Brushes.White, 5, 1);
-                    }
-                    return image;
-                }
-            }
-        }
-
         public static class ColorAdapter
         {
-            public static Color 交易状态文字_完成 { get { return Color.FromArgb(0, 153, 0); } }
-            public static Color 交易状态文字_正在进行中 { get { return Color.FromArgb(38, 120, 221); } }
-            public static Color 交易状态文字_停用拒绝 { get { return Color.FromArgb(153, 153, 153); } }
-            public static Color 交易状态文字_失败禁止 { get { return Color.FromArgb(221, 51, 51); } }
-            public static Color 买入_涨_开仓 { get { return Color.FromArgb(221, 51, 51); } }
-            public static Color 卖出_跌_平仓 { get { return Color.FromArgb(0, 153, 0); } }
-            public static Color 字体_常规 { get { return Color.FromArgb(51, 51, 51); } }
-            public static Color 信息提示_完成_字体 { get { return Color.FromArgb(0, 153, 0); } }
-            public static Color 信息提示_错误_字体 { get { return Color.FromArgb(221, 51, 51); } }
-            public static Color 信息说明_标题_字体 { get { return Color.FromArgb(51, 51, 51); } }
 
             /// <summary>The colour of a colour set; Empty for none.</summary>
             public static Color GetColorByEnums(ColorSetEnum color)
@@ -99,6 +55,75 @@ namespace O.Common.Skin
                     default: return Color.Empty;
                 }
             }
+            public static Color 交易状态文字_完成 { get { return Color.FromArgb(0, 153, 0); } }
+            public static Color 交易状态文字_正在进行中 { get { return Color.FromArgb(38, 120, 221); } }
+            public static Color 交易状态文字_停用拒绝 { get { return Color.FromArgb(153, 153, 153); } }
+            public static Color 交易状态文字_失败禁止 { get { return Color.FromArgb(221, 51, 51); } }
+            public static Color 买入_涨_开仓 { get { return Color.FromArgb(221, 51, 51); } }
+            public static Color 卖出_跌_平仓 { get { return Color.FromArgb(0, 153, 0); } }
+            public static Color 字体_常规 { get { return Color.FromArgb(51, 51, 51); } }
+            public static Color 信息提示_完成_字体 { get { return Color.FromArgb(0, 153, 0); } }
+            public static Color 信息提示_错误_字体 { get { return Color.FromArgb(221, 51, 51); } }
+            public static Color 信息说明_标题_字体 { get { return Color.FromArgb(51, 51, 51); } }
+        }
+
+        /// <summary>The skin's toolbar images (16 x 16), drawn once.</summary>
+        public static class ImagePools
+        {
+            /// <summary>A fax machine: sends a document by fax.</summary>
+            public static readonly Image 传真 = DrawFax(false);
+
+            /// <summary>A fax machine with a cog: sets the fax numbers up.</summary>
+            public static readonly Image 传真设置 = DrawFax(true);
+
+            private static Image DrawFax(bool setting)
+            {
+                var image = new Bitmap(16, 16);
+                using (var g = Graphics.FromImage(image))
+                using (var pen = new Pen(Color.FromArgb(70, 70, 70)))
+                {
+                    g.FillRectangle(Brushes.White, 4, 1, 8, 6);
+                    g.DrawRectangle(pen, 4, 1, 8, 6);
+                    g.FillRectangle(new SolidBrush(Color.FromArgb(38, 120, 221)), 1, 7, 14, 7);
+                    g.DrawRectangle(pen, 1, 7, 14, 7);
+                    if (setting)
+                    {
+                        g.FillEllipse(Brushes.Orange, 8, 8, 7, 7);
+                        g.DrawEllipse(pen, 8, 8, 7, 7);
+                    }
+                }
+                return image;
+            }
+            /// <summary>The small information sign: a blue circle with an "i".</summary>
+            public static Image 信息提示_小_信息
+            {
+                get
+                {
+                    var image = new Bitmap(16, 16);
+                    using (var g = Graphics.FromImage(image))
+                    using (var font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Pixel))
+                    {
+                        g.FillEllipse(Brushes.SteelBlue, 0, 0, 15, 15);
+                        g.DrawString("i", font, Brushes.White, 5, 1);
+                    }
+                    return image;
+                }
+            }
+        }
+
+        /// <summary>The skin's images (the stand-in client draws none; the names only choose).</summary>
+        public enum ImageSetEnum
+        {
+            None, Separate, TIP___6, 可用, 停用, M中等, M删除小, M完成小圆, M普通,
+            /// <summary>An operator who is signed in.</summary>
+            Online,
+            /// <summary>An operator who is not signed in.</summary>
+            OffLine
+    }
+
+        public static class FontPools
+        {
+            public static readonly Font MicrosoftYaHei10 = new Font("微软雅黑", 10F, FontStyle.Regular, GraphicsUnit.Pixel);
         }
 
         public static class ImageAdapter
