@@ -12,7 +12,7 @@ using O.Common.LogicServiceFIX;
 namespace O.Client
 {
     /// <summary>
-    /// 006's caches: the reference tables (markets, counterparties, combinations, dictionaries,
+    /// 006's caches: the reference tables (markets, counterparties, combinations, order directions,
     /// inter-bank securities, ratings) and the inter-bank instructions, deals, holdings and swaps,
     /// each record's properties filled from the store table's columns of the same name in
     /// snake_case; RefreshFromServer loads a table again the same way.
@@ -31,21 +31,13 @@ namespace O.Client
         static partial void LoadBank(ClientCacheReader cache)
         {
             Keep(cache.Market, "markets");
-            Keep(cache.Asset, "assets");
+            // Asset units and data dictionaries are the start's shared tables (assets, dictionary_items),
+            // loaded with the risk monitor's (Caches.RiskQuery.cs).
             Keep(cache.Combi, "combis");
             Keep(cache.Operator, "operators", (r, o) => o.IsTrader = Lookup("operator_roles", "operator_no", r["operator_no"], "is_trader") == "1");
             Keep(cache.TradeRival, "trade_rivals", (r, o) => o.RivalId = o.TradeRivalNo);
             Keep(cache.TradeRivalLinkman, "trade_rival_linkmen");
-            Keep(cache.Dictionary, "dictionaries", (r, o) =>
-            {
-                o.DictionaryId = Int(r["dict_id"]);
-                o.SubDicKey = Str(r["sub_dic_key"]);
-            });
-            Keep(cache.EntrustDirectionDefine, "dictionaries", (r, o) =>
-            {
-                o.EntrustDirection = Int(r["sub_dic_key"]);
-                o.EntrustDirectionName = Str(r["sub_dic_name"]);
-            }, r => Int(r["dict_id"]) == 610403);
+            Keep(cache.EntrustDirectionDefine, "entrust_directions");
             cache.Stock.Add(Rows<StockCache>("bank_securities", null, null));
             Keep(cache.StockQuery, "bank_securities");
             Keep(cache.BondQuery, "bonds", (r, o) =>
@@ -93,13 +85,13 @@ namespace O.Client
             Keep(cache.BankAsset, "bank_asset_cash");
             Keep(cache.BankOutInsAvail, "bank_asset_cash");
             Keep(cache.BankTradeAvail, "bank_asset_cash");
-            cache.BankOutInsSellEnable.Source = () => Sellable(cache).Select(h => new BankOutInsSellEnableCache
+            cache.BankOutInsSellEnable.Loader = () => Sellable(cache).Select(h => new BankOutInsSellEnableCache
             {
                 CombiId = h.CombiId, MarketNo = h.MarketNo, ReportCode = h.ReportCode,
                 T0StockEnableAmount = h.EnableAmount / 100, T1StockEnableAmount = h.EnableAmount / 100
             });
             cache.BankOutInsSellEnable.RefreshFromServer();
-            cache.BankTradeSellEnable.Source = () => Sellable(cache).Select(h => new BankTradeSellEnableCache
+            cache.BankTradeSellEnable.Loader = () => Sellable(cache).Select(h => new BankTradeSellEnableCache
             {
                 CombiId = h.CombiId, MarketNo = h.MarketNo, ReportCode = h.ReportCode, InvestType = '1',
                 T0StockEnableAmount = h.EnableAmount / 100, T1StockEnableAmount = h.EnableAmount / 100
@@ -192,7 +184,7 @@ namespace O.Client
             where TI : class, ICachePersistent
             where TC : CacheRecord, TI, new()
         {
-            table.Source = () => Rows(name, extra, which);
+            table.Loader = () => Rows(name, extra, which);
             table.RefreshFromServer();
         }
 

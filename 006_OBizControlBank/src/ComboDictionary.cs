@@ -17,7 +17,7 @@ namespace O.BizControl.Bank
 
         public ComboDictionary()
         {
-            KeyName = "SubDicKey";
+            KeyName = "SubNo";
             VisibleColumnNames = "SubDicName";
         }
 
@@ -30,7 +30,7 @@ namespace O.BizControl.Bank
             set
             {
                 _visibleKeyName = value ?? "";
-                VisibleColumnNames = _visibleKeyName.Length > 0 ? "SubDicKey,SubDicName" : "SubDicName";
+                VisibleColumnNames = _visibleKeyName.Length > 0 ? "SubNo,SubDicName" : "SubDicName";
             }
         }
 
@@ -38,7 +38,7 @@ namespace O.BizControl.Bank
         public void RefreshData()
         {
             DataSource = GContext.Get<IClientCacheReader>().Dictionary.GetAll()
-                .Where(d => d.DictionaryId == (int)DictionaryNo).ToList();
+                .Where(d => d.DictionaryNo == (int)DictionaryNo).ToList();
         }
 
         protected override void OnHandleCreated(System.EventArgs e)

@@ -1,52 +1,75 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using O.Common.Public;
 
 namespace O.BizCommon.Cache
 {
     /// <summary>
-    /// A cache table: its records (TI as read, TC as loaded and inserted) by their key, loaded from
-    /// the server through Source. A lookup that finds nothing answers an empty record (IsNull).
+    /// A cache table of rows of TItem (held as TRow where the client writes them), keyed by a key
+    /// the table makes from a row. Loader reads the rows from the server (none: the table keeps what
+    /// it holds); a key that finds nothing answers the table's empty record (or null where it has
+    /// none). Readers hear of loads and writes through DataChanged, and through Changed with the
+    /// row written.
     /// </summary>
-    public class CacheTable<TI, TC> : ICacheReader<TI>, ICache<TC>, ICacheInfo, IReaderCacheInfo
-        where TI : class, ICachePersistent
-        where TC : CacheRecord, TI, new()
+    public class CacheTable<TItem, TRow> : ICacheReader<TItem>, ICacheInfo, ICache<TRow>, IReaderCacheInfo
+        where TItem : class, ICachePersistent
+        where TRow : class, TItem
     {
+        private readonly Func<TItem, object> _key;
+        private readonly Func<TItem> _empty;
         private readonly object _lock = new object();
-        private readonly Func<TI, string> _keyOf;
-        private List<TI> _rows = new List<TI>();
-        private Dictionary<string, TI> _byKey = new Dictionary<string, TI>();
+        private List<TItem> _rows = new List<TItem>();
+        private Dictionary<object, TItem> _byKey = new Dictionary<object, TItem>();
 
-        /// <param name="keyOf">The parts of a record's key, in the order GetPK takes them.</param>
-        public CacheTable(Func<TI, object[]> keyOf)
+        public CacheTable(Func<TItem, object> key, Func<TItem> empty)
         {
-            _keyOf = r => Key(keyOf(r));
+            _key = key;
+            _empty = empty;
         }
 
-        /// <summary>Where RefreshFromServer loads the records from.</summary>
-        public Func<IEnumerable<TC>> Source { get; set; }
+        /// <summary>
+        /// A table keyed by the parts of a row's key, in the order GetByKey takes them, whose empty
+        /// record is a TRow (a CacheRecord) marked null.
+        /// </summary>
+        public CacheTable(Func<TItem, object[]> keyParts)
+            : this(r => Key(keyParts(r)), EmptyRecord)
+        {
+        }
+
+        /// <summary>Reads the table's rows from the server.</summary>
+        public Func<IEnumerable<TItem>> Loader { get; set; }
 
         public CacheInitStatus Status { get; private set; }
 
-        public event CacheChangeHandler<TI> Changed;
+        public event EventHandler DataChanged;
 
-        /// <summary>Replaces the records.</summary>
-        public void Load(IEnumerable<TC> rows)
+        public event CacheChangeHandler<TItem> Changed;
+
+        /// <summary>Replaces the rows.</summary>
+        public void Load(IEnumerable<TItem> rows)
         {
+            var list = rows.ToList();
+            var byKey = new Dictionary<object, TItem>();
+            foreach (var row in list) byKey[_key(row)] = row;
             lock (_lock)
             {
-                _rows = rows.Cast<TI>().ToList();
-                _byKey = new Dictionary<string, TI>();
-                foreach (var row in _rows) _byKey[_keyOf(row)] = row;
+                _rows = list;
+                _byKey = byKey;
                 Status = CacheInitStatus.Initialized;
             }
-            OnChanged(null, CacheOperateType.Reload);
+            OnDataChanged(null, CacheOperateType.Reload);
         }
 
         public void RefreshFromServer()
         {
-            if (Source != null) Load(Source());
+            if (Loader != null) Load(Loader());
+        }
+
+        public void RefreshFromServerAll()
+        {
+            RefreshFromServer();
         }
 
         /// <summary>The tables are loaded at sign-in before any screen opens, so there is nothing to wait for.</summary>
@@ -54,28 +77,29 @@ namespace O.BizCommon.Cache
         {
         }
 
-        public List<TI> GetAll()
+        public List<TItem> GetAll()
         {
             lock (_lock) return _rows.ToList();
         }
 
-        public TI Find(Predicate<TI> match)
-        {
-            lock (_lock) return _rows.Find(match);
-        }
-
-        public List<TI> FindAll(Predicate<TI> match)
+        public List<TItem> FindAll(Predicate<TItem> match)
         {
             lock (_lock) return _rows.FindAll(match);
         }
 
-        public void Insert(TC item, bool notify, bool replace = false)
+        public TItem Find(Predicate<TItem> match)
         {
-            var key = _keyOf(item);
+            lock (_lock) return _rows.Find(match);
+        }
+
+        /// <summary>Adds a row; replace: a row with the same key gives way (in its place); notify: readers hear of it.</summary>
+        public void Insert(TRow item, bool notify, bool replace = false)
+        {
+            var key = _key(item);
             CacheOperateType operation;
             lock (_lock)
             {
-                TI old;
+                TItem old;
                 if (_byKey.TryGetValue(key, out old))
                 {
                     if (!replace) return;
@@ -89,31 +113,66 @@ namespace O.BizCommon.Cache
                 }
                 _byKey[key] = item;
             }
-            if (notify) OnChanged(item, operation);
+            if (notify) OnDataChanged(item, operation);
         }
 
-        /// <summary>The record with this key, or an empty record.</summary>
-        protected TI GetByKey(params object[] key)
+        /// <summary>The row of a key, or the empty record.</summary>
+        protected TItem Get(object key)
         {
-            TI row;
+            TItem row;
             lock (_lock)
             {
-                if (_byKey.TryGetValue(Key(key), out row)) return row;
+                if (_byKey.TryGetValue(key, out row)) return row;
             }
-            var empty = new TC();
-            empty.MarkNull();
-            return empty;
+            return _empty == null ? null : _empty();
         }
 
-        private void OnChanged(TI item, CacheOperateType operation)
+        /// <summary>The row whose key has these parts (a table made with the parts' constructor), or the empty record.</summary>
+        protected TItem GetByKey(params object[] parts)
         {
+            return Get(Key(parts));
+        }
+
+        /// <summary>The rows of the keys that have one.</summary>
+        protected List<TItem> GetMany(IEnumerable<object> keys)
+        {
+            lock (_lock)
+            {
+                var found = new List<TItem>();
+                foreach (var key in keys)
+                {
+                    TItem row;
+                    if (_byKey.TryGetValue(key, out row)) found.Add(row);
+                }
+                return found;
+            }
+        }
+
+        protected void OnDataChanged()
+        {
+            OnDataChanged(null, CacheOperateType.Reload);
+        }
+
+        private void OnDataChanged(TItem item, CacheOperateType operation)
+        {
+            var handler = DataChanged;
+            if (handler != null) handler(this, EventArgs.Empty);
             var changed = Changed;
             if (changed != null) changed(item, operation);
         }
 
-        private static string Key(object[] parts)
+        /// <summary>A key made of parts: their invariant texts joined with '|'.</summary>
+        protected static object Key(params object[] parts)
         {
-            return string.Join("|", parts.Select(p => Convert.ToString(p, System.Globalization.CultureInfo.InvariantCulture)));
+            return string.Join("|", parts.Select(p => Convert.ToString(p, CultureInfo.InvariantCulture)));
+        }
+
+        private static TItem EmptyRecord()
+        {
+            var empty = (TItem)Activator.CreateInstance(typeof(TRow));
+            var record = empty as CacheRecord;
+            if (record != null) record.MarkNull();
+            return empty;
         }
     }
 }

@@ -13,20 +13,26 @@ namespace O.BizCommon.Cache
             Fund = new FundCacheTable();
             Stock = new StockCacheTable();
             Asset = new AssetCacheTable();
-            Combi = new CombiCacheTable();
-            Operator = new OperatorCacheTable();
+            Dictionary = new DictionaryCacheTable();
+            PriceInterval = new PriceIntervalCacheTable();
+            OptionProperty = new OptionPropertyCacheTable();
+            Stockholder = new StockholderCacheTable();
+            Future = new FutureCacheTable();
+            FutureArbiCode = new FutureArbiCodeCacheTable();
+            RiskRuleType = new RiskRuleTypeCacheTable();
             Market = new MarketCacheTable();
+            Combi = new CombiCacheTable();
+            EntrustDirectionDefine = new EntrustDirectionDefineCacheTable();
+            Operator = new OperatorCacheTable();
             TradeRival = new TradeRivalCacheTable();
             TradeRivalLinkman = new TradeRivalLinkmanCacheTable();
             BondQuery = new BondQueryCacheTable();
             StockQuery = new StockQueryCacheTable();
-            EntrustDirectionDefine = new EntrustDirectionDefineCacheTable();
             Organization = new OrganizationCacheTable();
             OrganAppraiseInner = new OrganAppraiseInnerCacheTable();
             OrganAppraiseOut = new OrganAppraiseOutCacheTable();
             BondAppraiseInner = new BondAppraiseInnerCacheTable();
             BondAppraiseOut = new BondAppraiseOutCacheTable();
-            Dictionary = new DictionaryCacheTable();
             StockIssueInfo = new StockIssueInfoCacheTable();
             BankIns = new BankInsCacheTable();
             BankInsStock = new BankInsStockCacheTable();
@@ -53,20 +59,26 @@ namespace O.BizCommon.Cache
         public FundCacheTable Fund { get; private set; }
         public StockCacheTable Stock { get; private set; }
         public AssetCacheTable Asset { get; private set; }
-        public CombiCacheTable Combi { get; private set; }
-        public OperatorCacheTable Operator { get; private set; }
+        public DictionaryCacheTable Dictionary { get; private set; }
+        public PriceIntervalCacheTable PriceInterval { get; private set; }
+        public OptionPropertyCacheTable OptionProperty { get; private set; }
+        public StockholderCacheTable Stockholder { get; private set; }
+        public FutureCacheTable Future { get; private set; }
+        public FutureArbiCodeCacheTable FutureArbiCode { get; private set; }
+        public RiskRuleTypeCacheTable RiskRuleType { get; private set; }
         public MarketCacheTable Market { get; private set; }
+        public CombiCacheTable Combi { get; private set; }
+        public EntrustDirectionDefineCacheTable EntrustDirectionDefine { get; private set; }
+        public OperatorCacheTable Operator { get; private set; }
         public TradeRivalCacheTable TradeRival { get; private set; }
         public TradeRivalLinkmanCacheTable TradeRivalLinkman { get; private set; }
         public BondQueryCacheTable BondQuery { get; private set; }
         public StockQueryCacheTable StockQuery { get; private set; }
-        public EntrustDirectionDefineCacheTable EntrustDirectionDefine { get; private set; }
         public OrganizationCacheTable Organization { get; private set; }
         public OrganAppraiseInnerCacheTable OrganAppraiseInner { get; private set; }
         public OrganAppraiseOutCacheTable OrganAppraiseOut { get; private set; }
         public BondAppraiseInnerCacheTable BondAppraiseInner { get; private set; }
         public BondAppraiseOutCacheTable BondAppraiseOut { get; private set; }
-        public DictionaryCacheTable Dictionary { get; private set; }
         public StockIssueInfoCacheTable StockIssueInfo { get; private set; }
         public BankInsCacheTable BankIns { get; private set; }
         public BankInsStockCacheTable BankInsStock { get; private set; }
@@ -99,14 +111,49 @@ namespace O.BizCommon.Cache
             get { return Stock; }
         }
 
-        IPledgedBondTradeCacheTable IClientCacheReader.PledgedBondTrade
-        {
-            get { return PledgedBondTrade; }
-        }
-
         IAssetCacheTable IClientCacheReader.Asset
         {
             get { return Asset; }
+        }
+
+        IDictionaryCacheTable IClientCacheReader.Dictionary
+        {
+            get { return Dictionary; }
+        }
+
+        IPriceIntervalCacheTable IClientCacheReader.PriceInterval
+        {
+            get { return PriceInterval; }
+        }
+
+        IOptionPropertyCacheTable IClientCacheReader.OptionProperty
+        {
+            get { return OptionProperty; }
+        }
+
+        IStockholderCacheTable IClientCacheReader.Stockholder
+        {
+            get { return Stockholder; }
+        }
+
+        IFutureCacheTable IClientCacheReader.Future
+        {
+            get { return Future; }
+        }
+
+        IFutureArbiCodeCacheTable IClientCacheReader.FutureArbiCode
+        {
+            get { return FutureArbiCode; }
+        }
+
+        IRiskRuleTypeCacheTable IClientCacheReader.RiskRuleType
+        {
+            get { return RiskRuleType; }
+        }
+
+        IMarketCacheTable IClientCacheReader.Market
+        {
+            get { return Market; }
         }
 
         ICombiCacheTable IClientCacheReader.Combi
@@ -114,9 +161,19 @@ namespace O.BizCommon.Cache
             get { return Combi; }
         }
 
+        IEntrustDirectionDefineCacheTable IClientCacheReader.EntrustDirectionDefine
+        {
+            get { return EntrustDirectionDefine; }
+        }
+
         IOperatorCacheTable IClientCacheReader.Operator
         {
             get { return Operator; }
+        }
+
+        IPledgedBondTradeCacheTable IClientCacheReader.PledgedBondTrade
+        {
+            get { return PledgedBondTrade; }
         }
     }
 }

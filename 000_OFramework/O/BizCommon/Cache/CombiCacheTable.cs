@@ -1,6 +1,6 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached records of: a combination (组合), by CombiId.</summary>
+    /// <summary>The cached investment combinations (投资组合), by combination id (an empty record, IsNull, where there is none).</summary>
     public class CombiCacheTable : CacheTable<ICombiCache, CombiCache>, ICombiCacheTable
     {
         public CombiCacheTable()
@@ -8,7 +8,6 @@ namespace O.BizCommon.Cache
         {
         }
 
-        /// <summary>The record, or an empty one (IsNull).</summary>
         public ICombiCache GetPK(int combiId)
         {
             return GetByKey(combiId);

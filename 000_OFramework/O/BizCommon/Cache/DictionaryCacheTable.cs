@@ -1,23 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached records of: a dictionary entry (数据字典), by DictionaryId, SubDicKey.</summary>
-    public class DictionaryCacheTable : CacheTable<IDictionaryCache, DictionaryCache>
+    /// <summary>The cached dictionary items, by dictionary number and code.</summary>
+    public class DictionaryCacheTable : CacheTable<IDictionaryCache, DictionaryCache>, IDictionaryCacheTable
     {
         public DictionaryCacheTable()
-            : base(r => new object[] { r.DictionaryId, r.SubDicKey })
+            : base(o => (object)(o.DictionaryNo + "|" + o.SubNo), () => new DictionaryCache { SubNo = "", SubDicName = "" })
         {
         }
 
-        /// <summary>The record, or an empty one (IsNull).</summary>
-        public IDictionaryCache GetPK(int dictionaryId, string subDicKey)
+        public IDictionaryCache GetPK(int dictionaryNo, string subNo)
         {
-            return GetByKey(dictionaryId, subDicKey);
+            return Get(dictionaryNo + "|" + subNo);
         }
 
-        /// <summary>The same lookup; every table is loaded at sign-in, so queryServer asks nothing more.</summary>
-        public IDictionaryCache GetPK(int dictionaryId, string subDicKey, bool queryServer)
+        public IDictionaryCache GetPK(int dictionaryNo, string subNo, bool queryServer)
         {
-            return GetByKey(dictionaryId, subDicKey);
+            return Get(dictionaryNo + "|" + subNo);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -24,6 +25,11 @@ namespace O.BizCommon.Cache
         public IFundCache GetPK(int fundId, bool queryServer)
         {
             return GetPK(fundId);
+        }
+
+        public List<IFundCache> FindAll(Predicate<IFundCache> match)
+        {
+            return _funds.Values.Where(o => match(o)).ToList();
         }
 
         public List<IFundCache> GetAll()

@@ -1,12 +1,9 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>A cache table that records can be put into, such as a deal the client has just confirmed.</summary>
+    /// <summary>Writes to a cache table ahead of the server (e.g. an order just placed, a deal just confirmed).</summary>
     public interface ICache<T>
     {
-        /// <summary>
-        /// Adds the record, or with replace puts it in place of the record with its key; with
-        /// notify the table's readers are told.
-        /// </summary>
+        /// <summary>Adds a row; replace: a row with the same key gives way; notify: raise DataChanged (and Changed).</summary>
         void Insert(T item, bool notify, bool replace = false);
     }
 }

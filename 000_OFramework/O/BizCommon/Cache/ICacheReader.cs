@@ -4,23 +4,19 @@ using O.Common.Public;
 
 namespace O.BizCommon.Cache
 {
-    /// <summary>A cache table as the screens read it.</summary>
+    /// <summary>Reads the rows of a cache table, and hears of their changes.</summary>
     public interface ICacheReader<T>
     {
-        CacheInitStatus Status { get; }
-
-        /// <summary>Raised after a record is added, changed or removed, or the table loaded again.</summary>
-        event CacheChangeHandler<T> Changed;
-
         List<T> GetAll();
-
-        /// <summary>The first record that matches, or null.</summary>
-        T Find(Predicate<T> match);
-
         List<T> FindAll(Predicate<T> match);
 
-        /// <summary>Loads the table again from the server.</summary>
-        void RefreshFromServer();
+        /// <summary>The first row that matches, or null.</summary>
+        T Find(Predicate<T> match);
+
+        CacheInitStatus Status { get; }
+
+        /// <summary>Raised after a row is added or changed, or the table loaded again (with the row, or null).</summary>
+        event CacheChangeHandler<T> Changed;
 
         /// <summary>Returns once the table is loaded.</summary>
         void WaitForInit(bool showWaiting);

@@ -8,20 +8,26 @@ namespace O.BizCommon.Cache
         IFundCacheTable Fund { get; }
         IStockCacheTable Stock { get; }
         IAssetCacheTable Asset { get; }
+        IDictionaryCacheTable Dictionary { get; }
+        IPriceIntervalCacheTable PriceInterval { get; }
+        IOptionPropertyCacheTable OptionProperty { get; }
+        IStockholderCacheTable Stockholder { get; }
+        IFutureCacheTable Future { get; }
+        IFutureArbiCodeCacheTable FutureArbiCode { get; }
+        IRiskRuleTypeCacheTable RiskRuleType { get; }
+        IMarketCacheTable Market { get; }
         ICombiCacheTable Combi { get; }
+        IEntrustDirectionDefineCacheTable EntrustDirectionDefine { get; }
         IOperatorCacheTable Operator { get; }
-        MarketCacheTable Market { get; }
         TradeRivalCacheTable TradeRival { get; }
         TradeRivalLinkmanCacheTable TradeRivalLinkman { get; }
         BondQueryCacheTable BondQuery { get; }
         StockQueryCacheTable StockQuery { get; }
-        EntrustDirectionDefineCacheTable EntrustDirectionDefine { get; }
         OrganizationCacheTable Organization { get; }
         OrganAppraiseInnerCacheTable OrganAppraiseInner { get; }
         OrganAppraiseOutCacheTable OrganAppraiseOut { get; }
         BondAppraiseInnerCacheTable BondAppraiseInner { get; }
         BondAppraiseOutCacheTable BondAppraiseOut { get; }
-        DictionaryCacheTable Dictionary { get; }
         StockIssueInfoCacheTable StockIssueInfo { get; }
 
         // The inter-bank (fixed-income) tables, also read through O.BizCommon.FixCache.IClientCacheReader.

@@ -1,11 +1,11 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>In the client cache: a combination (组合).</summary>
+    /// <summary>An investment combination (投资组合): its name, and the asset unit and fund it belongs to.</summary>
     public interface ICombiCache : ICachePersistent
     {
         int CombiId { get; }
-        int AssetId { get; }
         string CombiName { get; }
+        int AssetId { get; }
         int FundId { get; }
     }
 }

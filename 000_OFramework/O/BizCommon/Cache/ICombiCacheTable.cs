@@ -1,7 +1,7 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached combinations, by CombiId.</summary>
-    public interface ICombiCacheTable : ICacheReader<ICombiCache>
+    /// <summary>The cached investment combinations (投资组合), by combination id; the grids name it to show names for ids.</summary>
+    public interface ICombiCacheTable : ICacheReader<ICombiCache>, ICacheInfo
     {
         /// <summary>The record, or an empty one (IsNull).</summary>
         ICombiCache GetPK(int combiId);

@@ -1,10 +1,10 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>In the client cache: a dictionary entry (数据字典).</summary>
+    /// <summary>An item of a data dictionary: the name (SubDicName) of a code (SubNo) in dictionary DictionaryNo.</summary>
     public interface IDictionaryCache : ICachePersistent
     {
-        int DictionaryId { get; }
-        string SubDicKey { get; }
+        int DictionaryNo { get; }
+        string SubNo { get; }
         string SubDicName { get; }
     }
 }

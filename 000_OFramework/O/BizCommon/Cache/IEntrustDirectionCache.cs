@@ -1,6 +1,6 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>In the client cache: an entrust direction (委托方向).</summary>
+    /// <summary>An order direction (委托方向) and its name.</summary>
     public interface IEntrustDirectionCache : ICachePersistent
     {
         int EntrustDirection { get; }

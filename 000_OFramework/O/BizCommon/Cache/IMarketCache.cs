@@ -1,9 +1,10 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>In the client cache: a market (交易市场) with its business date.</summary>
+    /// <summary>A market (交易市场): its name and business date.</summary>
     public interface IMarketCache : ICachePersistent
     {
         int MarketNo { get; }
+        string MarketName { get; }
         int BusinessDate { get; }
     }
 }

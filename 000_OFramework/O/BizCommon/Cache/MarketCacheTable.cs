@@ -1,14 +1,13 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached records of: a market (交易市场) with its business date, by MarketNo.</summary>
-    public class MarketCacheTable : CacheTable<IMarketCache, MarketCache>
+    /// <summary>The cached markets (交易市场), by market number (an empty record, IsNull, where there is none).</summary>
+    public class MarketCacheTable : CacheTable<IMarketCache, MarketCache>, IMarketCacheTable
     {
         public MarketCacheTable()
             : base(r => new object[] { r.MarketNo })
         {
         }
 
-        /// <summary>The record, or an empty one (IsNull).</summary>
         public IMarketCache GetPK(int marketNo)
         {
             return GetByKey(marketNo);

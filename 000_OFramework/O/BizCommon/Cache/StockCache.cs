@@ -12,11 +12,11 @@ namespace O.BizCommon.Cache
         public string ReportCode { get; set; }
         public int MarketNo { get; set; }
         public string StockName { get; set; }
+        public int StockType { get; set; }
 
         public bool IsNull()
         {
             return string.IsNullOrEmpty(ReportCode);
         }
-        public int StockType { get; set; }
     }
 }

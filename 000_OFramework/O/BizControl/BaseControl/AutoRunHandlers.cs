@@ -1,31 +1,48 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
     /// <summary>
     /// A control's periodically run handlers: each runs on a timer of its own while the control is
-    /// shown, and at once when asked (RunHandlerNow).
+    /// shown (on the UI thread or a pool thread), and at once when asked (RunHandlerNow).
     /// </summary>
     public class AutoRunHandlers
     {
         private readonly Control _owner;
-        private readonly Dictionary<Action, Timer> _timers = new Dictionary<Action, Timer>();
+        private readonly Dictionary<Action, System.Windows.Forms.Timer> _timers = new Dictionary<Action, System.Windows.Forms.Timer>();
 
         public AutoRunHandlers(Control owner)
         {
             _owner = owner;
         }
 
-        public void Register(Action handler, int interval)
+        /// <summary>
+        /// Runs the handler every interval milliseconds while the control is shown: on the UI
+        /// thread, or else on a pool thread (one run at a time), where the handler marshals its own
+        /// UI work.
+        /// </summary>
+        public void Register(Action handler, int interval, bool runOnUIThread = true)
         {
             Remove(handler);
-            var timer = new Timer { Interval = Math.Max(interval, 1) };
+            var timer = new System.Windows.Forms.Timer { Interval = Math.Max(interval, 1) };
+            int running = 0;
             timer.Tick += (s, e) =>
             {
                 if (_owner.IsDisposed || !_owner.Visible) return;
-                handler();
+                if (runOnUIThread)
+                {
+                    handler();
+                    return;
+                }
+                if (Interlocked.Exchange(ref running, 1) == 1) return;
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    try { handler(); }
+                    finally { Interlocked.Exchange(ref running, 0); }
+                });
             };
             _timers[handler] = timer;
             timer.Start();
@@ -33,7 +50,7 @@ namespace O.BizControl.BaseControl
 
         public void Remove(Action handler)
         {
-            Timer timer;
+            System.Windows.Forms.Timer timer;
             if (!_timers.TryGetValue(handler, out timer)) return;
             timer.Stop();
             timer.Dispose();

@@ -1,8 +1,11 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The look of an OFlatButtonH28.</summary>
+    /// <summary>The looks of a 28-pixel-high flat button.</summary>
     public enum EButtonTypeH28
     {
+        A,
+        B,
+        C,
         Normal,
         Primary,
         Secondary,

@@ -9,8 +9,12 @@ namespace O.BizControl.BaseControl
         Highlight,
         /// <summary>A dialog's confirming action (filled blue).</summary>
         Primary,
-        Biz3Style2,
+        /// <summary>A confirming button (filled blue).</summary>
         Blue,
+        Confirm_2,
+        Cancel_1,
+        Cancel_4,
+        Biz3Style2,
         BlueButton,
         ButtonInNormalPanel,
         ContactVIP,

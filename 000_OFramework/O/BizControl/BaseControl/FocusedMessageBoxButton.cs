@@ -1,13 +1,14 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The button of a message box that has the focus.</summary>
+    /// <summary>The button of a yes/no message box that has the focus at first.</summary>
     public enum FocusedMessageBoxButton
     {
+        Yes,
+        No,
+        NO = No,
         Button1,
         Button1Focused,
         Button2,
-        Cancel,
-        No,
-        Yes
+        Cancel
     }
 }

@@ -1,8 +1,9 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The size of an input control's font.</summary>
+    /// <summary>The text size of a labelled input.</summary>
     public enum FontSizeType
     {
+        Small,
         Big,
         Normal
     }

@@ -1,8 +1,16 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The skin colour of a label's text.</summary>
+    /// <summary>The text colour of an OLabel.</summary>
     public enum LblForeColorEnum
     {
+        None,
+        颜色I,
+        Backcolor_AB554E,
+        IndexDeep_1,
+        USE_NORMAL_INFO,
+        完成,
+        重要提示文字,
+        错误,
         AmountValue,
         AvailableValue,
         BluePure,

@@ -1,8 +1,10 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The colours of an OCheckBox.</summary>
+    /// <summary>The text colour of an OCheckBox.</summary>
     public enum OCheckBoxColorStyle
     {
+        None,
+        颜色I,
         Layer3,
         Light,
         Normal,

@@ -13,7 +13,9 @@ namespace O.BizControl.BaseControl
     public class OFlatButton : Button
     {
         private readonly Dictionary<Control, string> _validateGroups = new Dictionary<Control, string>();
-        private readonly Dictionary<Control, string> _validateFailTexts = new Dictionary<Control, string>();
+
+        /// <summary>Texts shown when a control of the validate group refuses and names no reason itself.</summary>
+        protected readonly Dictionary<Control, string> ValidateFailTexts = new Dictionary<Control, string>();
         private FlatButtonStyleEx _buttonStyleEx;
 
         public OFlatButton()
@@ -28,7 +30,7 @@ namespace O.BizControl.BaseControl
             set
             {
                 _buttonStyleEx = value;
-                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary;
+                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary || value == FlatButtonStyleEx.Blue;
                 BackColor = filled ? Color.FromArgb(38, 120, 221) : Color.White;
                 ForeColor = filled ? Color.White : Color.FromArgb(51, 51, 51);
                 FlatAppearance.BorderColor = filled ? Color.FromArgb(38, 120, 221) : Color.FromArgb(204, 204, 204);
@@ -54,10 +56,10 @@ namespace O.BizControl.BaseControl
                 _validateGroups[control] = group;
         }
 
-        /// <summary>The text shown when the control refuses its value without a message of its own.</summary>
+        /// <summary>The text shown when this control of the validate group refuses its value (where it names none itself).</summary>
         public void SetValidateFailText(Control control, string text)
         {
-            _validateFailTexts[control] = text;
+            ValidateFailTexts[control] = text;
         }
 
         protected override void OnClick(EventArgs e)
@@ -76,7 +78,7 @@ namespace O.BizControl.BaseControl
                 if (!result.Result)
                 {
                     string failText;
-                    var message = string.IsNullOrEmpty(result.ErrorMessage) && _validateFailTexts.TryGetValue(pair.Key, out failText) ? failText : result.ErrorMessage;
+                    var message = string.IsNullOrEmpty(result.ErrorMessage) && ValidateFailTexts.TryGetValue(pair.Key, out failText) ? failText : result.ErrorMessage;
                     OMsgBoxUtility.ShowTips(FindForm(), message, true);
                     pair.Key.Focus();
                     return false;

@@ -1,9 +1,9 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A flat button 28 pixels high, in the look of its EButtonType.</summary>
+    /// <summary>A 28-pixel-high flat button in one of the skin's looks.</summary>
     public class OFlatButtonH28 : OFlatButton
     {
-        private EButtonTypeH28 _buttonType;
+        private EButtonTypeH28 _eButtonType;
 
         public OFlatButtonH28()
         {
@@ -12,11 +12,12 @@ namespace O.BizControl.BaseControl
 
         public EButtonTypeH28 EButtonType
         {
-            get { return _buttonType; }
+            get { return _eButtonType; }
             set
             {
-                _buttonType = value;
-                ButtonStyleEx = value == EButtonTypeH28.Primary ? FlatButtonStyleEx.Primary : FlatButtonStyleEx.Default;
+                _eButtonType = value;
+                ButtonStyleEx = value == EButtonTypeH28.A ? FlatButtonStyleEx.Highlight
+                    : value == EButtonTypeH28.Primary ? FlatButtonStyleEx.Primary : FlatButtonStyleEx.Normal;
             }
         }
     }

@@ -1,20 +1,19 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using O.Common.Public;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The client's message boxes.</summary>
+    /// <summary>
+    /// The client's message boxes. clientOnly: the message concerns this client alone (the stand-in
+    /// client keeps no message history elsewhere, so it changes nothing here).
+    /// </summary>
     public static class OMsgBoxUtility
     {
         public static void ShowTips(IWin32Window owner, string text, bool isWarning = false)
         {
             MessageBox.Show(owner, text, "提示", MessageBoxButtons.OK, isWarning ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
-        }
-
-        public static void ShowSuccess(IWin32Window owner, string text, bool showIcon = true)
-        {
-            MessageBox.Show(owner, text, "成功", MessageBoxButtons.OK, showIcon ? MessageBoxIcon.Information : MessageBoxIcon.None);
         }
 
         public static bool ShowConfirmYesNo(IWin32Window owner, string text)
@@ -23,27 +22,55 @@ namespace O.BizControl.BaseControl
         }
 
         /// <summary>
-        /// Asks yes or no, with the detail (when there is one) under the question; focus names the
+        /// Asks yes or no, with the detail (where there is one) under the question; focused names the
         /// button that has the focus (Yes and Button1 the first, the others the second).
         /// </summary>
-        public static bool ShowConfirmYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focus, bool showIcon,
+        public static bool ShowConfirmYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focused, bool clientOnly = false,
             string detail = null, bool showDetailOnly = false, int timeoutSeconds = 0)
         {
             var message = string.IsNullOrEmpty(detail) ? text : text + Environment.NewLine + Environment.NewLine + detail;
-            var defaultButton = focus == FocusedMessageBoxButton.Yes || focus == FocusedMessageBoxButton.Button1 || focus == FocusedMessageBoxButton.Button1Focused
-                ? MessageBoxDefaultButton.Button1 : MessageBoxDefaultButton.Button2;
-            return MessageBox.Show(owner, message, "确认", MessageBoxButtons.YesNo, showIcon ? MessageBoxIcon.Question : MessageBoxIcon.None, defaultButton) == DialogResult.Yes;
+            return MessageBox.Show(owner, message, "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, Default(focused)) == DialogResult.Yes;
         }
 
-        /// <summary>Shows the failure's message under its title (an OException's, else 异常); with showDetail the inner failures' messages too.</summary>
-        public static void ShowException(IWin32Window owner, Exception ex, bool showDetail = false)
+        public static bool ShowWarningYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focused, bool clientOnly = false)
+        {
+            return MessageBox.Show(owner, text, "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, Default(focused)) == DialogResult.Yes;
+        }
+
+        /// <summary>A warning with its text in a colour (the stand-in's message box shows it plain) and, where given, a second line.</summary>
+        public static bool ShowWarningYesNo(IWin32Window owner, string text, Color textColor, FocusedMessageBoxButton focused, bool clientOnly = false, string detail = null)
+        {
+            var message = string.IsNullOrEmpty(detail) ? text : text + Environment.NewLine + detail;
+            return ShowWarningYesNo(owner, message, focused, clientOnly);
+        }
+
+        public static void ShowError(IWin32Window owner, string text, bool clientOnly = false)
+        {
+            MessageBox.Show(owner, text, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        public static void ShowSuccess(IWin32Window owner, string text, bool clientOnly = false)
+        {
+            MessageBox.Show(owner, text, "成功", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>Shows the failure's message under its title (an OException's, else 异常).</summary>
+        public static void ShowException(IWin32Window owner, Exception ex, bool clientOnly = false)
         {
             var oex = ex as OException;
-            var text = ex.Message;
-            if (showDetail)
-                for (var inner = ex.InnerException; inner != null; inner = inner.InnerException)
-                    if (!text.Contains(inner.Message)) text += Environment.NewLine + inner.Message;
-            MessageBox.Show(owner, text, oex != null ? oex.Title : "异常", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(owner, ex.Message, oex != null ? oex.Title : "异常", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>Shows the failure under the given title.</summary>
+        public static void ShowException(IWin32Window owner, Exception ex, string title, bool clientOnly = false)
+        {
+            MessageBox.Show(owner, ex.Message, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private static MessageBoxDefaultButton Default(FocusedMessageBoxButton focused)
+        {
+            return focused == FocusedMessageBoxButton.Yes || focused == FocusedMessageBoxButton.Button1 || focused == FocusedMessageBoxButton.Button1Focused
+                ? MessageBoxDefaultButton.Button1 : MessageBoxDefaultButton.Button2;
         }
     }
 }

@@ -4,10 +4,13 @@ using O.Common.Skin;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A picture box showing one of the skin's images, on the skin's background.</summary>
+    /// <summary>A picture box showing one of the skin's images, on a skin background.</summary>
     public class OPictureBox : PictureBox
     {
         private PictureBoxBackColorStyle _backColorStyle;
+
+        /// <summary>The skin image shown (the stand-in client's skin has no pictures; Image may be set instead).</summary>
+        public OSkinManager.ImageSetEnum ImageStyle { get; set; }
 
         public PictureBoxBackColorStyle BackColorStyle
         {
@@ -15,11 +18,9 @@ namespace O.BizControl.BaseControl
             set
             {
                 _backColorStyle = value;
-                if (value.ToString() == "Transparent" || value.ToString() == "无背景") BackColor = Color.Transparent;
+                if (value == PictureBoxBackColorStyle.Backcolor_FFDB7E) BackColor = Color.FromArgb(0xFF, 0xDB, 0x7E);
+                if (value == PictureBoxBackColorStyle.Transparent || value == PictureBoxBackColorStyle.无背景) BackColor = Color.Transparent;
             }
         }
-
-        /// <summary>The skin image shown (the stand-in skin has no image files, so none is drawn).</summary>
-        public OSkinManager.ImageSetEnum ImageStyle { get; set; }
     }
 }

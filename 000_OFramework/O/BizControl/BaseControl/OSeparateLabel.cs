@@ -9,13 +9,9 @@ namespace O.BizControl.BaseControl
         private OBorderColorStyle _separateLine3;
         private bool _useBorderColorStyle;
 
-        public SeparateDirection SeparateDirection { get; set; }
         public SeparateStyle SeparateStyle { get; set; }
         public OBorderColorStyle SeparateLine { get; set; }
-        public OBorderColorStyle SeparateLine2 { get; set; }
-        public System.Drawing.Drawing2D.DashStyle SeparateLineDashStyle { get; set; }
         public System.Drawing.Drawing2D.DashStyle SeparateLineDashStyle1 { get; set; }
-        public float SeparateLineWidth { get; set; }
 
         public OBorderColorStyle SeparateLine3
         {
@@ -33,6 +29,16 @@ namespace O.BizControl.BaseControl
         private void ApplyColor()
         {
             if (_useBorderColorStyle && _separateLine3 == OBorderColorStyle.Line) BackColor = Color.FromArgb(221, 221, 221);
+            if (_useBorderColorStyle && _separateLine3 == OBorderColorStyle.Light) BackColor = Color.FromArgb(235, 235, 235);
         }
+
+        /// <summary>A second line colour (drawn where the skin draws a double line).</summary>
+        public OBorderColorStyle SeparateLine2 { get; set; }
+        /// <summary>The line's thickness and dash style where it is drawn as a line.</summary>
+        public float SeparateLineWidth { get; set; }
+        public System.Drawing.Drawing2D.DashStyle SeparateLineDashStyle { get; set; }
+        public Color LineColor1 { get; set; }
+        /// <summary>Whether the line runs across (Horizontal) or down (Vertical, 纵向).</summary>
+        public SeparateDirection SeparateDirection { get; set; }
     }
 }

@@ -17,6 +17,10 @@ namespace O.BizControl.BaseControl
         public enum UserctrlBackColorEnums
         {
             Default,
+            /// <summary>The light blue of management screens.</summary>
+            Lightbule,
+            None,
+            磨砂玻璃窗口色,
             Control,
             Controlbkg,
             FormBackColor,
@@ -35,6 +39,9 @@ namespace O.BizControl.BaseControl
                 _backColorStyle = value;
                 switch (value)
                 {
+                    case UserctrlBackColorEnums.Lightbule:
+                        BackColor = Color.FromArgb(234, 242, 252);
+                        break;
                     case UserctrlBackColorEnums.White:
                     case UserctrlBackColorEnums.FormBackColor:
                         BackColor = Color.White;
@@ -57,11 +64,14 @@ namespace O.BizControl.BaseControl
             get { return _autoRun ?? (_autoRun = new AutoRunHandlers(this)); }
         }
 
-        /// <summary>Runs the handler every interval milliseconds while the panel is shown.</summary>
-        public void RegisterVisibleAutoRunHandler(Action handler, int interval = 1000, bool runNow = false)
+        /// <summary>
+        /// Runs the handler every interval milliseconds while the panel is shown, until it is
+        /// disposed: on the UI thread, or else on a pool thread (one run at a time), where the
+        /// handler marshals its own UI work.
+        /// </summary>
+        public void RegisterVisibleAutoRunHandler(Action handler, int interval = 1000, bool runOnUIThread = true)
         {
-            AutoRun.Register(handler, interval);
-            if (runNow) AutoRun.RunNow(handler);
+            AutoRun.Register(handler, interval, runOnUIThread);
         }
 
         public void RemoveHandler(Action handler)

@@ -3,6 +3,9 @@ namespace O.BizControl.BaseControl
     /// <summary>The background of an OPictureBox.</summary>
     public enum PictureBoxBackColorStyle
     {
+        None,
+        PureColor,
+        Backcolor_FFDB7E,
         BackGray,
         ControlBackColor,
         Transparent,

@@ -6,6 +6,9 @@ namespace O.BizControl.BaseControl
         Default,
         /// <summary>The light strip that holds a screen's buttons and filters.</summary>
         Toolbar,
+        NoBackColor, Transparent, UCBackColor, Panel背景I, 窗体背景, MaskedArea, FUNC, Color3, Backcolor_FFDB7E,
+        StyleOne,
+        White,
         BackColor3,
         BonusPoolBkg,
         Bottom,
@@ -26,7 +29,6 @@ namespace O.BizControl.BaseControl
         TitleBack,
         TitleBackColor,
         ToolBar,
-        Transparent,
         pnl_BgColor_WhiteGradualTransition,
         pnl_bg_mulu_0,
         不透明,

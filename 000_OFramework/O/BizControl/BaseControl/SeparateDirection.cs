@@ -1,12 +1,13 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>Which way an OSeparateLabel's line runs.</summary>
+    /// <summary>The side of an OSeparateLabel that its line runs along.</summary>
     public enum SeparateDirection
     {
+        Horizontal,
+        Vertical,
+        纵向,
         Left,
         Right,
-        UpToDown,
-        Vertical,
-        纵向
+        UpToDown
     }
 }

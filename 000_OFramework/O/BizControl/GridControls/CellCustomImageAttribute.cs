@@ -2,10 +2,12 @@ using System;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>The grid column showing the property draws an image the view's ImageCellCustomImage handler picks.</summary>
+    /// <summary>
+    /// Marks a property whose grid column shows an image and a text instead of the value; the view's
+    /// ImageCellCustomImage event says which.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class CellCustomImageAttribute : Attribute
     {
-
     }
 }

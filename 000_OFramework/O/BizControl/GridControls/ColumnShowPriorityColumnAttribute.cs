@@ -2,10 +2,9 @@ using System;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>The grid column showing the property is the instructions' priority column.</summary>
+    /// <summary>The grid column of the property is shown first, left of the others.</summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class ColumnShowPriorityColumnAttribute : Attribute
     {
-
     }
 }

@@ -2,15 +2,18 @@ using System;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>Whether the grid column showing the property may be chosen in the view's column list.</summary>
+    /// <summary>
+    /// Whether the column belongs to the combination level (true) or the asset-unit level (false)
+    /// of the grid's columns: a user who does not work with combinations sees only the unit level.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class ColumnShowSupportComboFloorAttribute : Attribute
     {
-        public ColumnShowSupportComboFloorAttribute(bool support)
+        public ColumnShowSupportComboFloorAttribute(bool comboFloor)
         {
-            Support = support;
+            ComboFloor = comboFloor;
         }
 
-        public bool Support { get; private set; }
+        public bool ComboFloor { get; private set; }
     }
 }

@@ -2,29 +2,32 @@ using System;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>
-    /// The width in pixels of the grid column showing a property; the other widths (-1 for none)
-    /// and whether the user may resize it are kept with it.
-    /// </summary>
+    /// <summary>The width in pixels of the grid column showing a property.</summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class ColumnWidthAttribute : Attribute
     {
-        public ColumnWidthAttribute(int columnWidth, int width = -1, int maxWidth = -1, bool allowResize = true)
+        public ColumnWidthAttribute(int width)
         {
-            Width = columnWidth;
-            MinWidth = width;
-            MaxWidth = maxWidth;
-            AllowResize = allowResize;
+            Width = width;
         }
 
-        public ColumnWidthAttribute(int columnWidth, bool allowResize)
-            : this(columnWidth, -1, -1, allowResize)
+        /// <summary>The width (columnWidth), with the least (width) and most the user may drag it to (-1: no bound) and whether it may be dragged.</summary>
+        public ColumnWidthAttribute(int columnWidth, int width, int maxWidth = -1, bool resizable = true)
+            : this(columnWidth)
+        {
+            MinWidth = width;
+            MaxWidth = maxWidth;
+            Resizable = resizable;
+        }
+
+        public ColumnWidthAttribute(int columnWidth, bool resizable)
+            : this(columnWidth, -1, -1, resizable)
         {
         }
 
         public int Width { get; private set; }
         public int MinWidth { get; private set; }
         public int MaxWidth { get; private set; }
-        public bool AllowResize { get; private set; }
+        public bool Resizable { get; private set; }
     }
 }

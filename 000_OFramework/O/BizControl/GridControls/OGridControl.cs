@@ -1,26 +1,37 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace O.BizControl.GridControls
 {
     /// <summary>The client's grid control, with lines drawn under its header and its last row.</summary>
     public class OGridControl : GridControl
     {
-        public OGridControl()
+        private bool _dragSelectEnabled;
+
+        /// <summary>Whether rows can be selected by dragging over them (several rows at once).</summary>
+        public bool DragSelectEnabled
         {
-            EmbeddedNavigator = new Control();
+            get { return _dragSelectEnabled; }
+            set
+            {
+                _dragSelectEnabled = value;
+                var view = MainView as GridView;
+                if (view != null) view.OptionsSelection.MultiSelect = value;
+            }
         }
 
-        /// <summary>Whether rows can be selected by dragging over them.</summary>
-        public bool DragSelectEnabled { get; set; }
+        /// <summary>The main view as the client's grid view.</summary>
+        public OGridView OMainView
+        {
+            get { return MainView as OGridView; }
+        }
 
-        /// <summary>The grid's navigator bar (the stand-in shows none; its layout settings are kept).</summary>
-        public Control EmbeddedNavigator { get; private set; }
-
+        /// <summary>Whether a line is drawn under the header (in HeaderLineColor) and under the grid (in BottomLineColor; Transparent for none).</summary>
         public bool IsDrawHeaderLine { get; set; }
-        public Color HeaderLineColor { get; set; }
         public bool IsDrawBottomLine { get; set; }
+        public Color HeaderLineColor { get; set; }
         public Color BottomLineColor { get; set; }
 
         protected override void OnPaint(PaintEventArgs e)

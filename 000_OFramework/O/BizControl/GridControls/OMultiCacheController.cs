@@ -14,6 +14,8 @@ namespace O.BizControl.GridControls
     public class OMultiCacheController<TModel, TView1, TView2, TCache1, TCache2> : IDisposable
         where TView1 : MultiCacheViewModel<TCache1>, TModel, new()
         where TView2 : MultiCacheViewModel<TCache2>, TModel, new()
+        where TCache1 : class
+        where TCache2 : class
     {
         private readonly GridControl _grid;
         private readonly ICacheReader<TCache1> _cache1;

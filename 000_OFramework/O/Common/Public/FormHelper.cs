@@ -47,6 +47,7 @@ namespace O.Common.Public
             return int.TryParse((text ?? "").Trim(), out value) ? value : 0;
         }
 
+        /// <summary>An object's public properties as XML, as a T.</summary>
         public static string ObjectSerializeXml<T>(this T value)
         {
             using (var writer = new StringWriter(CultureInfo.InvariantCulture))
@@ -56,6 +57,17 @@ namespace O.Common.Public
             }
         }
 
+        /// <summary>An object's public properties as XML (of its own type, where it is not known before).</summary>
+        public static string ObjectSerializeXml(object value)
+        {
+            using (var writer = new StringWriter(CultureInfo.InvariantCulture))
+            {
+                new XmlSerializer(value.GetType()).Serialize(writer, value);
+                return writer.ToString();
+            }
+        }
+
+        /// <summary>An object read back from the XML that ObjectSerializeXml wrote.</summary>
         public static T XmlDeserializeObject<T>(string xml)
         {
             using (var reader = new StringReader(xml))

@@ -1,13 +1,21 @@
 namespace O.Common.Public
 {
-    /// <summary>The kind of number a grid column shows; the column formats it by the attribute's format string.</summary>
+    /// <summary>The kind of number a grid column shows.</summary>
     public enum NumberDisplayFormat
     {
         /// <summary>An amount in units of ten thousand yuan, two places.</summary>
         Yuan_w2,
+        /// <summary>A plain number.</summary>
+        Number,
+        Standard, Integer, Price, Volume, Double, Round, Custom, Normal, M2, CurrencyValue, TenThousand,
+        ThousandFormatDown, ThousandthPlaces,
+        /// <summary>A time of day held as HHmmss.</summary>
+        Time,
+        /// <summary>A time of day held as HHmmss (shown as HH:mm:ss).</summary>
+        DateTime,
+        价格格式, 数量格式,
         Amount,
         Collect_Make,
-        Custom,
         CustomFormat,
         CustomizeNumeric,
         D,
@@ -19,7 +27,6 @@ namespace O.Common.Public
         DecimalAboutmentMoneyQty,
         Decimal_4Decimal,
         DisplayFormat,
-        Double,
         General,
         HighConsultRate,
         HundredMillion,
@@ -36,7 +43,6 @@ namespace O.Common.Public
         SN_PreserveFour,
         SmallFloat,
         TenThousandDisplay,
-        Time,
         WholeNumber,
         YearMonthDay,
         _07__Amount,

@@ -1,26 +1,30 @@
 namespace O.Common.Public
 {
-    /// <summary>How a grid column rounds a number to its format's places (several names stand for each way).</summary>
+    /// <summary>How a shown number is rounded to its places (several names stand for each way).</summary>
     public enum RoundMode
     {
-        /// <summary>Shown as it is.</summary>
-        None = 0,
+        /// <summary>The format's own rounding.</summary>
+        Auto = 0,
         KeepSourceValue = 0,
-        /// <summary>Rounded half away from zero to the format's places.</summary>
-        Round = 1,
-        AwayFromZero = 1,
-        Arith = 1,
-        DEFAULT = 1,
-        DefaultRound = 1,
-        FOUR_NULL_FIVE_INTO = 1,
-        ModeRound = 1,
-        Round128 = 1,
-        WHOLE_HALF_ADJUST = 1,
-        按位数 = 1,
-        /// <summary>Cut to the format's places.</summary>
-        RoundDown = 2,
-        Floor = 2,
-        ROUND_DOWN = 2,
-        直接舍弃 = 2
+        /// <summary>Cut off, not rounded.</summary>
+        None = 1,
+        RoundDown = 1,
+        Floor = 1,
+        ROUND_DOWN = 1,
+        直接舍弃 = 1,
+        /// <summary>Half to even.</summary>
+        Normal = 2,
+        /// <summary>Half away from zero.</summary>
+        AwayFromZero = 3,
+        Round = 3,
+        Arith = 3,
+        DEFAULT = 3,
+        DefaultRound = 3,
+        FOUR_NULL_FIVE_INTO = 3,
+        ModeRound = 3,
+        Round128 = 3,
+        WHOLE_HALF_ADJUST = 3,
+        按位数 = 3,
+        没有舍入 = 4
     }
 }

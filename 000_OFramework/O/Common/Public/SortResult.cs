@@ -1,9 +1,15 @@
 namespace O.Common.Public
 {
-    /// <summary>Where a sort function puts its first row against its second (several names stand for each answer).</summary>
+    /// <summary>
+    /// The answer of a sort comparison: whether the first row goes before or after the second
+    /// (several names stand for each answer).
+    /// </summary>
     public enum SortResult
     {
         /// <summary>The first row goes before the second.</summary>
+        Before = -1,
+        /// <summary>The first row goes first (the larger value first).</summary>
+        Descending = Before,
         Less = -1,
         LessThan = -1,
         Smaller = -1,
@@ -13,11 +19,12 @@ namespace O.Common.Public
         AFirst = -1,
         data1_less_data2 = -1,
         Desc = -1,
-        Descending = -1,
         /// <summary>The two rows keep their order.</summary>
         Equal = 0,
         Equals = 0,
         /// <summary>The first row goes after the second.</summary>
+        After = 1,
+        Ascending = After,
         Greater = 1,
         GreaterThan = 1,
         Bigger = 1,
@@ -28,7 +35,6 @@ namespace O.Common.Public
         Righter = 1,
         BFirst = 1,
         data1_more_data2 = 1,
-        Asc = 1,
-        Ascending = 1
+        Asc = 1
     }
 }

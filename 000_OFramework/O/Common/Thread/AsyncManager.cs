@@ -8,7 +8,7 @@ namespace O.Common.Thread
     /// <summary>
     /// Runs a presenter's work on a pool thread, one run per work method at a time as the caller
     /// decides (IsRunning, StopInvoke); an exception from the work goes to the failure handler.
-    /// CallView and InvokeUI run a view's method on the main window's thread and wait for it.
+    /// CallView runs a view's method on the UI thread without waiting for it; InvokeUI waits.
     /// </summary>
     public class AsyncManager
     {
@@ -40,6 +40,11 @@ namespace O.Common.Thread
             return IsRunning((Delegate)work);
         }
 
+        public bool IsRunning<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
+        {
+            return IsRunning((Delegate)work);
+        }
+
         public void StopInvoke(Action<AsyncContext> work)
         {
             StopInvoke((Delegate)work);
@@ -56,6 +61,11 @@ namespace O.Common.Thread
         }
 
         public void StopInvoke<T1, T2, T3>(Action<AsyncContext, T1, T2, T3> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
+        public void StopInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
         {
             StopInvoke((Delegate)work);
         }
@@ -80,43 +90,66 @@ namespace O.Common.Thread
             Start(work, context => work(context, arg1, arg2, arg3));
         }
 
-        public void CallView(Action method)
+        public void BeginInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work, T1 arg1, T2 arg2, T3 arg3, T4 arg4)
         {
-            InvokeUI(method);
+            Start(work, context => work(context, arg1, arg2, arg3, arg4));
         }
 
-        public void CallView<T1>(Action<T1> method, T1 arg1)
+        /// <summary>Runs a view method on the UI thread (after the current work step, without waiting for it).</summary>
+        public void CallView(Action view)
         {
-            InvokeUI(method, arg1);
+            Post(view);
         }
 
-        public void CallView<T1, T2>(Action<T1, T2> method, T1 arg1, T2 arg2)
+        public void CallView<T1>(Action<T1> view, T1 arg1)
         {
-            InvokeUI(method, arg1, arg2);
+            Post(() => view(arg1));
+        }
+
+        public void CallView<T1, T2>(Action<T1, T2> view, T1 arg1, T2 arg2)
+        {
+            Post(() => view(arg1, arg2));
+        }
+
+        public void CallView<T1, T2, T3>(Action<T1, T2, T3> view, T1 arg1, T2 arg2, T3 arg3)
+        {
+            Post(() => view(arg1, arg2, arg3));
         }
 
         /// <summary>
-        /// Runs the method on the main window's thread and answers what it returns; on that thread
-        /// (or before there is a main window) it runs at once.
+        /// Runs the method on the UI thread and answers what it returns; on that thread (or while
+        /// the client shows no window) it runs at once.
         /// </summary>
         public object InvokeUI(Delegate method, params object[] args)
         {
-            var main = MainForm();
-            if (main != null && main.IsHandleCreated && !main.IsDisposed && main.InvokeRequired)
-                return main.Invoke(method, args);
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired) return ui.Invoke(method, args);
             return method.DynamicInvoke(args);
         }
 
-        private static Form MainForm()
+        private static void Post(Action view)
         {
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired)
+                ui.BeginInvoke(view);
+            else
+                view();
+        }
+
+        /// <summary>A control of the UI thread: the frame's main window, else the first open form (none while the client shows no window).</summary>
+        private static Control UiControl()
+        {
+            Form main = null;
             try
             {
-                return GContext.Get<IFrameUtility>().MainForm;
+                main = GContext.Get<IFrameUtility>().MainForm;
             }
             catch (InvalidOperationException)
             {
-                return null;
             }
+            if (main != null && main.IsHandleCreated && !main.IsDisposed) return main;
+            var forms = Application.OpenForms;
+            return forms.Count > 0 && forms[0].IsHandleCreated ? forms[0] : null;
         }
 
         private bool IsRunning(Delegate work)

@@ -1,8 +1,14 @@
 namespace O.Common.Thread
 {
-    /// <summary>The group a periodically run handler belongs to (AutoRunGroupAttribute).</summary>
+    /// <summary>How urgent a recurring handler is (Level1 first); handlers of one group take turns.</summary>
     public enum AutoRunGroup
     {
+        Level1,
+        Level2,
+        Level3,
+        Group1,
+        Group2,
+        Group3,
         Normal,
         View,
         Request,

@@ -2,7 +2,7 @@ using System;
 
 namespace O.Common.Thread
 {
-    /// <summary>Marks a handler that a panel runs periodically with the group it runs in.</summary>
+    /// <summary>Names the AutoRunGroup of a method that runs as a recurring handler.</summary>
     [AttributeUsage(AttributeTargets.Method)]
     public class AutoRunGroupAttribute : Attribute
     {

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Base.ColumnView: the rows of the grid control's data
-// source shown in the view's columns (a row handle is the row's index in the data source; rows a
-// CustomRowFilter handler hides keep their handle), the focused and selected rows, the cell text
-// events, and export to Excel through NPOI.
+// source that CustomRowFilter lets through, shown in the view's columns (a row handle is the row's
+// index among the shown rows), the text of each cell (CustomColumnDisplayText), the focused and the
+// selected rows, editing cells, and export to Excel through NPOI.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,11 +20,14 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class ColumnView : BaseView
     {
+        private IList _source = new object[0];
+        private List<int> _shown = new List<int>();
         private IList _rows = new object[0];
         private PropertyDescriptorCollection _properties = PropertyDescriptorCollection.Empty;
         private int _focusedRowHandle = GridControl.InvalidRowHandle;
         private int _lockLayout;
         private bool _filling;
+        private List<object> _previousRows = new List<object>();
 
         public ColumnView()
         {
@@ -39,12 +42,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event RowFilterEventHandler CustomRowFilter;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CellValueChangedEventHandler CellValueChanged;
 
-        /// <summary>The rows shown (the grid control's data source as a list).</summary>
+        /// <summary>The rows shown (the grid control's data source as a list, less the rows CustomRowFilter hides).</summary>
         public object DataSource
         {
             get { return _rows; }
@@ -55,42 +59,16 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return _rows.Count; }
         }
 
-        public int GetRowHandle(int listSourceRowIndex)
-        {
-            return listSourceRowIndex >= 0 && listSourceRowIndex < _rows.Count ? listSourceRowIndex : GridControl.InvalidRowHandle;
-        }
-
         /// <summary>Whether the handle is the auto-filter row's (this view has none).</summary>
         public bool IsFilterRow(int rowHandle)
         {
             return false;
         }
 
-        /// <summary>The handles of the selected rows that are shown.</summary>
-        public int[] GetSelectedRows()
-        {
-            var grid = Grid;
-            if (grid == null) return new int[0];
-            return grid.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Index).OrderBy(i => i).ToArray();
-        }
-
-        public void SelectRow(int rowHandle)
-        {
-            var grid = Grid;
-            if (grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count && grid.Rows[rowHandle].Visible)
-                grid.Rows[rowHandle].Selected = true;
-        }
-
         public void UnselectRow(int rowHandle)
         {
             var grid = Grid;
             if (grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = false;
-        }
-
-        public void ClearSelection()
-        {
-            var grid = Grid;
-            if (grid != null) grid.ClearSelection();
         }
 
         public bool Focus()
@@ -117,6 +95,68 @@ namespace DevExpress.XtraGrid.Views.Base
             return rowHandle >= 0 && rowHandle < _rows.Count ? _rows[rowHandle] : null;
         }
 
+        /// <summary>The handle of a data-source row (while the filter runs, every row is shown).</summary>
+        public int GetRowHandle(int listSourceRow)
+        {
+            var handle = _shown.IndexOf(listSourceRow);
+            return handle < 0 ? GridControl.InvalidRowHandle : handle;
+        }
+
+        /// <summary>The next shown row's handle, or a negative handle after the last.</summary>
+        public int GetNextVisibleRow(int rowHandle)
+        {
+            return rowHandle + 1 < _rows.Count ? rowHandle + 1 : GridControl.InvalidRowHandle;
+        }
+
+        /// <summary>The handle of the row at the top of the grid's shown area.</summary>
+        public int TopRowIndex
+        {
+            get
+            {
+                var grid = Grid;
+                return grid == null || grid.Rows.Count == 0 ? 0 : Math.Max(grid.FirstDisplayedScrollingRowIndex, 0);
+            }
+        }
+
+        public int RowHeight
+        {
+            get { return Grid == null ? 22 : Grid.RowTemplate.Height; }
+        }
+
+        /// <summary>The handles of the selected rows, in order.</summary>
+        public int[] GetSelectedRows()
+        {
+            var grid = Grid;
+            if (grid == null) return FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : new int[0];
+            return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+        }
+
+        public void SelectAll()
+        {
+            if (Grid != null) Grid.SelectAll();
+        }
+
+        public void SelectRow(int rowHandle)
+        {
+            if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = true;
+        }
+
+        public void ClearSelection()
+        {
+            if (Grid != null) Grid.ClearSelection();
+        }
+
+        /// <summary>Shows that the view's rows are being loaded (the wait cursor over the grid).</summary>
+        public void ShowLoadingPanel()
+        {
+            if (Grid != null) Grid.UseWaitCursor = true;
+        }
+
+        public void HideLoadingPanel()
+        {
+            if (Grid != null) Grid.UseWaitCursor = false;
+        }
+
         public object GetFocusedRow()
         {
             return GetRow(FocusedRowHandle);
@@ -125,7 +165,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var row = GetRow(rowHandle);
-            var property = _properties.Find(fieldName, false);
+            // A field hidden from the columns (Browsable(false)) is still read from the row.
+            var property = _properties.Find(fieldName, false) ?? (row == null ? null : TypeDescriptor.GetProperties(row).Find(fieldName, false));
             return row == null || property == null ? null : property.GetValue(row);
         }
 
@@ -176,8 +217,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             var source = GridControl == null ? null : GridControl.DataSource;
-            _rows = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
-            _properties = source == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(source);
+            _source = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
+            _properties = source == null ? PropertyDescriptorCollection.Empty : ItemProperties(source);
+            Filter();
             if (Columns.Count == 0 && _properties.Count > 0)
                 PopulateColumns();
             else
@@ -187,6 +229,50 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void LayoutChanged()
         {
             if (_lockLayout == 0) FillGrid();
+        }
+
+        /// <summary>
+        /// The properties of the data source's rows: those of its item type where it is a typed list
+        /// (so that a list of an interface shows the interface's properties for rows of any class).
+        /// </summary>
+        private static PropertyDescriptorCollection ItemProperties(object source)
+        {
+            var typed = source.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>));
+            return typed != null ? TypeDescriptor.GetProperties(typed.GetGenericArguments()[0]) : ListBindingHelper.GetListItemProperties(source);
+        }
+
+        /// <summary>Keeps the data-source rows that CustomRowFilter shows (all rows where it does not decide).</summary>
+        private void Filter()
+        {
+            var all = Enumerable.Range(0, _source.Count).ToList();
+            _shown = all;
+            _rows = _source;
+            if (CustomRowFilter == null) return;
+            var shown = new List<int>();
+            foreach (var index in all)
+            {
+                var args = new RowFilterEventArgs(index);
+                CustomRowFilter(this, args);
+                if (!args.Handled || args.Visible) shown.Add(index);
+            }
+            _shown = shown;
+            _rows = shown.Select(i => _source[i]).ToList();
+        }
+
+        /// <summary>The text a cell shows: its value in the column's format, then as CustomColumnDisplayText has it.</summary>
+        protected virtual string GetDisplayText(int rowHandle, GridColumn column, object value, string displayText)
+        {
+            if (CustomColumnDisplayText == null) return displayText;
+            var listRow = rowHandle >= 0 && rowHandle < _shown.Count ? _shown[rowHandle] : rowHandle;
+            var args = new CustomColumnDisplayTextEventArgs(rowHandle, listRow, column, value, displayText);
+            CustomColumnDisplayText(this, args);
+            return args.DisplayText;
+        }
+
+        /// <summary>The caption a column's header shows.</summary>
+        protected virtual string GetColumnCaption(GridColumn column)
+        {
+            return column.Caption;
         }
 
         /// <summary>The shown columns, left to right.</summary>
@@ -224,10 +310,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 for (int i = 0; i < columns.Count; i++)
                 {
-                    grid.Columns[i].HeaderText = columns[i].Caption;
+                    grid.Columns[i].HeaderText = GetColumnCaption(columns[i]);
                     grid.Columns[i].Width = columns[i].Width;
                 }
                 ApplyOptions(grid);
+                // The rows selected before stay selected where they are still shown.
+                var selected = new HashSet<object>(grid.SelectedRows.Cast<DataGridViewRow>()
+                    .Where(r => r.Index < _previousRows.Count).Select(r => _previousRows[r.Index]));
                 grid.Rows.Clear();
                 if (columns.Count > 0)
                 {
@@ -235,7 +324,6 @@ namespace DevExpress.XtraGrid.Views.Base
                     for (int row = 0; row < _rows.Count; row++)
                     {
                         grid.Rows.Add(columns.Select(c => GetRowCellValue(row, c)).ToArray());
-                        grid.Rows[row].Visible = RowVisible(row);
                     }
                 }
                 var shown = grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Index).ToList();
@@ -243,6 +331,13 @@ namespace DevExpress.XtraGrid.Views.Base
                     : shown.Contains(previous) ? previous : shown.Where(i => i >= previous).DefaultIfEmpty(shown[shown.Count - 1]).First();
                 if (focused >= 0) grid.CurrentCell = grid.Rows[focused].Cells[0];
                 _focusedRowHandle = focused;
+                if (selected.Count > 0)
+                {
+                    grid.ClearSelection();
+                    for (int row = 0; row < _rows.Count; row++)
+                        if (selected.Contains(_rows[row])) grid.Rows[row].Selected = true;
+                }
+                _previousRows = _rows.Cast<object>().ToList();
             }
             finally
             {
@@ -253,28 +348,20 @@ namespace DevExpress.XtraGrid.Views.Base
                 FocusedRowChanged(this, new FocusedRowChangedEventArgs(previous, _focusedRowHandle));
         }
 
-        /// <summary>Whether a CustomRowFilter handler lets the data row show (shown unless it says otherwise).</summary>
-        private bool RowVisible(int listSourceRow)
-        {
-            if (CustomRowFilter == null) return true;
-            var args = new RowFilterEventArgs(listSourceRow);
-            CustomRowFilter(this, args);
-            return !args.Handled || args.Visible;
-        }
-
         /// <summary>Shows the rows again under the CustomRowFilter handlers.</summary>
         public void RefreshFilter()
         {
+            Filter();
             LayoutChanged();
         }
 
-        /// <summary>The text of a cell before CustomColumnDisplayText: the value in the column's format.</summary>
+        /// <summary>The text of a cell before GetDisplayText (and CustomColumnDisplayText): the value in the column's format.</summary>
         protected virtual string GetCellDisplayText(GridColumn column, int rowHandle, object value)
         {
             return column.DisplayFormat.GetDisplayText(value);
         }
 
-        /// <summary>Lets a handler change a cell's text after CustomColumnDisplayText.</summary>
+        /// <summary>Lets a view change a cell's text after CustomColumnDisplayText.</summary>
         protected virtual string OnCellDisplayText(GridColumn column, int rowHandle, object value, string displayText)
         {
             return displayText;
@@ -295,13 +382,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var column = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (column == null) return;
             var value = GetRowCellValue(e.RowIndex, column);
-            var text = GetCellDisplayText(column, e.RowIndex, value);
-            if (CustomColumnDisplayText != null)
-            {
-                var args = new CustomColumnDisplayTextEventArgs(column, e.RowIndex, value, text);
-                CustomColumnDisplayText(this, args);
-                text = args.DisplayText;
-            }
+            var text = GetDisplayText(e.RowIndex, column, value, GetCellDisplayText(column, e.RowIndex, value));
             e.Value = OnCellDisplayText(column, e.RowIndex, value, text);
             e.FormattingApplied = true;
             var appearance = new AppearanceObject();
@@ -354,6 +435,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (_filling || Grid == null) return;
             var cell = Grid.CurrentCell;
             SetFocusedRow(cell == null ? GridControl.InvalidRowHandle : cell.RowIndex);
+        }
+
+        internal override void OnSelectionChanged()
+        {
+            if (!_filling && SelectionChanged != null) SelectionChanged(this, new DevExpress.Data.SelectionChangedEventArgs());
         }
 
         private void SetFocusedRow(int rowHandle)
@@ -425,7 +511,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (IsNumber(value))
                         cell.SetCellValue(Convert.ToDouble(value));
                     else
-                        cell.SetCellValue(columns[i].DisplayFormat.GetDisplayText(value));
+                        cell.SetCellValue(OnCellDisplayText(columns[i], row, value, GetDisplayText(row, columns[i], value, GetCellDisplayText(columns[i], row, value))));
                 }
             }
             using (var stream = new FileStream(filePath, FileMode.Create, FileAccess.Write))

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs: the text a cell
-// shows, for a handler to change.
+// Stand-in for DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs: a handler may change
+// the text a cell shows for its value.
 using System;
 using DevExpress.XtraGrid.Columns;
 
@@ -7,18 +7,18 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, int rowHandle, object value, string displayText)
+        public CustomColumnDisplayTextEventArgs(int rowHandle, int listSourceRowIndex, GridColumn column, object value, string displayText)
         {
-            Column = column;
             RowHandle = rowHandle;
-            ListSourceRowIndex = rowHandle;
+            ListSourceRowIndex = listSourceRowIndex;
+            Column = column;
             Value = value;
             DisplayText = displayText;
         }
 
-        public GridColumn Column { get; private set; }
         public int RowHandle { get; private set; }
         public int ListSourceRowIndex { get; private set; }
+        public GridColumn Column { get; private set; }
         public object Value { get; private set; }
         public string DisplayText { get; set; }
     }

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base.RowFilterEventArgs: whether a data row shows, for a
-// handler to decide (setting Handled).
+// Stand-in for DevExpress.XtraGrid.Views.Base.RowFilterEventArgs: a handler decides whether a row
+// of the data source (ListSourceRow) is shown, setting Visible and Handled.
 using System;
 
 namespace DevExpress.XtraGrid.Views.Base

@@ -1,15 +1,15 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: a column view drawn as a table, with its
-// view, selection and menu options, the cell style, drawing and editor events, hit testing, and
-// the column summaries in a footer strip.
+// view, selection and menu options, the cell style, drawing and editor events, hit testing, the
+// column summaries in a footer strip, and print preview.
 using System;
 using System.Drawing;
 using System.Linq;
-using DevExpress.Data;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -25,15 +25,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsMenu OptionsMenu { get; private set; }
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
-
-        /// <summary>What of the grid lies under a point of the grid control.</summary>
-        public GridHitInfo CalcHitInfo(Point pt)
-        {
-            var grid = Grid;
-            if (grid == null) return new GridHitInfo(GridControl.InvalidRowHandle);
-            var hit = grid.HitTest(pt.X, pt.Y);
-            return new GridHitInfo(hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0 ? hit.RowIndex : GridControl.InvalidRowHandle);
-        }
 
         /// <summary>An edited value as the cell's editor (chosen by a CustomRowCellEdit handler) takes it.</summary>
         internal override void OnCellParsing(DataGridViewCellParsingEventArgs e)
@@ -101,6 +92,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
 
+        /// <summary>Previews the rows as a table: the visible columns' captions, then one line a row.</summary>
+        public void ShowPrintPreview()
+        {
+            new DevExpress.XtraPrinting.ComponentPrinter(new GridViewPrintable(this)).ShowPreview(null);
+        }
+
         internal override void ApplyOptions(DataGridView grid)
         {
             grid.MultiSelect = OptionsSelection.MultiSelect;
@@ -144,6 +141,45 @@ namespace DevExpress.XtraGrid.Views.Grid
                     (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : TextFormatFlags.Left));
                 e.Handled = true;
             }
+        }
+        public event RowCellClickEventHandler RowCellClick;
+        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
+
+        /// <summary>The rows' area, in the grid control's coordinates.</summary>
+        public Rectangle DataViewRect
+        {
+            get
+            {
+                var grid = Grid;
+                if (grid == null) return Rectangle.Empty;
+                var header = grid.ColumnHeadersVisible ? grid.ColumnHeadersHeight : 0;
+                return new Rectangle(0, header, grid.ClientSize.Width, Math.Max(grid.ClientSize.Height - header, 0));
+            }
+        }
+
+        /// <summary>The row and column under a point of the grid control.</summary>
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point)
+        {
+            var grid = Grid;
+            if (grid == null) return new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo(GridControl.InvalidRowHandle, null);
+            var hit = grid.HitTest(point.X, point.Y);
+            var column = hit.ColumnIndex >= 0 ? grid.Columns[hit.ColumnIndex].Tag as GridColumn : null;
+            return new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo(hit.Type == DataGridViewHitTestType.Cell ? hit.RowIndex : GridControl.InvalidRowHandle, column);
+        }
+
+        protected override string GetColumnCaption(GridColumn column)
+        {
+            if (CustomDrawColumnHeader == null) return column.Caption;
+            var args = new ColumnHeaderCustomDrawEventArgs(column, column.Caption);
+            CustomDrawColumnHeader(this, args);
+            return args.Info.Caption;
+        }
+
+        internal override void OnCellClick(int rowIndex, int columnIndex)
+        {
+            if (RowCellClick == null || rowIndex < 0 || columnIndex < 0) return;
+            var column = Grid.Columns[columnIndex].Tag as GridColumn;
+            if (column != null) RowCellClick(this, new RowCellClickEventArgs(rowIndex, column));
         }
     }
 }
