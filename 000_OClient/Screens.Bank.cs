@@ -9,8 +9,9 @@ using O.Common.GlobalContext;
 namespace O.Client
 {
     /// <summary>
-    /// 006's inter-bank panels, which no menu in the tree hosts: the menu 银行间 opens the order
-    /// panels (each over the holdings of its unit), the deal lists (with the instruction whose
+    /// 006's inter-bank panels, which no menu in the tree hosts: the menu 银行间 opens the
+    /// instruction hub (over the deals of the focused instruction), the order panels (each over the
+    /// holdings of its unit), the deal lists (with the instruction whose
     /// deals they show; the pledged bonds show under the deals), the downstream matching and swap
     /// panels, and the counterparty contacts.
     /// </summary>
@@ -18,6 +19,7 @@ namespace O.Client
     {
         static partial void AddBank(MainForm main)
         {
+            main.AddScreen("银行间", "指令确认", () => new ConfirmHub());
             main.AddScreen("银行间", "现券买卖指令", () =>
             {
                 // The order over the holdings of its unit; a double-clicked holding fills the order.
@@ -113,6 +115,69 @@ namespace O.Client
                     using (var form = new RivalTraderForm(rivals.SelectedItem.ToString().Split(' ')[0]))
                         form.ShowDialog(FindForm());
                 };
+            }
+        }
+
+        /// <summary>
+        /// The instruction hub (BankConfirmInsPanel: the trader's inter-bank instructions, whose
+        /// double-click opens the confirm form of the instruction's kind) over the deal list of the
+        /// focused instruction's kind, showing that instruction's deals.
+        /// </summary>
+        private class ConfirmHub : SplitContainer
+        {
+            private readonly System.Collections.Generic.Dictionary<int, Control> _deals = new System.Collections.Generic.Dictionary<int, Control>();
+
+            public ConfirmHub()
+            {
+                Orientation = Orientation.Horizontal;
+                SplitterDistance = 250;
+                Hub = new BankConfirmInsPanel { Dock = DockStyle.Fill };
+                Panel1.Controls.Add(Hub);
+                Hub.SelectedRowChanged += (s, e) => ShowDeals(e);
+            }
+
+            public BankConfirmInsPanel Hub { get; private set; }
+
+            /// <summary>The deal list showing now (null while no instruction has the focus).</summary>
+            public Control Deals { get; private set; }
+
+            private void ShowDeals(BankInsEntity ins)
+            {
+                Control panel = null;
+                if (ins != null && !_deals.TryGetValue(ins.InsDisplayType, out panel))
+                {
+                    panel = DealPanel(ins.InsDisplayType);
+                    if (panel != null)
+                    {
+                        panel.Dock = DockStyle.Fill;
+                        Panel2.Controls.Add(panel);
+                        _deals[ins.InsDisplayType] = panel;
+                    }
+                }
+                foreach (var other in _deals.Values) other.Visible = other == panel;
+                Deals = panel;
+                if (panel == null) return;
+                var id = ins.InsId;
+                if (panel is BondInsDealPanel) ((BondInsDealPanel)panel).AsynInitInsDeal(id);
+                else if (panel is RepoInsDealPanel) ((RepoInsDealPanel)panel).AsynInitInsDeal(id);
+                else if (panel is OutRightRepoInsDealPanel) ((OutRightRepoInsDealPanel)panel).AsynInitInsDeal(id);
+                else if (panel is PrimaryInsDealPanel) ((PrimaryInsDealPanel)panel).AsynInitInsDeal(id);
+                else if (panel is MatchInsDealPanel) ((MatchInsDealPanel)panel).AsynInitInsDeal(id);
+                else if (panel is RateExchangeInsDealPannel) ((RateExchangeInsDealPannel)panel).AsynInitInsDeal(id);
+            }
+
+            private static Control DealPanel(int insDisplayType)
+            {
+                switch (insDisplayType)
+                {
+                    case 10: return new BondInsDealPanel();
+                    case 11: return new RepoInsDealPanel();
+                    case 12: return new OutRightRepoInsDealPanel();
+                    case 13: return new PrimaryInsDealPanel();
+                    case 15: return new MatchInsDealPanel();
+                    case 17: return new RateExchangeInsDealPannel();
+                    default: return null;
+                }
             }
         }
 
