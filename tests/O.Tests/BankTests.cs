@@ -170,6 +170,138 @@ namespace O.Tests
             return view.Result;
         }
 
+        private class RepoView : IRepoOrderView
+        {
+            public RepoInsResult Result;
+            public Exception Error;
+
+            public void FailHandle(Exception ex) { Error = ex; }
+            public void InsOptionLoad() { }
+            public void OrderRiskErrorNoFail(string args) { }
+            public void OrderRiskFail(List<RuleInfo> args) { }
+            public bool OrderRiskConfirm(List<RuleInfo> args) { return true; }
+            public void OrderRiskSuss() { }
+            public void OrderResult(RepoInsResult result) { Result = result; }
+            public void UpdateFee(LSOUTPUT_银行间公共_银行间费用计算 result) { }
+        }
+
+        private class RepoConfirmView : IRepoConfirmView
+        {
+            public RepoConfirmResult Result;
+            public Exception Error;
+
+            public void FailHandle(Exception ex) { Error = ex; }
+            public void ConfirmResult(RepoConfirmResult result) { Result = result; }
+            public bool OrderRiskConfirm(List<RuleInfo> args) { return true; }
+        }
+
+        private static RepoOrderParam Repo(double balanceWan)
+        {
+            return new RepoOrderParam
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, ReportCode = "R007", EntrustDirection = (int)EntrustDirectionEnum.BondRepo,
+                RepoBalance = balanceWan, RepoRate = 1.9, RepoDays = 7, Useday = 7, ClearSpeed = 1, FirstSettleType = '0', ExpireSettleType = '0',
+                TradeRivalNo = 2, TradeRivalCode = "R002", LinkManNo = 2, TradeOperator = 1001, InsBeginDate = 20261215, InsEndDate = 20261215, InsPriority = 1,
+                RiskWarnFlag = '1', Remark = "B2",
+                FirstSettlementDate = new DateTime(2026, 12, 16), DueSettlementDate = new DateTime(2026, 12, 23)
+            };
+        }
+
+        [Fact]
+        public void B2_B7_PledgedRepoInstructionWithItsPledgeIsPlacedAndConfirmed()
+        {
+            // 1000万 borrowed against 1200万 face of 20国开05.
+            var pledge = new RepoPreviewEntity(new MortgageStockInfo
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, StockCode = "200205", MarketNo = 5, StockName = "20国开05", FaceAmount = 120000, Rate = 100
+            });
+            var view = new RepoView();
+            new RepoPresenter(view).InsOrder(Repo(1000), new List<RepoPreviewEntity> { pledge });
+            Pump(() => view.Result != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Result.ErrorNo);
+            Cache.BankIns.RefreshFromServer();
+            Cache.PledgedBondIns.RefreshFromServer();
+            var ins = Cache.BankIns.GetPK(view.Result.InsId);
+            Assert.Equal((int)BarTradeTypeEnumPub.REPO, ins.InsDisplayType);
+            var pledged = Cache.PledgedBondIns.GetAll().Where(p => p.InsId == view.Result.InsId).ToList();
+            Assert.Equal("200205", pledged.Single().ReportCode);
+
+            // The whole amount dealt, with the pledge, against the instruction.
+            var order = Repo(1000);
+            order.InsId = view.Result.InsId;
+            order.InsStockId = 1;
+            order.DealBalance = 1000;
+            order.DueHuankuanBalance = 1000 * 10000 * (1 + 0.019 * 7 / 365);
+            order.OutDealNo = "CBT-B7-R";
+            var confirm = new RepoConfirmView();
+            new RepoConfirmPresenter(confirm).RepoConfirm(order, new List<RepoConfirmPreEntity>
+            {
+                new RepoConfirmPreEntity { StockCode = "200205", MarketNo = 5, FundId = 1, AssetId = 1, ComboId = 1, PositionAmount = 120000, Rate = 100 }
+            });
+            Pump(() => confirm.Result != null || confirm.Error != null);
+            Assert.Null(confirm.Error);
+            Assert.Equal(0, confirm.Result.ErrorNo);
+            Cache.BankDealConfirm.RefreshFromServer();
+            Assert.Equal(view.Result.InsId, Cache.BankDealConfirm.GetPK(confirm.Result.ConfirmNo).InsId);
+            Cache.BankInsStock.RefreshFromServer();
+            Assert.Equal(0d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(view.Result.InsId) }.UnDealAmount, 4);
+        }
+
+        private class OutRightView : IOutRightRepoOrderView, IOutRightRepoConfirmView
+        {
+            public OutRightRepoInsResult Result;
+            public OutRightRepoConfirmResult Confirmed;
+            public Exception Failure;
+
+            public void Error(Exception ex) { Failure = ex; }
+            public void InsOptionLoad() { }
+            public void UpdateFee(LSOUTPUT_银行间公共_银行间费用计算 result) { }
+            public bool OrderRiskConfirm(List<RuleInfo> args) { return true; }
+            public void OrderResult(OutRightRepoInsResult result) { Result = result; }
+            public void ConfirmResult(OutRightRepoConfirmResult result) { Confirmed = result; }
+        }
+
+        [Fact]
+        public void B3_B7_OutrightRepoInstructionIsPlacedAndConfirmed()
+        {
+            // 买断式正回购: 500万 face of 22国开05 sold now at 101.0 and bought back in 7 days at 101.05.
+            var order = new OutRightRepoInputParamEntity
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, RepoReportCode = "OR007", PledgeReportCode = "220205",
+                EntrustDirection = 1, ClearSpeed = 1, InsBeginDate = 20261215, InsEndDate = 20261215,
+                FirstSettleDate = 20261216, ExpireSettleDate = 20261223, RepoDays = 7, RepoRate = 0.0185,
+                InsAmount = 500, FaceBalance = 500 * 10000, FirstNetPrice = 101.0, ExpireNetPrice = 101.05,
+                FirstFullPrice = 102.0, ExpireFullPrice = 102.1, FirstSettleBalance = 500 * 100 * 102.0, ExpireSettleBalance = 500 * 100 * 102.1,
+                FirstSettleType = '0', ExpireSettleType = '0', RivalNo = 1, RivalCode = "R001", LinkManNo = 1,
+                TradeOperator = 1001, InsPriority = 1, RiskWarnFlag = '1', Remark = "B3"
+            };
+            var view = new OutRightView();
+            new OutRightRepoOrderPresenter(view).InsOrder(order);
+            Pump(() => view.Result != null || view.Failure != null);
+            Assert.Null(view.Failure);
+            Assert.Equal(0, view.Result.ErrorNo);
+            Cache.BankIns.RefreshFromServer();
+            Assert.Equal((int)BarTradeTypeEnumPub.OUTRIGHTREPO, Cache.BankIns.GetPK(view.Result.InsId).InsDisplayType);
+
+            var deal = new OutRightRepoConfirmEntity
+            {
+                InsId = view.Result.InsId, InsStockId = 1, FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5,
+                RepoReportCode = "OR007", PledgeReportCode = "220205", EntrustDirection = 1, ClearSpeed = 1,
+                FirstSettleDate = 20261216, ExpireSettleDate = 20261223, RepoDays = 7, RepoRate = 0.0185,
+                InsAmount = 500, FaceBalance = 500 * 10000, FirstNetPrice = 101.0, ExpireNetPrice = 101.05,
+                FirstFullPrice = 102.0, ExpireFullPrice = 102.1, FirstSettleBalance = 500 * 100 * 102.0, ExpireSettleBalance = 500 * 100 * 102.1,
+                FirstSettleType = '0', ExpireSettleType = '0', RivalNo = 1, RivalCode = "R001", LinkManNo = 1,
+                RiskWarnFlag = '1', DealNo = "CBT-B7-OR", ConfirmDate = 20261215, Remark = "B7"
+            };
+            new OutRightRepoConfirmPresenter(view).Confirm(deal);
+            Pump(() => view.Confirmed != null || view.Failure != null);
+            Assert.Null(view.Failure);
+            Assert.Equal(0, view.Confirmed.ErrorNo);
+            Cache.BankDealConfirm.RefreshFromServer();
+            Assert.Equal(view.Result.InsId, Cache.BankDealConfirm.GetPK(view.Confirmed.ConfirmNo).InsId);
+        }
+
         [Fact]
         public void B6_MarkingInstructionsReadStoresTheFlag()
         {
