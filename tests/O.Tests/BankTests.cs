@@ -302,6 +302,162 @@ namespace O.Tests
             Assert.Equal(view.Result.InsId, Cache.BankDealConfirm.GetPK(view.Confirmed.ConfirmNo).InsId);
         }
 
+        private class MatchView : IMatchOrderView, IMatchConfirmView
+        {
+            public List<BankInsResult> Results;
+            public List<BankConfirmResult> Confirmed;
+            public Exception Error;
+
+            public void FailHandle(Exception ex) { Error = ex; }
+            public void InsOptionLoad() { }
+            public void ConfirmOptionLoad() { }
+            public void OrderRiskErrorNoFail(string args) { }
+            public void OrderRiskFail(List<RuleInfo> args) { }
+            public bool OrderRiskConfirm(List<RuleInfo> args) { return true; }
+            public bool ConfirmRiskConfirm(List<RuleInfo> args) { return true; }
+            public void OrderRiskSuss() { }
+            public void OrderResult(List<BankInsResult> result) { Results = result; }
+            public void UpdateFee(LSOUTPUT_银行间公共_银行间费用计算 result) { }
+            public void ConfirmResult(List<BankConfirmResult> result) { Confirmed = result; }
+        }
+
+        private static MatchOrderIn MatchLeg(string code, int direction, long faceWan, double netPrice)
+        {
+            return new MatchOrderIn
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = code, EntrustDirection = direction, FaceNumber = faceWan,
+                InsPrice = netPrice, FullPrice = netPrice + 0.6, SettleBalance = faceWan * 100 * (netPrice + 0.6), Yield = 2.2,
+                ClearSpeed = 1, FirstSettleType = '0', RivalNo = 1, RivalCode = "R001", LinkManNo = 1, TradeOperator = 1001,
+                InsBeginDate = 20261215, InsEndDate = 20261215, InsPriority = 1, RiskWarnFlag = '1', Remark = "B4"
+            };
+        }
+
+        [Fact]
+        public void B4_B7_MatchInstructionOfTwoBondsIsOneBatchAndIsConfirmedTogether()
+        {
+            // Buy 100万 of 22国开05 against selling 100万 of 20国开05.
+            var legs = new List<MatchOrderIn> { MatchLeg("220205", 1, 100, 100.8), MatchLeg("200205", 2, 100, 100.3) };
+            var view = new MatchView();
+            new MatchPresenter(view).InsOrder(legs);
+            Pump(() => view.Results != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(2, view.Results.Count);
+            Assert.All(view.Results, r => Assert.Equal(0, r.ErrorNo));
+            Cache.BankIns.RefreshFromServer();
+            var placed = view.Results.Select(r => Cache.BankIns.GetPK(r.InsId)).ToList();
+            Assert.All(placed, i => Assert.Equal((int)BarTradeTypeEnumPub.MATCH, i.InsDisplayType));
+            Assert.Single(placed.Select(i => i.InsBatchSerialNo).Distinct());
+
+            var deals = legs.Select((leg, i) => new MatchConfirmIn
+            {
+                InsId = view.Results[i].InsId, InsStockId = 1, FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = leg.StockCode,
+                EntrustDirection = leg.EntrustDirection, FaceNumber = leg.FaceNumber, InsPrice = leg.InsPrice, FullPrice = leg.FullPrice,
+                SettleBalance = leg.SettleBalance, Yield = leg.Yield, ClearSpeed = 1, FirstSettleType = '0', RivalNo = 1, RivalCode = "R001", LinkManNo = 1,
+                OutDealNo = "CBT-B7-M" + i, TradeRemark = "B7"
+            }).ToList();
+            new MatchConfirmPresenter(view).MatchConfirm(deals);
+            Pump(() => view.Confirmed != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.All(view.Confirmed, r => Assert.Equal(0, r.ErrorNo));
+            Cache.BankInsStock.RefreshFromServer();
+            Assert.All(view.Results, r => Assert.Equal(0d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(r.InsId) }.UnDealAmount, 4));
+        }
+
+        private class PrimaryView : IPrimaryConfirmView
+        {
+            public PrimaryConfirmResult Result;
+            public Exception Error;
+
+            public void FailHandle(Exception ex) { Error = ex; }
+            public void ConfirmOptionLoad() { }
+            public void ConfirmResult(PrimaryConfirmResult result) { Result = result; }
+        }
+
+        [Fact]
+        public void B7_PrimaryMarketDealIsConfirmedAndTheHoldingGrows()
+        {
+            // 1000万 of the new issue 26国开01 won at par.
+            var before = Cache.OutBankPosition.GetAll().Where(p => p.ReportCode == "260301" && p.CombiId == 1).Sum(p => p.CurrentAmount);
+            var view = new PrimaryView();
+            ((IPrimaryConfirmPresenter)new PrimaryConfirmPresenter(view)).PrimaryConfirm(new PrimaryOrderIn
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = "260301", InsPrice = 100, InsFaceBalance = 1000,
+                InsBalance = 1000 * 10000, PaymentDate = 20261217, FeeDealType = '0', FeeSx = 500, RivalNo = 1, RivalCode = "R001", LinkManNo = 1, InsRemark = "B7"
+            });
+            Pump(() => view.Result != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Result.ErrorNo);
+            Cache.OutBankPosition.RefreshFromServer();
+            var after = Cache.OutBankPosition.GetAll().Where(p => p.ReportCode == "260301" && p.CombiId == 1).Sum(p => p.CurrentAmount);
+            Assert.Equal(before + 1000 * 10000, after, 2);
+        }
+
+        private class IrsView : IRateExchangeOrderView, IRateExchangeConfirmView
+        {
+            public RateExchangeInsResult Result;
+            public RateExchangeConfirmResult Confirmed;
+            public Exception Error;
+            public bool TemplatesLoaded;
+
+            public void InsOptionLoad() { }
+            public void ConfirmOptionLoad() { }
+            public void LoadTemplate() { TemplatesLoaded = true; }
+            public void OrderResult(RateExchangeInsResult result) { Result = result; }
+            public void ConfirmResult(RateExchangeConfirmResult result) { Confirmed = result; }
+            public void FailHandle(Exception obj) { Error = obj; }
+        }
+
+        private static RateExchangeOrderIn Swap(double notionalWan)
+        {
+            // Pay 2.6% fixed quarterly against the rival's floating (FR007 + 0) quarterly, one year from 2026-12-16.
+            return new RateExchangeOrderIn
+            {
+                FundId = 2, AssetId = 2, CombiId = 2, MarketNo = 5, EntrustDirection = 1, InsBeginDate = 20261215, InsEndDate = 20261215,
+                TradeOperator = 1001, InsPriority = 1, RivalNo = 1, RivalCode = "R001", ContactId = 1,
+                IrsLimitTime = "1Y", NoPrincipalBalance = notionalWan, IrsFirstBeginDate = 20261216, ExpireDate = 20271216, NextCalDate = 20270316,
+                OwnerRate = 2.6, OwnerRateType = '1', IrsOwnerPayPeriod = "3M", IrsOwnerRatePeriod = "3M", OwnerCalcDaysType = '1', OwnerCalcMethod = '1',
+                OwnerDayType = '1', OwnerPayDateType = '1', OwnerFirstPayDate = 20270316, OwnerFirstRateDate = 20261216,
+                RivalRate = 1.85, RivalRateType = '2', IrsRivalPayPeriod = "3M", IrsRivalRatePeriod = "7D", RivalCalcDaysType = '1', RivalCalcMethod = '1',
+                RivalDayType = '1', RivalPayDateType = '1', RivalFirstPayDate = 20270316, RivalFirstRateDate = 20261216, Remark = "B5"
+            };
+        }
+
+        [Fact]
+        public void B5_B7_SwapInstructionAndTemplateAreSavedAndTheSwapIsConfirmed()
+        {
+            var view = new IrsView();
+            var presenter = new RateExchangeOrderPresenter(view);
+            var template = RateExchangeTemplate.Instance;
+            template.TemplateName = "B5 季付浮动";
+            template.FloatPayPeriod = "3M";
+            if (!RateExchangeTemplate.TemplatesInstance.Contains(template)) RateExchangeTemplate.TemplatesInstance.Add(template);
+            presenter.TemplateSave(template);
+            Pump(() => view.TemplatesLoaded || view.Error != null);
+            Assert.Null(view.Error);
+            var saved = System.IO.File.ReadAllText(System.IO.Directory.GetFiles(GContext.Get<IAppPath>().ConfigPath, "*.xml")
+                .First(f => System.IO.File.ReadAllText(f).Contains("B5 季付浮动")));
+            Assert.Contains("3M", saved);
+
+            presenter.InsOrder(Swap(5000));
+            Pump(() => view.Result != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Result.ErrorNo);
+            Cache.BankIns.RefreshFromServer();
+            Assert.Equal((int)BarTradeTypeEnumPub.Rate_Change, Cache.BankIns.GetPK(view.Result.InsId).InsDisplayType);
+
+            var deal = Swap(5000);
+            deal.InsId = view.Result.InsId;
+            deal.InsStockId = 1;
+            deal.OutDealNo = "CBT-B7-IRS";
+            deal.TradeRemark = "B7";
+            new RateExchangeConfirmPresenter(view).RateExchangeConfirm(deal);
+            Pump(() => view.Confirmed != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Confirmed.ErrorNo);
+            Cache.OntheWayRateExchange.RefreshFromServer();
+            Assert.Contains(Cache.OntheWayRateExchange.GetAll(), d => d.DealNo == view.Confirmed.ConfirmNo);
+        }
+
         [Fact]
         public void B6_MarkingInstructionsReadStoresTheFlag()
         {
