@@ -458,6 +458,110 @@ namespace O.Tests
             Assert.Contains(Cache.OntheWayRateExchange.GetAll(), d => d.DealNo == view.Confirmed.ConfirmNo);
         }
 
+        /// <summary>A swap placed and confirmed whole; its deal number.</summary>
+        private static int ConfirmedSwap(double notionalWan)
+        {
+            var view = new IrsView();
+            new RateExchangeOrderPresenter(view).InsOrder(Swap(notionalWan));
+            Pump(() => view.Result != null || view.Error != null);
+            Assert.Null(view.Error);
+            var deal = Swap(notionalWan);
+            deal.InsId = view.Result.InsId;
+            deal.InsStockId = 1;
+            deal.OutDealNo = "CBT-IRS-" + view.Result.InsId;
+            new RateExchangeConfirmPresenter(view).RateExchangeConfirm(deal);
+            Pump(() => view.Confirmed != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Confirmed.ErrorNo);
+            Cache.OntheWayRateExchange.RefreshFromServer();
+            return view.Confirmed.ConfirmNo;
+        }
+
+        private class IrsAfterView : IIrsRatePanelView, IIrsReverseConfirmPanelView, IIrsCashFlowView
+        {
+            public List<IrsRateResult> Rates;
+            public List<IrsReverseOperateResultForm> Reverses;
+            public List<IrsCashFlowReCalcResultForm> Recalcs;
+            public Exception Error;
+
+            public void FailHander(Exception ex) { Error = ex; }
+            public void FailHandle(Exception ex) { Error = ex; }
+            public void IrsRateResult(List<IrsRateResult> result) { Rates = result; }
+            public void IrsReverseResult(List<IrsReverseOperateResultForm> result) { Reverses = result; }
+            public void ShowCashFlowReCalcResult(List<IrsCashFlowReCalcResultForm> results) { Recalcs = results; }
+        }
+
+        [Fact]
+        public void B9_SwapInterestIsSettledForBothLegsAndRolledBack()
+        {
+            int dealNo = ConfirmedSwap(5000);
+            var view = new IrsAfterView();
+            var presenter = new IrsRateConfirmPrsenter(view);
+            presenter.RateConfirm(new List<int> { dealNo });
+            Pump(() => view.Rates != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(2, view.Rates.Count);
+            Assert.All(view.Rates, r => Assert.Equal(0, r.ErrorNo));
+            // 5000万 at 2.6% for the first quarter (2026-12-16 to 2027-03-16, 90 days) on the own leg.
+            var own = view.Rates.Single(r => r.RateExchangeType == '1');
+            Assert.InRange(own.OccurBalance, 5000 * 10000 * 0.026 * 88 / 365, 5000 * 10000 * 0.026 * 92 / 360);
+            Cache.RateExchangePayment.RefreshFromServer();
+            Assert.Equal(2, Cache.RateExchangePayment.GetAll().Count(p => p.DealNo == dealNo));
+
+            view.Rates = null;
+            presenter.RateRollBack(new List<int> { dealNo });
+            Pump(() => view.Rates != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.All(view.Rates, r => Assert.Equal(0, r.ErrorNo));
+            Cache.RateExchangePayment.RefreshFromServer();
+            Assert.DoesNotContain(Cache.RateExchangePayment.GetAll(), p => p.DealNo == dealNo);
+        }
+
+        [Fact]
+        public void B10_SwapReversalIsSubmittedExecutedAndRolledBack()
+        {
+            int dealNo = ConfirmedSwap(3000);
+            var view = new IrsAfterView();
+            var presenter = new IrsReverseConfirmPresenter(view);
+            presenter.ReverseSubmit(new List<int> { dealNo });
+            Pump(() => view.Reverses != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Reverses.Single().ErrorNo);
+
+            // 1000万 of the 3000万 reversed with the same counterparty.
+            view.Reverses = null;
+            presenter.ReverseExecute(new List<IrsReverseInParam> { new IrsReverseInParam { DealNo = dealNo, NotionalPrincipalBalance = 1000, IrsContraRivalId = 1, ContraContactNo = "CT-B10" } });
+            Pump(() => view.Reverses != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Reverses.Single().ErrorNo);
+            Cache.OntheWayRateExchange.RefreshFromServer();
+            Assert.Equal(2000 * 10000d, Cache.OntheWayRateExchange.GetPK(dealNo, false).NotionalPrincipalBalance, 2);
+
+            view.Reverses = null;
+            presenter.ReverseRollBack(new List<int> { dealNo });
+            Pump(() => view.Reverses != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Reverses.Single().ErrorNo);
+            Cache.OntheWayRateExchange.RefreshFromServer();
+            Assert.Equal(3000 * 10000d, Cache.OntheWayRateExchange.GetPK(dealNo, false).NotionalPrincipalBalance, 2);
+        }
+
+        [Fact]
+        public void B11_SwapCashFlowsAreRecalculatedForEachLegToExpiry()
+        {
+            int dealNo = ConfirmedSwap(2000);
+            var view = new IrsAfterView();
+            new IrsCashFlowPresenter(view).ReCalcAsync(new List<int> { dealNo });
+            Pump(() => view.Recalcs != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Recalcs.Single().ErrorNo);
+            Cache.RateExchangeCashFlow.RefreshFromServer();
+            var flows = Cache.RateExchangeCashFlow.GetAll().Where(f => f.DealNo == dealNo).ToList();
+            // A year of quarterly payments on each leg.
+            Assert.Equal(8, flows.Count);
+            Assert.Equal(20271216, flows.Max(f => f.SettleDate));
+        }
+
         [Fact]
         public void B6_MarkingInstructionsReadStoresTheFlag()
         {
