@@ -562,6 +562,64 @@ namespace O.Tests
             Assert.Equal(20271216, flows.Max(f => f.SettleDate));
         }
 
+        private class DownView : IBankDownInsPanelView, IBankDownDealPanelView
+        {
+            public BankDownInsHandMatchResult Matched;
+            public BankDownDealRollBackMatchResult RolledBack;
+            public Exception Error;
+
+            public void OnError(Exception exception) { Error = exception; }
+            public void RefreshViewNow() { }
+            public void BeginUpdate() { }
+            public void EndUpdate() { }
+            public void ShowResult(BankDownInsHandMatchResult result) { Matched = result; }
+            public void ShowResult(BankDownDealRollBackMatchResult result) { RolledBack = result; }
+        }
+
+        [Fact]
+        public void B12_DownstreamDealIsMatchedByHandToItsInstructionAndTheMatchRolledBack()
+        {
+            // The CFETS deal CBT20261215000201 (sell 500万 of 21国开10) is matched to instruction 4, the open sale of it.
+            Cache.BankSelfDeal.RefreshFromServer();
+            var down = new BankDownSelfDealEntity { CacheItem = Cache.BankSelfDeal.GetAll().Single(d => d.DealNo == "CBT20261215000201") };
+            Assert.Equal('0', down.OpertateStatus);
+            var view = new DownView();
+            new BankDownInsPanelPresenter(view).AysncHandMatch(new HandMatchEntity
+            {
+                DealNo = down.DealConfirmNo, BankdownDealStatus = down.BankdownDealStatus, DealtrType = down.DealtrType,
+                SelfTradeDir = down.SelfEnreustDorection, DealTime = down.DealTime, InsId = 4, InsStockId = 1,
+                StockCode = "210210", EntrustDirection = 2, InsAmount = 500, InsPrice = 101.2
+            });
+            Pump(() => view.Matched != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.Matched.ErrorNo);
+            Cache.BankSelfDeal.RefreshFromServer();
+            Cache.BankInsStock.RefreshFromServer();
+            down = new BankDownSelfDealEntity { CacheItem = Cache.BankSelfDeal.GetAll().Single(d => d.DealNo == "CBT20261215000201") };
+            Assert.Equal('1', down.OpertateStatus);
+            Assert.Equal(4, down.InsId);
+            Assert.Equal(0d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(4) }.UnDealAmount, 4);
+
+            // The same deal cannot be matched twice.
+            view.Matched = null;
+            new BankDownInsPanelPresenter(view).AysncHandMatch(new HandMatchEntity
+            {
+                DealNo = down.DealConfirmNo, BankdownDealStatus = down.BankdownDealStatus, DealtrType = down.DealtrType,
+                SelfTradeDir = down.SelfEnreustDorection, DealTime = down.DealTime, InsId = 4, InsStockId = 1
+            });
+            Pump(() => view.Matched != null || view.Error != null);
+            Assert.NotEqual(0, view.Matched.ErrorNo);
+
+            new BankDownDealPanelPresenter(view).AysncRollBackMatch(down);
+            Pump(() => view.RolledBack != null || view.Error != null);
+            Assert.Null(view.Error);
+            Assert.Equal(0, view.RolledBack.ErrorNo);
+            Cache.BankSelfDeal.RefreshFromServer();
+            Cache.BankInsStock.RefreshFromServer();
+            Assert.Equal('0', new BankDownSelfDealEntity { CacheItem = Cache.BankSelfDeal.GetAll().Single(d => d.DealNo == "CBT20261215000201") }.OpertateStatus);
+            Assert.Equal(500d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(4) }.UnDealAmount, 4);
+        }
+
         [Fact]
         public void B6_MarkingInstructionsReadStoresTheFlag()
         {
