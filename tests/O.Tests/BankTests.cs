@@ -40,7 +40,7 @@ namespace O.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.IsHandleCreated).ToList())
                 {
                     var text = form.Text + "|" + Texts(form);
                     seen.Add(text);
@@ -620,17 +620,84 @@ namespace O.Tests
             Assert.Equal(500d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(4) }.UnDealAmount, 4);
         }
 
-        [Fact]
-        public void B6_MarkingInstructionsReadStoresTheFlag()
+        /// <summary>Shows the panel in a form of its own until done says the rows have come; the rows of its grid.</summary>
+        private static List<T> Rows<T>(Control panel, Func<List<T>, bool> done)
         {
-            var ins = PlaceBond("200205", 1, 10, 100.1);
-            Cache.BankIns.RefreshFromServer();
-            Assert.True(new BankInsEntity { CacheItem = Cache.BankIns.GetPK(ins.InsId) }.IsNewIns);
+            using (var form = new Form { Width = 1000, Height = 500 })
+            {
+                panel.Dock = DockStyle.Fill;
+                form.Controls.Add(panel);
+                form.Show();
+                List<T> rows = null;
+                Pump(() =>
+                {
+                    var grid = All(panel).OfType<DevExpress.XtraGrid.GridControl>().First();
+                    rows = (grid.DataSource as System.Collections.IEnumerable ?? new object[0]).OfType<T>().ToList();
+                    return done(rows);
+                });
+                form.Close();
+                return rows;
+            }
+        }
 
-            new DataBaseService().UpdateInsNewFlags(new List<int> { ins.InsId }, true);
-            Cache.BankIns.RefreshFromServer();
+        private static IEnumerable<Control> All(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
 
-            Assert.False(new BankInsEntity { CacheItem = Cache.BankIns.GetPK(ins.InsId) }.IsNewIns);
+        [Fact]
+        public void B15_HoldingsOfAUnitAndThePledgesOfARepoDealAreShown()
+        {
+            var holdings = Rows<BondPositionEntity>(new BondPositionPanel { AssetId = 1, CombiId = 1 }, r => r.Any(p => p.CacheItem.ReportCode == "200205"));
+            Assert.Contains(holdings, p => p.CacheItem.ReportCode == "200205");
+            Assert.All(holdings, p => Assert.Equal(1, p.CacheItem.CombiId));
+
+            // The seed's pledged repo deal (serial 2) is secured by 500万 face of 21国开10.
+            var pledges = Rows<TradePledgeModel>(new TradePledgePanel { ConfirmNo = 2 }, r => r.Count > 0);
+            var pledge = pledges.Single();
+            Assert.Equal("210210", pledge.CacheItem.ReportCode);
+            Assert.Equal(5000000d, pledge.CacheItem.MortgageAmount, 2);
+        }
+
+        [Fact]
+        public void B6_HubListsTheTradersInstructionsAndOpeningOneMarksItRead()
+        {
+            // An instruction given to the signed-in trader (1001) shows in the hub, new.
+            var order = BondOrder("200205", 1, 10, 100.1);
+            order.TradeOperator = 1001;
+            var view = new BondView();
+            new BondPresenter(view).InsOrder(order);
+            Pump(() => view.Result != null || view.Error != null);
+            Assert.Null(view.Error);
+            int insId = view.Result.InsId;
+            Cache.BankIns.RefreshFromServer();
+            Cache.BankInsStock.RefreshFromServer();
+
+            var hub = new BankConfirmInsPanel { Dock = DockStyle.Fill };
+            using (var form = new Form { Width = 1200, Height = 600 })
+            {
+                form.Controls.Add(hub);
+                form.Show();
+                Pump(() => hub.SourceList.Any(i => i.InsId == insId));
+                var entity = hub.SourceList.Single(i => i.InsId == insId);
+                Assert.True(entity.IsNewIns);
+                // Instructions of other traders are not listed.
+                Assert.All(hub.SourceList, i => Assert.Equal(1001, i.CacheItem.TradeOperator));
+
+                // Opening it shows the bond confirm form (closed unconfirmed here) and marks it read.
+                var shown = Answering(() => hub.InsDataDoubleClick(entity), t => DialogResult.Cancel);
+                Assert.NotEmpty(shown);
+                Assert.False(entity.IsNewIns);
+                form.Close();
+            }
+            Pump(() => false);
+            Cache.BankIns.RefreshFromServer();
+            Assert.False(new BankInsEntity { CacheItem = Cache.BankIns.GetPK(insId) }.IsNewIns);
+
+            // The service stores the flag both ways.
+            new DataBaseService().UpdateInsNewFlags(new List<int> { insId }, false);
+            Cache.BankIns.RefreshFromServer();
+            Assert.True(new BankInsEntity { CacheItem = Cache.BankIns.GetPK(insId) }.IsNewIns);
         }
 
         [Fact]

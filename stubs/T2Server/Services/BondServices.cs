@@ -62,11 +62,15 @@ namespace T2Server.Services
             return new[] { new T2Row().With("full_price", price) };
         }
 
-        /// <summary>基础信息_债券到期收益率获取: the yield (a fraction) at which the full price is FULL_PRICE.</summary>
+        /// <summary>
+        /// 基础信息_债券到期收益率获取: the yield (a fraction) at which the full price is FULL_PRICE;
+        /// 0 while no full price is given (0, as a confirm form asks before its price is filled).
+        /// </summary>
         private static IList<T2Row> MatureYield(T2Request request)
         {
             var bond = Bond.Find(request);
-            double yield = bond.Yield(Date(request, "liquidate_date"), request.Row.GetDouble("full_price"));
+            double fullPrice = request.Row.GetDouble("full_price");
+            double yield = fullPrice == 0d ? 0d : bond.Yield(Date(request, "liquidate_date"), fullPrice);
             return new[] { new T2Row().With("mature_yield", yield) };
         }
 

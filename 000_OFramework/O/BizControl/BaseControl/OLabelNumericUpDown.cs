@@ -4,12 +4,13 @@ using HSUCF.Controls;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A number box with a caption on its left and its unit on its right.</summary>
+    /// <summary>A number box with a caption on its left and its unit on its right (a value set outside its range is brought within it).</summary>
     public class OLabelNumericUpDown : UserControl, IHSValidatingControl
     {
         private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 67, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly Label _unit = new Label { Dock = DockStyle.Right, Width = 30, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
-        private readonly NumericUpDown _numeric = new NumericUpDown { Dock = DockStyle.Fill, TextAlign = HorizontalAlignment.Right };
+        // Up to 15 digits unless the designer sets a Maximum (amounts in yuan run past the box's own 100).
+        private readonly NumericUpDown _numeric = new NumericUpDown { Dock = DockStyle.Fill, TextAlign = HorizontalAlignment.Right, Maximum = 999999999999999m };
 
         public OLabelNumericUpDown()
         {
@@ -59,10 +60,11 @@ namespace O.BizControl.BaseControl
             set { _numeric.Maximum = value; }
         }
 
+        /// <summary>The number, brought within Minimum and Maximum.</summary>
         public decimal Value
         {
             get { return _numeric.Value; }
-            set { _numeric.Value = value; }
+            set { _numeric.Value = Math.Max(_numeric.Minimum, Math.Min(_numeric.Maximum, value)); }
         }
 
         /// <summary>Whether the box takes values up to Maximum.</summary>
