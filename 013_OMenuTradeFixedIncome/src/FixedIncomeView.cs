@@ -116,7 +116,7 @@ namespace O.Menu.Trade.FixedIncome
                 using (var tupack = new T2UnPacker(message))
                 {
                     // 获取结果集
-                    rawData = tupack.GetRaw("result");
+                    rawData = (byte[])tupack.GetRaw("result");
                     // A message with no "result" block is ignored.
                     if (rawData == null)
                         return;

@@ -1,26 +1,43 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
+using HSUCF.Controls;
 using O.BizCommon.Cache;
+using O.BizControl.BaseControl;
 using O.Common.GlobalContext;
 
 namespace O.BizControl
 {
     /// <summary>
-    /// A drop-down list of the cached funds (of CompanyID's company when it is set), with a caption.
-    /// FundID is the chosen fund's id, 0 for none; Value the same as text, "" for none.
+    /// A drop-down list of the cached funds (of CompanyID's company when it is set, less those in
+    /// Excludes), with a caption. FundID is the chosen fund's id, 0 for none; Value the same as
+    /// text, "" for none. A locked picker (IsLocked) keeps its fund when a screen fills it.
     /// </summary>
-    public class ComboFund : UserControl
+    public class ComboFund : UserControl, IHSValidatingControl
     {
         private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 67, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly ComboBox _combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
         private int _itemIndex = -1;
+        private string _value = "";
+        private bool _isLocked;
 
         public ComboFund()
         {
             Padding = new Padding(0, 2, 0, 0);
             Controls.Add(_combo);
             Controls.Add(_label);
+            AllowEmpty = true;
+            _combo.SelectedIndexChanged += (s, e) =>
+            {
+                var old = _value;
+                _value = Value;
+                if (old != _value && ValueChanged != null) ValueChanged(this, new ComboBoxValueChangedEventArgs(old, _value));
+            };
         }
+
+        public event EventHandler<ComboBoxValueChangedEventArgs> ValueChanged;
+        public event EventHandler<HSValidatingEventArgs> HSValidating;
+        public event EventHandler LockedChanged;
 
         public string LabelText
         {
@@ -28,10 +45,35 @@ namespace O.BizControl
             set { _label.Text = value; }
         }
 
+        public int LabelWidth
+        {
+            get { return _label.Width; }
+            set { _label.Width = value; }
+        }
+
         public int? CompanyID { get; set; }
 
         /// <summary>The markets the screen deals in.</summary>
         public string MarketLimit { get; set; }
+
+        /// <summary>Fund ids (comma separated) the list leaves out.</summary>
+        public string Excludes { get; set; }
+
+        /// <summary>The right on the funds the list is for.</summary>
+        public OperateRight OperateRight { get; set; }
+
+        public bool AllowEmpty { get; set; }
+
+        public bool IsLocked
+        {
+            get { return _isLocked; }
+            set
+            {
+                if (_isLocked == value) return;
+                _isLocked = value;
+                if (LockedChanged != null) LockedChanged(this, EventArgs.Empty);
+            }
+        }
 
         /// <summary>The chosen fund's index; one set before RefreshData is chosen when the funds come.</summary>
         public int ItemIndex
@@ -53,23 +95,40 @@ namespace O.BizControl
             }
         }
 
+        /// <summary>The chosen fund's id as text ("" for none); setting it chooses that fund.</summary>
         public string Value
         {
             get { return FundID == 0 ? "" : FundID.ToString(); }
+            set { _combo.SelectedItem = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Fund.FundId.ToString() == value); }
         }
 
         /// <summary>Loads the funds from the client cache, keeping the chosen one where it is still there.</summary>
         public void RefreshData()
         {
             var chosen = FundID;
+            var excluded = (Excludes ?? "").Split(',').Select(x => x.Trim()).ToList();
             var funds = GContext.Get<IClientCacheReader>().Fund.GetAll()
                 .Where(f => CompanyID == null || f.CompanyId == CompanyID.Value)
+                .Where(f => !excluded.Contains(f.FundId.ToString()))
                 .OrderBy(f => f.FundId).ToList();
             _combo.Items.Clear();
             foreach (var fund in funds) _combo.Items.Add(new Item { Fund = fund });
             var index = funds.FindIndex(f => f.FundId == chosen);
             if (index < 0 && _itemIndex < funds.Count) index = _itemIndex;
             _combo.SelectedIndex = index;
+        }
+
+        public HSValidatingEventArgs RaiseHSValidating()
+        {
+            var args = new HSValidatingEventArgs();
+            if (!AllowEmpty && FundID == 0)
+            {
+                args.Result = false;
+                args.ErrorMessage = LabelText;
+                return args;
+            }
+            if (HSValidating != null) HSValidating(this, args);
+            return args;
         }
 
         private class Item

@@ -30,6 +30,32 @@ namespace O.BizControl
 
         public event EventHandler<HSValidatingEventArgs> HSValidating;
 
+        /// <summary>Raised when the code names another security.</summary>
+        public event EventHandler HSValueChanged;
+
+        /// <summary>The caption (e.g. 证券代码).</summary>
+        public string CaptionCode
+        {
+            get { return _caption.Text; }
+            set { _caption.Text = value; }
+        }
+
+        public int LabelWidth
+        {
+            get { return _caption.Width; }
+            set { _caption.Width = value; }
+        }
+
+        /// <summary>The name of the security the code names ("" for none).</summary>
+        public string StockName
+        {
+            get { return _name.Text; }
+        }
+
+        public bool AllowEmpty { get; set; }
+        public bool EnableWhiteList { get; set; }
+        public OUsableRange UsableRange { get; set; }
+
         public string MarketLimit { get; set; }
         public string StockTypeLimit { get; set; }
         public string AssetTypeLimit { get; set; }
@@ -91,6 +117,7 @@ namespace O.BizControl
             }
             if (stock != null) MarketNo = stock.MarketNo;
             _name.Text = stock == null ? "" : stock.StockName;
+            if (HSValueChanged != null) HSValueChanged(this, EventArgs.Empty);
         }
     }
 }

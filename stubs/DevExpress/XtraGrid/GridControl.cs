@@ -20,6 +20,7 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             ViewCollection = new ViewRepositoryCollection();
+            EmbeddedNavigator = new GridControlNavigator();
             UseDisabledStatePainter = true;
             _grid = new DataGridView
             {
@@ -52,6 +53,8 @@ namespace DevExpress.XtraGrid
         }
 
         public ViewRepositoryCollection ViewCollection { get; private set; }
+
+        public GridControlNavigator EmbeddedNavigator { get; private set; }
 
         /// <summary>Whether a disabled grid is drawn greyed (the DataGridView always is).</summary>
         public bool UseDisabledStatePainter { get; set; }

@@ -1,5 +1,6 @@
 // Stand-in for HSUCF's T2 unpacker: reads the layout T2Packer writes. A field the data set lacks
-// reads as the default value, as a T2 unpacker does.
+// reads as the default value, as a T2 unpacker does. A raw field (GetRaw) reads as a nested
+// unpacker or, cast, as its bytes.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -7,7 +8,7 @@ using System.Text;
 
 namespace HSUCF.Communication
 {
-    public class T2UnPacker : IT2UnPacker
+    public class T2UnPacker : IT2UnPacker, IDisposable
     {
         private readonly List<T2Field> _fields = new List<T2Field>();
         private readonly List<object[]> _rows = new List<object[]>();
@@ -80,6 +81,11 @@ namespace HSUCF.Communication
         public static explicit operator byte[](T2UnPacker unpacker)
         {
             return unpacker == null ? null : unpacker.Buffer;
+        }
+
+        /// <summary>The unpacker holds nothing to release; it is disposable for the callers' using blocks.</summary>
+        public void Dispose()
+        {
         }
 
         private int IndexOf(string name)

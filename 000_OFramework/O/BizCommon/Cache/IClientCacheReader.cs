@@ -5,5 +5,13 @@ namespace O.BizCommon.Cache
     {
         IFundCacheTable Fund { get; }
         IStockCacheTable Stock { get; }
+        IAssetCacheTable Asset { get; }
+        ICombiCacheTable Combi { get; }
+        IOperatorCacheTable Operator { get; }
+        IMarketCacheTable Market { get; }
+        IDictionaryCacheTable Dictionary { get; }
+        ITradeRivalCacheTable TradeRival { get; }
+        ITradeRivalLinkmanCacheTable TradeRivalLinkman { get; }
+        IEntrustDirectionDefineCacheTable EntrustDirectionDefine { get; }
     }
 }

@@ -6,5 +6,7 @@ namespace O.BizCommon.Cache
         string ReportCode { get; }
         int MarketNo { get; }
         string StockName { get; }
+        /// <summary>The kind of security (a code of the server's).</summary>
+        int StockType { get; }
     }
 }

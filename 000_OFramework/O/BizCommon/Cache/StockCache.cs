@@ -12,6 +12,7 @@ namespace O.BizCommon.Cache
         public string ReportCode { get; set; }
         public int MarketNo { get; set; }
         public string StockName { get; set; }
+        public int StockType { get; set; }
 
         public bool IsNull()
         {

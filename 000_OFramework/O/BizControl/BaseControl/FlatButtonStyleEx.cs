@@ -8,6 +8,8 @@ namespace O.BizControl.BaseControl
         /// <summary>The screen's main action (filled blue).</summary>
         Highlight,
         /// <summary>A dialog's confirming action (filled blue).</summary>
-        Primary
+        Primary,
+        Info,
+        Link
     }
 }

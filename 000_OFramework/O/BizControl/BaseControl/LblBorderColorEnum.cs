@@ -4,6 +4,7 @@ namespace O.BizControl.BaseControl
     public enum LblBorderColorEnum
     {
         None,
-        Normal
+        Normal,
+        Border
     }
 }

@@ -4,6 +4,9 @@ namespace O.BizControl.BaseControl
     public enum OBorderColorStyle
     {
         None,
-        Line
+        Line,
+        Main,
+        Gray_Main,
+        Separator
     }
 }

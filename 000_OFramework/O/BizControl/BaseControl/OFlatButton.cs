@@ -56,6 +56,15 @@ namespace O.BizControl.BaseControl
             base.OnClick(e);
         }
 
+        /// <summary>The text shown for a control's refusal.</summary>
+        protected virtual string FailText(Control control, string errorMessage)
+        {
+            return errorMessage;
+        }
+
+        /// <summary>The picture shown on the button (the stand-in skin draws none).</summary>
+        public FlatButtonImageStyle ImageStyle { get; set; }
+
         private bool ValidateControls()
         {
             foreach (var pair in _validateGroups)
@@ -65,7 +74,7 @@ namespace O.BizControl.BaseControl
                 var result = control.RaiseHSValidating();
                 if (!result.Result)
                 {
-                    OMsgBoxUtility.ShowTips(FindForm(), result.ErrorMessage, true);
+                    OMsgBoxUtility.ShowTips(FindForm(), FailText(pair.Key, result.ErrorMessage), true);
                     pair.Key.Focus();
                     return false;
                 }

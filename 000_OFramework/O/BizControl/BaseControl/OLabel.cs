@@ -8,11 +8,22 @@ namespace O.BizControl.BaseControl
     {
         private LblBorderColorEnum _borderColorStyle;
         private Padding _borderWidth;
+        private LblForeColorEnum _foreColorStyle;
 
         public LblBorderColorEnum BorderColorStyle
         {
             get { return _borderColorStyle; }
             set { _borderColorStyle = value; Invalidate(); }
+        }
+
+        public LblForeColorEnum ForeColorStyle
+        {
+            get { return _foreColorStyle; }
+            set
+            {
+                _foreColorStyle = value;
+                if (value == LblForeColorEnum.RedHighLightTxt) ForeColor = Color.FromArgb(204, 0, 0);
+            }
         }
 
         public Padding BorderWidth

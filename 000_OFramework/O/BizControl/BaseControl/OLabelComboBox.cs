@@ -9,7 +9,9 @@ namespace O.BizControl.BaseControl
 {
     /// <summary>
     /// A drop-down list with a caption: the rows of DataSource, shown by their VisibleColumnNames
-    /// (comma separated), with Value the KeyName field of the chosen row ("" for none).
+    /// (comma separated), with Value the KeyName field of the chosen row ("" for none). A source
+    /// of plain strings offers the strings themselves; with an editable style (DropDowStyle Simple
+    /// or DropDown) Value may also be a text typed or set that is not in the list.
     /// </summary>
     public class OLabelComboBox : UserControl, IHSValidatingControl
     {
@@ -24,6 +26,39 @@ namespace O.BizControl.BaseControl
             Controls.Add(_combo);
             Controls.Add(_label);
             _combo.SelectedIndexChanged += (s, e) => { if (ValueChanged != null) ValueChanged(this, e); };
+            _combo.Leave += (s, e) => OnLeave(e);
+        }
+
+        public int LabelWidth
+        {
+            get { return _label.Width; }
+            set { _label.Width = value; }
+        }
+
+        public ComboBoxStyle DropDowStyle
+        {
+            get { return _combo.DropDownStyle; }
+            set { _combo.DropDownStyle = value; }
+        }
+
+        public int MaxLength
+        {
+            get { return _combo.MaxLength; }
+            set { _combo.MaxLength = value; }
+        }
+
+        /// <summary>The text in the box (what is typed, in an editable style).</summary>
+        public override string Text
+        {
+            get { return _combo.Text; }
+            set { _combo.Text = value; }
+        }
+
+        /// <summary>Empties the box: no row chosen and no text.</summary>
+        public void Clear()
+        {
+            _combo.SelectedIndex = -1;
+            _combo.Text = "";
         }
 
         public event EventHandler ValueChanged;
@@ -64,11 +99,14 @@ namespace O.BizControl.BaseControl
             get
             {
                 var item = _combo.SelectedItem as Item;
-                return item == null ? "" : item.Key;
+                if (item != null) return item.Key;
+                return _combo.DropDownStyle == ComboBoxStyle.DropDownList ? "" : _combo.Text;
             }
             set
             {
-                _combo.SelectedItem = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Key == value);
+                var item = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Key == value);
+                _combo.SelectedItem = item;
+                if (item == null && _combo.DropDownStyle != ComboBoxStyle.DropDownList) _combo.Text = value ?? "";
             }
         }
 
@@ -84,6 +122,11 @@ namespace O.BizControl.BaseControl
             _combo.Items.Clear();
             if (_dataSource == null) return;
             var rows = ListBindingHelper.GetList(_dataSource) as IList;
+            if (rows != null && rows.Cast<object>().All(o => o is string))
+            {
+                foreach (string text in rows) _combo.Items.Add(new Item { Key = text, Text = text });
+                return;
+            }
             var properties = ListBindingHelper.GetListItemProperties(_dataSource);
             var key = properties.Find(KeyName ?? "", true);
             var shown = (VisibleColumnNames ?? "").Split(',').Select(n => properties.Find(n.Trim(), true)).Where(p => p != null).ToList();

@@ -7,5 +7,10 @@ namespace O.BizControl.BaseControl
         public virtual void RefreshData()
         {
         }
+
+        /// <summary>A message published on a topic the screen listens to (a packed T2 data set).</summary>
+        public virtual void ReveiceMessage(string topicName, byte[] message)
+        {
+        }
     }
 }

@@ -15,16 +15,21 @@ namespace O.BizControl.BaseControl
             set { _separateLine3 = value; ApplyColor(); }
         }
 
-        /// <summary>Whether the line takes its colour from SeparateLine3.</summary>
+        /// <summary>Whether the line takes the skin's line colour.</summary>
         public bool UseBorderColorStyle
         {
             get { return _useBorderColorStyle; }
             set { _useBorderColorStyle = value; ApplyColor(); }
         }
 
+        public SeparateDirection SeparateDirection { get; set; }
+        public OBorderColorStyle SeparateLine2 { get; set; }
+        public System.Drawing.Drawing2D.DashStyle SeparateLineDashStyle { get; set; }
+        public System.Drawing.Drawing2D.DashStyle SeparateLineDashStyle1 { get; set; }
+
         private void ApplyColor()
         {
-            if (_useBorderColorStyle && _separateLine3 == OBorderColorStyle.Line) BackColor = Color.FromArgb(221, 221, 221);
+            if (_useBorderColorStyle) BackColor = Color.FromArgb(221, 221, 221);
         }
     }
 }

@@ -5,6 +5,14 @@ namespace O.BizControl.BaseControl
     {
         Default,
         /// <summary>The light strip that holds a screen's buttons and filters.</summary>
-        Toolbar
+        Toolbar,
+        None,
+        主页背景色,
+        Bg_SubMenu,
+        Bottom,
+        InputAreaBackColor,
+        PanelBackColor,
+        TransParent,
+        白底填充
     }
 }

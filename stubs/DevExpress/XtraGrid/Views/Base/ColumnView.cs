@@ -1,6 +1,8 @@
 // Stand-in for DevExpress.XtraGrid.Views.Base.ColumnView: the rows of the grid control's data
-// source shown in the view's columns (a row handle is the row's index in the data source), the
-// focused row, and export to Excel through NPOI.
+// source shown in the view's columns, the focused and selected rows, and export to Excel through
+// NPOI. A row handle is the row's place among the rows the view shows: all the data source's
+// rows, less those a CustomRowFilter handler hides (GetRowHandle turns a data source index into
+// a handle).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,6 +22,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnView : BaseView
     {
         private IList _rows = new object[0];
+        private List<int> _shown = new List<int>();
         private PropertyDescriptorCollection _properties = PropertyDescriptorCollection.Empty;
         private int _focusedRowHandle = GridControl.InvalidRowHandle;
         private int _lockLayout;
@@ -34,8 +37,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowCount
         {
-            get { return _rows.Count; }
+            get { return _shown.Count; }
         }
+
+        /// <summary>The grid control's data source that the view shows.</summary>
+        public object DataSource
+        {
+            get { return GridControl == null ? null : GridControl.DataSource; }
+        }
+
+        public event RowFilterEventHandler CustomRowFilter;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
@@ -54,7 +66,45 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRow(int rowHandle)
         {
-            return rowHandle >= 0 && rowHandle < _rows.Count ? _rows[rowHandle] : null;
+            return rowHandle >= 0 && rowHandle < _shown.Count ? _rows[_shown[rowHandle]] : null;
+        }
+
+        /// <summary>The handle of the data source's row at listSourceRow; InvalidRowHandle when it is not shown.</summary>
+        public int GetRowHandle(int listSourceRow)
+        {
+            int handle = _shown.IndexOf(listSourceRow);
+            return handle < 0 ? GridControl.InvalidRowHandle : handle;
+        }
+
+        /// <summary>The handles of the selected rows; the focused row when none is selected.</summary>
+        public int[] GetSelectedRows()
+        {
+            var grid = Grid;
+            if (grid != null && grid.SelectedRows.Count > 0)
+                return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+            return _focusedRowHandle >= 0 ? new[] { _focusedRowHandle } : new int[0];
+        }
+
+        public void SelectRow(int rowHandle)
+        {
+            var grid = Grid;
+            if (grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = true;
+        }
+
+        /// <summary>Whether a handle is the auto filter row (the stand-in grid has none).</summary>
+        public bool IsFilterRow(int rowHandle)
+        {
+            return false;
+        }
+
+        /// <summary>The stand-in grid shows no loading panel.</summary>
+        public void HideLoadingPanel()
+        {
+        }
+
+        public void Focus()
+        {
+            if (Grid != null) Grid.Focus();
         }
 
         public object GetFocusedRow()
@@ -118,6 +168,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var source = GridControl == null ? null : GridControl.DataSource;
             _rows = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
             _properties = source == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(source);
+            FilterRows();
             if (Columns.Count == 0 && _properties.Count > 0)
                 PopulateColumns();
             else
@@ -127,6 +178,24 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void LayoutChanged()
         {
             if (_lockLayout == 0) FillGrid();
+        }
+
+        /// <summary>
+        /// The rows to show: each data source row that no CustomRowFilter handler hides. While the
+        /// handlers run, a row's handle is its data source index.
+        /// </summary>
+        private void FilterRows()
+        {
+            _shown = Enumerable.Range(0, _rows.Count).ToList();
+            if (CustomRowFilter == null) return;
+            var shown = new List<int>();
+            foreach (var index in _shown)
+            {
+                var args = new RowFilterEventArgs(index);
+                CustomRowFilter(this, args);
+                if (!args.Handled || args.Visible) shown.Add(index);
+            }
+            _shown = shown;
         }
 
         /// <summary>The shown columns, left to right.</summary>
@@ -169,7 +238,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 grid.Rows.Clear();
                 if (columns.Count > 0)
                 {
-                    for (int row = 0; row < _rows.Count; row++)
+                    for (int row = 0; row < _shown.Count; row++)
                         grid.Rows.Add(columns.Select(c => GetRowCellValue(row, c)).ToArray());
                 }
                 var focused = grid.Rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Min(Math.Max(previous, 0), grid.Rows.Count - 1);
@@ -189,6 +258,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
+        /// <summary>Lets a handler change the text a cell shows.</summary>
+        protected virtual void OnCustomColumnDisplayText(CustomColumnDisplayTextEventArgs e)
+        {
+            if (CustomColumnDisplayText != null) CustomColumnDisplayText(this, e);
+        }
+
         /// <summary>Lets a handler restyle a cell before it is shown.</summary>
         internal virtual void OnRowCellStyle(int rowHandle, GridColumn column, AppearanceObject appearance)
         {
@@ -199,7 +274,9 @@ namespace DevExpress.XtraGrid.Views.Base
             var column = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (column == null) return;
             var value = e.Value;
-            e.Value = column.DisplayFormat.GetDisplayText(value);
+            var display = new CustomColumnDisplayTextEventArgs(e.RowIndex, column, value, column.DisplayFormat.GetDisplayText(value));
+            OnCustomColumnDisplayText(display);
+            e.Value = display.DisplayText;
             e.FormattingApplied = true;
             var appearance = new AppearanceObject();
             appearance.Assign(column.AppearanceCell);
@@ -275,7 +352,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var header = sheet.CreateRow(0);
             for (int i = 0; i < columns.Count; i++)
                 header.CreateCell(i).SetCellValue(columns[i].Caption);
-            for (int row = 0; row < _rows.Count; row++)
+            for (int row = 0; row < _shown.Count; row++)
             {
                 var line = sheet.CreateRow(row + 1);
                 for (int i = 0; i < columns.Count; i++)

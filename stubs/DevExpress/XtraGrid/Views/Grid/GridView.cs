@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -21,6 +22,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
+
+        /// <summary>What lies under a point given in the grid control's coordinates.</summary>
+        public GridHitInfo CalcHitInfo(Point point)
+        {
+            var grid = Grid;
+            if (grid == null) return new GridHitInfo(GridControl.InvalidRowHandle);
+            var hit = grid.HitTest(point.X, point.Y);
+            return new GridHitInfo(hit.RowIndex >= 0 ? hit.RowIndex : GridControl.InvalidRowHandle);
+        }
 
         internal override void ApplyOptions(DataGridView grid)
         {

@@ -1,0 +1,22 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>A counterparty's contact (交易对手联系人) in the client cache. A new record with no key is the empty record.</summary>
+    public class TradeRivalLinkmanCache : ITradeRivalLinkmanCache
+    {
+        public TradeRivalLinkmanCache()
+        {
+            Linkman = "";
+            PhoneNo = "";
+        }
+
+        public int ContactId { get; set; }
+        public int TradeRivalNo { get; set; }
+        public string Linkman { get; set; }
+        public string PhoneNo { get; set; }
+
+        public bool IsNull()
+        {
+            return ContactId == 0;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The colours of an OCheckBox.</summary>
+    public enum OCheckBoxColorStyle
+    {
+        Normal
+    }
+}

@@ -1,0 +1,11 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>Which securities a ComboStockHorizontal offers.</summary>
+    public enum OUsableRange
+    {
+        Usable,
+        Trade,
+        Bond,
+        BizCache
+    }
+}

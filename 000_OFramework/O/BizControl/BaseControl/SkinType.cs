@@ -1,0 +1,10 @@
+namespace O.BizControl.BaseControl
+{
+    /// <summary>The skin an OLabelSeparatorLine is drawn for.</summary>
+    public enum SkinType
+    {
+        Own,
+        Dark,
+        QIFANG
+    }
+}

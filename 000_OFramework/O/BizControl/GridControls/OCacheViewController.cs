@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using O.BizCommon.Cache;
+
+namespace O.BizControl.GridControls
+{
+    /// <summary>
+    /// Shows a cache table in a grid: one row entity per cached record that passes the match of
+    /// DataMatchType, in the order of the sort. The view follows the table: each time the table
+    /// is reloaded the rows are made again (checked every interval milliseconds on the grid's
+    /// thread), and CacheViewRefreshed is raised after the rows are shown.
+    /// </summary>
+    public class OCacheViewController<TEntity, TCache> : IDisposable
+        where TEntity : CacheViewModel<TCache>, new()
+        where TCache : ICachePersistent
+    {
+        private readonly GridControl _grid;
+        private readonly ICacheReader<TCache> _cache;
+        private readonly Dictionary<string, Predicate<TEntity>> _matchDic;
+        private readonly SortFunc<TEntity> _sortFunc;
+        private readonly Timer _timer;
+        private volatile bool _cacheChanged;
+
+        /// <param name="showAll">Whether a DataMatchType with no match of its own shows every row (else none).</param>
+        public OCacheViewController(GridControl grid, ICacheReader<TCache> cache, Dictionary<string, Predicate<TEntity>> matchDic,
+            SortFunc<TEntity> sortFunc, int interval, bool showAll)
+        {
+            _grid = grid;
+            _cache = cache;
+            _matchDic = matchDic ?? new Dictionary<string, Predicate<TEntity>>();
+            _sortFunc = sortFunc;
+            ShowAll = showAll;
+            DataMatchType = _matchDic.Keys.FirstOrDefault();
+            DataSource = new List<TEntity>();
+            _timer = new Timer { Interval = Math.Max(interval, 100) };
+            _timer.Tick += (s, e) =>
+            {
+                if (!_cacheChanged || _grid.IsDisposed) return;
+                _cacheChanged = false;
+                RefreshViewNow();
+            };
+        }
+
+        /// <summary>The key of the match the rows must pass.</summary>
+        public string DataMatchType { get; set; }
+
+        public bool ShowAll { get; private set; }
+
+        /// <summary>The rows shown.</summary>
+        public List<TEntity> DataSource { get; private set; }
+
+        public event EventHandler<CacheViewRefreshedArgs> CacheViewRefreshed;
+
+        /// <summary>Shows the table's rows and starts following the table.</summary>
+        public void CacheViewLoad()
+        {
+            _cache.Refreshed -= OnCacheRefreshed;
+            _cache.Refreshed += OnCacheRefreshed;
+            RefreshViewNow();
+            _timer.Start();
+        }
+
+        /// <summary>Makes the rows again from the table as it is, and shows them.</summary>
+        public void RefreshViewNow()
+        {
+            Predicate<TEntity> match;
+            if (DataMatchType == null || !_matchDic.TryGetValue(DataMatchType, out match))
+                match = e => ShowAll;
+            var rows = _cache.GetAll().Select(c => { var e = new TEntity { CacheItem = c }; e.SetValue(); return e; })
+                .Where(e => match(e)).ToList();
+            if (_sortFunc != null) rows.Sort((a, b) => (int)_sortFunc(a, b));
+            DataSource = rows;
+            _grid.DataSource = rows;
+            if (CacheViewRefreshed != null) CacheViewRefreshed(this, new CacheViewRefreshedArgs(rows.Count));
+        }
+
+        /// <summary>The same as RefreshViewNow: the rows are made from the cache table.</summary>
+        public void RefreshFromCache()
+        {
+            RefreshViewNow();
+        }
+
+        public void Dispose()
+        {
+            _cache.Refreshed -= OnCacheRefreshed;
+            _timer.Dispose();
+        }
+
+        private void OnCacheRefreshed(object sender, EventArgs e)
+        {
+            _cacheChanged = true;
+        }
+    }
+}

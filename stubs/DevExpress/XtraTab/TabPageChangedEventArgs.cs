@@ -1,0 +1,17 @@
+// Stand-in for DevExpress.XtraTab.TabPageChangedEventArgs: the page left and the page shown.
+using System;
+
+namespace DevExpress.XtraTab
+{
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
+        {
+            PrevPage = prevPage;
+            Page = page;
+        }
+
+        public XtraTabPage PrevPage { get; private set; }
+        public XtraTabPage Page { get; private set; }
+    }
+}
