@@ -1,5 +1,6 @@
 using HSUCF.Controls;
 using O.BizCommon.Cache;
+using O.BizControl;
 using O.BizControl.BaseControl;
 using O.BizControl.Fixed;
 using O.BizControl.GridControls;

@@ -19,5 +19,7 @@ namespace O.BizCommon.EquityCache
         int ContactId { get; }
         string RivalSeat { get; }
         string RivalTradercode { get; }
+        /// <summary>回购编号: the serial number of the deal that opened the repo.</summary>
+        int HgSerialNo { get; }
     }
 }

@@ -27,6 +27,7 @@ namespace O.BizCommon.EquityCache
         public int ContactId { get; set; }
         public string RivalSeat { get; set; }
         public string RivalTradercode { get; set; }
+        public int HgSerialNo { get; set; }
 
         public bool IsNull()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using O.BizCommon.Cache;
@@ -11,7 +12,8 @@ namespace O.BizControl.GridControls
     /// Shows a cache table in a grid: one row entity per cached record that passes the match of
     /// DataMatchType, in the order of the sort. The view follows the table: each time the table
     /// is reloaded the rows are made again (checked every interval milliseconds on the grid's
-    /// thread), and CacheViewRefreshed is raised after the rows are shown.
+    /// thread), and CacheViewRefreshed is raised after the rows are shown. A controller loaded on
+    /// a grid takes the grid over from the one before it, which stops following.
     /// </summary>
     public class OCacheViewController<TEntity, TCache> : IDisposable
         where TEntity : CacheViewModel<TCache>, new()
@@ -23,6 +25,16 @@ namespace O.BizControl.GridControls
         private readonly SortFunc<TEntity> _sortFunc;
         private readonly Timer _timer;
         private volatile bool _cacheChanged;
+
+        /// <summary>The controller that last loaded each grid.</summary>
+        private static readonly ConditionalWeakTable<GridControl, object> Current = new ConditionalWeakTable<GridControl, object>();
+
+        /// <summary>The rows must pass one match (the view has no DataMatchType of its own).</summary>
+        public OCacheViewController(GridControl grid, ICacheReader<TCache> cache, Predicate<TEntity> match,
+            SortFunc<TEntity> sortFunc, int interval, bool showAll)
+            : this(grid, cache, new Dictionary<string, Predicate<TEntity>> { { "", match } }, sortFunc, interval, showAll)
+        {
+        }
 
         /// <param name="showAll">Whether a DataMatchType with no match of its own shows every row (else none).</param>
         public OCacheViewController(GridControl grid, ICacheReader<TCache> cache, Dictionary<string, Predicate<TEntity>> matchDic,
@@ -38,6 +50,11 @@ namespace O.BizControl.GridControls
             _timer = new Timer { Interval = Math.Max(interval, 100) };
             _timer.Tick += (s, e) =>
             {
+                if (!IsCurrent)
+                {
+                    Dispose();
+                    return;
+                }
                 if (!_cacheChanged || _grid.IsDisposed) return;
                 _cacheChanged = false;
                 RefreshViewNow();
@@ -57,6 +74,8 @@ namespace O.BizControl.GridControls
         /// <summary>Shows the table's rows and starts following the table.</summary>
         public void CacheViewLoad()
         {
+            Current.Remove(_grid);
+            Current.Add(_grid, this);
             _cache.Refreshed -= OnCacheRefreshed;
             _cache.Refreshed += OnCacheRefreshed;
             RefreshViewNow();
@@ -87,6 +106,15 @@ namespace O.BizControl.GridControls
         {
             _cache.Refreshed -= OnCacheRefreshed;
             _timer.Dispose();
+        }
+
+        private bool IsCurrent
+        {
+            get
+            {
+                object current;
+                return Current.TryGetValue(_grid, out current) && current == this;
+            }
         }
 
         private void OnCacheRefreshed(object sender, EventArgs e)

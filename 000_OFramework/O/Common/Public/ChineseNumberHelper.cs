@@ -11,6 +11,12 @@ namespace O.Common.Public
         private static readonly string[] DigitUnits = { "", "拾", "佰", "仟" };
         private static readonly string[] SectionUnits = { "", "万", "亿", "万亿" };
 
+        /// <summary>The amount in yuan as money in capitals; nothing for zero.</summary>
+        public static string DisplayValue(decimal value)
+        {
+            return DisplayValue(value, DisplayType.Default, "");
+        }
+
         /// <summary>
         /// The amount in yuan as money in capitals (125000.5 gives 壹拾贰万伍仟元伍角); zeroText for zero.
         /// </summary>

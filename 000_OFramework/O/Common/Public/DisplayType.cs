@@ -1,9 +1,11 @@
 namespace O.Common.Public
 {
-    /// <summary>How ChineseNumberHelper writes an amount.</summary>
+    /// <summary>How ChineseNumberHelper writes an amount (every kind writes money in capital numerals: 壹拾贰万伍仟元整).</summary>
     public enum DisplayType
     {
-        /// <summary>Money in capital numerals: 壹拾贰万伍仟元整.</summary>
-        Default
+        Default,
+        Money,
+        LetterMoney,
+        Show_Type_Three
     }
 }

@@ -1,4 +1,8 @@
+using System;
 using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Xml.Serialization;
 
 namespace O.Common.Public
 {
@@ -9,6 +13,40 @@ namespace O.Common.Public
         public static bool IsDesignMode()
         {
             return LicenseManager.UsageMode == LicenseUsageMode.Designtime;
+        }
+
+        /// <summary>A yyyymmdd date (20261215) as a date; 0 or a date not valid gives the default.</summary>
+        public static DateTime IntToDate(int date, int defaultDate = 0)
+        {
+            DateTime value;
+            if (DateTime.TryParseExact(date.ToString("D8"), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out value))
+                return value;
+            return defaultDate == 0 ? DateTime.MinValue : IntToDate(defaultDate);
+        }
+
+        /// <summary>A date as yyyymmdd (20261215).</summary>
+        public static int DateToInt(this DateTime date)
+        {
+            return date.Year * 10000 + date.Month * 100 + date.Day;
+        }
+
+        /// <summary>An object as XML text.</summary>
+        public static string ObjectSerializeXml<T>(T value)
+        {
+            using (var writer = new StringWriter(CultureInfo.InvariantCulture))
+            {
+                new XmlSerializer(typeof(T)).Serialize(writer, value);
+                return writer.ToString();
+            }
+        }
+
+        /// <summary>An object read from XML text.</summary>
+        public static T XmlDeserializeObject<T>(string xml)
+        {
+            using (var reader = new StringReader(xml))
+            {
+                return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
+            }
         }
     }
 }

@@ -1,0 +1,12 @@
+namespace O.Common.Public
+{
+    /// <summary>What a number NumberHelper.StockNumberFormat rounds counts: capital, yuan, an amount, a shown figure, lots.</summary>
+    public enum StockNumberMode
+    {
+        Capital,
+        Yuan,
+        Amount,
+        Display,
+        StockHand
+    }
+}
