@@ -119,7 +119,7 @@ namespace O.Menu.Trade.FixedIncome
             // the repo days. When that day is not a trade date, the actual holding days can exceed
             // the repo days. For example, a 7-day repo whose seventh day is not a trade date is
             // held for more than 7 days.
-            dtpEndAccountingDate.Value = FormHelper.IntToDate(iPres.GetNextTradeDate(dtpFirstAccountingDate.Value.AddDays(data.RepoDays).DateToInt()));
+            dtpEndAccountingDate.Value = FormHelper.IntToDate(iPres.GetNextTradeDate(dtpFirstAccountingDate.Value.AddDays(data.RepoDays).DateToInt(), 0));
             // The holding days drive the interest, so they must be set before the next line runs.
             nudActualHoldingDays.Value = (decimal)(dtpEndAccountingDate.Value.Subtract(dtpFirstAccountingDate.Value).Days);
             // Interest uses the rate as an annual percentage on a 365-day year. For example,
@@ -386,7 +386,7 @@ namespace O.Menu.Trade.FixedIncome
             // The deal number is cleared on reset because it is not part of the incoming data.
             txtDealNo.Value = "";
             dtpFirstAccountingDate.Value = FormHelper.IntToDate(GContext.Get<IAppSession>().BizDate.ShBizDate);  //导航数据
-            dtpEndAccountingDate.Value = FormHelper.IntToDate(iPres.GetNextTradeDate(dtpFirstAccountingDate.Value.AddDays(data.RepoDays).DateToInt()));
+            dtpEndAccountingDate.Value = FormHelper.IntToDate(iPres.GetNextTradeDate(dtpFirstAccountingDate.Value.AddDays(data.RepoDays).DateToInt(), 0));
             nudActualHoldingDays.Value = (decimal)(dtpEndAccountingDate.Value.Subtract(dtpFirstAccountingDate.Value).Days);
             nudRepoInterest.Value = Convert.ToDecimal((nudTransactionBalance.ToDouble() * nudRepoRate.ToDouble() * nudActualHoldingDays.ToInt32()) / 36500.0);
             nudDueBalance.Value = nudTransactionBalance.Value + nudRepoInterest.Value;
@@ -445,7 +445,7 @@ namespace O.Menu.Trade.FixedIncome
                     // always counted from that date.
                     dtpFirstAccountingDate.Value = FormHelper.IntToDate(GContext.Get<IAppSession>().BizDate.ShBizDate);  //导航数据
 
-                    dtpEndAccountingDate.Value = FormHelper.IntToDate(iPres.GetNextTradeDate(dtpFirstAccountingDate.Value.AddDays(nudRepoDays.ToInt32()).DateToInt()));
+                    dtpEndAccountingDate.Value = FormHelper.IntToDate(iPres.GetNextTradeDate(dtpFirstAccountingDate.Value.AddDays(nudRepoDays.ToInt32()).DateToInt(), 0));
                     nudActualHoldingDays.Value = (decimal)(dtpEndAccountingDate.Value.Subtract(dtpFirstAccountingDate.Value).Days);
                     break;
                 case "nudConversionRatio":

@@ -6,5 +6,10 @@ namespace O.BizControl
     public class OShortCutKeySet : UserControl
     {
         public string MenuPanelName { get; set; }
+
+        /// <summary>Keeps the keys as set in the strip (it lists none of its own, so there is nothing to keep).</summary>
+        public void UpDateShortCutKey()
+        {
+        }
     }
 }

@@ -31,7 +31,6 @@ namespace O.EquityCommon
                 _value = Value;
                 if (old != _value && ValueChanged != null) ValueChanged(this, new ComboBoxValueChangedEventArgs(old, _value));
             };
-            _combo.Leave += (s, e) => OnLeave(e);
         }
 
         public event EventHandler<ComboBoxValueChangedEventArgs> ValueChanged;

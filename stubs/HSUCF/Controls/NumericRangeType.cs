@@ -8,6 +8,10 @@ namespace HSUCF.Controls
         /// <summary>Numbers from zero up.</summary>
         Positive,
         /// <summary>Whole numbers from zero up.</summary>
-        PositiveInteger
+        PositiveInteger,
+        /// <summary>Whole numbers from zero up (the same as PositiveInteger).</summary>
+        NonNegativeInteger,
+        /// <summary>Any number.</summary>
+        Any
     }
 }

@@ -5,6 +5,7 @@ namespace O.BizControl.BaseControl
     {
         Normal,
         Primary,
-        Secondary
+        Secondary,
+        白色字体
     }
 }

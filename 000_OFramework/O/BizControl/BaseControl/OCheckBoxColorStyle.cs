@@ -3,6 +3,7 @@ namespace O.BizControl.BaseControl
     /// <summary>The colours of an OCheckBox.</summary>
     public enum OCheckBoxColorStyle
     {
-        Normal
+        Normal,
+        默认
     }
 }

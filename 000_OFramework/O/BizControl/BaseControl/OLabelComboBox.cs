@@ -26,7 +26,6 @@ namespace O.BizControl.BaseControl
             Controls.Add(_combo);
             Controls.Add(_label);
             _combo.SelectedIndexChanged += (s, e) => { if (ValueChanged != null) ValueChanged(this, e); };
-            _combo.Leave += (s, e) => OnLeave(e);
         }
 
         public int LabelWidth

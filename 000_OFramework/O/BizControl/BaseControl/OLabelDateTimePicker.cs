@@ -16,7 +16,10 @@ namespace O.BizControl.BaseControl
             Controls.Add(_picker);
             Controls.Add(_label);
             Today = DateTime.Today;
+            _picker.ValueChanged += (s, e) => { if (ValueChanged != null) ValueChanged(this, e); };
         }
+
+        public event EventHandler ValueChanged;
 
         public string LabelText
         {

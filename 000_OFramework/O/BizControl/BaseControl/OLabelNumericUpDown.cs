@@ -23,7 +23,6 @@ namespace O.BizControl.BaseControl
             Controls.Add(_unit);
             Controls.Add(_label);
             _numeric.ValueChanged += (s, e) => { if (ValueChanged != null) ValueChanged(this, e); };
-            _numeric.Leave += (s, e) => OnLeave(e);
         }
 
         public event EventHandler ValueChanged;

@@ -28,10 +28,10 @@ namespace O.BizControl.BaseControl
         public int LabelInterval { get; set; }
         public int LineInterval { get; set; }
         public int LineLabelInterval { get; set; }
-        public int LineSize { get; set; }
+        public Size LineSize { get; set; }
         public LineType LineStyle { get; set; }
         public SkinType SkinType { get; set; }
-        public PnlBackColorEnum BackColorStyle { get; set; }
+        public OUserControl.UserctrlBackColorEnums BackColorStyle { get; set; }
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -40,7 +40,7 @@ namespace O.BizControl.BaseControl
             TextRenderer.DrawText(e.Graphics, Text ?? "", Font, new Point(LabelInterval, (Height - size.Height) / 2), ForeColor);
             if (!_isLineVisible) return;
             int x = LabelInterval + size.Width + LineLabelInterval;
-            using (var pen = new Pen(Color.FromArgb(221, 221, 221), System.Math.Max(1, LineSize)))
+            using (var pen = new Pen(Color.FromArgb(221, 221, 221), System.Math.Max(1, LineSize.Width)))
                 e.Graphics.DrawLine(pen, x, Height / 2, Width - LineInterval, Height / 2);
         }
     }

@@ -23,7 +23,6 @@ namespace O.BizControl.BaseControl
             Controls.Add(_text);
             Controls.Add(_label);
             AllowEmpty = true;
-            _text.Leave += (s, e) => OnLeave(e);
         }
 
         public event EventHandler<HSValidatingEventArgs> HSValidating;
@@ -67,7 +66,11 @@ namespace O.BizControl.BaseControl
         public Color DisabledTextBoxForeColor { get; set; }
         public Color LabelUnitBackColor { get; set; }
         public Size AutoCompleteMaximumSize { get; set; }
-        public int TextBoxType { get; set; }
+        public TextBoxMode TextBoxType
+        {
+            get { return _text.ReadOnly ? TextBoxMode.ReadOnly : TextBoxMode.Normal; }
+            set { _text.ReadOnly = value == TextBoxMode.ReadOnly; }
+        }
 
         public void Clear()
         {

@@ -49,6 +49,13 @@ namespace O.BizControl.BaseControl
             ShowException(owner, ex);
         }
 
+        /// <summary>Shows the failure under the given title; with log it is also written to the client's log.</summary>
+        public static void ShowException(IWin32Window owner, Exception ex, string title, bool log)
+        {
+            if (log) GContext.Get<ILogManager>().LogException(title, ex.Message, ex);
+            ShowException(owner, ex, title);
+        }
+
         /// <summary>Shows the failure under the given title.</summary>
         public static void ShowException(IWin32Window owner, Exception ex, string title)
         {

@@ -35,6 +35,13 @@ namespace O.BizControl.GridControls
         private readonly Dictionary<string, Func<object, string>> _translations = new Dictionary<string, Func<object, string>>();
         private readonly HashSet<string> _customImageColumns = new HashSet<string>();
 
+        /// <summary>Selects a row; with onlyThis the others are unselected first.</summary>
+        public void SelectRow(int rowHandle, bool onlyThis)
+        {
+            if (onlyThis) ClearSelection();
+            SelectRow(rowHandle);
+        }
+
         /// <summary>Raised for each cell of a [CellCustomImage] column before it is shown.</summary>
         public event EventHandler<ImageCellCustomImageArgs> ImageCellCustomImage;
 

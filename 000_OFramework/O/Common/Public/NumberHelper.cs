@@ -17,6 +17,12 @@ namespace O.Common.Public
             return (decimal)Math.Round(number / unit, MidpointRounding.AwayFromZero) * unit;
         }
 
+        /// <summary>A count held as a decimal, as a whole number.</summary>
+        public static int ToInt(this decimal value)
+        {
+            return Convert.ToInt32(value);
+        }
+
         private static double Round(double value, int decimals, RoundMode mode)
         {
             if (mode == RoundMode.Truncate)

@@ -15,7 +15,7 @@ namespace O.Common.Public
             NeedLog = needLog;
         }
 
-        public OException(string title, Exception innerException, bool needLog)
+        public OException(string title, Exception innerException, bool needLog = true)
             : base(innerException == null ? title : innerException.Message, innerException)
         {
             Title = title;

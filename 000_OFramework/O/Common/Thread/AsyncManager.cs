@@ -35,6 +35,12 @@ namespace O.Common.Thread
             InvokeUI(view, arg);
         }
 
+        /// <summary>Runs a view method with its two arguments on the UI thread and waits for it.</summary>
+        public void CallView<T1, T2>(Action<T1, T2> view, T1 arg1, T2 arg2)
+        {
+            InvokeUI(view, arg1, arg2);
+        }
+
         /// <summary>Runs a delegate on the UI thread, waits for it and answers what it returns.</summary>
         public object InvokeUI(Delegate method, params object[] args)
         {
@@ -117,12 +123,14 @@ namespace O.Common.Thread
             Start(work, context => work(context, arg1, arg2, arg3));
         }
 
-        private bool IsRunning(Delegate work)
+        /// <summary>Whether a work method (of any arguments) is running.</summary>
+        public bool IsRunning(Delegate work)
         {
             lock (_running) return _running.ContainsKey(work);
         }
 
-        private void StopInvoke(Delegate work)
+        /// <summary>Tells a running work method (of any arguments) to stop.</summary>
+        public void StopInvoke(Delegate work)
         {
             lock (_running)
             {

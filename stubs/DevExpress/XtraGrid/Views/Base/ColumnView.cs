@@ -91,6 +91,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = true;
         }
 
+        public void ClearSelection()
+        {
+            if (Grid != null) Grid.ClearSelection();
+        }
+
         /// <summary>Whether a handle is the auto filter row (the stand-in grid has none).</summary>
         public bool IsFilterRow(int rowHandle)
         {
