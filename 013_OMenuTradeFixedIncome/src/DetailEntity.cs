@@ -243,7 +243,7 @@ namespace O.Menu.Trade.FixedIncome
                     // flag is the character '0'. Any other character shows as not back-checked.
                     if (this.ValidFlag)
                     {
-                        return "回溯";
+                        return "已回溯";
                     }
                     else
                     {

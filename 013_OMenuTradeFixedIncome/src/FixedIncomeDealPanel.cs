@@ -292,8 +292,8 @@ namespace O.Menu.Trade.FixedIncome
             gvDeal.OptionsView.ShowFilterPanelMode = ShowFilterPanelMode.Never;
             Dictionary<string, Predicate<DetailEntity>> dictFilter = new Dictionary<string, Predicate<DetailEntity>>();
             // Each filter key combines the operator/interface/contract filter with a status check.
-            // The checkbox picks the key: "Match_successInfo" (checked) admits status "1" and
-            // "已回溯", while "Match_stopInfo" (unchecked) admits only "1".
+            // The checkbox picks the key: "Match_successInfo" (checked) admits status "未回溯" and
+            // "已回溯", while "Match_stopInfo" (unchecked) admits only "未回溯".
             dictFilter.Add("Match_successInfo", param => DealCacheFilter(param.CacheItem)
                     && matchFunc("Match_successInfo", param));
             dictFilter.Add("Match_stopInfo", param => DealCacheFilter(param.CacheItem)
@@ -336,9 +336,9 @@ namespace O.Menu.Trade.FixedIncome
             switch (type)
             {
                 case "Match_successInfo":
-                    return (entity.DealStatus == "1" || entity.DealStatus == "已回溯");
+                    return (entity.DealStatus == "未回溯" || entity.DealStatus == "已回溯");
                 case "Match_stopInfo":
-                    return (entity.DealStatus == "1");
+                    return (entity.DealStatus == "未回溯");
                 default:
                     return false;
             }
@@ -439,7 +439,7 @@ namespace O.Menu.Trade.FixedIncome
                 return;
             }
             // With the rolled-back box checked, every non-null row is shown. Otherwise any row
-            // whose status is not "1" is hidden. Rows with status "1" are left to the grid's
+            // whose status is not "未回溯" is hidden. Rows with status "未回溯" are left to the grid's
             // default filtering because Handled stays false.
             if (chkRoolBack.Checked)
             {
@@ -448,7 +448,7 @@ namespace O.Menu.Trade.FixedIncome
                 e.Handled = true;
                 return;
             }
-            if (row.DealStatus != "1")
+            if (row.DealStatus != "未回溯")
             {
                 e.Visible = false;
                 e.Handled = true;
@@ -662,9 +662,9 @@ namespace O.Menu.Trade.FixedIncome
                 e.Appearance.Font = OSkinManager.FontPools.MicrosoftYaHei10;
                 switch (row.DealStatus)
                 {
-                    // Status "1" uses the completed colour and "已回溯" uses the stopped/rejected
+                    // Status "未回溯" uses the completed colour and "已回溯" uses the stopped/rejected
                     // colour. Any other status keeps the default colour.
-                    case "1":
+                    case "未回溯":
                         e.Appearance.ForeColor = OSkinManager.ColorAdapter.交易状态文字_完成;
                         break;
                     case "已回溯":

@@ -972,8 +972,8 @@ namespace O.Menu.Trade.FixedIncome
 
             // SetInsNewStatus already calls _presenter.UpdateInsNewFlags, so with this next line
             // the presenter receives the same list twice.
-            SetInsNewStatus(idlist, false);    //本地
-            _presenter.UpdateInsNewFlags(idlist, false);//服务器
+            SetInsNewStatus(idlist, true);    //本地
+            _presenter.UpdateInsNewFlags(idlist, true);//服务器
         }
 
         private void context_Opening(object sender, CancelEventArgs e)

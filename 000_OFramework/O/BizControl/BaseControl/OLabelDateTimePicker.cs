@@ -51,16 +51,18 @@ namespace O.BizControl.BaseControl
             set { _picker.Value = value; }
         }
 
+        /// <summary>The earliest date offered (held to the earliest the picker shows).</summary>
         public DateTime MinDate
         {
             get { return _picker.MinDate; }
-            set { _picker.MinDate = value; }
+            set { _picker.MinDate = value < DateTimePicker.MinimumDateTime ? DateTimePicker.MinimumDateTime : value; }
         }
 
+        /// <summary>The latest date offered (held to the latest the picker shows).</summary>
         public DateTime MaxDate
         {
             get { return _picker.MaxDate; }
-            set { _picker.MaxDate = value; }
+            set { _picker.MaxDate = value > DateTimePicker.MaximumDateTime ? DateTimePicker.MaximumDateTime : value; }
         }
 
         /// <summary>The date as yyyymmdd, e.g. 20180816.</summary>
