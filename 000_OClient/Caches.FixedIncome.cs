@@ -10,26 +10,20 @@ using O.Common.LogicService;
 namespace O.Client
 {
     /// <summary>
-    /// 013's caches: the reference tables (asset units, combinations, operators, markets,
-    /// dictionaries, entrust directions, counterparties and their contacts) and the equity
+    /// 013's caches: the reference tables (combinations, operators, markets, entrust directions,
+    /// counterparties and their contacts; the asset units and data dictionaries are 012's) and the equity
     /// trading tables of the fixed-income screen (instructions and their securities, pledged
     /// bonds, repo contracts, fixed-income and repo deals, fixed-income orders, bonds, holdings,
     /// free cash). Each table's loader reads the server's tables again when a screen reloads it.
     /// </summary>
     public static partial class Caches
     {
-        /// <summary>The trade interface the fixed-income deals and orders came through (固收交易).</summary>
-        private const int FixedIncomeTradeInterface = 27;
-
         static partial void LoadFixedIncome(O.BizCommon.Cache.ClientCacheReader cache)
         {
-            var equity = cache.Equity;
-            cache.Asset.Loader = () => FixedIncomeRows("assets").Select(r => (IAssetCache)new AssetCache
-            {
-                AssetId = r.Field<int>("asset_id"),
-                FundId = r.Field<int>("fund_id"),
-                AssetName = r.Field<string>("asset_name"),
-            });
+            // The equity caches are one reader for every screen: the one registered before (by
+            // another part's load) takes these tables too.
+            O.BizCommon.EquityCache.IClientCacheReader registered;
+            var equity = GContext.TryGet(out registered) ? (O.BizCommon.EquityCache.ClientCacheReader)registered : new O.BizCommon.EquityCache.ClientCacheReader();
             cache.Combi.Loader = () => FixedIncomeRows("combis").Select(r => (ICombiCache)new CombiCache
             {
                 CombiId = r.Field<int>("combi_id"),
@@ -46,12 +40,6 @@ namespace O.Client
             {
                 MarketNo = r.Field<int>("market_no"),
                 MarketName = r.Field<string>("market_name"),
-            });
-            cache.Dictionary.Loader = () => FixedIncomeRows("dictionaries").Select(r => (IDictionaryCache)new DictionaryCache
-            {
-                DictionaryNo = r.Field<int>("dictionary_no"),
-                ItemCode = r.Field<string>("item_code"),
-                SubDicName = r.Field<string>("sub_dic_name"),
             });
             cache.EntrustDirectionDefine.Loader = () => FixedIncomeRows("entrust_directions").Select(r => (IEntrustDirectionDefineCache)new EntrustDirectionDefineCache
             {
@@ -170,9 +158,8 @@ namespace O.Client
                 RivalTradercode = r.Field<string>("rival_tradercode"),
                 HgSerialNo = r.Field<int>("hg_serial_no"),
             });
-            // The deals and orders of the fixed-income classes came through the fixed-income
-            // trade interface; a deal the server holds is valid (a rolled-back one is gone), an
-            // order withdrawn (entrust_status 5) is not.
+            // The deals and orders of the fixed-income classes; a deal the server holds is valid
+            // (a rolled-back one is gone), an order withdrawn (entrust_status 5) is not.
             equity.FixedRealDeal.Loader = () =>
             {
                 var holders = FixedIncomeStockholders();
@@ -192,7 +179,7 @@ namespace O.Client
                         DealBalance = r.Field<double>("deal_balance"),
                         DealNo = r.Field<string>("deal_no"),
                         OperatorNo = r.Field<int>("operator_no"),
-                        TradeInterfaceType = FixedIncomeTradeInterface,
+                        TradeInterfaceType = r.Field<int>("trade_interface_type"),
                         ValidFlag = '1',
                         HgcontinueFlag = '0',
                         StockholderId = FixedIncomeHolder(holders, r.Field<int>("combi_id"), r.Field<int>("market_no")),
@@ -216,7 +203,7 @@ namespace O.Client
                     EntrustAmount = r.Field<double>("entrust_amount"),
                     EntrustStatus = FixedIncomeChar(r, "entrust_status"),
                     OperatorNo = r.Field<int>("operator_no"),
-                    TradeInterfaceType = FixedIncomeTradeInterface,
+                    TradeInterfaceType = r.Field<int>("trade_interface_type"),
                     ValidFlag = r.Field<string>("entrust_status") == "5" ? '0' : '1',
                 });
             // The exchange bonds are quoted at their net price; the interest accrued on the
@@ -236,10 +223,12 @@ namespace O.Client
                 IsNetPriceTrade = true,
                 BondInterest = b.Interest,
             });
+            // The company's holdings (as 012 loads them), with their cost.
             equity.SpotPosition.Loader = () =>
             {
+                var companyId = GContext.Get<IAppSession>().CompanyId;
                 var costs = FixedIncomeRows("position_costs").ToDictionary(r => Tuple.Create(r.Field<int>("combi_id"), r.Field<int>("market_no"), r.Field<string>("report_code")));
-                return FixedIncomeRows("positions").Select(r =>
+                return FixedIncomeRows("positions").Where(r => cache.Fund.GetPK(r.Field<int>("fund_id")).CompanyId == companyId).Select(r =>
                 {
                     DataRow cost;
                     costs.TryGetValue(Tuple.Create(r.Field<int>("combi_id"), r.Field<int>("market_no"), r.Field<string>("report_code")), out cost);
@@ -250,6 +239,9 @@ namespace O.Client
                         CombiId = r.Field<int>("combi_id"),
                         MarketNo = r.Field<int>("market_no"),
                         ReportCode = r.Field<string>("report_code"),
+                        InvestType = '1',
+                        PositionType = '0',
+                        AssetType = "",
                         CurrentAmount = r.Field<double>("current_amount"),
                         EnableAmount = r.Field<double>("current_amount"),
                         OriginalRealCost = cost == null ? 0 : cost.Field<double>("original_real_cost"),
@@ -264,11 +256,9 @@ namespace O.Client
                 T1CashAvailableValue = r.Field<double>("t1_cash_available_value"),
             });
 
-            cache.Asset.RefreshFromServer();
             cache.Combi.RefreshFromServer();
             cache.Operator.RefreshFromServer();
             cache.Market.RefreshFromServer();
-            cache.Dictionary.RefreshFromServer();
             cache.EntrustDirectionDefine.RefreshFromServer();
             cache.TradeRival.RefreshFromServer();
             cache.TradeRivalLinkman.RefreshFromServer();

@@ -1,10 +1,12 @@
-// Stand-in for HSUCF's RegularValidationMode: whether a text box checks its text against a
-// pattern of its own (Custom: CustomRegExp).
+// Stand-in for HSUCF's RegularValidationMode: what a text box checks its text against.
 namespace HSUCF.Controls
 {
     public enum RegularValidationMode
     {
         None,
-        Custom
+        /// <summary>The box's own regular expression (CustomRegExp).</summary>
+        CustomRegex,
+        /// <summary>The same as CustomRegex.</summary>
+        Custom = CustomRegex
     }
 }

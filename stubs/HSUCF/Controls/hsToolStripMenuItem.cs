@@ -1,4 +1,4 @@
-// Stand-in for HSUCF's menu item: a plain WinForms menu item.
+// Stand-in for HSUCF's hsToolStripMenuItem: a menu item of the client's skinned menus.
 using System.Windows.Forms;
 
 namespace HSUCF.Controls

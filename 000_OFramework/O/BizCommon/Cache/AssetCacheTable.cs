@@ -1,20 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached asset units.</summary>
-    public class AssetCacheTable : CacheTable<IAssetCache>, IAssetCacheTable
+    /// <summary>The cached asset units, by asset id (loaded whole; queryServer asks nothing more).</summary>
+    public class AssetCacheTable : CacheTable<IAssetCache, AssetCache>, IAssetCacheTable
     {
         public AssetCacheTable()
-            : base(() => new AssetCache())
+            : base(o => (object)o.AssetId, () => new AssetCache())
         {
         }
 
         public IAssetCache GetPK(int assetId)
         {
-            return First(o => o.AssetId == assetId);
+            return Get(assetId);
+        }
+
+        public IAssetCache GetPK(int assetId, bool queryServer)
+        {
+            return Get(assetId);
         }
     }
 }

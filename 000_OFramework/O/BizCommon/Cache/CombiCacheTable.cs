@@ -1,25 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached combinations.</summary>
-    public class CombiCacheTable : CacheTable<ICombiCache>, ICombiCacheTable
+    /// <summary>The cached investment combinations (投资组合), by combination id (null where there is none).</summary>
+    public class CombiCacheTable : CacheTable<ICombiCache, ICombiCache>, ICombiCacheTable
     {
         public CombiCacheTable()
-            : base(() => new CombiCache())
+            : base(o => (object)o.CombiId, null)
         {
         }
 
         public ICombiCache GetPK(int combiId)
         {
-            return First(o => o.CombiId == combiId);
+            return Get(combiId);
         }
 
         public ICombiCache GetPK(int combiId, bool queryServer)
         {
-            return GetPK(combiId);
+            return Get(combiId);
         }
     }
 }

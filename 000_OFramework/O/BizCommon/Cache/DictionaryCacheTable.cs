@@ -1,25 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached data dictionaries.</summary>
-    public class DictionaryCacheTable : CacheTable<IDictionaryCache>, IDictionaryCacheTable
+    /// <summary>The cached dictionary items, by dictionary number and code.</summary>
+    public class DictionaryCacheTable : CacheTable<IDictionaryCache, DictionaryCache>, IDictionaryCacheTable
     {
         public DictionaryCacheTable()
-            : base(() => new DictionaryCache())
+            : base(o => (object)(o.DictionaryNo + "|" + o.SubNo), () => new DictionaryCache { SubNo = "", SubDicName = "" })
         {
         }
 
-        public IDictionaryCache GetPK(int dictionaryNo, string itemCode)
+        public IDictionaryCache GetPK(int dictionaryNo, string subNo)
         {
-            return First(o => o.DictionaryNo == dictionaryNo && o.ItemCode == itemCode);
+            return Get(dictionaryNo + "|" + subNo);
         }
 
-        public IDictionaryCache GetPK(int dictionaryNo, string itemCode, bool queryServer)
+        public IDictionaryCache GetPK(int dictionaryNo, string subNo, bool queryServer)
         {
-            return GetPK(dictionaryNo, itemCode);
+            return Get(dictionaryNo + "|" + subNo);
         }
     }
 }

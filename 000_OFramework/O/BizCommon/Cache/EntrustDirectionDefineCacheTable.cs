@@ -1,25 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached entrust directions.</summary>
-    public class EntrustDirectionDefineCacheTable : CacheTable<IEntrustDirectionDefineCache>, IEntrustDirectionDefineCacheTable
+    /// <summary>The cached order directions (委托方向), by direction (null where there is none).</summary>
+    public class EntrustDirectionDefineCacheTable : CacheTable<IEntrustDirectionDefineCache, IEntrustDirectionDefineCache>, IEntrustDirectionDefineCacheTable
     {
         public EntrustDirectionDefineCacheTable()
-            : base(() => new EntrustDirectionDefineCache())
+            : base(o => (object)o.EntrustDirection, null)
         {
         }
 
         public IEntrustDirectionDefineCache GetPK(int entrustDirection)
         {
-            return First(o => o.EntrustDirection == entrustDirection);
+            return Get(entrustDirection);
         }
 
         public IEntrustDirectionDefineCache GetPK(int entrustDirection, bool queryServer)
         {
-            return GetPK(entrustDirection);
+            return Get(entrustDirection);
         }
     }
 }

@@ -3,22 +3,13 @@ using System.Collections.Generic;
 
 namespace O.BizCommon.Cache
 {
-    /// <summary>A cache table of records; a lookup that finds nothing answers an empty record (IsNull).</summary>
-    public interface ICacheReader<T> where T : ICachePersistent
+    /// <summary>Reads the rows of a cache table.</summary>
+    public interface ICacheReader<T>
     {
-        CacheInitStatus Status { get; }
-
-        /// <summary>Raised after the table's records were reloaded.</summary>
-        event EventHandler Refreshed;
-
-        /// <summary>The first record that matches, or an empty record (IsNull) when none does.</summary>
-        T Find(Predicate<T> match);
-
+        List<T> GetAll();
         List<T> FindAll(Predicate<T> match);
 
-        List<T> GetAll();
-
-        /// <summary>Reloads the table from the server.</summary>
-        void RefreshFromServer();
+        /// <summary>The first row that matches, or the table's empty record (null where it has none).</summary>
+        T Find(Predicate<T> match);
     }
 }

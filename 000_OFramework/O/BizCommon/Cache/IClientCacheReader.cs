@@ -6,12 +6,18 @@ namespace O.BizCommon.Cache
         IFundCacheTable Fund { get; }
         IStockCacheTable Stock { get; }
         IAssetCacheTable Asset { get; }
-        ICombiCacheTable Combi { get; }
-        IOperatorCacheTable Operator { get; }
-        IMarketCacheTable Market { get; }
         IDictionaryCacheTable Dictionary { get; }
+        IPriceIntervalCacheTable PriceInterval { get; }
+        IOptionPropertyCacheTable OptionProperty { get; }
+        IStockholderCacheTable Stockholder { get; }
+        IFutureCacheTable Future { get; }
+        IFutureArbiCodeCacheTable FutureArbiCode { get; }
+        IRiskRuleTypeCacheTable RiskRuleType { get; }
+        IMarketCacheTable Market { get; }
+        ICombiCacheTable Combi { get; }
+        IEntrustDirectionDefineCacheTable EntrustDirectionDefine { get; }
+        IOperatorCacheTable Operator { get; }
         ITradeRivalCacheTable TradeRival { get; }
         ITradeRivalLinkmanCacheTable TradeRivalLinkman { get; }
-        IEntrustDirectionDefineCacheTable EntrustDirectionDefine { get; }
     }
 }

@@ -1,11 +1,11 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>An investment combination (组合) of an asset unit in the client cache.</summary>
+    /// <summary>An investment combination (投资组合) and its name.</summary>
     public interface ICombiCache : ICachePersistent
     {
         int CombiId { get; }
+        string CombiName { get; }
         int FundId { get; }
         int AssetId { get; }
-        string CombiName { get; }
     }
 }

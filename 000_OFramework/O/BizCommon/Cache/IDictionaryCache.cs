@@ -1,10 +1,10 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>An entry of a data dictionary (数据字典) in the client cache: the name of a code in a dictionary.</summary>
+    /// <summary>An item of a data dictionary: the name (SubDicName) of a code (SubNo) in dictionary DictionaryNo.</summary>
     public interface IDictionaryCache : ICachePersistent
     {
         int DictionaryNo { get; }
-        string ItemCode { get; }
+        string SubNo { get; }
         string SubDicName { get; }
     }
 }

@@ -1,6 +1,6 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>An entrust direction (委托方向) and its name in the client cache.</summary>
+    /// <summary>An order direction (委托方向) and its name.</summary>
     public interface IEntrustDirectionDefineCache : ICachePersistent
     {
         int EntrustDirection { get; }

@@ -1,6 +1,6 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>A market in the client cache.</summary>
+    /// <summary>A market (交易市场) and its name.</summary>
     public interface IMarketCache : ICachePersistent
     {
         int MarketNo { get; }

@@ -1,16 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached markets.</summary>
-    public interface IMarketCacheTable : ICacheReader<IMarketCache>
+    /// <summary>The cached markets (交易市场), by market number; the grids name it to show names for ids.</summary>
+    public interface IMarketCacheTable : ICacheReader<IMarketCache>, ICacheInfo
     {
-        /// <summary>The record, or an empty record (IsNull) when there is none.</summary>
         IMarketCache GetPK(int marketNo);
-
-        /// <summary>The same lookup; every record is loaded with the table, so queryServer asks nothing more.</summary>
         IMarketCache GetPK(int marketNo, bool queryServer);
     }
 }

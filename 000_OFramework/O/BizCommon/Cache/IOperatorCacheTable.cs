@@ -1,13 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached operators.</summary>
-    public interface IOperatorCacheTable : ICacheReader<IOperatorCache>
+    /// <summary>The cached operators, by operator number.</summary>
+    public interface IOperatorCacheTable : ICacheReader<IOperatorCache>, ICacheInfo
     {
-        /// <summary>The record, or an empty record (IsNull) when there is none.</summary>
+        /// <summary>The row, or the empty record.</summary>
         IOperatorCache GetPK(int operatorNo);
     }
 }

@@ -1,16 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached counterparties.</summary>
-    public interface ITradeRivalCacheTable : ICacheReader<ITradeRivalCache>
+    /// <summary>The cached counterparties (交易对手), by number.</summary>
+    public interface ITradeRivalCacheTable : ICacheReader<ITradeRivalCache>, ICacheInfo
     {
-        /// <summary>The record, or an empty record (IsNull) when there is none.</summary>
+        /// <summary>The row, or the empty record.</summary>
         ITradeRivalCache GetPK(int tradeRivalNo);
-
-        /// <summary>The same lookup; every record is loaded with the table, so queryServer asks nothing more.</summary>
+        /// <summary>The same lookup (the table is loaded whole).</summary>
         ITradeRivalCache GetPK(int tradeRivalNo, bool queryServer);
     }
 }

@@ -1,16 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached counterparty contacts.</summary>
-    public interface ITradeRivalLinkmanCacheTable : ICacheReader<ITradeRivalLinkmanCache>
+    /// <summary>The cached counterparty contacts, by contact id.</summary>
+    public interface ITradeRivalLinkmanCacheTable : ICacheReader<ITradeRivalLinkmanCache>, ICacheInfo
     {
-        /// <summary>The record, or an empty record (IsNull) when there is none.</summary>
+        /// <summary>The row, or the empty record.</summary>
         ITradeRivalLinkmanCache GetPK(int contactId);
-
-        /// <summary>The same lookup; every record is loaded with the table, so queryServer asks nothing more.</summary>
+        /// <summary>The same lookup (the table is loaded whole).</summary>
         ITradeRivalLinkmanCache GetPK(int contactId, bool queryServer);
     }
 }

@@ -1,25 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached markets.</summary>
-    public class MarketCacheTable : CacheTable<IMarketCache>, IMarketCacheTable
+    /// <summary>The cached markets (交易市场), by market number (null where there is none).</summary>
+    public class MarketCacheTable : CacheTable<IMarketCache, IMarketCache>, IMarketCacheTable
     {
         public MarketCacheTable()
-            : base(() => new MarketCache())
+            : base(o => (object)o.MarketNo, null)
         {
         }
 
         public IMarketCache GetPK(int marketNo)
         {
-            return First(o => o.MarketNo == marketNo);
+            return Get(marketNo);
         }
 
         public IMarketCache GetPK(int marketNo, bool queryServer)
         {
-            return GetPK(marketNo);
+            return Get(marketNo);
         }
     }
 }

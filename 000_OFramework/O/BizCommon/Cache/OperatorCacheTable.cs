@@ -1,20 +1,16 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached operators.</summary>
-    public class OperatorCacheTable : CacheTable<IOperatorCache>, IOperatorCacheTable
+    /// <summary>The cached operators, by operator number.</summary>
+    public class OperatorCacheTable : CacheTable<IOperatorCache, OperatorCache>, IOperatorCacheTable
     {
         public OperatorCacheTable()
-            : base(() => new OperatorCache())
+            : base(o => (object)o.OperatorNo, () => new OperatorCache())
         {
         }
 
         public IOperatorCache GetPK(int operatorNo)
         {
-            return First(o => o.OperatorNo == operatorNo);
+            return Get(operatorNo);
         }
     }
 }

@@ -1,25 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached counterparties.</summary>
-    public class TradeRivalCacheTable : CacheTable<ITradeRivalCache>, ITradeRivalCacheTable
+    /// <summary>The cached counterparties (交易对手), by number.</summary>
+    public class TradeRivalCacheTable : CacheTable<ITradeRivalCache, TradeRivalCache>, ITradeRivalCacheTable
     {
         public TradeRivalCacheTable()
-            : base(() => new TradeRivalCache())
+            : base(o => (object)o.TradeRivalNo, () => new TradeRivalCache())
         {
         }
 
         public ITradeRivalCache GetPK(int tradeRivalNo)
         {
-            return First(o => o.TradeRivalNo == tradeRivalNo);
+            return Get(tradeRivalNo);
         }
 
         public ITradeRivalCache GetPK(int tradeRivalNo, bool queryServer)
         {
-            return GetPK(tradeRivalNo);
+            return Get(tradeRivalNo);
         }
     }
 }

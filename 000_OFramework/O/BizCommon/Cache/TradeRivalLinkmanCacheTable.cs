@@ -1,25 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached counterparty contacts.</summary>
-    public class TradeRivalLinkmanCacheTable : CacheTable<ITradeRivalLinkmanCache>, ITradeRivalLinkmanCacheTable
+    /// <summary>The cached counterparty contacts, by contact id.</summary>
+    public class TradeRivalLinkmanCacheTable : CacheTable<ITradeRivalLinkmanCache, TradeRivalLinkmanCache>, ITradeRivalLinkmanCacheTable
     {
         public TradeRivalLinkmanCacheTable()
-            : base(() => new TradeRivalLinkmanCache())
+            : base(o => (object)o.ContactId, () => new TradeRivalLinkmanCache())
         {
         }
 
         public ITradeRivalLinkmanCache GetPK(int contactId)
         {
-            return First(o => o.ContactId == contactId);
+            return Get(contactId);
         }
 
         public ITradeRivalLinkmanCache GetPK(int contactId, bool queryServer)
         {
-            return GetPK(contactId);
+            return Get(contactId);
         }
     }
 }

@@ -1,15 +1,14 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached instruction securities.</summary>
-    public class EquityInsStockCacheTable : CacheTable<IEquityInsStockCache>, IEquityInsStockCacheTable
+    /// <summary>The cached instruction securities, by instruction and number.</summary>
+    public class EquityInsStockCacheTable : CacheTable<IEquityInsStockCache, EquityInsStockCache>, IEquityInsStockCacheTable
     {
         public EquityInsStockCacheTable()
-            : base(() => new EquityInsStockCache())
+            : base(o => (object)(o.InsId + "|" + o.InsStockId), () => new EquityInsStockCache())
         {
         }
 

@@ -1,21 +1,18 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached bonds' trading terms.</summary>
-    public class FixedBondCacheTable : CacheTable<IFixedBondCache>, IFixedBondCacheTable
+    /// <summary>The cached bonds' trading terms, by code and market.</summary>
+    public class FixedBondCacheTable : CacheTable<IFixedBondCache, FixedBondCache>, IFixedBondCacheTable
     {
         public FixedBondCacheTable()
-            : base(() => new FixedBondCache())
+            : base(o => (object)(o.ReportCode + "|" + o.MarketNo), () => new FixedBondCache())
         {
         }
 
         public IFixedBondCache GetPK(string reportCode, int marketNo, bool queryServer)
         {
-            return First(o => o.ReportCode == reportCode && o.MarketNo == marketNo);
+            return Get(reportCode + "|" + marketNo);
         }
     }
 }

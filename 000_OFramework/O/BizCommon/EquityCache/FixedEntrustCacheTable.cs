@@ -1,21 +1,18 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached fixed-income orders.</summary>
-    public class FixedEntrustCacheTable : CacheTable<IFixedEntrustCache>, IFixedEntrustCacheTable
+    /// <summary>The cached fixed-income orders, by serial number.</summary>
+    public class FixedEntrustCacheTable : CacheTable<IFixedEntrustCache, FixedEntrustCache>, IFixedEntrustCacheTable
     {
         public FixedEntrustCacheTable()
-            : base(() => new FixedEntrustCache())
+            : base(o => (object)o.EntrustSerialNo, () => new FixedEntrustCache())
         {
         }
 
         public IFixedEntrustCache GetPK(int entrustSerialNo)
         {
-            return First(o => o.EntrustSerialNo == entrustSerialNo);
+            return Get(entrustSerialNo);
         }
     }
 }

@@ -1,21 +1,18 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached fixed-income and repo deals.</summary>
-    public class FixedRealDealCacheTable : CacheTable<IFixedRealDealCache>, IFixedRealDealCacheTable
+    /// <summary>The cached fixed-income and repo deals, by serial number.</summary>
+    public class FixedRealDealCacheTable : CacheTable<IFixedRealDealCache, FixedRealDealCache>, IFixedRealDealCacheTable
     {
         public FixedRealDealCacheTable()
-            : base(() => new FixedRealDealCache())
+            : base(o => (object)o.RealdealSerialNo, () => new FixedRealDealCache())
         {
         }
 
         public IFixedRealDealCache GetPK(int realdealSerialNo, bool queryServer)
         {
-            return First(o => o.RealdealSerialNo == realdealSerialNo);
+            return Get(realdealSerialNo);
         }
     }
 }

@@ -1,19 +1,24 @@
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The client's caches of equity trading: instructions, their securities, deals, orders, holdings and cash.</summary>
+    /// <summary>The client's caches of equity (Shanghai/Shenzhen spot and NEEQ, and fixed-income) trading.</summary>
     public interface IClientCacheReader
     {
-        ICacheReader<IEquityInsCache> EquityIns { get; }
+        ISpotEntrustCacheTable SpotEntrust { get; }
+        ISpotRealdealCacheTable SpotRealdeal { get; }
+        IShszCashCacheTable ShszCash { get; }
+        IShszTradeAvailCacheTable ShszTradeAvail { get; }
+        INeeqCashCacheTable NeeqCash { get; }
+        INeeqStockCacheTable NeeqStock { get; }
+        ISpotInsBusinessCacheTable SpotInsBusiness { get; }
+        ISpotCommBusinessCacheTable SpotCommBusiness { get; }
+        ISpotPositionCacheTable SpotPosition { get; }
+        IEquityInsCacheTable EquityIns { get; }
         IEquityInsStockCacheTable EquityInsStock { get; }
-        ICacheReader<IInsPledgedBondCache> InsPledgedBond { get; }
-        ICacheReader<IXyhgRegisterCache> XyhgRegister { get; }
+        IInsPledgedBondCacheTable InsPledgedBond { get; }
+        IXyhgRegisterCacheTable XyhgRegister { get; }
         IFixedRealDealCacheTable FixedRealDeal { get; }
         IFixedEntrustCacheTable FixedEntrust { get; }
         IFixedBondCacheTable FixedBond { get; }
         IShszBondCacheTable ShszBond { get; }
-        ISpotPositionCacheTable SpotPosition { get; }
-        IShszTradeAvailCacheTable ShszTradeAvail { get; }
     }
 }

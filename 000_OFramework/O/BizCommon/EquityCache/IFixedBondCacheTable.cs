@@ -1,14 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached bonds' trading terms.</summary>
-    public interface IFixedBondCacheTable : ICacheReader<IFixedBondCache>
+    /// <summary>The cached bonds' trading terms, by code and market.</summary>
+    public interface IFixedBondCacheTable : ICacheReader<IFixedBondCache>, ICacheInfo
     {
-        /// <summary>The bond, or an empty record (IsNull); every bond is loaded with the table.</summary>
+        /// <summary>The bond, or the empty record (the table is loaded whole).</summary>
         IFixedBondCache GetPK(string reportCode, int marketNo, bool queryServer);
     }
 }

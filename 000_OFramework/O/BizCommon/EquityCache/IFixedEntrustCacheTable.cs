@@ -1,14 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached fixed-income orders.</summary>
-    public interface IFixedEntrustCacheTable : ICacheReader<IFixedEntrustCache>
+    /// <summary>The cached fixed-income orders, by serial number.</summary>
+    public interface IFixedEntrustCacheTable : ICacheReader<IFixedEntrustCache>, ICacheInfo
     {
-        /// <summary>The order, or an empty record (IsNull).</summary>
+        /// <summary>The order, or the empty record.</summary>
         IFixedEntrustCache GetPK(int entrustSerialNo);
     }
 }

@@ -1,14 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached free cash of the asset units.</summary>
-    public interface IShszTradeAvailCacheTable : ICacheReader<IShszTradeAvailCache>
+    /// <summary>The cached Shanghai/Shenzhen trade-available figures (沪深交易可用).</summary>
+    public interface IShszTradeAvailCacheTable : ICacheReader<IShszTradeAvailCache>, ICacheInfo
     {
-        /// <summary>The asset unit's free cash, or an empty record (IsNull); every unit is loaded with the table.</summary>
+        /// <summary>A unit's figures, or null where there are none (the table is loaded whole).</summary>
         IShszTradeAvailCache GetPK(int fundId, int assetId, bool queryServer);
     }
 }

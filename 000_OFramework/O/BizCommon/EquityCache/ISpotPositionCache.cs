@@ -2,7 +2,7 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>A holding of an asset unit in a security (现货持仓) in the client cache, with its cost.</summary>
+    /// <summary>A spot holding (现货持仓) of a combination.</summary>
     public interface ISpotPositionCache : ICachePersistent
     {
         int FundId { get; }
@@ -10,8 +10,12 @@ namespace O.BizCommon.EquityCache
         int CombiId { get; }
         int MarketNo { get; }
         string ReportCode { get; }
+        char InvestType { get; }
+        char PositionType { get; }
         double CurrentAmount { get; }
         double EnableAmount { get; }
+        string AssetType { get; }
+        /// <summary>The holding's cost: its real cost and the interest paid in it.</summary>
         double OriginalRealCost { get; }
         double OriginalInterestCost { get; }
     }

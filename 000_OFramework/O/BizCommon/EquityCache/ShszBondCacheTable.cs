@@ -1,21 +1,18 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached Shanghai/Shenzhen bonds.</summary>
-    public class ShszBondCacheTable : CacheTable<IShszBondCache>, IShszBondCacheTable
+    /// <summary>The cached Shanghai/Shenzhen bonds, by code and market.</summary>
+    public class ShszBondCacheTable : CacheTable<IShszBondCache, ShszBondCache>, IShszBondCacheTable
     {
         public ShszBondCacheTable()
-            : base(() => new ShszBondCache())
+            : base(o => (object)(o.ReportCode + "|" + o.MarketNo), () => new ShszBondCache())
         {
         }
 
         public IShszBondCache GetPK(string reportCode, int marketNo, bool queryServer)
         {
-            return First(o => o.ReportCode == reportCode && o.MarketNo == marketNo);
+            return Get(reportCode + "|" + marketNo);
         }
     }
 }

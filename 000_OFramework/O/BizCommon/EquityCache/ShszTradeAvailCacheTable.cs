@@ -1,21 +1,18 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached free cash of the asset units.</summary>
-    public class ShszTradeAvailCacheTable : CacheTable<IShszTradeAvailCache>, IShszTradeAvailCacheTable
+    /// <summary>The cached Shanghai/Shenzhen trade-available figures (沪深交易可用), by fund and unit.</summary>
+    public class ShszTradeAvailCacheTable : CacheTable<IShszTradeAvailCache, IShszTradeAvailCache>, IShszTradeAvailCacheTable
     {
         public ShszTradeAvailCacheTable()
-            : base(() => new ShszTradeAvailCache())
+            : base(o => (object)(o.FundId + "|" + o.AssetId), null)
         {
         }
 
         public IShszTradeAvailCache GetPK(int fundId, int assetId, bool queryServer)
         {
-            return First(o => o.FundId == fundId && o.AssetId == assetId);
+            return Get(fundId + "|" + assetId);
         }
     }
 }

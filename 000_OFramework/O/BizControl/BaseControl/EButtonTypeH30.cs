@@ -1,8 +1,17 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The look of a 30-pixel-high OFlatButtonH30: the main actions filled, the others plain.</summary>
+    /// <summary>The kind of an OFlatButtonH30, which gives its look.</summary>
     public enum EButtonTypeH30
     {
+        确定,
+        Orange_130,
+        Yellow_82,
+        我的_强制平仓买买,
+        我的_灰,
+        /// <summary>Starts the dialog's action (filled blue).</summary>
+        play,
+        /// <summary>Stops or leaves the dialog.</summary>
+        Stop,
         Normal,
         Primary,
         Order,

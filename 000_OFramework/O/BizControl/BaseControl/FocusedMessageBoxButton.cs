@@ -1,11 +1,12 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The button of a confirm box that has the focus: yes (OK) or no.</summary>
+    /// <summary>The button of a yes/no message box that has the focus at first.</summary>
     public enum FocusedMessageBoxButton
     {
         Yes,
-        OK,
         No,
+        NO = No,
+        OK,
         NoButton
     }
 }

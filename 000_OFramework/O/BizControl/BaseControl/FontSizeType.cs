@@ -1,8 +1,9 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The text size of an OLabelTextBox.</summary>
+    /// <summary>The text size of a labelled input.</summary>
     public enum FontSizeType
     {
+        Small,
         Normal,
         Text9Point
     }

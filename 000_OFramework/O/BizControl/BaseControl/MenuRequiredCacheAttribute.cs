@@ -2,7 +2,10 @@ using System;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A cache table a menu screen needs loaded before it opens, with an optional row filter ("market_no:1,2").</summary>
+    /// <summary>
+    /// A cache a menu screen needs loaded before it opens (e.g. "Stock"), with an optional filter of
+    /// the rows it needs (e.g. "market_no:1,2"). The stand-in client loads its caches whole at start.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class MenuRequiredCacheAttribute : Attribute
     {

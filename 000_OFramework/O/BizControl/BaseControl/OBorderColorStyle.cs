@@ -5,6 +5,10 @@ namespace O.BizControl.BaseControl
     {
         None,
         Line,
+        /// <summary>A light line.</summary>
+        Light,
+        ThemeColor_HL,
+        边框颜色Ⅲ,
         Main,
         Gray_Main,
         Separator

@@ -13,6 +13,9 @@ namespace O.BizControl.BaseControl
     public class OFlatButton : Button
     {
         private readonly Dictionary<Control, string> _validateGroups = new Dictionary<Control, string>();
+
+        /// <summary>Texts shown when a control of the validate group refuses and names no reason itself.</summary>
+        protected readonly Dictionary<Control, string> ValidateFailTexts = new Dictionary<Control, string>();
         private FlatButtonStyleEx _buttonStyleEx;
 
         public OFlatButton()
@@ -27,7 +30,7 @@ namespace O.BizControl.BaseControl
             set
             {
                 _buttonStyleEx = value;
-                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary;
+                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary || value == FlatButtonStyleEx.Blue;
                 BackColor = filled ? Color.FromArgb(38, 120, 221) : Color.White;
                 ForeColor = filled ? Color.White : Color.FromArgb(51, 51, 51);
                 FlatAppearance.BorderColor = filled ? Color.FromArgb(38, 120, 221) : Color.FromArgb(204, 204, 204);
@@ -38,6 +41,9 @@ namespace O.BizControl.BaseControl
         public RadioStyle RadioStyle { get; set; }
 
         public bool EnabledValidate { get; set; }
+
+        /// <summary>The picture shown on the button (the stand-in skin draws none).</summary>
+        public FlatButtonImageStyle ImageStyle { get; set; }
 
         public string ValidateGroup { get; set; }
 
@@ -56,15 +62,6 @@ namespace O.BizControl.BaseControl
             base.OnClick(e);
         }
 
-        /// <summary>The text shown for a control's refusal.</summary>
-        protected virtual string FailText(Control control, string errorMessage)
-        {
-            return errorMessage;
-        }
-
-        /// <summary>The picture shown on the button (the stand-in skin draws none).</summary>
-        public FlatButtonImageStyle ImageStyle { get; set; }
-
         private bool ValidateControls()
         {
             foreach (var pair in _validateGroups)
@@ -74,7 +71,9 @@ namespace O.BizControl.BaseControl
                 var result = control.RaiseHSValidating();
                 if (!result.Result)
                 {
-                    OMsgBoxUtility.ShowTips(FindForm(), FailText(pair.Key, result.ErrorMessage), true);
+                    string failText;
+                    var message = string.IsNullOrEmpty(result.ErrorMessage) && ValidateFailTexts.TryGetValue(pair.Key, out failText) ? failText : result.ErrorMessage;
+                    OMsgBoxUtility.ShowTips(FindForm(), message, true);
                     pair.Key.Focus();
                     return false;
                 }

@@ -1,22 +1,17 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A 28-pixel-high flat button; EButtonType picks its look.</summary>
+    /// <summary>A 28-pixel-high flat button in one of the skin's looks.</summary>
     public class OFlatButtonH28 : OFlatButton
     {
-        private EButtonTypeH28 _buttonType;
-
-        public OFlatButtonH28()
-        {
-            Height = 28;
-        }
+        private EButtonTypeH28 _eButtonType;
 
         public EButtonTypeH28 EButtonType
         {
-            get { return _buttonType; }
+            get { return _eButtonType; }
             set
             {
-                _buttonType = value;
-                ButtonStyleEx = value == EButtonTypeH28.Primary ? FlatButtonStyleEx.Primary : FlatButtonStyleEx.Default;
+                _eButtonType = value;
+                ButtonStyleEx = value == EButtonTypeH28.A ? FlatButtonStyleEx.Highlight : FlatButtonStyleEx.Normal;
             }
         }
     }

@@ -1,59 +1,33 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>
-    /// A 30-pixel-high flat button of the trade screens: EButtonType picks its look (the main
-    /// actions filled); a refusal of a control in its validate group may be shown with a text set
-    /// for that control.
-    /// </summary>
+    /// <summary>A 30-pixel-high flat button in one of the skin's looks; the text shown when a control of its validate group refuses may be set per control.</summary>
     public class OFlatButtonH30 : OFlatButton
     {
-        private readonly Dictionary<Control, string> _failTexts = new Dictionary<Control, string>();
-        private EButtonTypeH30 _buttonType;
-
-        public OFlatButtonH30()
-        {
-            Height = 30;
-        }
+        private EButtonTypeH30 _eButtonType;
 
         public EButtonTypeH30 EButtonType
         {
-            get { return _buttonType; }
+            get { return _eButtonType; }
             set
             {
-                _buttonType = value;
-                switch (value)
+                _eButtonType = value;
+                ButtonStyleEx = value == EButtonTypeH30.我的_灰 ? FlatButtonStyleEx.Normal : FlatButtonStyleEx.Primary;
+                if (value == EButtonTypeH30.Orange_130 || value == EButtonTypeH30.我的_强制平仓买买)
                 {
-                    case EButtonTypeH30.Primary:
-                    case EButtonTypeH30.Order:
-                    case EButtonTypeH30.下单:
-                    case EButtonTypeH30.固定收益下单:
-                    case EButtonTypeH30.Confirm:
-                    case EButtonTypeH30.Ok:
-                    case EButtonTypeH30.Sure:
-                    case EButtonTypeH30.Blue:
-                    case EButtonTypeH30.mBlue:
-                        ButtonStyleEx = FlatButtonStyleEx.Primary;
-                        break;
-                    default:
-                        ButtonStyleEx = FlatButtonStyleEx.Default;
-                        break;
+                    BackColor = Color.FromArgb(255, 128, 0);
+                    FlatAppearance.BorderColor = BackColor;
                 }
             }
         }
 
-        /// <summary>The text shown when the control refuses its value without a message of its own.</summary>
+        /// <summary>The text shown when this control of the validate group refuses its value (where it names none itself).</summary>
         public void SetValidateFailText(Control control, string text)
         {
-            _failTexts[control] = text;
-        }
-
-        protected override string FailText(Control control, string errorMessage)
-        {
-            string text;
-            return string.IsNullOrEmpty(errorMessage) && _failTexts.TryGetValue(control, out text) ? text : errorMessage;
+            ValidateFailTexts[control] = text;
         }
     }
 }

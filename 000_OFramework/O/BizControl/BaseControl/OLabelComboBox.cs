@@ -9,9 +9,9 @@ namespace O.BizControl.BaseControl
 {
     /// <summary>
     /// A drop-down list with a caption: the rows of DataSource, shown by their VisibleColumnNames
-    /// (comma separated), with Value the KeyName field of the chosen row ("" for none). A source
-    /// of plain strings offers the strings themselves; with an editable style (DropDowStyle Simple
-    /// or DropDown) Value may also be a text typed or set that is not in the list.
+    /// (comma separated), with Value the KeyName field of the chosen row ("" for none); a list of
+    /// plain values (no KeyName) shows each value as itself. With an editable style (DropDowStyle
+    /// Simple or DropDown) Value may also be a text typed or set that is not in the list.
     /// </summary>
     public class OLabelComboBox : UserControl, IHSValidatingControl
     {
@@ -26,6 +26,15 @@ namespace O.BizControl.BaseControl
             Controls.Add(_combo);
             Controls.Add(_label);
             _combo.SelectedIndexChanged += (s, e) => { if (ValueChanged != null) ValueChanged(this, e); };
+        }
+
+        public event EventHandler ValueChanged;
+        public event EventHandler<HSValidatingEventArgs> HSValidating;
+
+        public string LabelText
+        {
+            get { return _label.Text; }
+            set { _label.Text = value; }
         }
 
         public int LabelWidth
@@ -58,15 +67,6 @@ namespace O.BizControl.BaseControl
         {
             _combo.SelectedIndex = -1;
             _combo.Text = "";
-        }
-
-        public event EventHandler ValueChanged;
-        public event EventHandler<HSValidatingEventArgs> HSValidating;
-
-        public string LabelText
-        {
-            get { return _label.Text; }
-            set { _label.Text = value; }
         }
 
         public string VisibleColumnNames { get; set; }
@@ -121,15 +121,18 @@ namespace O.BizControl.BaseControl
             _combo.Items.Clear();
             if (_dataSource == null) return;
             var rows = ListBindingHelper.GetList(_dataSource) as IList;
-            if (rows != null && rows.Cast<object>().All(o => o is string))
-            {
-                foreach (string text in rows) _combo.Items.Add(new Item { Key = text, Text = text });
-                return;
-            }
             var properties = ListBindingHelper.GetListItemProperties(_dataSource);
             var key = properties.Find(KeyName ?? "", true);
             var shown = (VisibleColumnNames ?? "").Split(',').Select(n => properties.Find(n.Trim(), true)).Where(p => p != null).ToList();
-            if (rows == null || key == null) return;
+            if (rows == null) return;
+            if (key == null && string.IsNullOrEmpty(KeyName))
+            {
+                // A list of plain values (e.g. strings): each value is its own key and text.
+                foreach (var row in rows) _combo.Items.Add(new Item { Key = Convert.ToString(row), Text = Convert.ToString(row) });
+                if (_itemIndex >= 0 && _itemIndex < _combo.Items.Count) _combo.SelectedIndex = _itemIndex;
+                return;
+            }
+            if (key == null) return;
             foreach (var row in rows)
             {
                 _combo.Items.Add(new Item

@@ -7,22 +7,24 @@ using HSUCF.Controls;
 namespace O.BizControl.BaseControl
 {
     /// <summary>
-    /// A text box with a caption on its left. Before its HSValidating handlers it checks its own
-    /// settings: a value is required unless AllowEmpty, at least MinLength long, and with
-    /// RegularMode Custom it must match CustomRegExp; a refusal carries CustomErrorMessage (or
-    /// ErrorMessage).
+    /// A text box with a caption on its left and its unit on its right. Checked when an OFlatButton
+    /// of its validate group is clicked: Required (or not AllowEmpty) refuses an empty text with
+    /// RegularMessage, MinLength a shorter one, and RegularMode CustomRegex a text CustomRegExp does
+    /// not match, with CustomErrorMessage (else ErrorMessage).
     /// </summary>
     public class OLabelTextBox : UserControl, IHSValidatingControl
     {
-        private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 67, TextAlign = ContentAlignment.MiddleRight };
+        private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 67, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
+        private readonly Label _unit = new Label { Dock = DockStyle.Right, Width = 0, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
         private readonly TextBox _text = new TextBox { Dock = DockStyle.Fill };
 
         public OLabelTextBox()
         {
             Padding = new Padding(0, 2, 0, 0);
-            Controls.Add(_text);
-            Controls.Add(_label);
             AllowEmpty = true;
+            Controls.Add(_text);
+            Controls.Add(_unit);
+            Controls.Add(_label);
         }
 
         public event EventHandler<HSValidatingEventArgs> HSValidating;
@@ -39,10 +41,26 @@ namespace O.BizControl.BaseControl
             set { _label.Width = value; }
         }
 
+        public string TextBoxUnit
+        {
+            get { return _unit.Text; }
+            set
+            {
+                _unit.Text = value;
+                _unit.Width = string.IsNullOrEmpty(value) ? 0 : 30;
+            }
+        }
+
         public string Value
         {
             get { return _text.Text; }
-            set { _text.Text = value ?? ""; }
+            set { _text.Text = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return _text.ReadOnly; }
+            set { _text.ReadOnly = value; }
         }
 
         public int MaxLength
@@ -52,20 +70,23 @@ namespace O.BizControl.BaseControl
         }
 
         public int MinLength { get; set; }
+        public bool Required { get; set; }
         public bool AllowEmpty { get; set; }
         public RegularValidationMode RegularMode { get; set; }
         public string CustomRegExp { get; set; }
-        public string CustomErrorMessage { get; set; }
         public string ErrorMessage { get; set; }
-
-        /// <summary>Whether a refused box takes the focus (the validating button focuses it).</summary>
+        public string RegularMessage { get; set; }
+        /// <summary>Whether the box takes the focus when it refuses its text.</summary>
         public bool IsFocusErrorControl { get; set; }
+        public string CustomErrorMessage { get; set; }
         public FontSizeType FontSizeType { get; set; }
         public TxtboxForeColorEnum ForeColorStyle { get; set; }
         public TxtboxForeColorEnum DisableForeColorStyle { get; set; }
         public Color DisabledTextBoxForeColor { get; set; }
         public Color LabelUnitBackColor { get; set; }
         public Size AutoCompleteMaximumSize { get; set; }
+
+        /// <summary>Whether the box takes typing or only shows its value.</summary>
         public TextBoxMode TextBoxType
         {
             get { return _text.ReadOnly ? TextBoxMode.ReadOnly : TextBoxMode.Normal; }
@@ -77,18 +98,32 @@ namespace O.BizControl.BaseControl
             _text.Clear();
         }
 
+        public new void Focus()
+        {
+            _text.Focus();
+        }
+
         public HSValidatingEventArgs RaiseHSValidating()
         {
             var args = new HSValidatingEventArgs();
-            var message = string.IsNullOrEmpty(CustomErrorMessage) ? ErrorMessage : CustomErrorMessage;
-            if ((!AllowEmpty && Value.Length == 0) || (Value.Length > 0 && Value.Length < MinLength)
-                || (RegularMode == RegularValidationMode.Custom && !string.IsNullOrEmpty(CustomRegExp) && !Regex.IsMatch(Value, CustomRegExp)))
+            var text = _text.Text;
+            if (text.Length == 0 && (Required || !AllowEmpty))
             {
                 args.Result = false;
-                args.ErrorMessage = (message ?? "") == "" ? LabelText : message;
-                return args;
+                args.ErrorMessage = RegularMessage ?? ErrorMessage ?? "";
             }
-            if (HSValidating != null) HSValidating(this, args);
+            else if (text.Length < MinLength)
+            {
+                args.Result = false;
+                args.ErrorMessage = RegularMessage ?? ErrorMessage ?? "";
+            }
+            else if (RegularMode == RegularValidationMode.CustomRegex && !string.IsNullOrEmpty(CustomRegExp) && !Regex.IsMatch(text, CustomRegExp))
+            {
+                args.Result = false;
+                args.ErrorMessage = CustomErrorMessage ?? ErrorMessage ?? "";
+            }
+            if (args.Result && HSValidating != null) HSValidating(this, args);
+            if (!args.Result && IsFocusErrorControl) Focus();
             return args;
         }
     }

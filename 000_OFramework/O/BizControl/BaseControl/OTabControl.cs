@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A tab control drawn in the skin's style.</summary>
+    /// <summary>The client's tab control (its designer brackets the setup in BeginInit/EndInit).</summary>
     public class OTabControl : TabControl, ISupportInitialize
     {
         public TabControlStyle TabControlStyle { get; set; }

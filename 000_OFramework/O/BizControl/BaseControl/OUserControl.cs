@@ -1,100 +1,84 @@
+using System.Threading;
+using System.Windows.Forms;
 using System;
-using System.Collections.Generic;
+using System.Windows.Forms;
+using O.Common.GlobalContext;
+using O.Common.Thread;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>
-    /// The base of the client's panels: a background style, and handlers run again and again at
-    /// their intervals on the panel's thread (the "visible" ones only while the panel is shown)
-    /// until the panel is disposed or the handler removed.
-    /// </summary>
+    /// <summary>The base of the client's panels.</summary>
     public class OUserControl : UserControl
     {
-        /// <summary>The background of a panel.</summary>
+        /// <summary>The backgrounds a panel takes from the skin.</summary>
         public enum UserctrlBackColorEnums
         {
             Default,
-            BackColor,
-            Style_1,
-            Transparency
-        }
+            /// <summary>The light blue of management screens.</summary>
+            Lightbule,
+            None,
+            磨砂玻璃窗口色,
+        BackColor,
+        Style_1,
+        Transparency
+    }
 
-        private readonly List<AutoRun> _autoRuns = new List<AutoRun>();
-        private Timer _timer;
+        private UserctrlBackColorEnums _backColorStyle;
 
-        public UserctrlBackColorEnums BackColorStyle { get; set; }
-
-        /// <summary>Runs the handler every interval milliseconds (and at once when runNow).</summary>
-        protected void RegisterAutoRunHandler(Action handler, int interval, bool runNow = false)
+        public UserctrlBackColorEnums BackColorStyle
         {
-            Register(handler, interval, false, runNow);
+            get { return _backColorStyle; }
+            set
+            {
+                _backColorStyle = value;
+                if (value == UserctrlBackColorEnums.Lightbule) BackColor = Color.FromArgb(234, 242, 252);
+            }
         }
-
-        /// <summary>Runs the handler every interval milliseconds while the panel is shown (and at once when runNow).</summary>
-        protected void RegisterVisibleAutoRunHandler(Action handler, int interval, bool runNow = false)
+        /// <summary>
+        /// Runs a handler every interval milliseconds while the control is visible, until it is
+        /// disposed: on the UI thread, or else on a pool thread (one run at a time), where the handler
+        /// marshals its own UI work.
+        /// </summary>
+        protected void RegisterVisibleAutoRunHandler(Action handler, int interval, bool runOnUIThread)
         {
-            Register(handler, interval, true, runNow);
+            var timer = new System.Windows.Forms.Timer { Interval = interval };
+            int running = 0;
+            timer.Tick += (s, e) =>
+            {
+                if (!Visible) return;
+                if (runOnUIThread)
+                {
+                    handler();
+                    return;
+                }
+                if (Interlocked.Exchange(ref running, 1) == 1) return;
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    try { handler(); }
+                    finally { Interlocked.Exchange(ref running, 0); }
+                });
+            };
+            Disposed += (s, e) => timer.Dispose();
+            timer.Start();
         }
 
-        /// <summary>Stops running a registered handler.</summary>
-        protected void RemoveHandler(Action handler)
+        /// <summary>Runs a handler every interval milliseconds (shown or not) until it is removed or the control disposed.</summary>
+        protected void RegisterAutoRunHandler(Action handler, int interval, bool runOnUIThread)
         {
-            _autoRuns.RemoveAll(a => a.Handler == handler);
+            GContext.Get<IAutoRunHandlerService>().RegisterHandler(new AutoRunHandler(this, handler, runOnUIThread, interval, false));
         }
 
-        /// <summary>Runs a handler now, on the panel's thread.</summary>
+        /// <summary>Runs a recurring method now (the method itself where none is registered for it).</summary>
         protected void RunHandlerNow(Action handler)
         {
-            if (IsDisposed) return;
-            if (InvokeRequired && IsHandleCreated)
-                BeginInvoke(handler);
-            else
-                handler();
+            GContext.Get<IAutoRunHandlerService>().RunHandlerNow(handler);
         }
 
-        private void Register(Action handler, int interval, bool onlyVisible, bool runNow)
+        protected void RemoveHandler(Action handler)
         {
-            RemoveHandler(handler);
-            _autoRuns.Add(new AutoRun { Handler = handler, Interval = interval, OnlyVisible = onlyVisible, Due = Environment.TickCount + interval });
-            if (_timer == null)
-            {
-                _timer = new Timer { Interval = 100 };
-                _timer.Tick += (s, e) => Tick();
-                _timer.Start();
-            }
-            if (runNow) RunHandlerNow(handler);
-        }
-
-        private void Tick()
-        {
-            if (IsDisposed) return;
-            int now = Environment.TickCount;
-            foreach (var run in _autoRuns.ToArray())
-            {
-                if (now - run.Due < 0) continue;
-                run.Due = now + run.Interval;
-                if (run.OnlyVisible && !Visible) continue;
-                run.Handler();
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && _timer != null)
-            {
-                _timer.Dispose();
-                _timer = null;
-            }
-            base.Dispose(disposing);
-        }
-
-        private class AutoRun
-        {
-            public Action Handler;
-            public int Interval;
-            public bool OnlyVisible;
-            public int Due;
+            GContext.Get<IAutoRunHandlerService>().RemoveHandler(handler);
         }
     }
 }

@@ -1,10 +1,12 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The direction of an OSeparateLabel's line.</summary>
+    /// <summary>The side of an OSeparateLabel that its line runs along.</summary>
     public enum SeparateDirection
     {
         Horizontal,
         Vertical,
+        纵向,
+        Left,
         垂直,
         Right
     }

@@ -2,7 +2,10 @@ using System;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>The grid column's cells are drawn by the view's ImageCellCustomImage handlers (a picture, or text).</summary>
+    /// <summary>
+    /// Marks a property whose grid column shows an image and a text instead of the value; the view's
+    /// ImageCellCustomImage event says which.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class CellCustomImageAttribute : Attribute
     {

@@ -7,9 +7,8 @@ namespace O.BizControl.GridControls
     [AttributeUsage(AttributeTargets.Property)]
     public class CellNumberDisplayFormatAttribute : Attribute
     {
-        /// <summary>The format's own text: a time (f14) as 00:00:00, a decimal (f) with two places.</summary>
         public CellNumberDisplayFormatAttribute(NumberDisplayFormat format)
-            : this(format, format == NumberDisplayFormat.f14 ? "00:00:00" : "{0:N2}")
+            : this(format, "")
         {
         }
 
@@ -19,7 +18,14 @@ namespace O.BizControl.GridControls
             FormatString = formatString;
         }
 
+        public CellNumberDisplayFormatAttribute(NumberDisplayFormat format, string formatString, RoundMode roundMode)
+            : this(format, formatString)
+        {
+            RoundMode = roundMode;
+        }
+
         public NumberDisplayFormat Format { get; private set; }
+        public RoundMode RoundMode { get; private set; }
         public string FormatString { get; private set; }
     }
 }

@@ -2,7 +2,7 @@ using System;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>The grid column (an instruction's priority) is shown only when instruction priorities are in use.</summary>
+    /// <summary>The grid column of the property is shown first, left of the others.</summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class ColumnShowPriorityColumnAttribute : Attribute
     {

@@ -3,17 +3,17 @@ using System;
 namespace O.BizControl.GridControls
 {
     /// <summary>
-    /// The grid column is shown only when the operator's combination setting is this value: the
-    /// combination column for operators who work with combinations, the asset unit column for the others.
+    /// Whether the column belongs to the combination level (true) or the asset-unit level (false)
+    /// of the grid's columns: a user who does not work with combinations sees only the unit level.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class ColumnShowSupportComboFloorAttribute : Attribute
     {
-        public ColumnShowSupportComboFloorAttribute(bool combiEnable)
+        public ColumnShowSupportComboFloorAttribute(bool comboFloor)
         {
-            CombiEnable = combiEnable;
+            ComboFloor = comboFloor;
         }
 
-        public bool CombiEnable { get; private set; }
+        public bool ComboFloor { get; private set; }
     }
 }

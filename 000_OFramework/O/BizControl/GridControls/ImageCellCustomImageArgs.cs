@@ -5,9 +5,8 @@ using O.Common.Skin;
 namespace O.BizControl.GridControls
 {
     /// <summary>
-    /// A cell of a [CellCustomImage] column about to be shown: a handler picks its picture
-    /// (ImageEnum) and may change its text; with ImageIsNullShowDisplay false a cell left without
-    /// a picture shows no text.
+    /// A CellCustomImage cell about to be shown: the handler sets the skin image and the text that
+    /// the cell shows (the grid fetches the image by ImageEnum).
     /// </summary>
     public class ImageCellCustomImageArgs : EventArgs
     {
@@ -16,13 +15,20 @@ namespace O.BizControl.GridControls
             RowHandle = rowHandle;
             Column = column;
             DisplayText = displayText;
-            ImageIsNullShowDisplay = true;
         }
 
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
-        public string DisplayText { get; set; }
+
+        public string DisplayText = string.Empty;
         public OSkinManager.ImageSetEnum ImageEnum { get; set; }
+        /// <summary>Whether the cell shows its text where it has no image.</summary>
         public bool ImageIsNullShowDisplay { get; set; }
+
+        public ImageCellCustomImageArgs(int rowHandle, GridColumn column)
+        {
+            this.RowHandle = rowHandle;
+            this.Column = column;
+        }
     }
 }

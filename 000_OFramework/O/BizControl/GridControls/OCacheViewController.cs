@@ -76,8 +76,12 @@ namespace O.BizControl.GridControls
         {
             Current.Remove(_grid);
             Current.Add(_grid, this);
-            _cache.Refreshed -= OnCacheRefreshed;
-            _cache.Refreshed += OnCacheRefreshed;
+            var info = _cache as ICacheInfo;
+            if (info != null)
+            {
+                info.DataChanged -= OnCacheRefreshed;
+                info.DataChanged += OnCacheRefreshed;
+            }
             RefreshViewNow();
             _timer.Start();
         }
@@ -104,7 +108,8 @@ namespace O.BizControl.GridControls
 
         public void Dispose()
         {
-            _cache.Refreshed -= OnCacheRefreshed;
+            var info = _cache as ICacheInfo;
+            if (info != null) info.DataChanged -= OnCacheRefreshed;
             _timer.Dispose();
         }
 

@@ -2,22 +2,43 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace O.BizControl.GridControls
 {
     /// <summary>The client's grid control: F5 in it asks its owner to reload the data (RefreshData).</summary>
     public class OGridControl : GridControl
     {
-        /// <summary>Whether rows can be selected by dragging over them.</summary>
-        public bool DragSelectEnabled { get; set; }
 
-        /// <summary>The lines drawn over and beside the column headers and under the rows.</summary>
+        /// <summary>Whether rows can be selected by dragging over them (several rows at once).</summary>
+        public bool DragSelectEnabled
+        {
+            get { return _dragSelectEnabled; }
+            set
+            {
+                _dragSelectEnabled = value;
+                var view = MainView as GridView;
+                if (view != null) view.OptionsSelection.MultiSelect = value;
+            }
+        }
+
+        /// <summary>The colour of a line along the grid's bottom edge; Transparent (the only one set in the tree) for none.</summary>
+        public Color BottomLineColor { get; set; }
+        private bool _dragSelectEnabled;
+
+        /// <summary>The main view as the client's grid view.</summary>
+        public OGridView OMainView
+        {
+            get { return MainView as OGridView; }
+        }
+
+        /// <summary>Whether a line is drawn under the header (in HeaderLineColor) and under the grid (in BottomLineColor).</summary>
         public bool IsDrawHeaderLine { get; set; }
-        public bool IsDrawHeaderLine2 { get; set; }
         public bool IsDrawBottomLine { get; set; }
         public Color HeaderLineColor { get; set; }
+        /// <summary>Whether lines fading out are drawn at both ends of the header (in HeaderLineColor2).</summary>
+        public bool IsDrawHeaderLine2 { get; set; }
         public Color HeaderLineColor2 { get; set; }
-        public Color BottomLineColor { get; set; }
 
         /// <summary>Raised when the user asks for the grid's data again (F5).</summary>
         public event EventHandler<EventArgs> RefreshData;

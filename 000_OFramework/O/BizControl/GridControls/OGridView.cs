@@ -1,3 +1,4 @@
+using DevExpress.XtraGrid.Views.Base;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using O.BizCommon.Cache;
 using O.Common.GlobalContext;
@@ -17,13 +17,24 @@ namespace O.BizControl.GridControls
 {
     /// <summary>
     /// The client's grid view: the columns it makes for the rows' properties take their width, font,
-    /// colours and number format from the properties' column attributes; an id column shows the
-    /// name its cache table (CellTranslate) or data dictionary (CellDictionary) gives it, a
-    /// [CellCustomImage] column's text comes through ImageCellCustomImage, and the combination,
-    /// asset unit and priority columns show only where the session uses them.
+    /// colours, visibility and number format from the properties' column attributes, and their text
+    /// from the data dictionary (CellDictionary), a cache table (CellTranslate), the money and "none"
+    /// formats; an image cell (CellCustomImage) asks ImageCellCustomImage for its text and raises
+    /// ImageCellClick when clicked.
     /// </summary>
     public class OGridView : GridView
     {
+        private readonly Dictionary<string, AttributeCollection> _attributes = new Dictionary<string, AttributeCollection>();
+
+        public OGridView()
+        {
+            RowCellClick += (s, e) =>
+            {
+                if (ImageCellClick != null && Attribute<CellCustomImageAttribute>(e.Column) != null)
+                    ImageCellClick(this, new ImageCellClickEventArgs(e.RowHandle, e.Column));
+            };
+        }
+
         /// <summary>The name the view's column layout is kept under.</summary>
         public string GridViewName { get; set; }
         public bool IsCustomSort { get; set; }
@@ -31,67 +42,30 @@ namespace O.BizControl.GridControls
         public Control OFindControlView { get; set; }
         /// <summary>What the view runs to reload its data.</summary>
         public Action RefreshDataAction { get; set; }
+        /// <summary>Whether typing in the grid moves to the row whose LocateFieldName starts with what is typed.</summary>
+        public bool LocateEnabled { get; set; }
+        public string LocateFieldName { get; set; }
 
-        private readonly Dictionary<string, Func<object, string>> _translations = new Dictionary<string, Func<object, string>>();
-        private readonly HashSet<string> _customImageColumns = new HashSet<string>();
-
-        /// <summary>Selects a row; with onlyThis the others are unselected first.</summary>
-        public void SelectRow(int rowHandle, bool onlyThis)
-        {
-            if (onlyThis) ClearSelection();
-            SelectRow(rowHandle);
-        }
-
-        /// <summary>Raised for each cell of a [CellCustomImage] column before it is shown.</summary>
         public event EventHandler<ImageCellCustomImageArgs> ImageCellCustomImage;
+        public event EventHandler<ImageCellClickEventArgs> ImageCellClick;
 
-        protected override void OnCustomColumnDisplayText(CustomColumnDisplayTextEventArgs e)
+        /// <summary>Selects the rows (after clearing the selection, where asked).</summary>
+        public void SelectRows(int[] rowHandles, bool clearOthers)
         {
-            Func<object, string> translate;
-            if (e.Value != null && _translations.TryGetValue(e.Column.FieldName, out translate))
-                e.DisplayText = translate(e.Value);
-            base.OnCustomColumnDisplayText(e);
-            if (_customImageColumns.Contains(e.Column.FieldName) && ImageCellCustomImage != null)
-            {
-                var args = new ImageCellCustomImageArgs(e.RowHandle, e.Column, e.DisplayText);
-                ImageCellCustomImage(this, args);
-                e.DisplayText = !args.ImageIsNullShowDisplay && args.ImageEnum == OSkinManager.ImageSetEnum.None ? "" : args.DisplayText;
-            }
+            if (clearOthers) ClearSelection();
+            foreach (var rowHandle in rowHandles) SelectRow(rowHandle);
         }
 
-        /// <summary>The named field of the record an id keys in the client cache table of the given interface.</summary>
-        private static string Translate(Type tableType, string field, object id)
+        /// <summary>Selects the row, the selection being kept (as SelectRow) or being this row alone.</summary>
+        public void SelectRow(int rowHandle, bool clearOthers)
         {
-            var reader = GContext.Get<IClientCacheReader>();
-            var table = typeof(IClientCacheReader).GetProperties().First(p => p.PropertyType == tableType).GetValue(reader, null);
-            var record = tableType.GetMethod("GetPK", new[] { typeof(int) }).Invoke(table, new object[] { Convert.ToInt32(id) });
-            var value = record.GetType().GetProperty(field).GetValue(record, null);
-            return Convert.ToString(value);
-        }
-
-        /// <summary>The name of a code in a data dictionary; the code itself where the dictionary lacks it.</summary>
-        private static string DictionaryName(int dictionaryNo, object code)
-        {
-            var entry = GContext.Get<IClientCacheReader>().Dictionary.GetPK(dictionaryNo, Convert.ToString(code));
-            return entry.IsNull() ? Convert.ToString(code) : entry.SubDicName;
+            if (clearOthers) ClearSelection();
+            SelectRow(rowHandle);
         }
 
         protected override void OnColumnPopulated(GridColumn column, PropertyDescriptor property)
         {
-            var translate = property.Attributes[typeof(CellTranslateAttribute)] as CellTranslateAttribute;
-            if (translate != null)
-                _translations[property.Name] = id => Translate(translate.CacheTableType, translate.DisplayField, id);
-            var dictionary = property.Attributes[typeof(CellDictionaryAttribute)] as CellDictionaryAttribute;
-            if (dictionary != null)
-                _translations[property.Name] = code => DictionaryName(dictionary.DictionaryNo, code);
-            if (property.Attributes[typeof(CellCustomImageAttribute)] != null)
-                _customImageColumns.Add(property.Name);
-
-            var comboFloor = property.Attributes[typeof(ColumnShowSupportComboFloorAttribute)] as ColumnShowSupportComboFloorAttribute;
-            if (comboFloor != null && comboFloor.CombiEnable != GContext.Get<IAppSession>().OperatorInfo.CombiEnable)
-                column.Visible = false;
-            if (property.Attributes[typeof(ColumnShowPriorityColumnAttribute)] != null && !PubSysParamHelper.InsPriorityEnabled)
-                column.Visible = false;
+            _attributes[property.Name] = property.Attributes;
 
             var width = property.Attributes[typeof(ColumnWidthAttribute)] as ColumnWidthAttribute;
             if (width != null) column.Width = width.Width;
@@ -108,11 +82,162 @@ namespace O.BizControl.GridControls
             }
 
             var format = property.Attributes[typeof(CellNumberDisplayFormatAttribute)] as CellNumberDisplayFormatAttribute;
-            if (format != null)
+            if (format != null && !string.IsNullOrEmpty(format.FormatString) && !IsTime(format.Format))
             {
                 column.DisplayFormat.FormatType = FormatType.Numeric;
                 column.DisplayFormat.FormatString = format.FormatString;
             }
+
+            var visible = property.Attributes[typeof(ColumnVisibleAttribute)] as ColumnVisibleAttribute;
+            if (visible != null && !visible.Visible) column.Visible = false;
+
+            // The combination column shows for operators who work with combinations, the asset
+            // unit column for the others; the priority column where instructions carry one.
+            var comboFloor = property.Attributes[typeof(ColumnShowSupportComboFloorAttribute)] as ColumnShowSupportComboFloorAttribute;
+            if (comboFloor != null && comboFloor.ComboFloor != GContext.Get<IAppSession>().OperatorInfo.CombiEnable)
+                column.Visible = false;
+            if (property.Attributes[typeof(ColumnShowPriorityColumnAttribute)] != null && !PubSysParamHelper.InsPriorityEnabled)
+                column.Visible = false;
+        }
+
+        protected override string GetDisplayText(int rowHandle, GridColumn column, object value, string displayText)
+        {
+            var text = AttributeText(rowHandle, column, value) ?? displayText;
+            if (ImageCellCustomImage != null && Attribute<CellCustomImageAttribute>(column) != null)
+            {
+                var args = new ImageCellCustomImageArgs(rowHandle, column, text);
+                ImageCellCustomImage(this, args);
+                text = args.DisplayText;
+            }
+            return base.GetDisplayText(rowHandle, column, value, text);
+        }
+
+        private T Attribute<T>(GridColumn column) where T : Attribute
+        {
+            AttributeCollection attributes;
+            return column != null && _attributes.TryGetValue(column.FieldName, out attributes) ? attributes[typeof(T)] as T : null;
+        }
+
+        /// <summary>The text the column's attributes give a value, or null where they give none.</summary>
+        private string AttributeText(int rowHandle, GridColumn column, object value)
+        {
+            if (value == null) return null;
+            var none = Attribute<CellNullValueAttribute>(column);
+            if (none != null && value is double && (double)value == none.NullValue) return none.DisplayText;
+
+            var dictionary = Attribute<CellDictionaryAttribute>(column);
+            if (dictionary != null)
+            {
+                var item = ClientCache().Dictionary.GetPK(dictionary.DictionaryNo, Convert.ToString(value), false);
+                return item == null || item.IsNull() ? null : item.SubDicName;
+            }
+
+            var translate = Attribute<CellTranslateAttribute>(column);
+            if (translate != null) return Translate(translate, GetRow(rowHandle), value);
+
+            var money = Attribute<CellMoneyDisplayStyleAttribute>(column);
+            if (money != null && IsNumber(value))
+            {
+                var amount = Convert.ToDouble(value);
+                var places = money.Places;
+                if (!string.IsNullOrEmpty(money.ScaleProperty))
+                {
+                    var scale = PropertyValue(GetRow(rowHandle), money.ScaleProperty);
+                    if (scale != null) places = Convert.ToInt32(scale);
+                }
+                if (money.Style == MoneyShowStyle.Wanyuan) amount /= 10000;
+                return amount.ToString("N" + Math.Max(places, 0));
+            }
+
+            var format = Attribute<CellNumberDisplayFormatAttribute>(column);
+            if (format != null && IsTime(format.Format) && value is int)
+            {
+                var time = (int)value;
+                return string.Format("{0:00}:{1:00}:{2:00}", time / 10000, time / 100 % 100, time % 100);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The DisplayField of the record that the attribute's table finds for the key (the cell's
+        /// value, or the row's KeyFields); null where no table of the client cache has that type or
+        /// no record is found.
+        /// </summary>
+        private static string Translate(CellTranslateAttribute translate, object row, object value)
+        {
+            var cache = ClientCache();
+            var table = cache.GetType().GetInterfaces().Concat(new[] { cache.GetType() })
+                .SelectMany(t => t.GetProperties())
+                .Where(p => p.PropertyType == translate.TableType)
+                .Select(p => p.GetValue(cache, null))
+                .FirstOrDefault(t => t != null);
+            if (table == null) return null;
+            var keys = translate.KeyFields == null || translate.KeyFields.Length == 0
+                ? new[] { value }
+                : translate.KeyFields.Select(f => PropertyValue(row, f)).ToArray();
+            var method = translate.TableType.GetMethods()
+                .Concat(translate.TableType.GetInterfaces().SelectMany(i => i.GetMethods()))
+                .FirstOrDefault(m => m.Name == translate.MethodName && m.GetParameters().Length == keys.Length);
+            if (method == null) return null;
+            var parameters = method.GetParameters();
+            object record;
+            try
+            {
+                record = method.Invoke(table, keys.Select((k, i) => Convert.ChangeType(k, parameters[i].ParameterType)).ToArray());
+            }
+            catch (InvalidCastException)
+            {
+                return null;
+            }
+            var persistent = record as ICachePersistent;
+            if (record == null || (persistent != null && persistent.IsNull())) return null;
+            var field = PropertyValue(record, translate.DisplayField);
+            return field == null ? null : Convert.ToString(field);
+        }
+
+        private static object PropertyValue(object row, string name)
+        {
+            if (row == null) return null;
+            var property = TypeDescriptor.GetProperties(row).Find(name, false);
+            return property == null ? null : property.GetValue(row);
+        }
+
+        private static IClientCacheReader ClientCache()
+        {
+            return GContext.Get<IClientCacheReader>();
+        }
+
+        private static bool IsTime(NumberDisplayFormat format)
+        {
+            return format == NumberDisplayFormat.Time || format == NumberDisplayFormat.DateTime || format == NumberDisplayFormat.f14;
+        }
+
+        private static bool IsNumber(object value)
+        {
+            return value is double || value is float || value is decimal || value is int || value is long;
+        }
+        private readonly HashSet<string> _imageFields = new HashSet<string>();
+
+        /// <summary>Draws a CellCustomImage cell: the image on the left, then the text.</summary>
+        private void DrawImageCell(object sender, RowCellCustomDrawEventArgs e)
+        {
+            if (!_imageFields.Contains(e.Column.FieldName)) return;
+            var args = new ImageCellCustomImageArgs(e.RowHandle, e.Column);
+            if (ImageCellCustomImage != null) ImageCellCustomImage(this, args);
+            bool focused = e.RowHandle == FocusedRowHandle;
+            using (var back = new SolidBrush(focused ? SystemColors.Highlight : e.Appearance.BackColor))
+                e.Graphics.FillRectangle(back, e.Bounds);
+            var image = OSkinManager.ImageAdapter.GetImageByEnums(args.ImageEnum);
+            var text = e.Bounds;
+            if (image != null)
+            {
+                e.Graphics.DrawImage(image, e.Bounds.X + 2, e.Bounds.Y + (e.Bounds.Height - image.Height) / 2, image.Width, image.Height);
+                text = new Rectangle(e.Bounds.X + image.Width + 4, e.Bounds.Y, Math.Max(0, e.Bounds.Width - image.Width - 4), e.Bounds.Height);
+            }
+            TextRenderer.DrawText(e.Graphics, args.DisplayText, e.Appearance.Font, text,
+                focused ? SystemColors.HighlightText : e.Appearance.ForeColor,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.Left);
+            e.Handled = true;
         }
     }
 }

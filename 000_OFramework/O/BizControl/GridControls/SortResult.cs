@@ -1,8 +1,14 @@
 namespace O.BizControl.GridControls
 {
-    /// <summary>How a SortFunc places its first row against its second: before it (Less), after it (Greater) or level.</summary>
+    /// <summary>The answer of a sort comparison: whether the first row goes before or after the second.</summary>
     public enum SortResult
     {
+        Before = -1,
+        After = 1,
+        /// <summary>The first row goes first (the larger value first).</summary>
+        Descending = Before,
+        /// <summary>The first row goes after.</summary>
+        Ascending = After,
         Less = -1,
         Smaller = -1,
         LessThan = -1,

@@ -15,7 +15,7 @@ namespace O.Common.Public
             return LicenseManager.UsageMode == LicenseUsageMode.Designtime;
         }
 
-        /// <summary>A yyyymmdd date (20261215) as a date; 0 or a date not valid gives the default.</summary>
+        /// <summary>A yyyymmdd date (20261215) as a date; a date not valid gives defaultDate's (DateTime.MinValue for 0).</summary>
         public static DateTime IntToDate(int date, int defaultDate = 0)
         {
             DateTime value;
@@ -30,22 +30,30 @@ namespace O.Common.Public
             return date.Year * 10000 + date.Month * 100 + date.Day;
         }
 
-        /// <summary>An object as XML text.</summary>
+        /// <summary>An object's public properties as XML, by the given type.</summary>
         public static string ObjectSerializeXml<T>(T value)
         {
-            using (var writer = new StringWriter(CultureInfo.InvariantCulture))
+            using (var writer = new StringWriter())
             {
                 new XmlSerializer(typeof(T)).Serialize(writer, value);
                 return writer.ToString();
             }
         }
 
-        /// <summary>An object read from XML text.</summary>
+        /// <summary>An object read back from the XML that ObjectSerializeXml wrote.</summary>
         public static T XmlDeserializeObject<T>(string xml)
         {
             using (var reader = new StringReader(xml))
-            {
                 return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
+        }
+
+        /// <summary>An object's public properties as XML.</summary>
+        public static string ObjectSerializeXml(object value)
+        {
+            using (var writer = new StringWriter())
+            {
+                new XmlSerializer(value.GetType()).Serialize(writer, value);
+                return writer.ToString();
             }
         }
     }

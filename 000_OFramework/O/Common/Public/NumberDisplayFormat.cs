@@ -1,10 +1,19 @@
 namespace O.Common.Public
 {
-    /// <summary>The kind of number a grid column shows; the column's format string says how.</summary>
+    /// <summary>The kind of number a grid column shows.</summary>
     public enum NumberDisplayFormat
     {
         /// <summary>An amount in units of ten thousand yuan, two places.</summary>
         Yuan_w2,
+        /// <summary>A plain number.</summary>
+        Number,
+        Standard, Integer, Price, Volume, Double, Round, Custom, Normal, M2, CurrencyValue, TenThousand,
+        ThousandFormatDown, ThousandthPlaces,
+        /// <summary>A time of day held as HHmmss.</summary>
+        Time,
+        /// <summary>A time of day held as HHmmss (shown as HH:mm:ss).</summary>
+        DateTime,
+        价格格式, 数量格式,
         /// <summary>A whole number or a number shown by its format string (dates as "0000/00/00").</summary>
         Int,
         /// <summary>A decimal number (two places when no format is given).</summary>

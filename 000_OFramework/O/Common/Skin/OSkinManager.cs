@@ -2,7 +2,7 @@ using System.Drawing;
 
 namespace O.Common.Skin
 {
-    /// <summary>The client's skin: named colours.</summary>
+    /// <summary>The client's skin: named colours, fonts and images.</summary>
     public static class OSkinManager
     {
         public enum ColorSetEnum
@@ -12,43 +12,29 @@ namespace O.Common.Skin
             LossColor,
             /// <summary>Thin lines between areas.</summary>
             SplitLineColor,
+            Null, Invalid, ColumnNone, ColumnDefault, ColumnCritical, ColumnStationary, ColorSet1,
+            AmountColor, AmountColumn, AssetWealth, ColumnColorBalance, ColumnColorDealCode, ColumnColorPrice,
+            ColumnColorStockName, ColumnColorVolume, DetailsBalanceUnderLine, EntrustColorAmount, EntrustColorError,
+            EntrustColorPrice, ErrorColumn, Failure, FontGood, FontHead_CommonText, FontHighlight,
+            ForeColor_3, ForeColor_4, ForeColor_9, ForeColor_10, ForeColor_12,
+            FunctionListConvertibleBondsText, FunctionListFutureDataText, FunctionListRequiredText, FunctionListSubText,
+            FunctionListTodayDataText, GridBODCell, GridErrorCell, GridFocusedRow, GridFocusedRowSys, GridFont,
+            GridNotFocusedRow, GridNotFocusedRowSystem, GridPriceCell, GridSecurityCell, HighLightColor, Instrument,
+            InstrumentName, LinkColor, MoneyColor, OrerListCannelFore, OrerListDWAmountFore, OrerListDWPriceFore,
+            OrerListDoneFore, OrerListNormalFore, PriceColor, PriceColumn, PriceUp, QuantityColumn, RankNameColor, Red,
+            RemindColor, StableAmount, StableLowerFlag, StockCodeColumn, StockColor, StockNameColumn, StrongTableText,
+            StrongTableTitle, TextBlue, Value, VolumeColor, Text_12, Text_15, Text_16, Text_17,
+            买入_涨_开仓, 卖出_跌_平仓, 字体_常规, 数量, 数量df上, 最新价df上, 论坛名字, 论坛节点, 错误标记,
+            黄, 蓝, 淡黄, 浅蓝, 浅绿,
             /// <summary>Grid text: ordinary, contrasting (codes), editable, being edited, disabled.</summary>
-            Grid_Column,
-            Grid_Column_Contrast,
-            Grid_Column_Editable,
-            Grid_Column_Edit,
-            Grid_Column_Disable,
+            Grid_Column, Grid_Column_Contrast, Grid_Column_Editable, Grid_Column_Edit, Grid_Column_Disable,
             /// <summary>The fixed-income screens' colours: codes, names, prices, amounts, balances.</summary>
-            FiexedIncomeControl,
-            ReverseRepoBg,
-            Reverse2Price,
-            Reverse2Num,
-            ForwardRepoPrice,
-            ReverseAqua,
-            ReverseYellow,
-            YellowRed
-        }
-
-        /// <summary>The skin's pictures (none are drawn by the stand-in skin: a control keeps its text).</summary>
-        public enum ImageSetEnum
-        {
-            None,
-            Default,
-            BG_12,
-            OrderImg,
-            复固定收益交易NEW指令,
-            复固收1级优先,
-            复固收2级优先
-        }
-
-        /// <summary>The skin's fonts.</summary>
-        public static class FontPools
-        {
-            public static readonly Font MicrosoftYaHei10 = new Font("Microsoft YaHei", 10F);
-        }
+            FiexedIncomeControl, ReverseRepoBg, Reverse2Price, Reverse2Num, ForwardRepoPrice, ReverseAqua, ReverseYellow, YellowRed
+    }
 
         public static class ColorAdapter
         {
+
             /// <summary>The colour of a colour set; Empty for none.</summary>
             public static Color GetColorByEnums(ColorSetEnum color)
             {
@@ -56,15 +42,29 @@ namespace O.Common.Skin
                 {
                     case ColorSetEnum.LossColor: return Color.FromArgb(0, 153, 0);
                     case ColorSetEnum.SplitLineColor: return Color.FromArgb(221, 221, 221);
-                    case ColorSetEnum.Grid_Column: return Color.FromArgb(51, 51, 51);
-                    case ColorSetEnum.Grid_Column_Contrast: return Color.FromArgb(38, 120, 221);
-                    case ColorSetEnum.Grid_Column_Editable: return Color.FromArgb(204, 102, 0);
-                    case ColorSetEnum.Grid_Column_Edit: return Color.FromArgb(0, 102, 153);
-                    case ColorSetEnum.Grid_Column_Disable: return Color.FromArgb(128, 128, 128);
-                    case ColorSetEnum.FiexedIncomeControl: return Color.FromArgb(38, 120, 221);
+                    case ColorSetEnum.Red:
+                    case ColorSetEnum.PriceUp:
+                    case ColorSetEnum.Failure:
+                    case ColorSetEnum.ErrorColumn:
+                    case ColorSetEnum.EntrustColorError:
+                    case ColorSetEnum.错误标记: return 交易状态文字_失败禁止;
+                    case ColorSetEnum.LinkColor:
+                    case ColorSetEnum.TextBlue:
+                    case ColorSetEnum.ColumnCritical:
+                    case ColorSetEnum.StrongTableText: return 交易状态文字_正在进行中;
+                    case ColorSetEnum.PriceColor:
+                    case ColorSetEnum.ColumnColorPrice:
+                    case ColorSetEnum.EntrustColorPrice: return Color.FromArgb(204, 102, 0);
+                    case ColorSetEnum.FontGood: return 交易状态文字_完成;
+                    case ColorSetEnum.Grid_Column:
                     case ColorSetEnum.ReverseRepoBg: return Color.FromArgb(51, 51, 51);
-                    case ColorSetEnum.Reverse2Price: return Color.FromArgb(204, 0, 0);
+                    case ColorSetEnum.Grid_Column_Contrast:
+                    case ColorSetEnum.FiexedIncomeControl: return Color.FromArgb(38, 120, 221);
+                    case ColorSetEnum.Grid_Column_Editable: return Color.FromArgb(204, 102, 0);
+                    case ColorSetEnum.Grid_Column_Edit:
                     case ColorSetEnum.Reverse2Num: return Color.FromArgb(0, 102, 153);
+                    case ColorSetEnum.Grid_Column_Disable: return Color.FromArgb(128, 128, 128);
+                    case ColorSetEnum.Reverse2Price: return Color.FromArgb(204, 0, 0);
                     case ColorSetEnum.ForwardRepoPrice: return Color.FromArgb(153, 51, 0);
                     case ColorSetEnum.ReverseAqua: return Color.FromArgb(0, 153, 153);
                     case ColorSetEnum.ReverseYellow: return Color.FromArgb(204, 153, 0);
@@ -72,11 +72,91 @@ namespace O.Common.Skin
                     default: return Color.Empty;
                 }
             }
+            public static Color 交易状态文字_完成 { get { return Color.FromArgb(0, 153, 0); } }
+            public static Color 交易状态文字_正在进行中 { get { return Color.FromArgb(38, 120, 221); } }
+            public static Color 交易状态文字_停用拒绝 { get { return Color.FromArgb(153, 153, 153); } }
+            public static Color 交易状态文字_失败禁止 { get { return Color.FromArgb(221, 51, 51); } }
+            public static Color 买入_涨_开仓 { get { return Color.FromArgb(221, 51, 51); } }
+            public static Color 卖出_跌_平仓 { get { return Color.FromArgb(0, 153, 0); } }
+            public static Color 字体_常规 { get { return Color.FromArgb(51, 51, 51); } }
+            public static Color 信息提示_完成_字体 { get { return Color.FromArgb(0, 153, 0); } }
+            public static Color 信息提示_错误_字体 { get { return Color.FromArgb(221, 51, 51); } }
+            public static Color 信息说明_标题_字体 { get { return Color.FromArgb(51, 51, 51); } }
+        }
 
-            /// <summary>Trade status text: in progress (blue), done (green), stopped or refused (red).</summary>
-            public static readonly Color 交易状态文字_正在进行中 = Color.FromArgb(38, 120, 221);
-            public static readonly Color 交易状态文字_完成 = Color.FromArgb(0, 153, 0);
-            public static readonly Color 交易状态文字_停用拒绝 = Color.FromArgb(204, 0, 0);
+        /// <summary>The skin's toolbar images (16 x 16), drawn once.</summary>
+        public static class ImagePools
+        {
+            /// <summary>A fax machine: sends a document by fax.</summary>
+            public static readonly Image 传真 = DrawFax(false);
+
+            /// <summary>A fax machine with a cog: sets the fax numbers up.</summary>
+            public static readonly Image 传真设置 = DrawFax(true);
+
+            private static Image DrawFax(bool setting)
+            {
+                var image = new Bitmap(16, 16);
+                using (var g = Graphics.FromImage(image))
+                using (var pen = new Pen(Color.FromArgb(70, 70, 70)))
+                {
+                    g.FillRectangle(Brushes.White, 4, 1, 8, 6);
+                    g.DrawRectangle(pen, 4, 1, 8, 6);
+                    g.FillRectangle(new SolidBrush(Color.FromArgb(38, 120, 221)), 1, 7, 14, 7);
+                    g.DrawRectangle(pen, 1, 7, 14, 7);
+                    if (setting)
+                    {
+                        g.FillEllipse(Brushes.Orange, 8, 8, 7, 7);
+                        g.DrawEllipse(pen, 8, 8, 7, 7);
+                    }
+                }
+                return image;
+            }
+            /// <summary>The small information sign: a blue circle with an "i".</summary>
+            public static Image 信息提示_小_信息
+            {
+                get
+                {
+                    var image = new Bitmap(16, 16);
+                    using (var g = Graphics.FromImage(image))
+                    using (var font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Pixel))
+                    {
+                        g.FillEllipse(Brushes.SteelBlue, 0, 0, 15, 15);
+                        g.DrawString("i", font, Brushes.White, 5, 1);
+                    }
+                    return image;
+                }
+            }
+        }
+
+        /// <summary>The skin's images (the stand-in client draws none; the names only choose).</summary>
+        public enum ImageSetEnum
+        {
+            None, Separate, TIP___6, 可用, 停用, M中等, M删除小, M完成小圆, M普通,
+            /// <summary>An operator who is signed in.</summary>
+            Online,
+            /// <summary>An operator who is not signed in.</summary>
+            OffLine,
+            Default, BG_12, OrderImg, 复固定收益交易NEW指令, 复固收1级优先, 复固收2级优先
+    }
+
+        public static class FontPools
+        {
+            public static readonly Font MicrosoftYaHei10 = new Font("微软雅黑", 10F, FontStyle.Regular, GraphicsUnit.Pixel);
+        }
+
+        public static class ImageAdapter
+        {
+            private static Image _placeholder;
+
+            /// <summary>
+            /// The image of an image set; null for None. The skin's image files are not in the tree:
+            /// every image is a blank 16x16 placeholder.
+            /// </summary>
+            public static Image GetImageByEnums(ImageSetEnum image)
+            {
+                if (image == ImageSetEnum.None) return null;
+                return _placeholder ?? (_placeholder = new Bitmap(16, 16));
+            }
         }
     }
 }

@@ -1,66 +1,20 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
-using System.Threading;
 
 namespace O.Common.Thread
 {
     /// <summary>
     /// Runs a presenter's work on a pool thread, one run per work method at a time as the caller
     /// decides (IsRunning, StopInvoke); an exception from the work goes to the failure handler.
-    /// The work reaches its view through CallView and InvokeUI, which run on the thread that made
-    /// the manager (the view's UI thread) and wait for it.
     /// </summary>
     public class AsyncManager
     {
         private readonly Action<Exception> _failHandler;
         private readonly Dictionary<Delegate, AsyncContext> _running = new Dictionary<Delegate, AsyncContext>();
-        private readonly SynchronizationContext _uiContext;
 
         public AsyncManager(Action<Exception> failHandler)
         {
             _failHandler = failHandler;
-            _uiContext = SynchronizationContext.Current;
-        }
-
-        /// <summary>Runs a view method on the UI thread and waits for it.</summary>
-        public void CallView(Action view)
-        {
-            InvokeUI(view);
-        }
-
-        /// <summary>Runs a view method with its argument on the UI thread and waits for it.</summary>
-        public void CallView<T>(Action<T> view, T arg)
-        {
-            InvokeUI(view, arg);
-        }
-
-        /// <summary>Runs a view method with its two arguments on the UI thread and waits for it.</summary>
-        public void CallView<T1, T2>(Action<T1, T2> view, T1 arg1, T2 arg2)
-        {
-            InvokeUI(view, arg1, arg2);
-        }
-
-        /// <summary>Runs a delegate on the UI thread, waits for it and answers what it returns.</summary>
-        public object InvokeUI(Delegate method, params object[] args)
-        {
-            if (_uiContext == null || _uiContext == SynchronizationContext.Current)
-                return method.DynamicInvoke(args);
-            object result = null;
-            Exception failure = null;
-            _uiContext.Send(state =>
-            {
-                try
-                {
-                    result = method.DynamicInvoke(args);
-                }
-                catch (TargetInvocationException ex)
-                {
-                    failure = ex.InnerException;
-                }
-            }, null);
-            if (failure != null) throw failure;
-            return result;
         }
 
         public bool IsRunning(Action<AsyncContext> work)
@@ -69,6 +23,11 @@ namespace O.Common.Thread
         }
 
         public bool IsRunning<T1>(Action<AsyncContext, T1> work)
+        {
+            return IsRunning((Delegate)work);
+        }
+
+        public bool IsRunning<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
         {
             return IsRunning((Delegate)work);
         }
@@ -83,6 +42,11 @@ namespace O.Common.Thread
             StopInvoke((Delegate)work);
         }
 
+        public void StopInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
         public void BeginInvoke(Action<AsyncContext> work)
         {
             Start(work, work);
@@ -91,6 +55,56 @@ namespace O.Common.Thread
         public void BeginInvoke<T1>(Action<AsyncContext, T1> work, T1 arg1)
         {
             Start(work, context => work(context, arg1));
+        }
+
+        public void BeginInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work, T1 arg1, T2 arg2, T3 arg3, T4 arg4)
+        {
+            Start(work, context => work(context, arg1, arg2, arg3, arg4));
+        }
+
+        /// <summary>Runs a view method on the UI thread (after the current work step, without waiting for it).</summary>
+        public void CallView(Action view)
+        {
+            Post(view);
+        }
+
+        public void CallView<T1>(Action<T1> view, T1 arg1)
+        {
+            Post(() => view(arg1));
+        }
+
+        public void CallView<T1, T2>(Action<T1, T2> view, T1 arg1, T2 arg2)
+        {
+            Post(() => view(arg1, arg2));
+        }
+
+        public void CallView<T1, T2, T3>(Action<T1, T2, T3> view, T1 arg1, T2 arg2, T3 arg3)
+        {
+            Post(() => view(arg1, arg2, arg3));
+        }
+
+        /// <summary>Runs a delegate on the UI thread and waits for its result (at once where the caller is on it).</summary>
+        public object InvokeUI(Delegate method, params object[] args)
+        {
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired) return ui.Invoke(method, args);
+            return method.DynamicInvoke(args);
+        }
+
+        /// <summary>A control of the UI thread: the first open form (none while the client shows no window).</summary>
+        private static System.Windows.Forms.Control UiControl()
+        {
+            var forms = System.Windows.Forms.Application.OpenForms;
+            return forms.Count > 0 && forms[0].IsHandleCreated ? forms[0] : null;
+        }
+
+        private static void Post(Action view)
+        {
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired)
+                ui.BeginInvoke(view);
+            else
+                view();
         }
 
         public bool IsRunning<T1, T2>(Action<AsyncContext, T1, T2> work)
@@ -147,7 +161,7 @@ namespace O.Common.Thread
         {
             var context = new AsyncContext();
             lock (_running) _running[work] = context;
-            ThreadPool.QueueUserWorkItem(state =>
+            System.Threading.ThreadPool.QueueUserWorkItem(state =>
             {
                 try
                 {

@@ -1,10 +1,14 @@
 namespace O.Common.Thread
 {
-    /// <summary>The refresh group a panel's auto-run method belongs to (by how often the host runs it).</summary>
+    /// <summary>How urgent a recurring handler is (Level1 first); handlers of one group take turns.</summary>
     public enum AutoRunGroup
     {
-        View,
-        Group_Level_1,
+        Level1,
+        Level2,
+        Level3,
+        Group1,
+        Group2,
+        Group3,
         Group_Level_2
     }
 }

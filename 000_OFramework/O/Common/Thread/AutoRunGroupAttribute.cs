@@ -2,7 +2,7 @@ using System;
 
 namespace O.Common.Thread
 {
-    /// <summary>Marks a method that the host refreshes with its group.</summary>
+    /// <summary>Names the AutoRunGroup of a method that runs as a recurring handler.</summary>
     [AttributeUsage(AttributeTargets.Method)]
     public class AutoRunGroupAttribute : Attribute
     {

@@ -1,8 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Base.ColumnView: the rows of the grid control's data
-// source shown in the view's columns, the focused and selected rows, and export to Excel through
-// NPOI. A row handle is the row's place among the rows the view shows: all the data source's
-// rows, less those a CustomRowFilter handler hides (GetRowHandle turns a data source index into
-// a handle).
+// source that CustomRowFilter lets through, shown in the view's columns (a row handle is the row's
+// index among the shown rows), the text of each cell (CustomColumnDisplayText), the focused and the
+// selected rows, and export to Excel through NPOI.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,12 +20,14 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class ColumnView : BaseView
     {
-        private IList _rows = new object[0];
+        private IList _source = new object[0];
         private List<int> _shown = new List<int>();
+        private IList _rows = new object[0];
         private PropertyDescriptorCollection _properties = PropertyDescriptorCollection.Empty;
         private int _focusedRowHandle = GridControl.InvalidRowHandle;
         private int _lockLayout;
         private bool _filling;
+        private List<object> _previousRows = new List<object>();
 
         public ColumnView()
         {
@@ -37,19 +38,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowCount
         {
-            get { return _shown.Count; }
+            get { return _rows.Count; }
         }
-
-        /// <summary>The grid control's data source that the view shows.</summary>
-        public object DataSource
-        {
-            get { return GridControl == null ? null : GridControl.DataSource; }
-        }
-
-        public event RowFilterEventHandler CustomRowFilter;
-        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event RowFilterEventHandler CustomRowFilter;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
 
         public int FocusedRowHandle
         {
@@ -66,34 +61,65 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRow(int rowHandle)
         {
-            return rowHandle >= 0 && rowHandle < _shown.Count ? _rows[_shown[rowHandle]] : null;
+            return rowHandle >= 0 && rowHandle < _rows.Count ? _rows[rowHandle] : null;
         }
 
-        /// <summary>The handle of the data source's row at listSourceRow; InvalidRowHandle when it is not shown.</summary>
+        /// <summary>The handle of a data-source row (while the filter runs, every row is shown).</summary>
         public int GetRowHandle(int listSourceRow)
         {
-            int handle = _shown.IndexOf(listSourceRow);
+            var handle = _shown.IndexOf(listSourceRow);
             return handle < 0 ? GridControl.InvalidRowHandle : handle;
         }
 
-        /// <summary>The handles of the selected rows; the focused row when none is selected.</summary>
+        /// <summary>The next shown row's handle, or a negative handle after the last.</summary>
+        public int GetNextVisibleRow(int rowHandle)
+        {
+            return rowHandle + 1 < _rows.Count ? rowHandle + 1 : GridControl.InvalidRowHandle;
+        }
+
+        /// <summary>The handle of the row at the top of the grid's shown area.</summary>
+        public int TopRowIndex
+        {
+            get
+            {
+                var grid = Grid;
+                return grid == null || grid.Rows.Count == 0 ? 0 : Math.Max(grid.FirstDisplayedScrollingRowIndex, 0);
+            }
+        }
+
+        public int RowHeight
+        {
+            get { return Grid == null ? 22 : Grid.RowTemplate.Height; }
+        }
+
+        /// <summary>The handles of the selected rows, in order.</summary>
         public int[] GetSelectedRows()
         {
             var grid = Grid;
-            if (grid != null && grid.SelectedRows.Count > 0)
-                return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
-            return _focusedRowHandle >= 0 ? new[] { _focusedRowHandle } : new int[0];
+            if (grid == null) return FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : new int[0];
+            return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+        }
+
+        public void SelectAll()
+        {
+            if (Grid != null) Grid.SelectAll();
         }
 
         public void SelectRow(int rowHandle)
         {
-            var grid = Grid;
-            if (grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = true;
+            if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = true;
         }
 
         public void ClearSelection()
         {
             if (Grid != null) Grid.ClearSelection();
+        }
+
+        /// <summary>Shows that the view's rows are being loaded (the wait cursor over the grid).</summary>
+        /// <summary>The grid control's data source that the view shows.</summary>
+        public object DataSource
+        {
+            get { return GridControl == null ? null : GridControl.DataSource; }
         }
 
         /// <summary>Whether a handle is the auto filter row (the stand-in grid has none).</summary>
@@ -102,14 +128,19 @@ namespace DevExpress.XtraGrid.Views.Base
             return false;
         }
 
-        /// <summary>The stand-in grid shows no loading panel.</summary>
-        public void HideLoadingPanel()
-        {
-        }
-
         public void Focus()
         {
             if (Grid != null) Grid.Focus();
+        }
+
+        public void ShowLoadingPanel()
+        {
+            if (Grid != null) Grid.UseWaitCursor = true;
+        }
+
+        public void HideLoadingPanel()
+        {
+            if (Grid != null) Grid.UseWaitCursor = false;
         }
 
         public object GetFocusedRow()
@@ -120,7 +151,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var row = GetRow(rowHandle);
-            var property = _properties.Find(fieldName, false);
+            // A field hidden from the columns (Browsable(false)) is still read from the row.
+            var property = _properties.Find(fieldName, false) ?? (row == null ? null : TypeDescriptor.GetProperties(row).Find(fieldName, false));
             return row == null || property == null ? null : property.GetValue(row);
         }
 
@@ -171,9 +203,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             var source = GridControl == null ? null : GridControl.DataSource;
-            _rows = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
-            _properties = source == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(source);
-            FilterRows();
+            _source = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
+            _properties = source == null ? PropertyDescriptorCollection.Empty : ItemProperties(source);
+            Filter();
             if (Columns.Count == 0 && _properties.Count > 0)
                 PopulateColumns();
             else
@@ -186,21 +218,47 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>
-        /// The rows to show: each data source row that no CustomRowFilter handler hides. While the
-        /// handlers run, a row's handle is its data source index.
+        /// The properties of the data source's rows: those of its item type where it is a typed list
+        /// (so that a list of an interface shows the interface's properties for rows of any class).
         /// </summary>
-        private void FilterRows()
+        private static PropertyDescriptorCollection ItemProperties(object source)
         {
-            _shown = Enumerable.Range(0, _rows.Count).ToList();
+            var typed = source.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>));
+            return typed != null ? TypeDescriptor.GetProperties(typed.GetGenericArguments()[0]) : ListBindingHelper.GetListItemProperties(source);
+        }
+
+        /// <summary>Keeps the data-source rows that CustomRowFilter shows (all rows where it does not decide).</summary>
+        private void Filter()
+        {
+            var all = Enumerable.Range(0, _source.Count).ToList();
+            _shown = all;
+            _rows = _source;
             if (CustomRowFilter == null) return;
             var shown = new List<int>();
-            foreach (var index in _shown)
+            foreach (var index in all)
             {
                 var args = new RowFilterEventArgs(index);
                 CustomRowFilter(this, args);
                 if (!args.Handled || args.Visible) shown.Add(index);
             }
             _shown = shown;
+            _rows = shown.Select(i => _source[i]).ToList();
+        }
+
+        /// <summary>The text a cell shows: its value in the column's format, then as CustomColumnDisplayText has it.</summary>
+        protected virtual string GetDisplayText(int rowHandle, GridColumn column, object value, string displayText)
+        {
+            if (CustomColumnDisplayText == null) return displayText;
+            var listRow = rowHandle >= 0 && rowHandle < _shown.Count ? _shown[rowHandle] : rowHandle;
+            var args = new CustomColumnDisplayTextEventArgs(rowHandle, listRow, column, value, displayText);
+            CustomColumnDisplayText(this, args);
+            return args.DisplayText;
+        }
+
+        /// <summary>The caption a column's header shows.</summary>
+        protected virtual string GetColumnCaption(GridColumn column)
+        {
+            return column.Caption;
         }
 
         /// <summary>The shown columns, left to right.</summary>
@@ -236,19 +294,29 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 for (int i = 0; i < columns.Count; i++)
                 {
-                    grid.Columns[i].HeaderText = columns[i].Caption;
+                    grid.Columns[i].HeaderText = GetColumnCaption(columns[i]);
                     grid.Columns[i].Width = columns[i].Width;
                 }
                 ApplyOptions(grid);
+                // The rows selected before stay selected where they are still shown.
+                var selected = new HashSet<object>(grid.SelectedRows.Cast<DataGridViewRow>()
+                    .Where(r => r.Index < _previousRows.Count).Select(r => _previousRows[r.Index]));
                 grid.Rows.Clear();
                 if (columns.Count > 0)
                 {
-                    for (int row = 0; row < _shown.Count; row++)
+                    for (int row = 0; row < _rows.Count; row++)
                         grid.Rows.Add(columns.Select(c => GetRowCellValue(row, c)).ToArray());
                 }
                 var focused = grid.Rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Min(Math.Max(previous, 0), grid.Rows.Count - 1);
                 if (focused >= 0) grid.CurrentCell = grid.Rows[focused].Cells[0];
                 _focusedRowHandle = focused;
+                if (selected.Count > 0)
+                {
+                    grid.ClearSelection();
+                    for (int row = 0; row < _rows.Count; row++)
+                        if (selected.Contains(_rows[row])) grid.Rows[row].Selected = true;
+                }
+                _previousRows = _rows.Cast<object>().ToList();
             }
             finally
             {
@@ -263,12 +331,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
-        /// <summary>Lets a handler change the text a cell shows.</summary>
-        protected virtual void OnCustomColumnDisplayText(CustomColumnDisplayTextEventArgs e)
-        {
-            if (CustomColumnDisplayText != null) CustomColumnDisplayText(this, e);
-        }
-
         /// <summary>Lets a handler restyle a cell before it is shown.</summary>
         internal virtual void OnRowCellStyle(int rowHandle, GridColumn column, AppearanceObject appearance)
         {
@@ -279,9 +341,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var column = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (column == null) return;
             var value = e.Value;
-            var display = new CustomColumnDisplayTextEventArgs(e.RowIndex, column, value, column.DisplayFormat.GetDisplayText(value));
-            OnCustomColumnDisplayText(display);
-            e.Value = display.DisplayText;
+            e.Value = GetDisplayText(e.RowIndex, column, value, column.DisplayFormat.GetDisplayText(value));
             e.FormattingApplied = true;
             var appearance = new AppearanceObject();
             appearance.Assign(column.AppearanceCell);
@@ -296,6 +356,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (_filling || Grid == null) return;
             var cell = Grid.CurrentCell;
             SetFocusedRow(cell == null ? GridControl.InvalidRowHandle : cell.RowIndex);
+        }
+
+        internal override void OnSelectionChanged()
+        {
+            if (!_filling && SelectionChanged != null) SelectionChanged(this, new DevExpress.Data.SelectionChangedEventArgs());
         }
 
         private void SetFocusedRow(int rowHandle)
@@ -357,7 +422,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var header = sheet.CreateRow(0);
             for (int i = 0; i < columns.Count; i++)
                 header.CreateCell(i).SetCellValue(columns[i].Caption);
-            for (int row = 0; row < _shown.Count; row++)
+            for (int row = 0; row < _rows.Count; row++)
             {
                 var line = sheet.CreateRow(row + 1);
                 for (int i = 0; i < columns.Count; i++)
@@ -367,7 +432,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (IsNumber(value))
                         cell.SetCellValue(Convert.ToDouble(value));
                     else
-                        cell.SetCellValue(columns[i].DisplayFormat.GetDisplayText(value));
+                        cell.SetCellValue(GetDisplayText(row, columns[i], value, columns[i].DisplayFormat.GetDisplayText(value)));
                 }
             }
             using (var stream = new FileStream(filePath, FileMode.Create, FileAccess.Write))

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base.RowFilterEventArgs: whether a data source row is shown;
-// a handler sets Visible and Handled to decide it.
+// Stand-in for DevExpress.XtraGrid.Views.Base.RowFilterEventArgs: a handler decides whether a row
+// of the data source (ListSourceRow) is shown, setting Visible and Handled.
 using System;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -12,7 +12,6 @@ namespace DevExpress.XtraGrid.Views.Base
             Visible = true;
         }
 
-        /// <summary>The row's index in the data source.</summary>
         public int ListSourceRow { get; private set; }
         public bool Visible { get; set; }
         public bool Handled { get; set; }
