@@ -214,6 +214,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (_filling || Grid == null) return;
             var cell = Grid.CurrentCell;
+            // The DataGridView drops its current cell when it rebinds (its BindingContext changes as
+            // the form is created); the view's focused row stays while the view has rows.
+            if (cell == null && _rows.Count > 0) return;
             SetFocusedRow(cell == null ? GridControl.InvalidRowHandle : cell.RowIndex);
         }
 
