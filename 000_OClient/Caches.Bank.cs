@@ -12,8 +12,8 @@ using O.Common.LogicServiceFIX;
 namespace O.Client
 {
     /// <summary>
-    /// 006's caches: the reference tables (markets, counterparties, combinations, order directions,
-    /// inter-bank securities, ratings) and the inter-bank instructions, deals, holdings and swaps,
+    /// 006's caches: the reference tables (inter-bank securities, bonds, organisations, ratings,
+    /// new issues) and the inter-bank instructions, deals, holdings and swaps,
     /// each record's properties filled from the store table's columns of the same name in
     /// snake_case; RefreshFromServer loads a table again the same way.
     /// </summary>
@@ -30,14 +30,10 @@ namespace O.Client
 
         static partial void LoadBank(ClientCacheReader cache)
         {
-            Keep(cache.Market, "markets");
-            // Asset units and data dictionaries are the start's shared tables (assets, dictionary_items),
-            // loaded with the risk monitor's (Caches.RiskQuery.cs).
-            Keep(cache.Combi, "combis");
-            Keep(cache.Operator, "operators", (r, o) => o.IsTrader = Lookup("operator_roles", "operator_no", r["operator_no"], "is_trader") == "1");
-            Keep(cache.TradeRival, "trade_rivals", (r, o) => o.RivalId = o.TradeRivalNo);
-            Keep(cache.TradeRivalLinkman, "trade_rival_linkmen");
-            Keep(cache.EntrustDirectionDefine, "entrust_directions");
+            // Markets, combinations, operators, order directions, counterparties and their contacts
+            // are the start's shared tables, loaded with the fixed-income screens'
+            // (Caches.FixedIncome.cs); asset units and data dictionaries with the risk monitor's
+            // (Caches.RiskQuery.cs).
             cache.Stock.Add(Rows<StockCache>("bank_securities", null, null));
             Keep(cache.StockQuery, "bank_securities");
             Keep(cache.BondQuery, "bonds", (r, o) =>
@@ -182,7 +178,7 @@ namespace O.Client
         /// <summary>The table's records as loaded now and by RefreshFromServer, made by Rows.</summary>
         private static void Keep<TI, TC>(CacheTable<TI, TC> table, string name, Action<DataRow, TC> extra = null, Func<DataRow, bool> which = null)
             where TI : class, ICachePersistent
-            where TC : CacheRecord, TI, new()
+            where TC : class, TI, new()
         {
             table.Loader = () => Rows(name, extra, which);
             table.RefreshFromServer();

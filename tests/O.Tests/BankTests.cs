@@ -88,7 +88,7 @@ namespace O.Tests
             {
                 FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = code, EntrustDirection = direction,
                 FaceNumber = faceWan, InsPrice = netPrice, FullPrice = netPrice + 0.5, SettleBalance = faceWan * 100 * (netPrice + 0.5),
-                ClearSpeed = 0, FirstSettleType = '0', YieldType = '1', Yield = 2.1, RivalNo = 1, RivalCode = "R001", LinkManNo = 1,
+                ClearSpeed = 0, FirstSettleType = '0', YieldType = '1', Yield = 2.1, RivalNo = 1, RivalCode = "B001", LinkManNo = 1,
                 TradeOperator = 1002, InsBeginDate = 20261215, InsEndDate = 20261215, InsPriority = 1, RiskWarnFlag = '1', Remark = "B1"
             };
         }
@@ -201,7 +201,7 @@ namespace O.Tests
             {
                 FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, ReportCode = "R007", EntrustDirection = (int)EntrustDirectionEnum.BondRepo,
                 RepoBalance = balanceWan, RepoRate = 1.9, RepoDays = 7, Useday = 7, ClearSpeed = 1, FirstSettleType = '0', ExpireSettleType = '0',
-                TradeRivalNo = 2, TradeRivalCode = "R002", LinkManNo = 2, TradeOperator = 1001, InsBeginDate = 20261215, InsEndDate = 20261215, InsPriority = 1,
+                TradeRivalNo = 2, TradeRivalCode = "B002", LinkManNo = 2, TradeOperator = 1001, InsBeginDate = 20261215, InsEndDate = 20261215, InsPriority = 1,
                 RiskWarnFlag = '1', Remark = "B2",
                 FirstSettlementDate = new DateTime(2026, 12, 16), DueSettlementDate = new DateTime(2026, 12, 23)
             };
@@ -273,7 +273,7 @@ namespace O.Tests
                 FirstSettleDate = 20261216, ExpireSettleDate = 20261223, RepoDays = 7, RepoRate = 0.0185,
                 InsAmount = 500, FaceBalance = 500 * 10000, FirstNetPrice = 101.0, ExpireNetPrice = 101.05,
                 FirstFullPrice = 102.0, ExpireFullPrice = 102.1, FirstSettleBalance = 500 * 100 * 102.0, ExpireSettleBalance = 500 * 100 * 102.1,
-                FirstSettleType = '0', ExpireSettleType = '0', RivalNo = 1, RivalCode = "R001", LinkManNo = 1,
+                FirstSettleType = '0', ExpireSettleType = '0', RivalNo = 1, RivalCode = "B001", LinkManNo = 1,
                 TradeOperator = 1001, InsPriority = 1, RiskWarnFlag = '1', Remark = "B3"
             };
             var view = new OutRightView();
@@ -291,7 +291,7 @@ namespace O.Tests
                 FirstSettleDate = 20261216, ExpireSettleDate = 20261223, RepoDays = 7, RepoRate = 0.0185,
                 InsAmount = 500, FaceBalance = 500 * 10000, FirstNetPrice = 101.0, ExpireNetPrice = 101.05,
                 FirstFullPrice = 102.0, ExpireFullPrice = 102.1, FirstSettleBalance = 500 * 100 * 102.0, ExpireSettleBalance = 500 * 100 * 102.1,
-                FirstSettleType = '0', ExpireSettleType = '0', RivalNo = 1, RivalCode = "R001", LinkManNo = 1,
+                FirstSettleType = '0', ExpireSettleType = '0', RivalNo = 1, RivalCode = "B001", LinkManNo = 1,
                 RiskWarnFlag = '1', DealNo = "CBT-B7-OR", ConfirmDate = 20261215, Remark = "B7"
             };
             new OutRightRepoConfirmPresenter(view).Confirm(deal);
@@ -327,7 +327,7 @@ namespace O.Tests
             {
                 FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = code, EntrustDirection = direction, FaceNumber = faceWan,
                 InsPrice = netPrice, FullPrice = netPrice + 0.6, SettleBalance = faceWan * 100 * (netPrice + 0.6), Yield = 2.2,
-                ClearSpeed = 1, FirstSettleType = '0', RivalNo = 1, RivalCode = "R001", LinkManNo = 1, TradeOperator = 1001,
+                ClearSpeed = 1, FirstSettleType = '0', RivalNo = 1, RivalCode = "B001", LinkManNo = 1, TradeOperator = 1001,
                 InsBeginDate = 20261215, InsEndDate = 20261215, InsPriority = 1, RiskWarnFlag = '1', Remark = "B4"
             };
         }
@@ -352,7 +352,7 @@ namespace O.Tests
             {
                 InsId = view.Results[i].InsId, InsStockId = 1, FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = leg.StockCode,
                 EntrustDirection = leg.EntrustDirection, FaceNumber = leg.FaceNumber, InsPrice = leg.InsPrice, FullPrice = leg.FullPrice,
-                SettleBalance = leg.SettleBalance, Yield = leg.Yield, ClearSpeed = 1, FirstSettleType = '0', RivalNo = 1, RivalCode = "R001", LinkManNo = 1,
+                SettleBalance = leg.SettleBalance, Yield = leg.Yield, ClearSpeed = 1, FirstSettleType = '0', RivalNo = 1, RivalCode = "B001", LinkManNo = 1,
                 OutDealNo = "CBT-B7-M" + i, TradeRemark = "B7"
             }).ToList();
             new MatchConfirmPresenter(view).MatchConfirm(deals);
@@ -382,7 +382,7 @@ namespace O.Tests
             ((IPrimaryConfirmPresenter)new PrimaryConfirmPresenter(view)).PrimaryConfirm(new PrimaryOrderIn
             {
                 FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = "260301", InsPrice = 100, InsFaceBalance = 1000,
-                InsBalance = 1000 * 10000, PaymentDate = 20261217, FeeDealType = '0', FeeSx = 500, RivalNo = 1, RivalCode = "R001", LinkManNo = 1, InsRemark = "B7"
+                InsBalance = 1000 * 10000, PaymentDate = 20261217, FeeDealType = '0', FeeSx = 500, RivalNo = 1, RivalCode = "B001", LinkManNo = 1, InsRemark = "B7"
             });
             Pump(() => view.Result != null || view.Error != null);
             Assert.Null(view.Error);
@@ -413,7 +413,7 @@ namespace O.Tests
             return new RateExchangeOrderIn
             {
                 FundId = 2, AssetId = 2, CombiId = 2, MarketNo = 5, EntrustDirection = 1, InsBeginDate = 20261215, InsEndDate = 20261215,
-                TradeOperator = 1001, InsPriority = 1, RivalNo = 1, RivalCode = "R001", ContactId = 1,
+                TradeOperator = 1001, InsPriority = 1, RivalNo = 1, RivalCode = "B001", ContactId = 1,
                 IrsLimitTime = "1Y", NoPrincipalBalance = notionalWan, IrsFirstBeginDate = 20261216, ExpireDate = 20271216, NextCalDate = 20270316,
                 OwnerRate = 2.6, OwnerRateType = '1', IrsOwnerPayPeriod = "3M", IrsOwnerRatePeriod = "3M", OwnerCalcDaysType = '1', OwnerCalcMethod = '1',
                 OwnerDayType = '1', OwnerPayDateType = '1', OwnerFirstPayDate = 20270316, OwnerFirstRateDate = 20261216,
@@ -755,13 +755,13 @@ namespace O.Tests
         {
             var view = new ContactView();
             var presenter = new BankCommonPresenter(view);
-            presenter.AsyncAddRivalTrader(view, new LinkInfoRecord { RivalCode = "R003", LinkManName = "陈经理", Phone = "0755-1", FaxNo = "", Email = "", Address = "" });
+            presenter.AsyncAddRivalTrader(view, new LinkInfoRecord { RivalCode = "B003", LinkManName = "陈经理", Phone = "0755-1", FaxNo = "", Email = "", Address = "" });
             Pump(() => view.Done == 1 || view.Error != null);
             Assert.Null(view.Error);
-            var added = Cache.TradeRivalLinkman.Find(l => l.RivalCode == "R003" && l.Linkman == "陈经理");
+            var added = Cache.TradeRivalLinkman.Find(l => l.RivalCode == "B003" && l.Linkman == "陈经理");
             Assert.NotNull(added);
 
-            presenter.AsyncModifyRivalTrader(view, new LinkInfoRecord { RivalCode = "R003", ContactId = added.ContactId, LinkManName = "陈经理", Phone = "0755-2", FaxNo = "", Email = "", Address = "" });
+            presenter.AsyncModifyRivalTrader(view, new LinkInfoRecord { RivalCode = "B003", ContactId = added.ContactId, LinkManName = "陈经理", Phone = "0755-2", FaxNo = "", Email = "", Address = "" });
             Pump(() => view.Done == 2 || view.Error != null);
             Assert.Equal("0755-2", Cache.TradeRivalLinkman.GetPK(added.ContactId).PhoneNo);
 

@@ -9,10 +9,11 @@ using O.Common.GlobalContext;
 namespace O.BizControl
 {
     /// <summary>
-    /// A drop-down list of the cached funds (of CompanyID's company when it is set), with a caption.
-    /// FundID is the chosen fund's id, 0 for none; Value the same as text, "" for none (setting it
-    /// chooses that fund, also before the funds are loaded). With AllowEmpty false, HSValidating
-    /// refuses no fund with ErrorMessage (or the caption and 不能为空).
+    /// A drop-down list of the cached funds (of CompanyID's company when it is set, less those in
+    /// Excludes), with a caption. FundID is the chosen fund's id, 0 for none; Value the same as
+    /// text, "" for none (setting it chooses that fund, also before the funds are loaded). A locked
+    /// picker (IsLocked) keeps its fund when a screen fills it. With AllowEmpty false,
+    /// HSValidating refuses no fund with ErrorMessage (or the caption and 不能为空).
     /// </summary>
     public class ComboFund : UserControl, IHSValidatingControl
     {
@@ -30,12 +31,13 @@ namespace O.BizControl
             ErrorMessage = "";
             Controls.Add(_combo);
             Controls.Add(_label);
+            AllowEmpty = true;
             _combo.SelectedIndexChanged += (s, e) =>
             {
+                var old = _lastValue;
                 var value = Value;
-                var args = new ComboBoxValueChangedEventArgs(_lastValue, value);
                 _lastValue = value;
-                if (ValueChanged != null) ValueChanged(this, args);
+                if (old != value && ValueChanged != null) ValueChanged(this, new ComboBoxValueChangedEventArgs(old, value));
             };
         }
 
@@ -59,6 +61,9 @@ namespace O.BizControl
 
         /// <summary>The markets the screen deals in.</summary>
         public string MarketLimit { get; set; }
+
+        /// <summary>Fund ids (comma separated) the list leaves out.</summary>
+        public string Excludes { get; set; }
 
         /// <summary>The right on funds the list is of (the stand-in session may use every fund).</summary>
         public OperateRight OperateRight { get; set; }
@@ -103,6 +108,7 @@ namespace O.BizControl
             }
         }
 
+        /// <summary>The chosen fund's id as text ("" for none); setting it chooses that fund.</summary>
         public string Value
         {
             get { return FundID == 0 ? "" : FundID.ToString(); }
@@ -119,8 +125,10 @@ namespace O.BizControl
         public void RefreshData()
         {
             var chosen = _pendingValue ?? Value;
+            var excluded = (Excludes ?? "").Split(',').Select(x => x.Trim()).ToList();
             var funds = GContext.Get<IClientCacheReader>().Fund.GetAll()
                 .Where(f => CompanyID == null || f.CompanyId == CompanyID.Value)
+                .Where(f => !excluded.Contains(f.FundId.ToString()))
                 .OrderBy(f => f.FundId).ToList();
             _combo.Items.Clear();
             foreach (var fund in funds) _combo.Items.Add(new Item { Fund = fund });

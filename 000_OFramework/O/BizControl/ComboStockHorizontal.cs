@@ -58,6 +58,7 @@ namespace O.BizControl
         public bool EnableWhiteList { get; set; }
         public string LimitTradeBusin { get; set; }
 
+
         public string MarketLimit { get; set; }
         public string StockTypeLimit { get; set; }
         public string AssetTypeLimit { get; set; }

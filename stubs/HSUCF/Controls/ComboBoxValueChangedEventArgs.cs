@@ -1,4 +1,4 @@
-// Stand-in for HSUCF.Controls.ComboBoxValueChangedEventArgs: the value a drop-down list had and has.
+// Stand-in for HSUCF's combo-box value change data: the value before and after the change.
 using System;
 
 namespace HSUCF.Controls

@@ -6,11 +6,9 @@ namespace HSUCF.Controls
         None,
         /// <summary>The box's own regular expression (CustomRegExp).</summary>
         CustomRegex,
-        /// <summary>The box's own regular expression (CustomRegExp), as CustomRegex.</summary>
-        Custom,
-        /// <summary>An e-mail address or a phone number.</summary>
+        /// <summary>The same as CustomRegex.</summary>
+        Custom = CustomRegex,
         EMilPhone,
-        /// <summary>Any text but an empty one.</summary>
         EmptyValidation
     }
 }

@@ -41,6 +41,7 @@ namespace O.BizCommon.Cache
         /// <summary>Reads the table's rows from the server.</summary>
         public Func<IEnumerable<TItem>> Loader { get; set; }
 
+        /// <summary>Whether the table has been loaded.</summary>
         public CacheInitStatus Status { get; private set; }
 
         public event EventHandler DataChanged;
@@ -87,9 +88,12 @@ namespace O.BizCommon.Cache
             lock (_lock) return _rows.FindAll(match);
         }
 
+        /// <summary>The first row that matches, or the empty record (null where the table has none).</summary>
         public TItem Find(Predicate<TItem> match)
         {
-            lock (_lock) return _rows.Find(match);
+            TItem found;
+            lock (_lock) found = _rows.Find(match);
+            return found != null || _empty == null ? found : _empty();
         }
 
         /// <summary>Adds a row; replace: a row with the same key gives way (in its place); notify: readers hear of it.</summary>

@@ -171,6 +171,16 @@ namespace O.BizCommon.Cache
             get { return Operator; }
         }
 
+        ITradeRivalCacheTable IClientCacheReader.TradeRival
+        {
+            get { return TradeRival; }
+        }
+
+        ITradeRivalLinkmanCacheTable IClientCacheReader.TradeRivalLinkman
+        {
+            get { return TradeRivalLinkman; }
+        }
+
         IPledgedBondTradeCacheTable IClientCacheReader.PledgedBondTrade
         {
             get { return PledgedBondTrade; }

@@ -10,7 +10,7 @@ namespace O.BizCommon.Cache
         List<T> GetAll();
         List<T> FindAll(Predicate<T> match);
 
-        /// <summary>The first row that matches, or null.</summary>
+        /// <summary>The first row that matches, or the table's empty record (null where it has none).</summary>
         T Find(Predicate<T> match);
 
         CacheInitStatus Status { get; }

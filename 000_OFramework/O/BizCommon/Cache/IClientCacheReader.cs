@@ -19,8 +19,8 @@ namespace O.BizCommon.Cache
         ICombiCacheTable Combi { get; }
         IEntrustDirectionDefineCacheTable EntrustDirectionDefine { get; }
         IOperatorCacheTable Operator { get; }
-        TradeRivalCacheTable TradeRival { get; }
-        TradeRivalLinkmanCacheTable TradeRivalLinkman { get; }
+        ITradeRivalCacheTable TradeRival { get; }
+        ITradeRivalLinkmanCacheTable TradeRivalLinkman { get; }
         BondQueryCacheTable BondQuery { get; }
         StockQueryCacheTable StockQuery { get; }
         OrganizationCacheTable Organization { get; }

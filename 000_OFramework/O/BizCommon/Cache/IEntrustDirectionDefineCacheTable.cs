@@ -4,7 +4,6 @@ namespace O.BizCommon.Cache
     public interface IEntrustDirectionDefineCacheTable : ICacheReader<IEntrustDirectionDefineCache>, ICacheInfo
     {
         IEntrustDirectionDefineCache GetPK(int entrustDirection);
-
         IEntrustDirectionDefineCache GetPK(int entrustDirection, bool queryServer);
     }
 }

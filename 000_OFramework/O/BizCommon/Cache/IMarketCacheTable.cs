@@ -4,7 +4,6 @@ namespace O.BizCommon.Cache
     public interface IMarketCacheTable : ICacheReader<IMarketCache>, ICacheInfo
     {
         IMarketCache GetPK(int marketNo);
-
         IMarketCache GetPK(int marketNo, bool queryServer);
     }
 }

@@ -1,11 +1,11 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>In the client cache: an operator (操作员).</summary>
+    /// <summary>An operator in the client cache.</summary>
     public interface IOperatorCache : ICachePersistent
     {
-        /// <summary>Whether the operator is a trader (交易员).</summary>
-        bool IsTrader { get; }
         int OperatorNo { get; }
         string OperatorName { get; }
+        /// <summary>Whether the operator is a trader (交易员) that instructions may be given to.</summary>
+        bool IsTrader { get; }
     }
 }

@@ -1,11 +1,12 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached operators, by OperatorNo.</summary>
-    public interface IOperatorCacheTable : ICacheReader<IOperatorCache>
+    /// <summary>The cached operators, by operator number.</summary>
+    public interface IOperatorCacheTable : ICacheReader<IOperatorCache>, ICacheInfo
     {
-        /// <summary>The record, or an empty one (IsNull).</summary>
+        /// <summary>The row, or the empty record.</summary>
         IOperatorCache GetPK(int operatorNo);
 
+        /// <summary>The same lookup (the table is loaded whole).</summary>
         IOperatorCache GetPK(int operatorNo, bool queryServer);
     }
 }

@@ -1,11 +1,12 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>In the client cache: a counterparty (交易对手).</summary>
+    /// <summary>A counterparty (交易对手) in the client cache.</summary>
     public interface ITradeRivalCache : ICachePersistent
     {
         int TradeRivalNo { get; }
         string RivalCode { get; }
-        int RivalId { get; }
         string TraderivalName { get; }
+        /// <summary>The counterparty's id as the order services take it (its number).</summary>
+        int RivalId { get; }
     }
 }

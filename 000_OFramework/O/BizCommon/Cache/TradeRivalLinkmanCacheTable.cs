@@ -1,23 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached records of: a counterparty contact (交易对手联系人), by ContactId.</summary>
-    public class TradeRivalLinkmanCacheTable : CacheTable<ITradeRivalLinkmanCache, TradeRivalLinkmanCache>
+    /// <summary>The cached counterparty contacts, by contact id.</summary>
+    public class TradeRivalLinkmanCacheTable : CacheTable<ITradeRivalLinkmanCache, TradeRivalLinkmanCache>, ITradeRivalLinkmanCacheTable
     {
         public TradeRivalLinkmanCacheTable()
-            : base(r => new object[] { r.ContactId })
+            : base(o => (object)o.ContactId, () => new TradeRivalLinkmanCache())
         {
         }
 
-        /// <summary>The record, or an empty one (IsNull).</summary>
         public ITradeRivalLinkmanCache GetPK(int contactId)
         {
-            return GetByKey(contactId);
+            return Get(contactId);
         }
 
-        /// <summary>The same lookup; every table is loaded at sign-in, so queryServer asks nothing more.</summary>
         public ITradeRivalLinkmanCache GetPK(int contactId, bool queryServer)
         {
-            return GetByKey(contactId);
+            return Get(contactId);
         }
     }
 }

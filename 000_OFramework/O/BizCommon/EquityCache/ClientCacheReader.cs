@@ -14,6 +14,14 @@ namespace O.BizCommon.EquityCache
             SpotInsBusiness = new SpotInsBusinessCacheTable();
             SpotCommBusiness = new SpotCommBusinessCacheTable();
             SpotPosition = new SpotPositionCacheTable();
+            EquityIns = new EquityInsCacheTable();
+            EquityInsStock = new EquityInsStockCacheTable();
+            InsPledgedBond = new InsPledgedBondCacheTable();
+            XyhgRegister = new XyhgRegisterCacheTable();
+            FixedRealDeal = new FixedRealDealCacheTable();
+            FixedEntrust = new FixedEntrustCacheTable();
+            FixedBond = new FixedBondCacheTable();
+            ShszBond = new ShszBondCacheTable();
         }
 
         public SpotEntrustCacheTable SpotEntrust { get; private set; }
@@ -25,6 +33,14 @@ namespace O.BizCommon.EquityCache
         public SpotInsBusinessCacheTable SpotInsBusiness { get; private set; }
         public SpotCommBusinessCacheTable SpotCommBusiness { get; private set; }
         public SpotPositionCacheTable SpotPosition { get; private set; }
+        public EquityInsCacheTable EquityIns { get; private set; }
+        public EquityInsStockCacheTable EquityInsStock { get; private set; }
+        public InsPledgedBondCacheTable InsPledgedBond { get; private set; }
+        public XyhgRegisterCacheTable XyhgRegister { get; private set; }
+        public FixedRealDealCacheTable FixedRealDeal { get; private set; }
+        public FixedEntrustCacheTable FixedEntrust { get; private set; }
+        public FixedBondCacheTable FixedBond { get; private set; }
+        public ShszBondCacheTable ShszBond { get; private set; }
 
         ISpotEntrustCacheTable IClientCacheReader.SpotEntrust { get { return SpotEntrust; } }
         ISpotRealdealCacheTable IClientCacheReader.SpotRealdeal { get { return SpotRealdeal; } }
@@ -35,5 +51,13 @@ namespace O.BizCommon.EquityCache
         ISpotInsBusinessCacheTable IClientCacheReader.SpotInsBusiness { get { return SpotInsBusiness; } }
         ISpotCommBusinessCacheTable IClientCacheReader.SpotCommBusiness { get { return SpotCommBusiness; } }
         ISpotPositionCacheTable IClientCacheReader.SpotPosition { get { return SpotPosition; } }
+        IEquityInsCacheTable IClientCacheReader.EquityIns { get { return EquityIns; } }
+        IEquityInsStockCacheTable IClientCacheReader.EquityInsStock { get { return EquityInsStock; } }
+        IInsPledgedBondCacheTable IClientCacheReader.InsPledgedBond { get { return InsPledgedBond; } }
+        IXyhgRegisterCacheTable IClientCacheReader.XyhgRegister { get { return XyhgRegister; } }
+        IFixedRealDealCacheTable IClientCacheReader.FixedRealDeal { get { return FixedRealDeal; } }
+        IFixedEntrustCacheTable IClientCacheReader.FixedEntrust { get { return FixedEntrust; } }
+        IFixedBondCacheTable IClientCacheReader.FixedBond { get { return FixedBond; } }
+        IShszBondCacheTable IClientCacheReader.ShszBond { get { return ShszBond; } }
     }
 }

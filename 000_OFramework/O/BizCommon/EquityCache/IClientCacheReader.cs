@@ -1,6 +1,6 @@
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The client's caches of equity (Shanghai/Shenzhen spot and NEEQ) trading.</summary>
+    /// <summary>The client's caches of equity (Shanghai/Shenzhen spot and NEEQ, and fixed-income) trading.</summary>
     public interface IClientCacheReader
     {
         ISpotEntrustCacheTable SpotEntrust { get; }
@@ -12,5 +12,13 @@ namespace O.BizCommon.EquityCache
         ISpotInsBusinessCacheTable SpotInsBusiness { get; }
         ISpotCommBusinessCacheTable SpotCommBusiness { get; }
         ISpotPositionCacheTable SpotPosition { get; }
+        IEquityInsCacheTable EquityIns { get; }
+        IEquityInsStockCacheTable EquityInsStock { get; }
+        IInsPledgedBondCacheTable InsPledgedBond { get; }
+        IXyhgRegisterCacheTable XyhgRegister { get; }
+        IFixedRealDealCacheTable FixedRealDeal { get; }
+        IFixedEntrustCacheTable FixedEntrust { get; }
+        IFixedBondCacheTable FixedBond { get; }
+        IShszBondCacheTable ShszBond { get; }
     }
 }

@@ -7,5 +7,7 @@ namespace O.BizCommon.EquityCache
     {
         int FundId { get; }
         int AssetId { get; }
+        /// <summary>The cash free for trading from the next day (T+1).</summary>
+        double T1CashAvailableValue { get; }
     }
 }

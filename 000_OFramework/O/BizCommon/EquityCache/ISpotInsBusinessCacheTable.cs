@@ -5,6 +5,5 @@ namespace O.BizCommon.EquityCache
     /// <summary>The cached spot instruction businesses.</summary>
     public interface ISpotInsBusinessCacheTable : ICacheReader<ISpotInsBusinessCache>, ICacheInfo
     {
-
     }
 }

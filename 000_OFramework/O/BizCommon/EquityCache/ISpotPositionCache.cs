@@ -15,5 +15,8 @@ namespace O.BizCommon.EquityCache
         double CurrentAmount { get; }
         double EnableAmount { get; }
         string AssetType { get; }
+        /// <summary>The holding's cost: its real cost and the interest paid in it.</summary>
+        double OriginalRealCost { get; }
+        double OriginalInterestCost { get; }
     }
 }

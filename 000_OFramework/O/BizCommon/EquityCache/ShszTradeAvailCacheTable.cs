@@ -9,5 +9,10 @@ namespace O.BizCommon.EquityCache
             : base(o => (object)(o.FundId + "|" + o.AssetId), null)
         {
         }
+
+        public IShszTradeAvailCache GetPK(int fundId, int assetId, bool queryServer)
+        {
+            return Get(fundId + "|" + assetId);
+        }
     }
 }

@@ -13,6 +13,8 @@ namespace O.BizCommon.EquityCache
         public double CurrentAmount { get; set; }
         public double EnableAmount { get; set; }
         public string AssetType { get; set; }
+        public double OriginalRealCost { get; set; }
+        public double OriginalInterestCost { get; set; }
 
         public bool IsNull()
         {

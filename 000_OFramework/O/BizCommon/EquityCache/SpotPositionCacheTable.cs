@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
@@ -8,6 +9,11 @@ namespace O.BizCommon.EquityCache
         public SpotPositionCacheTable()
             : base(o => (object)(o.CombiId + "|" + o.MarketNo + "|" + o.ReportCode + "|" + o.InvestType + "|" + o.PositionType), null)
         {
+        }
+
+        public List<ISpotPositionCache> Get2(int assetId, string reportCode, int marketNo)
+        {
+            return FindAll(o => o.AssetId == assetId && o.ReportCode == reportCode && o.MarketNo == marketNo);
         }
     }
 }

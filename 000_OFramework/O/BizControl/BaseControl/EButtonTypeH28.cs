@@ -9,6 +9,7 @@ namespace O.BizControl.BaseControl
         Normal,
         Primary,
         Secondary,
+        白色字体,
         回退_红,
         常规H28
     }

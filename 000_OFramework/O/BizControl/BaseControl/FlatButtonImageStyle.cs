@@ -1,8 +1,10 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The icon an OFlatButton draws.</summary>
+    /// <summary>The picture of an OFlatButton.</summary>
     public enum FlatButtonImageStyle
     {
+        None,
+        InkEye,
         BrowseFolder
     }
 }

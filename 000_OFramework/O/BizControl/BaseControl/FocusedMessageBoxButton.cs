@@ -6,6 +6,8 @@ namespace O.BizControl.BaseControl
         Yes,
         No,
         NO = No,
+        OK,
+        NoButton,
         Button1,
         Button1Focused,
         Button2,

@@ -4,7 +4,8 @@ namespace O.BizControl.BaseControl
     public enum FontSizeType
     {
         Small,
-        Big,
-        Normal
+        Normal,
+        Text9Point,
+        Big
     }
 }

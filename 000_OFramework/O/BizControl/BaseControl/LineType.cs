@@ -1,8 +1,11 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>How a separator line is drawn.</summary>
+    /// <summary>The line of an OLabelSeparatorLine.</summary>
     public enum LineType
     {
+        Middle,
+        SarrowLine,
+        双线,
         Dash,
         DashLine,
         Dashed,

@@ -9,6 +9,9 @@ namespace O.BizControl.BaseControl
         Light,
         ThemeColor_HL,
         边框颜色Ⅲ,
+        Main,
+        Gray_Main,
+        Separator,
         Dark,
         Level1
     }

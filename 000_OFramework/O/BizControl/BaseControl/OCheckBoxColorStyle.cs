@@ -5,9 +5,10 @@ namespace O.BizControl.BaseControl
     {
         None,
         颜色I,
+        Normal,
+        默认,
         Layer3,
         Light,
-        Normal,
         浅白
     }
 }

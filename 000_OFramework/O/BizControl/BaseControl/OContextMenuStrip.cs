@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
@@ -9,7 +10,7 @@ namespace O.BizControl.BaseControl
         {
         }
 
-        public OContextMenuStrip(System.ComponentModel.IContainer container)
+        public OContextMenuStrip(IContainer container)
             : base(container)
         {
         }

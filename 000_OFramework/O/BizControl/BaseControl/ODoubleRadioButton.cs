@@ -55,6 +55,12 @@ namespace O.BizControl.BaseControl
 
         public OUsableRange UsableRange { get; set; }
 
+        /// <summary>The chosen button: 0 the first (or none), 1 the second.</summary>
+        public int SelectValue
+        {
+            get { return _second.Checked ? 1 : 0; }
+        }
+
         public int ItemValue
         {
             get { return _first.Checked ? 0 : _second.Checked ? 1 : -1; }

@@ -42,7 +42,7 @@ namespace O.BizControl.BaseControl
 
         public bool EnabledValidate { get; set; }
 
-        /// <summary>The icon drawn on the button.</summary>
+        /// <summary>The picture shown on the button (the stand-in skin draws none).</summary>
         public FlatButtonImageStyle ImageStyle { get; set; }
 
         public string ValidateGroup { get; set; }

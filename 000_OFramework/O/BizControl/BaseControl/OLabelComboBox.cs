@@ -10,7 +10,8 @@ namespace O.BizControl.BaseControl
     /// <summary>
     /// A drop-down list with a caption: the rows of DataSource, shown by their VisibleColumnNames
     /// (comma separated), with Value the KeyName field of the chosen row ("" for none); a list of
-    /// plain values (no KeyName) shows each value as itself.
+    /// plain values (no KeyName) shows each value as itself. With an editable style (DropDowStyle
+    /// Simple or DropDown) Value may also be a text typed or set that is not in the list.
     /// </summary>
     public class OLabelComboBox : UserControl, IHSValidatingControl
     {
@@ -42,6 +43,32 @@ namespace O.BizControl.BaseControl
             set { _label.Width = value; }
         }
 
+        public ComboBoxStyle DropDowStyle
+        {
+            get { return _combo.DropDownStyle; }
+            set { _combo.DropDownStyle = value; }
+        }
+
+        public int MaxLength
+        {
+            get { return _combo.MaxLength; }
+            set { _combo.MaxLength = value; }
+        }
+
+        /// <summary>The text in the box (what is typed, in an editable style).</summary>
+        public override string Text
+        {
+            get { return _combo.Text; }
+            set { _combo.Text = value; }
+        }
+
+        /// <summary>Empties the box: no row chosen and no text.</summary>
+        public void Clear()
+        {
+            _combo.SelectedIndex = -1;
+            _combo.Text = "";
+        }
+
         public string VisibleColumnNames { get; set; }
         public string KeyName { get; set; }
 
@@ -71,11 +98,14 @@ namespace O.BizControl.BaseControl
             get
             {
                 var item = _combo.SelectedItem as Item;
-                return item == null ? "" : item.Key;
+                if (item != null) return item.Key;
+                return _combo.DropDownStyle == ComboBoxStyle.DropDownList ? "" : _combo.Text;
             }
             set
             {
-                _combo.SelectedItem = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Key == value);
+                var item = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Key == value);
+                _combo.SelectedItem = item;
+                if (item == null && _combo.DropDownStyle != ComboBoxStyle.DropDownList) _combo.Text = value ?? "";
             }
         }
 
@@ -85,11 +115,6 @@ namespace O.BizControl.BaseControl
             set { ItemIndex = value; }
         }
 
-        /// <summary>Chooses nothing.</summary>
-        public void Clear()
-        {
-            _combo.SelectedIndex = -1;
-        }
 
         public HSValidatingEventArgs RaiseHSValidating()
         {

@@ -16,13 +16,10 @@ namespace O.BizControl.BaseControl
             Controls.Add(_picker);
             Controls.Add(_label);
             Today = DateTime.Today;
+            _picker.ValueChanged += (s, e) => { if (ValueChanged != null) ValueChanged(this, e); };
         }
 
-        public event EventHandler ValueChanged
-        {
-            add { _picker.ValueChanged += value; }
-            remove { _picker.ValueChanged -= value; }
-        }
+        public event EventHandler ValueChanged;
 
         /// <summary>Whether the user may lock the date (so it stays when the screen resets).</summary>
         public bool EnableLockMode { get; set; }

@@ -67,7 +67,6 @@ namespace O.BizControl.BaseControl
             set { _numeric.Value = Math.Max(_numeric.Minimum, Math.Min(_numeric.Maximum, value)); }
         }
 
-        /// <summary>Whether the box takes values up to Maximum.</summary>
         public decimal Minimum
         {
             get { return _numeric.Minimum; }
@@ -112,14 +111,25 @@ namespace O.BizControl.BaseControl
             {
                 _saleStyle = value;
                 var name = value.ToString();
-                _numeric.ForeColor = name == "Buy" || name == "Purchase" || name == "SaleBuy" ? System.Drawing.Color.Red
-                    : name == "Sell" || name == "Sale" || name == "Sales" || name == "SaleSale" ? System.Drawing.Color.Green : System.Drawing.SystemColors.WindowText;
+                _numeric.ForeColor = name == "Buy" || name == "Purchase" || name == "SaleBuy" || name == "BidStyle" || name == "BuyDarkRedColor" || name == "SaleStyle_Buy"
+                    ? System.Drawing.Color.FromArgb(204, 0, 0)
+                    : name == "Sell" || name == "Sale" || name == "Sales" || name == "SaleSale" || name == "AskStyle" || name == "SaleDarkGreenColor" || name == "SaleStyle_Sell"
+                    ? System.Drawing.Color.FromArgb(0, 153, 0) : System.Drawing.SystemColors.WindowText;
             }
         }
 
         private SaleStyle _saleStyle;
 
+        /// <summary>Whether the box takes values up to Maximum.</summary>
         public bool MaxAllow { get; set; }
+
+        /// <summary>Whether the box takes values down to Minimum.</summary>
+        public bool MinAllow { get; set; }
+
+        public new bool Focus()
+        {
+            return _numeric.Focus();
+        }
 
         public int ToInt32()
         {

@@ -81,10 +81,26 @@ namespace O.BizControl.BaseControl
         public string CustomRegExp { get; set; }
         public string ErrorMessage { get; set; }
         public string RegularMessage { get; set; }
-        public string CustomErrorMessage { get; set; }
-        public TxtboxForeColorEnum ForeColorStyle { get; set; }
         /// <summary>Whether the box takes the focus when it refuses its text.</summary>
         public bool IsFocusErrorControl { get; set; }
+        public string CustomErrorMessage { get; set; }
+        public TxtboxForeColorEnum ForeColorStyle { get; set; }
+        public TxtboxForeColorEnum DisableForeColorStyle { get; set; }
+        public Color DisabledTextBoxForeColor { get; set; }
+        public Color LabelUnitBackColor { get; set; }
+        public Size AutoCompleteMaximumSize { get; set; }
+
+        /// <summary>Whether the box takes typing or only shows its value.</summary>
+        public TextBoxMode TextBoxType
+        {
+            get { return _text.ReadOnly ? TextBoxMode.ReadOnly : TextBoxMode.Normal; }
+            set { _text.ReadOnly = value == TextBoxMode.ReadOnly; }
+        }
+
+        public void Clear()
+        {
+            _text.Clear();
+        }
 
         public FontSizeType FontSizeType
         {

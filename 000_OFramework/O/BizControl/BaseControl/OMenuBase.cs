@@ -16,6 +16,11 @@ namespace O.BizControl.BaseControl
         {
         }
 
+        /// <summary>A message published on a topic the screen listens to (a packed T2 data set).</summary>
+        public virtual void ReveiceMessage(string topicName, byte[] message)
+        {
+        }
+
         /// <summary>Raises PluginOpened.</summary>
         public void OnPluginOpened()
         {

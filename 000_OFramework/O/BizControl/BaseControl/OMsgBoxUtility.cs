@@ -22,14 +22,22 @@ namespace O.BizControl.BaseControl
         }
 
         /// <summary>
-        /// Asks yes or no, with the detail (where there is one) under the question; focused names the
-        /// button that has the focus (Yes and Button1 the first, the others the second).
+        /// Asks yes or no: the question (title), with the detail (where there is one) under it, a
+        /// warning sign where isWarning; focused names the button that has the focus (No, Button2
+        /// and Cancel the second, the others the first). The box is modal to its owner and waits
+        /// for the answer (topMost and countDown are not offered).
         /// </summary>
-        public static bool ShowConfirmYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focused, bool clientOnly = false,
-            string detail = null, bool showDetailOnly = false, int timeoutSeconds = 0)
+        public static bool ShowConfirmYesNo(IWin32Window owner, string title, FocusedMessageBoxButton focused, bool isWarning = false, string detail = null, bool topMost = false, int countDown = 0)
         {
-            var message = string.IsNullOrEmpty(detail) ? text : text + Environment.NewLine + Environment.NewLine + detail;
-            return MessageBox.Show(owner, message, "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, Default(focused)) == DialogResult.Yes;
+            var message = string.IsNullOrEmpty(detail) ? title : title + Environment.NewLine + Environment.NewLine + detail;
+            return MessageBox.Show(owner, message, isWarning ? "警告" : "确认", MessageBoxButtons.YesNo,
+                isWarning ? MessageBoxIcon.Warning : MessageBoxIcon.Question, Default(focused)) == DialogResult.Yes;
+        }
+
+        /// <summary>Asks yes or no (clientOnly: the question concerns this client alone).</summary>
+        public static bool ShowConfirmYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focused, bool clientOnly)
+        {
+            return ShowConfirmYesNo(owner, text, focused, false, null);
         }
 
         public static bool ShowWarningYesNo(IWin32Window owner, string text, FocusedMessageBoxButton focused, bool clientOnly = false)
@@ -69,8 +77,8 @@ namespace O.BizControl.BaseControl
 
         private static MessageBoxDefaultButton Default(FocusedMessageBoxButton focused)
         {
-            return focused == FocusedMessageBoxButton.Yes || focused == FocusedMessageBoxButton.Button1 || focused == FocusedMessageBoxButton.Button1Focused
-                ? MessageBoxDefaultButton.Button1 : MessageBoxDefaultButton.Button2;
+            return focused == FocusedMessageBoxButton.No || focused == FocusedMessageBoxButton.NoButton || focused == FocusedMessageBoxButton.Button2 || focused == FocusedMessageBoxButton.Cancel
+                ? MessageBoxDefaultButton.Button2 : MessageBoxDefaultButton.Button1;
         }
     }
 }

@@ -1,8 +1,10 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The look of an ORadioButton.</summary>
+    /// <summary>How an ORadioButton is drawn (样式3: a tab-like filter button).</summary>
     public enum ORadioButtonStyle
     {
+        Default,
+        样式3,
         Tab
     }
 }

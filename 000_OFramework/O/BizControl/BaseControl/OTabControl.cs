@@ -9,6 +9,8 @@ namespace O.BizControl.BaseControl
         /// <summary>Whether a line is drawn over the tab headers.</summary>
         public bool ShowHeadBorderTop { get; set; }
 
+        public TabControlStyle TabControlStyle { get; set; }
+
         public void BeginInit()
         {
         }

@@ -1,8 +1,12 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>Which markets or uses an input control offers.</summary>
+    /// <summary>Which securities a ComboStockHorizontal offers.</summary>
     public enum OUsableRange
     {
+        Usable,
+        Trade,
+        Bond,
+        BizCache,
         All,
         Bank,
         First,

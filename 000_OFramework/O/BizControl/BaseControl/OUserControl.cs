@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using O.Common.GlobalContext;
+using O.Common.Thread;
 
 namespace O.BizControl.BaseControl
 {
@@ -28,7 +30,10 @@ namespace O.BizControl.BaseControl
             White,
             Transparent,
             透明色 = Transparent,
-            面板浅灰底
+            面板浅灰底,
+            BackColor,
+            Style_1,
+            Transparency
         }
 
         public UserctrlBackColorEnums BackColorStyle
@@ -47,6 +52,7 @@ namespace O.BizControl.BaseControl
                         BackColor = Color.White;
                         break;
                     case UserctrlBackColorEnums.Transparent:
+                    case UserctrlBackColorEnums.Transparency:
                         SetStyle(ControlStyles.SupportsTransparentBackColor, true);
                         BackColor = Color.Transparent;
                         break;
@@ -74,9 +80,18 @@ namespace O.BizControl.BaseControl
             AutoRun.Register(handler, interval, runOnUIThread);
         }
 
+        /// <summary>Runs a handler every interval milliseconds (shown or not) until it is removed or the control disposed.</summary>
+        protected void RegisterAutoRunHandler(Action handler, int interval, bool runOnUIThread)
+        {
+            GContext.Get<IAutoRunHandlerService>().RegisterHandler(new AutoRunHandler(this, handler, runOnUIThread, interval, false));
+        }
+
+        /// <summary>Stops the handler, whichever way it was registered.</summary>
         public void RemoveHandler(Action handler)
         {
             AutoRun.Remove(handler);
+            IAutoRunHandlerService service;
+            if (GContext.TryGet(out service)) service.RemoveHandler(handler);
         }
 
         /// <summary>Runs the handler now, on the panel's thread.</summary>

@@ -6,9 +6,12 @@ namespace O.BizControl.BaseControl
         None,
         PureColor,
         Backcolor_FFDB7E,
+        Transparent,
+        White,
+        Title,
+        Order,
         BackGray,
         ControlBackColor,
-        Transparent,
         无背景
     }
 }

@@ -1,13 +1,23 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>Whether a number box is of the buy or the sell side (its colour).</summary>
+    /// <summary>The colour of a figure by trade side: buy (red), sell (green) or none.</summary>
     public enum SaleStyle
     {
-        BackColor,
+        Normal,
+        Default,
+        NoneColor,
+        SaleStyle_Default,
         Buy,
+        BidStyle,
+        BuyDarkRedColor,
+        SaleStyle_Buy,
+        Sale,
+        AskStyle,
+        SaleDarkGreenColor,
+        SaleStyle_Sell,
+        BackColor,
         Direction,
         Purchase,
-        Sale,
         SaleBuy,
         SaleSale,
         Sales,

@@ -7,6 +7,7 @@ namespace O.BizControl.BaseControl
         Vertical,
         纵向,
         Left,
+        垂直,
         Right,
         UpToDown
     }

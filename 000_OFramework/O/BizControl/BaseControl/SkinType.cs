@@ -1,8 +1,11 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The skin a separator line is drawn for.</summary>
+    /// <summary>The skin an OLabelSeparatorLine is drawn for.</summary>
     public enum SkinType
     {
+        Own,
+        Dark,
+        QIFANG,
         Big,
         Biz4,
         Default,

@@ -1,8 +1,13 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The text colour of a text box.</summary>
+    /// <summary>The text colour of an OLabelTextBox.</summary>
     public enum TxtboxForeColorEnum
     {
+        Default,
+        Disabled,
+        Amount,
+        Money,
+        Price,
         MouseKnowEditable
     }
 }

@@ -2,7 +2,7 @@ using System;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>Raised by a cache view after it has shown its rows again: how many it shows.</summary>
+    /// <summary>A cache view has shown its rows again; RowCount is how many.</summary>
     public class CacheViewRefreshedArgs : EventArgs
     {
         public CacheViewRefreshedArgs(int rowCount)

@@ -5,7 +5,7 @@ namespace O.BizControl.GridControls
     /// (OMultiCacheController, OThreeCacheController) shows together; SetValue works out whatever
     /// the row shows that it does not read straight from the cache row.
     /// </summary>
-    public class MultiCacheViewModel<T> : CacheViewModel<T> where T : class
+    public class MultiCacheViewModel<T> : CacheViewModel<T> where T : class, O.BizCommon.Cache.ICachePersistent
     {
     }
 }

@@ -1,119 +1,137 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using O.BizCommon.Cache;
+using O.Common.Public;
 
 namespace O.BizControl.GridControls
 {
     /// <summary>
-    /// Shows a cache table in a grid: one TView row for each record that passes the filter (or the
-    /// filter that DataMatchType names), in the sort function's order; shown again whenever the
-    /// table changes.
+    /// Shows a cache table in a grid: one row entity per cached record that passes the match of
+    /// DataMatchType, in the order of the sort. The view follows the table: each time the table
+    /// is reloaded the rows are made again (checked every interval milliseconds on the grid's
+    /// thread), and CacheViewRefreshed is raised after the rows are shown. A controller loaded on
+    /// a grid takes the grid over from the one before it, which stops following.
     /// </summary>
-    public class OCacheViewController<TView, TCache> : IDisposable
-        where TView : CacheViewModel<TCache>, new()
+    public class OCacheViewController<TEntity, TCache> : IDisposable
+        where TEntity : CacheViewModel<TCache>, new()
+        where TCache : ICachePersistent
     {
         private readonly GridControl _grid;
         private readonly ICacheReader<TCache> _cache;
-        private readonly Predicate<TView> _filter;
-        private readonly Dictionary<string, Predicate<TView>> _filters;
-        private readonly SortFunc<TView> _sort;
-        private bool _loaded;
+        private readonly Dictionary<string, Predicate<TEntity>> _matchDic;
+        private readonly SortFunc<TEntity> _sortFunc;
+        private readonly Timer _timer;
+        private volatile bool _cacheChanged;
 
-        public OCacheViewController(GridControl grid, ICacheReader<TCache> cache, Predicate<TView> filter, SortFunc<TView> sort,
-            int refreshLimit = 1000, bool pageLayout = true)
+        /// <summary>The controller that last loaded each grid.</summary>
+        private static readonly ConditionalWeakTable<GridControl, object> Current = new ConditionalWeakTable<GridControl, object>();
+
+        /// <summary>The rows must pass one match (the view has no DataMatchType of its own; pageLayout as showAll).</summary>
+        public OCacheViewController(GridControl grid, ICacheReader<TCache> cache, Predicate<TEntity> match,
+            SortFunc<TEntity> sortFunc, int refreshLimit = 1000, bool pageLayout = false)
+            : this(grid, cache, new Dictionary<string, Predicate<TEntity>> { { "", match } }, sortFunc, refreshLimit, pageLayout)
+        {
+        }
+
+        /// <param name="showAll">Whether a DataMatchType with no match of its own shows every row (else none).</param>
+        public OCacheViewController(GridControl grid, ICacheReader<TCache> cache, Dictionary<string, Predicate<TEntity>> matchDic,
+            SortFunc<TEntity> sortFunc, int pageSize = 1000, bool showAll = false)
         {
             _grid = grid;
             _cache = cache;
-            _filter = filter;
-            _sort = sort;
-            DataSource = new List<TView>();
+            _matchDic = matchDic ?? new Dictionary<string, Predicate<TEntity>>();
+            _sortFunc = sortFunc;
+            ShowAll = showAll;
+            DataMatchType = _matchDic.Keys.FirstOrDefault();
+            DataSource = new List<TEntity>();
+            _timer = new Timer { Interval = Math.Max(pageSize, 100) };
+            _timer.Tick += (s, e) =>
+            {
+                if (!IsCurrent)
+                {
+                    Dispose();
+                    return;
+                }
+                if (!_cacheChanged || _grid.IsDisposed) return;
+                _cacheChanged = false;
+                RefreshViewNow();
+            };
         }
 
-        /// <param name="filters">The filters by match type; DataMatchType names the one that applies.</param>
-        public OCacheViewController(GridControl grid, ICacheReader<TCache> cache, Dictionary<string, Predicate<TView>> filters, SortFunc<TView> sort,
-            int pageSize = 1000, bool pageLayout = true)
-            : this(grid, cache, (Predicate<TView>)null, sort, pageSize, pageLayout)
-        {
-            _filters = filters;
-        }
-
-        /// <summary>Which of the filters by match type applies; a name with no filter shows no row.</summary>
+        /// <summary>The key of the match the rows must pass.</summary>
         public string DataMatchType { get; set; }
 
+        public bool ShowAll { get; private set; }
+
         /// <summary>The rows shown.</summary>
-        public List<TView> DataSource { get; private set; }
+        public List<TEntity> DataSource { get; private set; }
 
         public event EventHandler<CacheViewRefreshedArgs> CacheViewRefreshed;
 
-        /// <summary>Shows the table and follows its changes from now on.</summary>
+        /// <summary>Shows the table's rows and starts following the table.</summary>
         public void CacheViewLoad()
         {
-            if (!_loaded)
+            Current.Remove(_grid);
+            Current.Add(_grid, this);
+            var info = _cache as ICacheInfo;
+            if (info != null)
             {
-                _cache.Changed += Cache_Changed;
-                _loaded = true;
+                info.DataChanged -= OnCacheRefreshed;
+                info.DataChanged += OnCacheRefreshed;
             }
-            RefreshFromCache();
+            RefreshViewNow();
+            _timer.Start();
         }
 
-        /// <summary>Makes the rows again from the table's records and shows them.</summary>
-        public void RefreshFromCache()
-        {
-            var rows = new List<TView>();
-            foreach (var item in _cache.GetAll())
-            {
-                var row = new TView { CacheItem = item };
-                row.SetValue();
-                if (Passes(row)) rows.Add(row);
-            }
-            if (_sort != null)
-            {
-                // Rows the function puts level keep the table's order.
-                var indexed = rows.Select((r, i) => new KeyValuePair<int, TView>(i, r)).ToList();
-                indexed.Sort((a, b) =>
-                {
-                    if (a.Key == b.Key) return 0;
-                    var order = (int)_sort(a.Value, b.Value);
-                    return order != 0 ? order : a.Key.CompareTo(b.Key);
-                });
-                rows = indexed.Select(p => p.Value).ToList();
-            }
-            DataSource = rows;
-            if (_grid != null) _grid.DataSource = rows;
-            var refreshed = CacheViewRefreshed;
-            if (refreshed != null) refreshed(this, new CacheViewRefreshedArgs(rows.Count));
-        }
-
-        /// <summary>Shows the rows again now, under the current filter.</summary>
+        /// <summary>Makes the rows again from the table as it is, and shows them.</summary>
         public void RefreshViewNow()
         {
-            RefreshFromCache();
+            Predicate<TEntity> match;
+            if (DataMatchType == null || !_matchDic.TryGetValue(DataMatchType, out match))
+                match = e => ShowAll;
+            var rows = _cache.GetAll().Select(c => { var e = new TEntity { CacheItem = c }; e.SetValue(); return e; })
+                .Where(e => match(e)).ToList();
+            if (_sortFunc != null)
+            {
+                // A stable sort: rows the function puts level keep the table's order.
+                var order = rows.Select((r, i) => new { r, i }).ToList();
+                order.Sort((a, b) => a.i == b.i ? 0 : (int)_sortFunc(a.r, b.r) != 0 ? (int)_sortFunc(a.r, b.r) : a.i.CompareTo(b.i));
+                rows = order.Select(x => x.r).ToList();
+            }
+            DataSource = rows;
+            _grid.DataSource = rows;
+            if (CacheViewRefreshed != null) CacheViewRefreshed(this, new CacheViewRefreshedArgs(rows.Count));
+        }
+
+        /// <summary>The same as RefreshViewNow: the rows are made from the cache table.</summary>
+        public void RefreshFromCache()
+        {
+            RefreshViewNow();
         }
 
         public void Dispose()
         {
-            if (_loaded) _cache.Changed -= Cache_Changed;
-            _loaded = false;
+            var info = _cache as ICacheInfo;
+            if (info != null) info.DataChanged -= OnCacheRefreshed;
+            _timer.Dispose();
         }
 
-        private bool Passes(TView row)
+        private bool IsCurrent
         {
-            if (_filters != null)
+            get
             {
-                Predicate<TView> filter;
-                return DataMatchType != null && _filters.TryGetValue(DataMatchType, out filter) && filter(row);
+                object current;
+                return Current.TryGetValue(_grid, out current) && current == this;
             }
-            return _filter == null || _filter(row);
         }
 
-        private void Cache_Changed(TCache entity, CacheOperateType opType)
+        private void OnCacheRefreshed(object sender, EventArgs e)
         {
-            if (_grid != null && _grid.IsHandleCreated && _grid.InvokeRequired)
-                _grid.BeginInvoke(new Action(RefreshFromCache));
-            else
-                RefreshFromCache();
+            _cacheChanged = true;
         }
     }
 }

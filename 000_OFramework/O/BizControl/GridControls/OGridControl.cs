@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
@@ -5,7 +6,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>The client's grid control, with lines drawn under its header and its last row.</summary>
+    /// <summary>The client's grid control, with lines drawn under its header and its last row; F5 in it asks its owner to reload the data (RefreshData).</summary>
     public class OGridControl : GridControl
     {
         private bool _dragSelectEnabled;
@@ -40,6 +41,23 @@ namespace O.BizControl.GridControls
             if (IsDrawBottomLine && BottomLineColor.A > 0)
                 using (var pen = new Pen(BottomLineColor))
                     e.Graphics.DrawLine(pen, 0, Height - 1, Width, Height - 1);
+        }
+
+        /// <summary>Whether lines fading out are drawn at both ends of the header (in HeaderLineColor2).</summary>
+        public bool IsDrawHeaderLine2 { get; set; }
+        public Color HeaderLineColor2 { get; set; }
+
+        /// <summary>Raised when the user asks for the grid's data again (F5).</summary>
+        public event EventHandler<EventArgs> RefreshData;
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.F5 && RefreshData != null)
+            {
+                RefreshData(this, EventArgs.Empty);
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }

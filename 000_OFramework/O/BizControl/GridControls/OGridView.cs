@@ -93,6 +93,14 @@ namespace O.BizControl.GridControls
             var visible = property.Attributes[typeof(ColumnVisibleAttribute)] as ColumnVisibleAttribute;
             if (visible != null && !visible.Visible) column.Visible = false;
 
+            // The combination column shows for operators who work with combinations, the asset
+            // unit column for the others; the priority column where instructions carry one.
+            var comboFloor = property.Attributes[typeof(ColumnShowSupportComboFloorAttribute)] as ColumnShowSupportComboFloorAttribute;
+            if (comboFloor != null && comboFloor.ComboFloor != GContext.Get<IAppSession>().OperatorInfo.CombiEnable)
+                column.Visible = false;
+            if (property.Attributes[typeof(ColumnShowPriorityColumnAttribute)] != null && !PubSysParamHelper.InsPriorityEnabled)
+                column.Visible = false;
+
             var editor = property.Attributes[typeof(ColumnEditorAttribute)] as ColumnEditorAttribute;
             column.AllowEdit = editor != null && editor.Editable;
 
@@ -238,7 +246,7 @@ namespace O.BizControl.GridControls
 
         private static bool IsTime(NumberDisplayFormat format)
         {
-            return format == NumberDisplayFormat.Time || format == NumberDisplayFormat.DateTime;
+            return format == NumberDisplayFormat.Time || format == NumberDisplayFormat.DateTime || format == NumberDisplayFormat.f14;
         }
 
         private static bool IsNumber(object value)

@@ -18,9 +18,9 @@ namespace O.BizControl.GridControls
         where M1 : MultiCacheViewModel<C1>, TModel, new()
         where M2 : MultiCacheViewModel<C2>, TModel, new()
         where M3 : MultiCacheViewModel<C3>, TModel, new()
-        where C1 : class
-        where C2 : class
-        where C3 : class
+        where C1 : class, ICachePersistent
+        where C2 : class, ICachePersistent
+        where C3 : class, ICachePersistent
     {
         private readonly OGridControl _grid;
         private readonly ICacheReader<C1> _table1;
@@ -83,7 +83,7 @@ namespace O.BizControl.GridControls
 
         private TModel Model<M, C>(C cache, HashSet<object> used)
             where M : MultiCacheViewModel<C>, TModel, new()
-            where C : class
+            where C : class, ICachePersistent
         {
             used.Add(cache);
             TModel model;

@@ -5,7 +5,9 @@ namespace O.Common.Public
     {
         /// <summary>Not loaded yet.</summary>
         NotFound,
+        NotInit = NotFound,
         Initializing,
+        Initing = Initializing,
         Initialized,
         Finished = Initialized,
         Inited = Initialized

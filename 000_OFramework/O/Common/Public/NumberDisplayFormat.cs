@@ -14,6 +14,16 @@ namespace O.Common.Public
         /// <summary>A time of day held as HHmmss (shown as HH:mm:ss).</summary>
         DateTime,
         价格格式, 数量格式,
+        /// <summary>A whole number or a number shown by its format string (dates as "0000/00/00").</summary>
+        Int,
+        /// <summary>A decimal number (two places when no format is given).</summary>
+        f,
+        /// <summary>A time of day held as HHmmss.</summary>
+        f14,
+        /// <summary>A number shown without trailing zeros.</summary>
+        NoEndZero0,
+        /// <summary>A time or a common figure shown by its format string.</summary>
+        CommonTime,
         Amount,
         Collect_Make,
         CustomFormat,
@@ -30,7 +40,6 @@ namespace O.Common.Public
         General,
         HighConsultRate,
         HundredMillion,
-        Int,
         IntDate,
         Money,
         MoneyTwithComma,

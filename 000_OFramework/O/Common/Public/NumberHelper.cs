@@ -6,6 +6,18 @@ namespace O.Common.Public
     /// <summary>Turns numbers into the text the client shows, and rounds its figures.</summary>
     public static class NumberHelper
     {
+        /// <summary>The number as a whole count of units of unit (its nearest multiple).</summary>
+        public static decimal StockNumberFormat(double number, StockNumberMode mode, int unit = 1)
+        {
+            return (decimal)Math.Round(number / unit, MidpointRounding.AwayFromZero) * unit;
+        }
+
+        /// <summary>A count held as a decimal, as a whole number.</summary>
+        public static int ToInt(this decimal value)
+        {
+            return Convert.ToInt32(value);
+        }
+
         /// <summary>The value written with the given composite format (e.g. "{0:N2}").</summary>
         public static string DisplayFormat(decimal value, NumberDisplayFormat displayFormat, string format)
         {
@@ -83,7 +95,7 @@ namespace O.Common.Public
             return Round(dividend / divisor, decimals, mode);
         }
 
-        /// <summary>The value to the places as the mode says: Auto leaves it, None cuts the places off.</summary>
+        /// <summary>The value to the places as the mode says: Auto leaves it, None (Truncate) cuts the places off (10000 / 101.25 to 0 places, truncated: 98).</summary>
         public static double Round(double value, int decimals, RoundMode mode)
         {
             switch (mode)

@@ -25,6 +25,8 @@ namespace O.Common.Public
         Round128 = 3,
         WHOLE_HALF_ADJUST = 3,
         按位数 = 3,
-        没有舍入 = 4
+        没有舍入 = 4,
+        /// <summary>Cut off (as None).</summary>
+        Truncate = 1
     }
 }

@@ -22,6 +22,7 @@ namespace O.Common.Public
         /// <summary>The two rows keep their order.</summary>
         Equal = 0,
         Equals = 0,
+        EqualThan = 0,
         /// <summary>The first row goes after the second.</summary>
         After = 1,
         Ascending = After,
@@ -35,6 +36,7 @@ namespace O.Common.Public
         Righter = 1,
         BFirst = 1,
         data1_more_data2 = 1,
-        Asc = 1
+        Asc = 1,
+        MoreThan = 1
     }
 }

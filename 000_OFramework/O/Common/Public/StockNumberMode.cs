@@ -1,8 +1,13 @@
 namespace O.Common.Public
 {
-    /// <summary>How NumberHelper.StockNumberFormat brings a quantity to whole lots.</summary>
+    /// <summary>What a number NumberHelper.StockNumberFormat rounds counts: capital, yuan, an amount, a shown figure, lots.</summary>
     public enum StockNumberMode
     {
+        Capital,
+        Yuan,
+        Amount,
+        Display,
+        StockHand,
         Auto,
         LotNumber,
         Round,

@@ -49,7 +49,11 @@ namespace O.Common.Skin
             TOTAL_FEE, TPrice, TXT_YELLOW, TextError, TitleAmount, TitleBalance, TitleStock, TitleStockName,
             Total, TradingVolumeColor, TransactionAmountColor, TransparentBackColor, Yellow, 交易单价, 交易数量, 委托代码,
             委托名称, 委托标的, 委托标的代码, 委托金额, 成交金额, 报警指标, 指令价格限制, 指令数量,
-            表格_结果编号列背景色_字段, 表格_证券列背景色_字段, 表格_证券列背景色_字段名称, 表格_金额列背景色_字段, 证券, 证券1, 错误提示
+            表格_结果编号列背景色_字段, 表格_证券列背景色_字段, 表格_证券列背景色_字段名称, 表格_金额列背景色_字段, 证券, 证券1, 错误提示,
+            /// <summary>Grid text: ordinary, contrasting (codes), editable, being edited, disabled.</summary>
+            Grid_Column, Grid_Column_Contrast, Grid_Column_Editable, Grid_Column_Edit, Grid_Column_Disable,
+            /// <summary>The fixed-income screens' colours: codes, names, prices, amounts, balances.</summary>
+            FiexedIncomeControl, ReverseRepoBg, Reverse2Price, Reverse2Num, ForwardRepoPrice, ReverseAqua, ReverseYellow, YellowRed
         }
 
         public static class ColorAdapter
@@ -77,6 +81,19 @@ namespace O.Common.Skin
                     case ColorSetEnum.ColumnColorPrice:
                     case ColorSetEnum.EntrustColorPrice: return Color.FromArgb(204, 102, 0);
                     case ColorSetEnum.FontGood: return 交易状态文字_完成;
+                    case ColorSetEnum.Grid_Column:
+                    case ColorSetEnum.ReverseRepoBg: return Color.FromArgb(51, 51, 51);
+                    case ColorSetEnum.Grid_Column_Contrast:
+                    case ColorSetEnum.FiexedIncomeControl: return Color.FromArgb(38, 120, 221);
+                    case ColorSetEnum.Grid_Column_Editable: return Color.FromArgb(204, 102, 0);
+                    case ColorSetEnum.Grid_Column_Edit:
+                    case ColorSetEnum.Reverse2Num: return Color.FromArgb(0, 102, 153);
+                    case ColorSetEnum.Grid_Column_Disable: return Color.FromArgb(128, 128, 128);
+                    case ColorSetEnum.Reverse2Price: return Color.FromArgb(204, 0, 0);
+                    case ColorSetEnum.ForwardRepoPrice: return Color.FromArgb(153, 51, 0);
+                    case ColorSetEnum.ReverseAqua: return Color.FromArgb(0, 153, 153);
+                    case ColorSetEnum.ReverseYellow: return Color.FromArgb(204, 153, 0);
+                    case ColorSetEnum.YellowRed: return Color.FromArgb(230, 92, 0);
                 }
                 // A name that ends in a six-digit RGB value (Blue0000FF) or is a known colour's name
                 // (Black) stands for that colour; the others keep the control's own.
@@ -154,7 +171,8 @@ namespace O.Common.Skin
             Bank, BankMatch, BondOrder, Common_button21, Common_button61, Drkz_Greenclosed, Drkz_Openred, FormObj_PriorityFlare_Image,
             FormObj_PriorityGreen_Image, IBReportTitleImage, Icon_Title_16, IrsConfirm, NONE, NewIns16x16, P1, P2,
             Pic_LogoPic_LargePic, PrimaryOrder, Priority, PriorityColumnL1, PriorityColumnL2, RepoButton, bar_jinji, bar_yiban,
-            iconC_L, iconS_L, pop_msg_management, 优先级_优先, 优先级_普通, 债券订单, 常规
+            iconC_L, iconS_L, pop_msg_management, 优先级_优先, 优先级_普通, 债券订单, 常规,
+            Default, BG_12, OrderImg, 复固定收益交易NEW指令, 复固收1级优先, 复固收2级优先
         }
 
         public static class FontPools

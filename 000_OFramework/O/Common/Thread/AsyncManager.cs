@@ -152,12 +152,14 @@ namespace O.Common.Thread
             return forms.Count > 0 && forms[0].IsHandleCreated ? forms[0] : null;
         }
 
-        private bool IsRunning(Delegate work)
+        /// <summary>Whether a work method (of any arguments) is running.</summary>
+        public bool IsRunning(Delegate work)
         {
             lock (_running) return _running.ContainsKey(work);
         }
 
-        private void StopInvoke(Delegate work)
+        /// <summary>Tells a running work method (of any arguments) to stop.</summary>
+        public void StopInvoke(Delegate work)
         {
             lock (_running)
             {

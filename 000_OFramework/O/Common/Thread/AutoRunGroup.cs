@@ -9,6 +9,7 @@ namespace O.Common.Thread
         Group1,
         Group2,
         Group3,
+        Group_Level_2,
         Normal,
         View,
         Request,

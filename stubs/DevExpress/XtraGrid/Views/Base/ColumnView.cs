@@ -48,21 +48,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CellValueChangedEventHandler CellValueChanging;
         public event CellValueChangedEventHandler CellValueChanged;
 
-        /// <summary>The rows shown (the grid control's data source as a list, less the rows CustomRowFilter hides).</summary>
-        public object DataSource
-        {
-            get { return _rows; }
-        }
-
         public int DataRowCount
         {
             get { return _rows.Count; }
-        }
-
-        /// <summary>Whether the handle is the auto-filter row's (this view has none).</summary>
-        public bool IsFilterRow(int rowHandle)
-        {
-            return false;
         }
 
         public void UnselectRow(int rowHandle)
@@ -71,11 +59,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid != null && rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = false;
         }
 
-        public bool Focus()
-        {
-            var grid = Grid;
-            return grid != null && grid.Focus();
-        }
 
         public int FocusedRowHandle
         {
@@ -144,6 +127,23 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ClearSelection()
         {
             if (Grid != null) Grid.ClearSelection();
+        }
+
+        /// <summary>The grid control's data source that the view shows.</summary>
+        public object DataSource
+        {
+            get { return GridControl == null ? null : GridControl.DataSource; }
+        }
+
+        /// <summary>Whether a handle is the auto filter row (the stand-in grid has none).</summary>
+        public bool IsFilterRow(int rowHandle)
+        {
+            return false;
+        }
+
+        public void Focus()
+        {
+            if (Grid != null) Grid.Focus();
         }
 
         /// <summary>Shows that the view's rows are being loaded (the wait cursor over the grid).</summary>
@@ -434,6 +434,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (_filling || Grid == null) return;
             var cell = Grid.CurrentCell;
+            // The DataGridView drops its current cell when it rebinds (its BindingContext changes as
+            // the form is created); the view's focused row stays while the view has rows.
+            if (cell == null && _rows.Count > 0) return;
             SetFocusedRow(cell == null ? GridControl.InvalidRowHandle : cell.RowIndex);
         }
 

@@ -1,13 +1,16 @@
 using System.Configuration;
 
-namespace O.FixBizCommon
+namespace O.Common.Public
 {
     /// <summary>
-    /// The public system parameters the trading screens follow, read from the client's settings
-    /// (appSettings "PubSysParam.&lt;name&gt;", true or false); a parameter not set takes its default.
+    /// The company's system parameters (公共系统参数) the screens follow, read from the client's
+    /// settings (appSettings "PubSysParam.&lt;name&gt;", true or false), each with its default; a
+    /// parameter set here holds for the session.
     /// </summary>
     public static class PubSysParamHelper
     {
+        private static bool? _insPriorityEnabled;
+
         /// <summary>Whether an instruction names the trader who executes it (default on).</summary>
         public static bool IsSetTrader
         {
@@ -20,10 +23,11 @@ namespace O.FixBizCommon
             get { return Get("IsNoTradeBySelf", false); }
         }
 
-        /// <summary>Whether instructions carry a priority that orders them (default on).</summary>
+        /// <summary>Whether instructions carry a priority (listed first by it, with a priority column; default off).</summary>
         public static bool InsPriorityEnabled
         {
-            get { return Get("InsPriorityEnabled", true); }
+            get { return _insPriorityEnabled ?? Get("InsPriorityEnabled", false); }
+            set { _insPriorityEnabled = value; }
         }
 
         /// <summary>Whether instructions carry a date range of their own (default off).</summary>
