@@ -52,16 +52,22 @@ namespace O.Client
                     DataRight = p == null ? "" : p.Field<string>("data_right"),
                 };
             }));
-            reader.Combi.Load(CacheLoader.LoadTable("combis").AsEnumerable().Select(r => (AMF.Cache.ICombiCache)new AMF.Cache.CombiCache
+            var combiProperties = CacheLoader.LoadTable("combi_properties").AsEnumerable().ToDictionary(r => r.Field<int>("combi_id"));
+            reader.Combi.Load(CacheLoader.LoadTable("combis").AsEnumerable().Select(r =>
             {
-                CombiId = r.Field<int>("combi_id"),
-                FundId = r.Field<int>("fund_id"),
-                AssetId = r.Field<int>("asset_id"),
-                CombiName = r.Field<string>("combi_name"),
-                CombiStatus = FirstChar(r.Field<string>("combi_status")),
-                MarketNoList = r.Field<string>("market_no_list"),
-                CreditFlagList = r.Field<string>("credit_flag_list"),
-                DataRight = r.Field<string>("data_right"),
+                DataRow p;
+                combiProperties.TryGetValue(r.Field<int>("combi_id"), out p);
+                return (AMF.Cache.ICombiCache)new AMF.Cache.CombiCache
+                {
+                    CombiId = r.Field<int>("combi_id"),
+                    FundId = r.Field<int>("fund_id"),
+                    AssetId = r.Field<int>("asset_id"),
+                    CombiName = r.Field<string>("combi_name"),
+                    CombiStatus = p == null ? '0' : FirstChar(p.Field<string>("combi_status")),
+                    MarketNoList = p == null ? "" : p.Field<string>("market_no_list"),
+                    CreditFlagList = p == null ? "" : p.Field<string>("credit_flag_list"),
+                    DataRight = p == null ? "" : p.Field<string>("data_right"),
+                };
             }));
             reader.Operator.Load(CacheLoader.LoadTable("operators").AsEnumerable().Select(r => (AMF.Cache.IOperatorCache)new AMF.Cache.OperatorCache
             {
@@ -111,11 +117,6 @@ namespace O.Client
             GContext.Register<AMF.Cache.DerCache.IClientCacheReader>(derivative);
 
             GContext.Register<IAutoRunHandlerService>(new AutoRunHandlerService());
-        }
-
-        private static char FirstChar(string value)
-        {
-            return string.IsNullOrEmpty(value) ? ' ' : value[0];
         }
 
         private static TValue Lookup<TValue>(System.Collections.Generic.Dictionary<int, TValue> values, int key, TValue missing)

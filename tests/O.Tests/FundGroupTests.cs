@@ -139,7 +139,7 @@ namespace O.Tests
 
             view = Open(out dialog);
             var saved = Group(view, copy.FundGroupName);
-            Assert.Equal(new[] { 102, 101, 201 }, saved.FundAssetList.Select(p => p.CombiID).ToArray());
+            Assert.Equal(new[] { 121, 111, 211 }, saved.FundAssetList.Select(p => p.CombiID).ToArray());
             Assert.Equal(new[] { 2.5, 1.5, 3 }, saved.FundAssetList.Select(p => p.Multiple).ToArray());
             Assert.Equal(4, saved.FundAssetList[0].AmountMultiple);
             Assert.DoesNotContain(Groups(view), g => g.FundGroupName == "稳健组合");
@@ -171,10 +171,10 @@ namespace O.Tests
 
             Assert.Equal(10, names.Count(n => n == "全部"));
             Assert.Contains("期货公共组", names);
-            Assert.Equal(new[] { 101, 201 }, core.FundAssetList.Select(p => p.CombiID).ToArray());
+            Assert.Equal(new[] { 111, 211 }, core.FundAssetList.Select(p => p.CombiID).ToArray());
             Assert.Equal(new[] { 1.5, 3 }, core.FundAssetList.Select(p => p.Multiple).ToArray());
             Assert.Equal("委托管理-沪深", core.FundGroupType);
-            Assert.Equal(new[] { 102 }, core.WaitFundAssetList.Select(p => p.CombiID).ToArray());
+            Assert.Equal(new[] { 121 }, core.WaitFundAssetList.Select(p => p.CombiID).ToArray());
         }
 
         [Fact]

@@ -24,6 +24,8 @@ namespace T2Server.Services
             BankIrsServices.Register(server);
             BankCommonServices.Register(server);
             StrategyRemarkServices.Register(server);
+            DerivativeTradeServices.Register(server);
+            QuotationServices.Register(server);
         }
     }
 }

@@ -8,6 +8,28 @@ namespace O.BizControl.BaseControl
         /// <summary>The screen's main action (filled blue).</summary>
         Highlight,
         /// <summary>A dialog's confirming action (filled blue).</summary>
-        Primary
+        Primary,
+        /// <summary>A confirming button (filled blue).</summary>
+        Blue,
+        Confirm_2,
+        Cancel_1,
+        Cancel_4,
+        Info,
+        Link,
+        Biz3Style2,
+        BlueButton,
+        ButtonInNormalPanel,
+        ContactVIP,
+        Gray,
+        GrayButton,
+        None,
+        Normal3,
+        NormalSquare,
+        Order,
+        RadiusBlue,
+        Reset,
+        Risk,
+        Style2,
+        Style4
     }
 }

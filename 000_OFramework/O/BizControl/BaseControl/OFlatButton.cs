@@ -13,6 +13,9 @@ namespace O.BizControl.BaseControl
     public class OFlatButton : Button
     {
         private readonly Dictionary<Control, string> _validateGroups = new Dictionary<Control, string>();
+
+        /// <summary>Texts shown when a control of the validate group refuses and names no reason itself.</summary>
+        protected readonly Dictionary<Control, string> ValidateFailTexts = new Dictionary<Control, string>();
         private FlatButtonStyleEx _buttonStyleEx;
 
         public OFlatButton()
@@ -27,7 +30,7 @@ namespace O.BizControl.BaseControl
             set
             {
                 _buttonStyleEx = value;
-                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary;
+                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary || value == FlatButtonStyleEx.Blue;
                 BackColor = filled ? Color.FromArgb(38, 120, 221) : Color.White;
                 ForeColor = filled ? Color.White : Color.FromArgb(51, 51, 51);
                 FlatAppearance.BorderColor = filled ? Color.FromArgb(38, 120, 221) : Color.FromArgb(204, 204, 204);
@@ -39,6 +42,9 @@ namespace O.BizControl.BaseControl
 
         public bool EnabledValidate { get; set; }
 
+        /// <summary>The picture shown on the button (the stand-in skin draws none).</summary>
+        public FlatButtonImageStyle ImageStyle { get; set; }
+
         public string ValidateGroup { get; set; }
 
         /// <summary>Puts a control in a validate group (null or empty takes it out).</summary>
@@ -48,6 +54,12 @@ namespace O.BizControl.BaseControl
                 _validateGroups.Remove(control);
             else
                 _validateGroups[control] = group;
+        }
+
+        /// <summary>The text shown when this control of the validate group refuses its value (where it names none itself).</summary>
+        public void SetValidateFailText(Control control, string text)
+        {
+            ValidateFailTexts[control] = text;
         }
 
         protected override void OnClick(EventArgs e)
@@ -65,7 +77,9 @@ namespace O.BizControl.BaseControl
                 var result = control.RaiseHSValidating();
                 if (!result.Result)
                 {
-                    OMsgBoxUtility.ShowTips(FindForm(), result.ErrorMessage, true);
+                    string failText;
+                    var message = string.IsNullOrEmpty(result.ErrorMessage) && ValidateFailTexts.TryGetValue(pair.Key, out failText) ? failText : result.ErrorMessage;
+                    OMsgBoxUtility.ShowTips(FindForm(), message, true);
                     pair.Key.Focus();
                     return false;
                 }

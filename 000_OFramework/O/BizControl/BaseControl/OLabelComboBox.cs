@@ -9,7 +9,9 @@ namespace O.BizControl.BaseControl
 {
     /// <summary>
     /// A drop-down list with a caption: the rows of DataSource, shown by their VisibleColumnNames
-    /// (comma separated), with Value the KeyName field of the chosen row ("" for none).
+    /// (comma separated), with Value the KeyName field of the chosen row ("" for none); a list of
+    /// plain values (no KeyName) shows each value as itself. With an editable style (DropDowStyle
+    /// Simple or DropDown) Value may also be a text typed or set that is not in the list.
     /// </summary>
     public class OLabelComboBox : UserControl, IHSValidatingControl
     {
@@ -33,6 +35,38 @@ namespace O.BizControl.BaseControl
         {
             get { return _label.Text; }
             set { _label.Text = value; }
+        }
+
+        public int LabelWidth
+        {
+            get { return _label.Width; }
+            set { _label.Width = value; }
+        }
+
+        public ComboBoxStyle DropDowStyle
+        {
+            get { return _combo.DropDownStyle; }
+            set { _combo.DropDownStyle = value; }
+        }
+
+        public int MaxLength
+        {
+            get { return _combo.MaxLength; }
+            set { _combo.MaxLength = value; }
+        }
+
+        /// <summary>The text in the box (what is typed, in an editable style).</summary>
+        public override string Text
+        {
+            get { return _combo.Text; }
+            set { _combo.Text = value; }
+        }
+
+        /// <summary>Empties the box: no row chosen and no text.</summary>
+        public void Clear()
+        {
+            _combo.SelectedIndex = -1;
+            _combo.Text = "";
         }
 
         public string VisibleColumnNames { get; set; }
@@ -64,13 +98,23 @@ namespace O.BizControl.BaseControl
             get
             {
                 var item = _combo.SelectedItem as Item;
-                return item == null ? "" : item.Key;
+                if (item != null) return item.Key;
+                return _combo.DropDownStyle == ComboBoxStyle.DropDownList ? "" : _combo.Text;
             }
             set
             {
-                _combo.SelectedItem = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Key == value);
+                var item = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Key == value);
+                _combo.SelectedItem = item;
+                if (item == null && _combo.DropDownStyle != ComboBoxStyle.DropDownList) _combo.Text = value ?? "";
             }
         }
+
+        public int SelectedIndex
+        {
+            get { return ItemIndex; }
+            set { ItemIndex = value; }
+        }
+
 
         public HSValidatingEventArgs RaiseHSValidating()
         {
@@ -87,7 +131,15 @@ namespace O.BizControl.BaseControl
             var properties = ListBindingHelper.GetListItemProperties(_dataSource);
             var key = properties.Find(KeyName ?? "", true);
             var shown = (VisibleColumnNames ?? "").Split(',').Select(n => properties.Find(n.Trim(), true)).Where(p => p != null).ToList();
-            if (rows == null || key == null) return;
+            if (rows == null) return;
+            if (key == null && string.IsNullOrEmpty(KeyName))
+            {
+                // A list of plain values (e.g. strings): each value is its own key and text.
+                foreach (var row in rows) _combo.Items.Add(new Item { Key = Convert.ToString(row), Text = Convert.ToString(row) });
+                if (_itemIndex >= 0 && _itemIndex < _combo.Items.Count) _combo.SelectedIndex = _itemIndex;
+                return;
+            }
+            if (key == null) return;
             foreach (var row in rows)
             {
                 _combo.Items.Add(new Item

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.Repository.RepositoryItem (DevExpress): an editor's settings,
-// shared by the editors (and cells) it makes.
+// shared by the editors (and cells) it makes; as an in-place editor of grid cells the grid edits a
+// cell with a text box, checked against the item's range when it has one.
 using System;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Drawing;
@@ -22,6 +23,16 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public AppearanceObject Appearance { get; private set; }
+
+        /// <summary>Whether the cells it edits are read-only.</summary>
+        public bool ReadOnly { get; set; }
+
+        /// <summary>The value as the editor accepts it, or null when it refuses it.</summary>
+        public virtual object Accept(object value)
+        {
+            return value;
+        }
+
         public FormatInfo EditFormat { get; private set; }
         public bool AllowMouseWheel { get; set; }
 

@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid.Columns
             OptionsColumn = new OptionsColumn();
             OptionsColumn.OptionChanged += (s, e) => OnOptionsChanged(s, e);
             OptionsFilter = new OptionsColumnFilter();
+            SummaryItem = new GridSummaryItem();
         }
 
         public OptionsColumn OptionsColumn { get; private set; }
@@ -35,6 +36,13 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; private set; }
         public AppearanceObject AppearanceCell { get; private set; }
         public AppearanceObject AppearanceHeader { get; private set; }
+        public GridSummaryItem SummaryItem { get; private set; }
+        /// <summary>Whether the user may edit the column's cells (the column's OptionsColumn.AllowEdit).</summary>
+        public bool AllowEdit
+        {
+            get { return OptionsColumn.AllowEdit; }
+            set { OptionsColumn.AllowEdit = value; }
+        }
         /// <summary>The editor of the column's cells; null for the grid's default one.</summary>
         public RepositoryItem ColumnEdit { get; set; }
         public ColumnFilterMode FilterMode { get; set; }

@@ -26,6 +26,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private BaseViewAppearanceCollection _appearance;
 
         public event EventHandler DoubleClick;
+        public event MouseEventHandler MouseMove;
 
         /// <summary>The appearances the view's elements are drawn with.</summary>
         public BaseViewAppearanceCollection Appearance
@@ -87,6 +88,19 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void OnCurrentCellChanged()
         {
+        }
+
+        internal virtual void OnSelectionChanged()
+        {
+        }
+
+        internal virtual void OnCellClick(int rowIndex, int columnIndex)
+        {
+        }
+
+        internal void RaiseMouseMove(MouseEventArgs e)
+        {
+            if (MouseMove != null) MouseMove(this, e);
         }
 
         internal void RaiseDoubleClick(EventArgs e)

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs (DevExpress): a cell's new value.
+// Stand-in for DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs: a cell whose value the
+// user changed (or is changing).
 using System;
 using DevExpress.XtraGrid.Columns;
 
@@ -17,6 +18,4 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn Column { get; private set; }
         public object Value { get; private set; }
     }
-
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 }

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs (DevExpress): the
-// text shown for a cell's value. In the stand-in a row's handle is its index in the data source.
+// Stand-in for DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs: a handler may change
+// the text a cell shows for its value.
 using System;
 using DevExpress.XtraGrid.Columns;
 
@@ -7,25 +7,19 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(int listSourceRowIndex, GridColumn column, object value, string displayText)
+        public CustomColumnDisplayTextEventArgs(int rowHandle, int listSourceRowIndex, GridColumn column, object value, string displayText)
         {
+            RowHandle = rowHandle;
             ListSourceRowIndex = listSourceRowIndex;
             Column = column;
             Value = value;
             DisplayText = displayText;
         }
 
+        public int RowHandle { get; private set; }
         public int ListSourceRowIndex { get; private set; }
-
-        public int RowHandle
-        {
-            get { return ListSourceRowIndex; }
-        }
-
         public GridColumn Column { get; private set; }
         public object Value { get; private set; }
         public string DisplayText { get; set; }
     }
-
-    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 }

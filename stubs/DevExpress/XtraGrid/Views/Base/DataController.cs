@@ -1,5 +1,5 @@
 // Stand-in for the data controller of DevExpress's column views: the view's rows by their index
-// in the data source.
+// in the data source (shown or filtered out).
 namespace DevExpress.XtraGrid.Views.Base
 {
     public class DataController
@@ -13,7 +13,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRowByListSourceIndex(int listSourceIndex)
         {
-            return _view.GetRow(listSourceIndex);
+            return _view.GetListSourceRow(listSourceIndex);
         }
     }
 }
