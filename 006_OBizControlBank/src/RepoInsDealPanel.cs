@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using O.BizCommon.Cache;
 using O.BizCommon.FixCache;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 using O.BizControl.BaseControl;
 using O.BizControl.Bank.Properties;
 using O.BizControl.GridControls;
@@ -438,7 +439,7 @@ namespace O.BizControl.Bank
                 form.Active = Resources.回溯;
                 form.Unit = Resources.条;
                 form.Noun = Resources.成交记录;
-                form.DialogRowCellStyle += this.confirmDialog_DialogRowCellStyle;
+                form.DialogRowCellStyle += confirmDialog_DialogRowCellStyle;
                 if (form.ShowDialog(FindForm()) == DialogResult.OK)
                 {
                     // The button stays disabled until the presenter answers through

@@ -10,6 +10,7 @@ using DevExpress.XtraTreeList.Nodes;
 using NPOI.HSSF.UserModel;
 using O.BizCommon.EquityCache;
 using O.BizControl.GridControls;
+using O.Client;
 using O.Common.GlobalContext;
 using O.Menu.Manage.InsTradeScreen;
 using TradeAssist;
@@ -53,8 +54,9 @@ namespace O.Tests
             OnView((view, panel) =>
             {
                 var tree = Find<OTreeList>(panel, "tlstIns");
-                Assert.Equal(new[] { 8101, 8102, 8103, 8104, 8105, 8106 }, tree.Nodes.Select(n => Record(tree, n).BatchSerialNo));
-                Assert.Equal(new[] { 1101, 1102 }, tree.Nodes[0].Nodes.Select(n => Record(tree, n).InsId));
+                // The other parts' instructions of the day (batch 0) are in the tree too.
+                Assert.Equal(new[] { 8101, 8102, 8103, 8104, 8105, 8106 }, tree.Nodes.Select(n => Record(tree, n).BatchSerialNo).Where(b => b > 0));
+                Assert.Equal(new[] { 1101, 1102 }, Batch(tree, 8101).Nodes.Select(n => Record(tree, n).InsId));
 
                 var fair = OpenFairTab(view);
                 var fairTree = Find<OTreeList>(fair, "tlstInsOrder");
@@ -71,8 +73,8 @@ namespace O.Tests
             {
                 PackageInsExport.InstanceLocal.ExportPath = path;
                 var tree = Find<OTreeList>(panel, "tlstIns");
-                tree.Nodes[0].Checked = true;
-                tree.Nodes[1].Checked = true;
+                Batch(tree, 8101).Checked = true;
+                Batch(tree, 8102).Checked = true;
                 Find<Button>(panel, "btnExport").PerformClick();
                 WaitFor(() => _tips.Any(t => t.StartsWith("result:")));
             });
@@ -98,7 +100,7 @@ namespace O.Tests
             OnView((view, panel) =>
             {
                 var tree = Find<OTreeList>(panel, "tlstIns");
-                tree.FocusedNode = tree.Nodes[0].Nodes[1];
+                tree.FocusedNode = Batch(tree, 8101).Nodes[1];
                 OnDialog = form =>
                 {
                     Find<O.BizControl.BaseControl.OLabelNumericUpDown>(form, "txtDealNum").Value = 3000;
@@ -140,7 +142,7 @@ namespace O.Tests
             {
                 var tree = Find<OTreeList>(panel, "tlstIns");
                 var menu = tree.ContextMenuStrip.Items;
-                tree.FocusedNode = tree.Nodes[0].Nodes[0];
+                tree.FocusedNode = Batch(tree, 8101).Nodes[0];
                 menu[0].PerformClick();
                 WaitFor(() => Instruction(1101).NewinsFlag == '0');
                 menu[1].PerformClick();
@@ -196,7 +198,7 @@ namespace O.Tests
 
                 OnDialog = form =>
                 {
-                    ((ListBox)Find<Control>(form, "rbtEntrustBuy")).SelectedIndex = 2;
+                    Find<O.BizControl.BaseControl.ORadioButtonList>(form, "rbtEntrustBuy").SelectedIndex = 2;
                     Find<Button>(form, "btnOK").PerformClick();
                 };
                 Find<Button>(OpenFairTab(view), "btnSet").PerformClick();
@@ -211,68 +213,33 @@ namespace O.Tests
         /// <summary>What the open dialog (not a message box) is asked to do; message boxes are read and answered Yes/OK.</summary>
         private Action<Form> OnDialog;
 
-        /// <summary>The UI thread of the tests (one, as the client has): a message loop over a hidden window.</summary>
-        private static Form _ui;
-
-        /// <summary>Shows the view in a window on the UI thread, runs the body there, and closes the window.</summary>
+        /// <summary>
+        /// Opens the view from the start's main window (the frame the view calls go to) on the test's
+        /// thread, runs the body there, and closes the window.
+        /// </summary>
         private void OnView(Action<InsExportView, InsExportPanel> body)
         {
-            lock (typeof(InsTradeScreenTests))
+            var form = new MainForm();
+            var seen = new HashSet<Form> { form };
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) => Answer(seen);
+            try
             {
-                if (_ui == null)
-                {
-                    var ready = new ManualResetEvent(false);
-                    var thread = new Thread(() =>
-                    {
-                        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                        _ui = new Form();
-                        var handle = _ui.Handle;
-                        ready.Set();
-                        Application.Run();
-                    }) { IsBackground = true };
-                    thread.SetApartmentState(ApartmentState.STA);
-                    thread.Start();
-                    ready.WaitOne();
-                }
+                timer.Start();
+                form.Show();
+                form.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "管理")
+                    .DropDownItems.OfType<ToolStripItem>().Single(m => m.Text == "指令导出与交易").PerformClick();
+                var view = Find<InsExportView>(form, null);
+                var panel = Find<InsExportPanel>(view, null);
+                WaitFor(() => panel.Created);
+                body(view, panel);
             }
-            Exception error = null;
-            var done = new ManualResetEvent(false);
-            _ui.BeginInvoke(new Action(() =>
+            finally
             {
-                var form = new Form { Width = 1200, Height = 700 };
-                var seen = new HashSet<Form> { form, _ui };
-                var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (s, e) => Answer(seen);
-                try
-                {
-                    timer.Start();
-                    var view = new InsExportView { Dock = DockStyle.Fill };
-                    form.Controls.Add(view);
-                    form.Show();
-                    var panel = Find<InsExportPanel>(view, null);
-                    WaitFor(() => panel.Created);
-                    body(view, panel);
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-                finally
-                {
-                    try
-                    {
-                        timer.Dispose();
-                        form.Close();
-                        form.Dispose();
-                    }
-                    finally
-                    {
-                        done.Set();
-                    }
-                }
-            }));
-            Assert.True(done.WaitOne(TimeSpan.FromMinutes(2)), "UI thread timed out");
-            if (error != null) throw new Exception(error.Message, error);
+                timer.Dispose();
+                form.Close();
+                form.Dispose();
+            }
         }
 
         /// <summary>Reads and answers the message boxes that opened, and hands new dialogs to OnDialog.</summary>
@@ -316,7 +283,7 @@ namespace O.Tests
         private static InsFairTreadePanel OpenFairTab(InsExportView view)
         {
             var tabs = Find<O.BizControl.BaseControl.ODevTabControl>(view, "devTab");
-            tabs.SelectedTabPage = tabs.TabPages[1];
+            tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)tabs.TabPages[1];
             var fair = Find<InsFairTreadePanel>(view, null);
             WaitFor(() => fair.Created);
             return fair;
@@ -341,17 +308,23 @@ namespace O.Tests
             return (IComboInsEntity)tree.GetDataRecordByNode(node);
         }
 
+        /// <summary>The root node of a batch.</summary>
+        private static TreeListNode Batch(OTreeList tree, int batchSerialNo)
+        {
+            return tree.Nodes.First(n => Record(tree, n).BatchSerialNo == batchSerialNo);
+        }
+
         private static IEquityInsCache Instruction(int insId)
         {
-            var cache = (EquityCacheReader)GContext.Get<IClientCacheReader>();
-            cache.Refresh(true);
-            return cache.EquityIns.GetPK(insId);
+            var cache = GContext.Get<IClientCacheReader>();
+            cache.EquityIns.RefreshFromServer();
+            return cache.EquityIns.Find(i => i.InsId == insId);
         }
 
         private static double DealAmount(int insId)
         {
-            var cache = (EquityCacheReader)GContext.Get<IClientCacheReader>();
-            cache.Refresh(true);
+            var cache = GContext.Get<IClientCacheReader>();
+            cache.EquityInsStock.RefreshFromServer();
             return cache.EquityInsStock.Get1(insId)[0].DealAmount;
         }
     }

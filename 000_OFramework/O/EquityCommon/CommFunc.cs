@@ -4,9 +4,31 @@ using O.Common.Public;
 
 namespace O.EquityCommon
 {
-    /// <summary>Common rules of equity order entry: unit trading, odd lots, default prices.</summary>
+    /// <summary>Rules the equity trade screens share.</summary>
     public static class CommFunc
     {
+        /// <summary>Whether the trader is asked before an order beyond the available amount is forced (the default); off, it is forced at once.</summary>
+        public static bool AvailableWarningEnabled = true;
+
+        /// <summary>Whether an order of a direction is given by balance (a sum of money) rather than by amount: directions 13, 53 and 69.</summary>
+        public static bool NeedEntrustByBalance(int directionNo)
+        {
+            switch (directionNo)
+            {
+                case 13:
+                case 53:
+                case 69:
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>Whether the trader is asked before an order beyond the available amount is forced.</summary>
+        public static bool OpenAvailableWarning()
+        {
+            return AvailableWarningEnabled;
+        }
+
         /// <summary>Whether quantities of the business count creation units rather than shares (ETF subscription 9 and redemption 10).</summary>
         public static bool NeedEntrustByCombo(int stockType, int entrustDirection)
         {
@@ -36,7 +58,7 @@ namespace O.EquityCommon
         {
             if (quote == null || !quote.Valid) return 0d;
             if (grade == 0) return quote.LastPrice > 0 ? quote.LastPrice : quote.PreClosePrice;
-            return direction == 1 ? quote.BuyPrice1 : quote.SellPrice1;
+            return direction == 1 ? quote.BidPrice1 : quote.SalePrice1;
         }
     }
 }

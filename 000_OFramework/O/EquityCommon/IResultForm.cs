@@ -1,6 +1,6 @@
 namespace O.EquityCommon
 {
-    /// <summary>A row of a result list (ResultForm): each item carries its error number and text (0 for success).</summary>
+    /// <summary>A row of a result window: the outcome of one item sent (ErrorNo 0 is success).</summary>
     public interface IResultForm
     {
         int ErrorNo { get; set; }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using O.BizCommon.EquityCache;
 using O.BizControl.GridControls;
+using O.Common.Public;
 using O.Common.GlobalContext;
 
 namespace O.EquityCommon
@@ -14,7 +15,9 @@ namespace O.EquityCommon
     /// more than one of them hang under a group record (TGroup); a lone detail is a root. Roots and the
     /// details of each group are ordered by the sort delegate. The records are kept from one refresh to
     /// the next, so the tree keeps their check and expand state; the tree is refreshed from the caches
-    /// every refreshInterval milliseconds while it is shown.
+    /// every refreshInterval milliseconds while it is shown. The server stand-in pushes no changes of
+    /// the caches, so the refresh reloads the instruction tables from the server when they are older
+    /// than MaxCacheAge.
     /// </summary>
     public class OEquityTradeInsStockCacheTreeController<TInterface, TDetail, TGroup>
         where TInterface : class, ITreeModelForEquity
@@ -31,6 +34,10 @@ namespace O.EquityCommon
         private readonly Dictionary<string, TDetail> _details = new Dictionary<string, TDetail>();
         private readonly Dictionary<int, TGroup> _groups = new Dictionary<int, TGroup>();
         private Timer _timer;
+
+        /// <summary>How old the instruction tables may be when the tree is refreshed.</summary>
+        public static readonly TimeSpan MaxCacheAge = TimeSpan.FromSeconds(1);
+        private static DateTime _loaded = DateTime.MinValue;
 
         /// <summary>A controller whose filter looks at each detail record.</summary>
         public OEquityTradeInsStockCacheTreeController(OTreeList tree, Predicate<TInterface> filter,
@@ -74,6 +81,12 @@ namespace O.EquityCommon
         public void RefreshFromCache()
         {
             var cache = GContext.Get<IClientCacheReader>();
+            if (DateTime.Now - _loaded > MaxCacheAge)
+            {
+                cache.EquityIns.RefreshFromServer();
+                cache.EquityInsStock.RefreshFromServer();
+                _loaded = DateTime.Now;
+            }
             var stocks = cache.EquityInsStock.GetAll();
             var instructions = cache.EquityIns.GetAll().ToDictionary(i => i.InsId);
             lock (_records)

@@ -1,26 +1,60 @@
+using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using O.BizControl.BaseControl;
+using O.BizControl.GridControls;
 
 namespace O.EquityCommon
 {
-    /// <summary>Shows the results of a batch action, item by item.</summary>
+    /// <summary>
+    /// The result window of items sent: a grid of the rows, and a line that counts them ("下达1条指令，
+    /// 成功1条，失败0条").
+    /// </summary>
     public static class ResultForm
     {
         /// <summary>
-        /// Shows the items in a result dialog titled title, with the summary that fits: allText when
-        /// every item succeeded, partText when some failed, failText when all failed (an empty text
-        /// shows no summary). True when the dialog is closed with OK.
+        /// Shows the rows in a result window titled title, modal to the owner (on its thread when
+        /// called from another). active, noun and unit word the count line; with autoTrigger the
+        /// window closes by itself after five seconds when every row succeeded.
         /// </summary>
-        public static bool ShowCustomInfo<T>(IWin32Window owner, List<T> info, string title, bool autoTrigger = false,
-            string allText = null, string partText = null, string failText = null) where T : IResultForm
+        public static void ShowCustomInfo<T>(Form baseForm, List<T> data, string title, bool autoTrigger = true, string active = "下达", string noun = "指令", string unit = "条") where T : IResultForm
         {
-            int failed = info.Count(i => i.ErrorNo != 0 || !string.IsNullOrEmpty(i.ErrorInfo));
-            using (var dialog = new EntrustOrInsResult<T>(info, title, autoTrigger))
+            if (baseForm != null && baseForm.InvokeRequired)
             {
-                dialog.CustomRow = 1;
-                dialog.CustomLableText1 = failed == 0 ? allText : failed < info.Count ? partText : failText;
-                return dialog.ShowDialog(owner) == DialogResult.OK;
+                baseForm.Invoke(new Action<Form, List<T>, string, bool, string, string, string>(ShowCustomInfo), baseForm, data, title, autoTrigger, active, noun, unit);
+                return;
+            }
+            int failed = data.Count(o => o.ErrorNo != 0);
+            using (var form = new FlatForm { Text = title, ClientSize = new Size(760, 260), FormBorderStyle = FormBorderStyle.Sizable })
+            {
+                var grid = new OGridControl { Dock = DockStyle.Fill };
+                var view = new OGridView();
+                grid.MainView = view;
+                grid.DataSource = data;
+                var summary = new Label
+                {
+                    Dock = DockStyle.Top,
+                    Height = 28,
+                    TextAlign = ContentAlignment.MiddleLeft,
+                    Text = string.Format("{0}{1}{2}{3}，成功{4}{2}，失败{5}{2}", active, data.Count, unit, noun, data.Count - failed, failed)
+                };
+                var close = new OFlatButton { Text = "关闭", DialogResult = DialogResult.OK, Dock = DockStyle.Right, Width = 80 };
+                var bottom = new Panel { Dock = DockStyle.Bottom, Height = 34, Padding = new Padding(4) };
+                bottom.Controls.Add(close);
+                form.Controls.Add(grid);
+                form.Controls.Add(summary);
+                form.Controls.Add(bottom);
+                form.AcceptButton = close;
+                if (autoTrigger && failed == 0)
+                {
+                    var timer = new Timer { Interval = 5000 };
+                    timer.Tick += (s, e) => { timer.Stop(); form.Close(); };
+                    form.Shown += (s, e) => timer.Start();
+                    form.FormClosed += (s, e) => timer.Dispose();
+                }
+                form.ShowDialog(baseForm);
             }
         }
     }

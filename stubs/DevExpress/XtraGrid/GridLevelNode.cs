@@ -1,5 +1,6 @@
-// Stand-in for DevExpress.XtraGrid.GridLevelNode: a level of master-detail views (the grid shows the
-// main view only).
+// Stand-in for DevExpress.XtraGrid.GridLevelNode: a level of a grid's master-detail tree (the
+// stand-in grid shows the main level only).
+
 namespace DevExpress.XtraGrid
 {
     public class GridLevelNode

@@ -1,9 +1,14 @@
-// Stand-in for DevExpress.XtraGrid.GridLevelNodeCollection: the detail levels under a level.
-using System.Collections.Generic;
+// Stand-in for DevExpress.XtraGrid.GridLevelNodeCollection: the child levels of a GridLevelNode.
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridLevelNodeCollection : List<GridLevelNode>
+    /// <summary>The child levels of a GridLevelNode.</summary>
+    public class GridLevelNodeCollection : Collection<GridLevelNode>
     {
+        public void AddRange(GridLevelNode[] nodes)
+        {
+            foreach (var node in nodes) Add(node);
+        }
     }
 }

@@ -1,7 +1,9 @@
-// Stand-in for DevExpress.XtraTab.TabPageChangedEventArgs: the page left and the page selected.
+// Stand-in for DevExpress.XtraTab.TabPageChangedEventArgs: the page left and the page shown.
+using System;
+
 namespace DevExpress.XtraTab
 {
-    public class TabPageChangedEventArgs : System.EventArgs
+    public class TabPageChangedEventArgs : EventArgs
     {
         public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
         {

@@ -1,37 +1,37 @@
-// Stand-in for DevExpress.XtraTab.XtraTabControl: a UserControl hosting a TabControl. Selecting a
-// page raises SelectedPageChanged; a page selected between BeginInit and EndInit is selected, with
-// the event, at EndInit.
+// Stand-in for DevExpress.XtraTab.XtraTabControl: a WinForms tab control whose selected page is
+// SelectedTabPage and whose page change raises SelectedPageChanged; the page selected between
+// BeginInit and EndInit is selected, with the event, at EndInit.
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : UserControl, ISupportInitialize
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
-        private XtraTabPage _selected;
+        private TabPage _previous;
         private bool _initializing;
-
-        public XtraTabControl()
-        {
-            Tabs = new TabControl { Dock = DockStyle.Fill };
-            TabPages = new XtraTabPageCollection(this);
-            Tabs.SelectedIndexChanged += (s, e) => Select(Tabs.SelectedTab as XtraTabPage);
-            Controls.Add(Tabs);
-        }
-
-        public XtraTabPageCollection TabPages { get; private set; }
-        internal TabControl Tabs { get; private set; }
+        private XtraTabPage _initPage;
 
         public event TabPageChangedEventHandler SelectedPageChanged;
 
         public XtraTabPage SelectedTabPage
         {
-            get { return _selected; }
+            get { return SelectedTab as XtraTabPage; }
             set
             {
-                if (value != null && Tabs.TabPages.Contains(value)) Tabs.SelectedTab = value;
-                Select(value);
+                if (_initializing) _initPage = value;
+                SelectedTab = value;
             }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            var page = SelectedTab;
+            if (SelectedPageChanged != null && page != _previous)
+                SelectedPageChanged(this, new TabPageChangedEventArgs(_previous as XtraTabPage, page as XtraTabPage));
+            _previous = page;
         }
 
         public void BeginInit()
@@ -42,24 +42,15 @@ namespace DevExpress.XtraTab
         public void EndInit()
         {
             _initializing = false;
-            var page = _selected;
-            _selected = null;
-            if (page == null) return;
-            if (Tabs.TabPages.Contains(page)) Tabs.SelectedTab = page;
-            Select(page);
-        }
-
-        private void Select(XtraTabPage page)
-        {
-            if (_initializing)
+            var page = _initPage != null && TabPages.Contains(_initPage) ? _initPage : SelectedTab;
+            _initPage = null;
+            _previous = null;
+            if (page != SelectedTab) SelectedTab = page;
+            if (page != _previous)
             {
-                _selected = page;
-                return;
+                if (SelectedPageChanged != null) SelectedPageChanged(this, new TabPageChangedEventArgs(null, page as XtraTabPage));
+                _previous = page;
             }
-            if (page == _selected) return;
-            var previous = _selected;
-            _selected = page;
-            if (SelectedPageChanged != null) SelectedPageChanged(this, new TabPageChangedEventArgs(previous, page));
         }
     }
 }

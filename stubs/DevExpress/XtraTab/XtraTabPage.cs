@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraTab.XtraTabPage: one page of a tab control.
+// Stand-in for DevExpress.XtraTab.XtraTabPage: a page of an XtraTabControl (a WinForms tab page).
 using System.Windows.Forms;
 
 namespace DevExpress.XtraTab

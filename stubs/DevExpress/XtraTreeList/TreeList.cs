@@ -1,8 +1,10 @@
-// Stand-in for DevExpress.XtraTreeList.TreeList: a UserControl hosting a DataGridView (virtual mode)
-// that shows the records of DataSource as a tree. Each record becomes a node; a record whose
-// ParentFieldName value equals another record's KeyFieldName value is that record's child, the
-// others are roots. The grid shows the visible nodes of expanded parents, a check box before the
-// cells when OptionsView.ShowCheckBoxes, and each column's FieldName property of the node's record.
+// Stand-in for DevExpress.XtraTreeList.TreeList (DevExpress): a UserControl hosting a DataGridView
+// that shows the records of DataSource, one node each (a node's Id is the record's index), in
+// Columns. A record whose ParentFieldName value equals another record's KeyFieldName value is that
+// record's child node, the others are roots (Nodes); the grid shows the visible nodes of expanded
+// parents, and a check box before the cells when OptionsView.ShowCheckBoxes. An editable column's
+// cell edit raises ShowingEditor (cancelable) and CustomNodeCellEditForEditing (a combo editor
+// lists its items), then CellValueChanging, the record's property is set, and CellValueChanged.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,57 +23,86 @@ namespace DevExpress.XtraTreeList
     {
         private const int IndentWidth = 16;
         private readonly DataGridView _grid;
+        private readonly ToolTipController _toolTip;
         private readonly List<TreeListNode> _rows = new List<TreeListNode>();
-        private DataGridViewCheckBoxColumn _checkColumn;
+        private IList _records = new object[0];
+        private PropertyDescriptorCollection _properties = PropertyDescriptorCollection.Empty;
         private object _dataSource;
-        private int _lockLayout;
+        private bool _filling;
+        private bool _hierarchy;
+        private TreeListNode _focusedNode;
+        private DataGridViewCell _parsed;
+        private DataGridViewCheckBoxColumn _checkColumn;
+        private List<object> _layout = new List<object>();
 
         public TreeList()
         {
-            Columns = new TreeListColumnCollection(this);
+            Columns = new System.Collections.Generic.List<TreeListColumn>();
             Nodes = new TreeListNodes();
-            OptionsBehavior = new TreeListOptionsBehavior();
             OptionsView = new TreeListOptionsView();
+            OptionsBehavior = new TreeListOptionsBehavior();
+            OptionsSelection = new TreeListOptionsSelection();
+            OptionsPrint = new TreeListOptionsPrint();
+            OptionsFilter = new TreeListOptionsFilter();
             RepositoryItems = new RepositoryItemCollection();
             KeyFieldName = "";
             ParentFieldName = "";
             _grid = new DataGridView
             {
                 Dock = DockStyle.Fill,
-                VirtualMode = true,
-                ReadOnly = true,
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false,
                 RowHeadersVisible = false,
-                MultiSelect = true,
+                MultiSelect = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                 BackgroundColor = SystemColors.Window,
                 BorderStyle = BorderStyle.None,
-                AutoGenerateColumns = false
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2
             };
-            _grid.CellValueNeeded += Grid_CellValueNeeded;
-            _grid.CellFormatting += Grid_CellFormatting;
-            _grid.CellPainting += Grid_CellPainting;
-            _grid.CellMouseClick += Grid_CellMouseClick;
+            _toolTip = new ToolTipController(_grid);
+            _grid.CurrentCellChanged += (s, e) => OnCurrentCellChanged();
+            _grid.CellBeginEdit += OnCellBeginEdit;
+            _grid.CellParsing += OnCellParsing;
+            _grid.CellValueChanged += OnCellValueChanged;
+            _grid.CellFormatting += OnCellFormatting;
+            _grid.CellPainting += OnCellPainting;
+            _grid.CellMouseClick += OnCellMouseClick;
+            _grid.DataError += (s, e) => e.ThrowException = false;
+            _grid.CellClick += (s, e) => OnClick(e);
+            _grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && IsEditable(ColumnAt(e.ColumnIndex))) _grid.BeginEdit(true); };
             _grid.DoubleClick += (s, e) => OnDoubleClick(e);
             _grid.MouseDown += (s, e) => OnMouseDown(e);
+            _grid.MouseMove += (s, e) => OnMouseMove(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
             Controls.Add(_grid);
         }
 
-        public TreeListColumnCollection Columns { get; private set; }
+        public System.Collections.Generic.List<TreeListColumn> Columns { get; private set; }
         /// <summary>The root nodes.</summary>
         public TreeListNodes Nodes { get; private set; }
-        public TreeListOptionsBehavior OptionsBehavior { get; private set; }
         public TreeListOptionsView OptionsView { get; private set; }
+        public TreeListOptionsBehavior OptionsBehavior { get; private set; }
+        public TreeListOptionsSelection OptionsSelection { get; private set; }
+        public TreeListOptionsPrint OptionsPrint { get; private set; }
+        public TreeListOptionsFilter OptionsFilter { get; private set; }
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public string KeyFieldName { get; set; }
         public string ParentFieldName { get; set; }
+        public bool UseDisabledStatePainter { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public int FixedLineWidth { get; set; }
-        /// <summary>Whether a disabled list is drawn greyed (the DataGridView always is).</summary>
-        public bool UseDisabledStatePainter { get; set; }
 
+        /// <summary>The height of the column headers.</summary>
+        public int ColumnPanelRowHeight
+        {
+            get { return _grid.ColumnHeadersHeight; }
+        }
+
+        public event NodeEventHandler AfterFocusNode;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CancelEventHandler ShowingEditor;
+        public event GetCustomNodeCellEditEventHandler CustomNodeCellEditForEditing;
         public event CustomDrawNodeCellEventHandler CustomDrawNodeCell;
         public event CustomDrawNodeCheckBoxEventHandler CustomDrawNodeCheckBox;
 
@@ -91,21 +122,28 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        /// <summary>The node of the grid's current row; setting it makes that node's row current and selected.</summary>
         public TreeListNode FocusedNode
         {
-            get
-            {
-                var row = _grid.CurrentCell == null ? -1 : _grid.CurrentCell.RowIndex;
-                return row >= 0 && row < _rows.Count ? _rows[row] : null;
-            }
+            get { return _focusedNode; }
             set
             {
-                int row = value == null ? -1 : _rows.IndexOf(value);
-                if (row < 0 || _grid.Columns.Count == 0) return;
-                _grid.CurrentCell = _grid.Rows[row].Cells[FirstDisplayedColumnIndex()];
-                _grid.ClearSelection();
-                _grid.Rows[row].Selected = true;
+                int row = RowOf(value);
+                if (row >= 0 && _grid.Columns.Count > 0)
+                {
+                    var column = _grid.CurrentCell != null ? _grid.CurrentCell.ColumnIndex : FirstVisibleColumn();
+                    _grid.CurrentCell = _grid.Rows[row].Cells[column];
+                }
+                SetFocusedNode(value);
+            }
+        }
+
+        public TreeListColumn FocusedColumn
+        {
+            get { return _grid.CurrentCell == null ? null : ColumnAt(_grid.CurrentCell.ColumnIndex); }
+            set
+            {
+                int index = Columns.IndexOf(value);
+                if (index >= 0 && _grid.CurrentCell != null) _grid.CurrentCell = _grid.Rows[_grid.CurrentCell.RowIndex].Cells[GridIndexOf(value)];
             }
         }
 
@@ -121,79 +159,101 @@ namespace DevExpress.XtraTreeList
 
         public object GetDataRecordByNode(TreeListNode node)
         {
-            return node == null ? null : node.Record;
+            return node != null && node.Id >= 0 && node.Id < _records.Count ? _records[node.Id] : null;
+        }
+
+        public TreeListNode FindNodeByID(int id)
+        {
+            return AllNodes().FirstOrDefault(n => n.Id == id);
+        }
+
+        public TreeListHitInfo CalcHitInfo(Point point)
+        {
+            var hit = _grid.HitTest(point.X, point.Y);
+            var info = new TreeListHitInfo { HitInfoType = HitInfoType.None };
+            if (hit.Type == DataGridViewHitTestType.Cell)
+            {
+                info.HitInfoType = HitInfoType.Cell;
+                info.Column = ColumnAt(hit.ColumnIndex);
+                info.Node = NodeAt(hit.RowIndex);
+            }
+            else if (hit.Type == DataGridViewHitTestType.ColumnHeader)
+            {
+                info.HitInfoType = HitInfoType.Column;
+                info.Column = ColumnAt(hit.ColumnIndex);
+            }
+            return info;
+        }
+
+        public ToolTipController GetToolTipController()
+        {
+            return _toolTip;
         }
 
         /// <summary>Unchecks every node.</summary>
         public void UncheckAll()
         {
             foreach (var node in AllNodes()) node.SetState(false, node.Expanded);
-            _grid.Invalidate();
+            FillRows();
         }
 
         public void ExpandAll()
         {
             foreach (var node in AllNodes()) node.SetState(node.Checked, true);
-            LayoutNodes();
+            FillRows();
         }
 
         /// <summary>
-        /// Builds the nodes from the data source again. A record that was shown before keeps its
-        /// node's check and expand state, focus and selection.
+        /// Reads the data source again and shows its records, keeping the focused node where it can;
+        /// a record shown before keeps its node's check and expand state.
         /// </summary>
         public void RefreshDataSource()
         {
-            if ((_checkColumn != null) != OptionsView.ShowCheckBoxes) LayoutColumns();
-            var old = new Dictionary<object, TreeListNode>(ReferenceEqualityComparer.Instance);
-            foreach (var n in AllNodes()) old[n.Record] = n;
-            var focused = FocusedNode == null ? null : FocusedNode.Record;
-            var selected = new HashSet<object>(Selection.Select(n => n.Record), ReferenceEqualityComparer.Instance);
+            _records = _dataSource == null ? new object[0] : (ListBindingHelper.GetList(_dataSource) as IList ?? new object[0]);
+            _properties = _dataSource == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(_dataSource);
+            if (Columns.Count == 0) PopulateColumns();
+            Fill();
+        }
 
-            Nodes.Clear();
-            var records = (_dataSource as IEnumerable ?? new object[0]).Cast<object>().Where(r => r != null).ToList();
-            var nodes = new List<TreeListNode>();
-            var byKey = new Dictionary<string, TreeListNode>();
-            foreach (var record in records)
+        /// <summary>One column for each browsable property of the records.</summary>
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            foreach (PropertyDescriptor property in _properties)
             {
-                var node = new TreeListNode(this, null, record, nodes.Count);
-                TreeListNode before;
-                if (old.TryGetValue(record, out before)) node.SetState(before.Checked, before.Expanded);
-                nodes.Add(node);
-                var key = FieldText(record, KeyFieldName);
-                if (key != null && !byKey.ContainsKey(key)) byKey[key] = node;
+                if (!property.IsBrowsable) continue;
+                var column = new TreeListColumn { FieldName = property.Name, Caption = property.DisplayName, VisibleIndex = Columns.Count };
+                OnColumnPopulated(column, property);
+                Columns.Add(column);
             }
-            foreach (var node in nodes)
-            {
-                TreeListNode parent;
-                var parentKey = FieldText(node.Record, ParentFieldName);
-                if (parentKey != null && byKey.TryGetValue(parentKey, out parent) && parent != node && !IsAncestor(node, parent))
-                {
-                    node.SetParent(parent);
-                    parent.Nodes.Add(node);
-                }
-                else
-                {
-                    Nodes.Add(node);
-                }
-            }
-            LayoutNodes();
+        }
 
-            var focusedNode = nodes.FirstOrDefault(n => ReferenceEquals(n.Record, focused));
-            if (focusedNode != null) FocusedNode = focusedNode;
-            _grid.ClearSelection();
-            for (int i = 0; i < _rows.Count; i++)
-                if (selected.Contains(_rows[i].Record)) _grid.Rows[i].Selected = true;
+        /// <summary>Called for each column that PopulateColumns makes, before it is added.</summary>
+        protected virtual void OnColumnPopulated(TreeListColumn column, PropertyDescriptor property)
+        {
+        }
+
+        /// <summary>Lets a subclass give an image cell its image (null for none).</summary>
+        protected virtual Image GetCellImage(TreeListNode node, TreeListColumn column)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Lets a subclass give a text cell an image drawn before its text, and the text (null: the
+        /// cell is drawn as it is).
+        /// </summary>
+        protected virtual Image GetCellImage(TreeListNode node, TreeListColumn column, ref string text)
+        {
+            return null;
         }
 
         public void BeginInit()
         {
-            _lockLayout++;
         }
 
         public void EndInit()
         {
-            _lockLayout--;
-            LayoutColumns();
         }
 
         /// <summary>Every node, parents before their children.</summary>
@@ -208,57 +268,142 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        /// <summary>
-        /// The image a cell shows before its text, and the text; the list's own cells show none.
-        /// </summary>
-        protected virtual Image GetCellImage(TreeListNode node, TreeListColumn column, ref string text)
-        {
-            return null;
-        }
-
         internal void InvalidateNode(TreeListNode node)
         {
-            int row = _rows.IndexOf(node);
-            if (row >= 0) _grid.InvalidateRow(row);
+            int row = RowOf(node);
+            if (row < 0) return;
+            if (_checkColumn != null)
+            {
+                _filling = true;
+                try
+                {
+                    _grid.Rows[row].Cells[_checkColumn.Index].Value = node.Checked;
+                }
+                finally
+                {
+                    _filling = false;
+                }
+            }
+            _grid.InvalidateRow(row);
         }
 
         /// <summary>Shows the visible nodes of expanded parents again.</summary>
         internal void LayoutNodes()
         {
-            var focused = FocusedNode;
-            _rows.Clear();
-            AddRows(Nodes);
-            _grid.RowCount = 0;
-            _grid.RowCount = _rows.Count;
-            if (focused != null && _rows.Contains(focused)) FocusedNode = focused;
-            _grid.Invalidate();
+            FillRows();
         }
 
-        /// <summary>Makes the grid's columns again from the visible columns, in VisibleIndex order.</summary>
-        internal void LayoutColumns()
+        private void Fill()
         {
-            if (_lockLayout > 0) return;
+            var old = new Dictionary<object, TreeListNode>(ReferenceComparer.Instance);
+            foreach (var n in AllNodes()) old[RecordOf(n)] = n;
+            int focused = _focusedNode == null ? 0 : _focusedNode.Id;
+            object focusedRecord = _focusedNode == null ? null : RecordOf(_focusedNode);
+            _filling = true;
+            try
+            {
+                Nodes.Clear();
+                var nodes = new List<TreeListNode>();
+                var byKey = new Dictionary<string, TreeListNode>();
+                for (int i = 0; i < _records.Count; i++)
+                {
+                    var node = new TreeListNode(this, i) { Record = _records[i] };
+                    TreeListNode before;
+                    if (_records[i] != null && old.TryGetValue(_records[i], out before)) node.SetState(before.Checked, before.Expanded);
+                    nodes.Add(node);
+                    var key = FieldText(_records[i], KeyFieldName);
+                    if (key != null && !byKey.ContainsKey(key)) byKey[key] = node;
+                }
+                _hierarchy = false;
+                foreach (var node in nodes)
+                {
+                    TreeListNode parent;
+                    var parentKey = FieldText(node.Record, ParentFieldName);
+                    if (parentKey != null && byKey.TryGetValue(parentKey, out parent) && parent != node && !IsAncestor(node, parent))
+                    {
+                        node.SetParent(parent);
+                        parent.Nodes.Add(node);
+                        _hierarchy = true;
+                    }
+                    else
+                    {
+                        Nodes.Add(node);
+                    }
+                }
+                LayoutColumns();
+            }
+            finally
+            {
+                _filling = false;
+            }
+            FillRows();
+            if (_focusedNode == null) return;
+            TreeListNode refocus = null;
+            if (_hierarchy) refocus = AllNodes().FirstOrDefault(n => ReferenceEquals(n.Record, focusedRecord));
+            if (refocus == null && _rows.Count > 0) refocus = _rows[Math.Min(RowOfId(focused), _rows.Count - 1)];
+            FocusedNode = refocus;
+        }
+
+        /// <summary>Makes the grid's columns again when the visible columns changed.</summary>
+        private void LayoutColumns()
+        {
+            var columns = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            var layout = new List<object> { OptionsView.ShowCheckBoxes };
+            foreach (var c in columns) layout.AddRange(new object[] { c, c.ImageCell, c.Caption, c.Width, IsEditable(c), c.Fixed });
+            if (layout.SequenceEqual(_layout)) return;
+            _layout = layout;
+            _grid.Rows.Clear();
             _grid.Columns.Clear();
             _checkColumn = null;
             if (OptionsView.ShowCheckBoxes)
             {
-                _checkColumn = new DataGridViewCheckBoxColumn { Width = 24, HeaderText = "", Frozen = true, Resizable = DataGridViewTriState.False };
+                _checkColumn = new DataGridViewCheckBoxColumn { Width = 24, HeaderText = "", Frozen = true, ReadOnly = true, Resizable = DataGridViewTriState.False };
                 _grid.Columns.Add(_checkColumn);
             }
-            foreach (var column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+            foreach (var column in columns)
             {
-                var gridColumn = new DataGridViewTextBoxColumn
-                {
-                    HeaderText = column.Caption,
-                    Width = Math.Max(column.Width, column.MinWidth),
-                    SortMode = DataGridViewColumnSortMode.NotSortable,
-                    Tag = column
-                };
+                DataGridViewColumn gridColumn = column.ImageCell
+                    ? (DataGridViewColumn)new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Normal }
+                    : new DataGridViewTextBoxColumn();
+                gridColumn.Name = column.FieldName;
+                gridColumn.HeaderText = column.Caption;
+                gridColumn.Width = column.Width;
+                gridColumn.Tag = column;
+                gridColumn.ReadOnly = !IsEditable(column);
+                gridColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+                gridColumn.Frozen = column.Fixed == FixedStyle.Left;
                 _grid.Columns.Add(gridColumn);
-                if (column.Fixed == FixedStyle.Left) gridColumn.Frozen = true;
             }
-            _grid.AutoSizeColumnsMode = OptionsView.AutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            LayoutNodes();
+        }
+
+        /// <summary>Shows the visible nodes of expanded parents, in the grid's rows.</summary>
+        private void FillRows()
+        {
+            var focused = _focusedNode;
+            bool wasFilling = _filling;
+            _filling = true;
+            try
+            {
+                _rows.Clear();
+                AddRows(Nodes);
+                _grid.Rows.Clear();
+                var columns = _grid.Columns.Cast<DataGridViewColumn>().ToList();
+                foreach (var node in _rows)
+                {
+                    var values = columns.Select(c =>
+                    {
+                        if (c == _checkColumn) return (object)node.Checked;
+                        var column = (TreeListColumn)c.Tag;
+                        return column.ImageCell ? (object)GetCellImage(node, column) : GetValue(node.Record, column.FieldName);
+                    }).ToArray();
+                    _grid.Rows.Add(values);
+                }
+            }
+            finally
+            {
+                _filling = wasFilling;
+            }
+            if (!wasFilling && focused != null && RowOf(focused) >= 0) FocusedNode = focused;
         }
 
         private void AddRows(TreeListNodes nodes)
@@ -271,9 +416,25 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        private int FirstDisplayedColumnIndex()
+        private object RecordOf(TreeListNode node)
         {
-            return _checkColumn != null && _grid.Columns.Count > 1 ? 1 : 0;
+            return node.Record ?? GetDataRecordByNode(node) ?? node;
+        }
+
+        private int RowOf(TreeListNode node)
+        {
+            return node == null ? -1 : _rows.IndexOf(node);
+        }
+
+        private int RowOfId(int id)
+        {
+            int row = _rows.FindIndex(n => n.Id == id);
+            return row < 0 ? id : row;
+        }
+
+        private TreeListNode NodeAt(int row)
+        {
+            return row >= 0 && row < _rows.Count ? _rows[row] : null;
         }
 
         private static bool IsAncestor(TreeListNode node, TreeListNode candidate)
@@ -283,70 +444,97 @@ namespace DevExpress.XtraTreeList
             return false;
         }
 
-        private static PropertyDescriptor Property(object record, string fieldName)
-        {
-            return string.IsNullOrEmpty(fieldName) ? null : TypeDescriptor.GetProperties(record).Find(fieldName, false);
-        }
-
         private static string FieldText(object record, string fieldName)
         {
-            var property = Property(record, fieldName);
-            if (property == null) return null;
-            var value = property.GetValue(record);
+            if (record == null || string.IsNullOrEmpty(fieldName)) return null;
+            var property = TypeDescriptor.GetProperties(record).Find(fieldName, false);
+            var value = property == null ? null : property.GetValue(record);
             return value == null ? null : value.ToString();
         }
 
-        private TreeListNode NodeAt(int row)
+        private bool IsEditable(TreeListColumn column)
         {
-            return row >= 0 && row < _rows.Count ? _rows[row] : null;
+            return column != null && column.AllowEdit;
         }
 
-        private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        private object GetValue(object record, string field)
+        {
+            var property = PropertyOf(record, field);
+            return record == null || property == null ? null : property.GetValue(record);
+        }
+
+        /// <summary>The records' property of the field; a record of another class than the list's has its own.</summary>
+        private PropertyDescriptor PropertyOf(object record, string field)
+        {
+            var property = _properties.Find(field, false);
+            if (record != null && property != null && !property.ComponentType.IsInstanceOfType(record))
+                property = TypeDescriptor.GetProperties(record).Find(field, false);
+            return property;
+        }
+
+        private TreeListColumn ColumnAt(int gridIndex)
+        {
+            return gridIndex >= 0 && gridIndex < _grid.Columns.Count ? _grid.Columns[gridIndex].Tag as TreeListColumn : null;
+        }
+
+        private int GridIndexOf(TreeListColumn column)
+        {
+            for (int i = 0; i < _grid.Columns.Count; i++)
+                if (_grid.Columns[i].Tag == column) return i;
+            return 0;
+        }
+
+        private int FirstVisibleColumn()
+        {
+            for (int i = 0; i < _grid.Columns.Count; i++)
+                if (_grid.Columns[i].Visible && _grid.Columns[i] != _checkColumn) return i;
+            return 0;
+        }
+
+        private void OnCurrentCellChanged()
+        {
+            if (_filling) return;
+            var cell = _grid.CurrentCell;
+            SetFocusedNode(cell == null ? null : NodeAt(cell.RowIndex));
+        }
+
+        private void SetFocusedNode(TreeListNode node)
+        {
+            if (node == _focusedNode || (node != null && _focusedNode != null && node.Id == _focusedNode.Id && AllNodes().Contains(_focusedNode))) return;
+            _focusedNode = node;
+            if (AfterFocusNode != null) AfterFocusNode(this, new NodeEventArgs(node));
+        }
+
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var node = NodeAt(e.RowIndex);
-            if (node == null) return;
-            var gridColumn = _grid.Columns[e.ColumnIndex];
-            if (gridColumn == _checkColumn)
+            var column = ColumnAt(e.ColumnIndex);
+            if (node == null || column == null) return;
+            if (column.ImageCell)
             {
-                e.Value = node.Checked;
+                e.Value = GetCellImage(node, column);
                 return;
             }
-            var column = gridColumn.Tag as TreeListColumn;
-            var property = column == null ? null : Property(node.Record, column.FieldName);
-            var value = property == null ? null : property.GetValue(node.Record);
-            e.Value = value == null ? "" : value.ToString();
-        }
-
-        private CustomDrawNodeCellEventArgs CellArgs(TreeListNode node, TreeListColumn column, string text)
-        {
+            bool indent = _hierarchy && e.ColumnIndex == FirstVisibleColumn();
+            if (CustomDrawNodeCell == null && !indent) return;
             var appearance = new AppearanceObject();
             appearance.Assign(column.AppearanceCell);
-            var args = new CustomDrawNodeCellEventArgs(node, column, text, appearance);
+            var args = new CustomDrawNodeCellEventArgs(node, column, e.Value == null ? "" : e.Value.ToString(), appearance);
             if (CustomDrawNodeCell != null) CustomDrawNodeCell(this, args);
-            return args;
+            if (args.Appearance.ForeColor != Color.Empty) e.CellStyle.ForeColor = args.Appearance.ForeColor;
+            if (args.Appearance.BackColor != Color.Empty) e.CellStyle.BackColor = args.Appearance.BackColor;
+            if (args.Appearance.Font != null) e.CellStyle.Font = args.Appearance.Font;
+            e.Value = (indent ? Indent(node) : "") + args.CellText;
+            e.FormattingApplied = true;
         }
 
-        private string Indent(TreeListNode node, int columnIndex)
+        private static string Indent(TreeListNode node)
         {
-            if (columnIndex != FirstDisplayedColumnIndex()) return "";
             var glyph = node.HasChildren ? (node.Expanded ? "− " : "+ ") : "  ";
             return new string(' ', node.Level * 3) + glyph;
         }
 
-        private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            var node = NodeAt(e.RowIndex);
-            var column = e.ColumnIndex < 0 ? null : _grid.Columns[e.ColumnIndex].Tag as TreeListColumn;
-            if (node == null || column == null) return;
-            var args = CellArgs(node, column, e.Value == null ? "" : e.Value.ToString());
-            if (args.Appearance.ForeColor != Color.Empty) e.CellStyle.ForeColor = args.Appearance.ForeColor;
-            if (args.Appearance.BackColor != Color.Empty) e.CellStyle.BackColor = args.Appearance.BackColor;
-            if (args.Appearance.Font != null) e.CellStyle.Font = args.Appearance.Font;
-            e.Value = Indent(node, e.ColumnIndex) + args.CellText;
-            e.FormattingApplied = true;
-        }
-
-        private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             var node = NodeAt(e.RowIndex);
             if (node == null || e.ColumnIndex < 0) return;
@@ -363,7 +551,7 @@ namespace DevExpress.XtraTreeList
                 return;
             }
             var column = gridColumn.Tag as TreeListColumn;
-            if (column == null) return;
+            if (column == null || column.ImageCell) return;
             string text = e.FormattedValue == null ? "" : e.FormattedValue.ToString();
             var image = GetCellImage(node, column, ref text);
             if (image == null) return;
@@ -385,7 +573,8 @@ namespace DevExpress.XtraTreeList
             e.Paint(e.CellBounds, DataGridViewPaintParts.Border);
         }
 
-        private void Grid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        /// <summary>A click on a check box checks or unchecks its node; one on a parent's glyph expands or collapses it.</summary>
+        private void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var node = NodeAt(e.RowIndex);
             if (node == null || e.ColumnIndex < 0 || e.Button != MouseButtons.Left) return;
@@ -394,13 +583,83 @@ namespace DevExpress.XtraTreeList
                 node.Checked = !node.Checked;
                 return;
             }
-            if (node.HasChildren && e.ColumnIndex == FirstDisplayedColumnIndex() && e.X < (node.Level + 1) * IndentWidth)
+            if (_hierarchy && node.HasChildren && e.ColumnIndex == FirstVisibleColumn() && e.X < (node.Level + 1) * IndentWidth)
                 node.Expanded = !node.Expanded;
         }
 
-        private sealed class ReferenceEqualityComparer : IEqualityComparer<object>
+        private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            public static readonly ReferenceEqualityComparer Instance = new ReferenceEqualityComparer();
+            var column = ColumnAt(e.ColumnIndex);
+            var cancel = new CancelEventArgs(!IsEditable(column));
+            if (!cancel.Cancel && ShowingEditor != null) ShowingEditor(this, cancel);
+            if (cancel.Cancel)
+            {
+                e.Cancel = true;
+                return;
+            }
+            var args = new GetCustomNodeCellEditEventArgs(NodeAt(e.RowIndex), column, column.ColumnEdit);
+            if (CustomNodeCellEditForEditing != null) CustomNodeCellEditForEditing(this, args);
+            var items = ComboItems(args.RepositoryItem);
+            if (items != null)
+            {
+                var combo = new DataGridViewComboBoxCell { FlatStyle = FlatStyle.Flat };
+                foreach (var item in items) combo.Items.Add(item);
+                var value = _grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                if (value != null && !combo.Items.Contains(value)) combo.Items.Add(value);
+                combo.Value = value;
+                _grid.Rows[e.RowIndex].Cells[e.ColumnIndex] = combo;
+            }
+        }
+
+        private static IList ComboItems(RepositoryItem item)
+        {
+            var combo = item as RepositoryItemComboBox;
+            if (combo != null) return combo.Items;
+            var checkedCombo = item as RepositoryItemCheckedComboBoxEdit;
+            return checkedCombo != null ? checkedCombo.Items : null;
+        }
+
+        private void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        {
+            var node = NodeAt(e.RowIndex);
+            var column = ColumnAt(e.ColumnIndex);
+            if (node == null || column == null) return;
+            SetNodeValue(node, column, e.Value);
+            e.Value = GetValue(GetDataRecordByNode(node), column.FieldName);
+            e.ParsingApplied = true;
+            _parsed = _grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            BeginInvoke(new Action(Fill));
+        }
+
+        /// <summary>An edited value that the grid set without parsing it (Mono's grid does so): edited as OnCellParsing does.</summary>
+        private void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (_filling || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var cell = _grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            bool parsed = ReferenceEquals(cell, _parsed);
+            _parsed = null;
+            var node = NodeAt(e.RowIndex);
+            var column = ColumnAt(e.ColumnIndex);
+            if (parsed || node == null || column == null || column.ImageCell) return;
+            SetNodeValue(node, column, cell.Value);
+            BeginInvoke(new Action(Fill));
+        }
+
+        /// <summary>Edits a node's cell as the editor does: CellValueChanging, the record's property set, CellValueChanged.</summary>
+        public void SetNodeValue(TreeListNode node, TreeListColumn column, object value)
+        {
+            var args = new CellValueChangedEventArgs(node, column, value);
+            if (CellValueChanging != null) CellValueChanging(this, args);
+            var record = GetDataRecordByNode(node);
+            var property = PropertyOf(record, column.FieldName);
+            if (property != null && !property.IsReadOnly && record != null)
+                property.SetValue(record, value == null || property.PropertyType.IsInstanceOfType(value) ? value : Convert.ChangeType(value, property.PropertyType));
+            if (CellValueChanged != null) CellValueChanged(this, args);
+        }
+
+        private sealed class ReferenceComparer : IEqualityComparer<object>
+        {
+            public static readonly ReferenceComparer Instance = new ReferenceComparer();
 
             public new bool Equals(object x, object y)
             {

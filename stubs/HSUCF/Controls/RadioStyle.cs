@@ -7,6 +7,10 @@ namespace HSUCF.Controls
         Left,
         Middle,
         Right,
+        /// <summary>A button standing alone, joined to none.</summary>
+        NoRadio,
+        /// <summary>A button rounded on all sides.</summary>
+        All,
         /// <summary>A button standing alone, rounded on both sides.</summary>
         both
     }

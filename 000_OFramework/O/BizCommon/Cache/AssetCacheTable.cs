@@ -1,20 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached assets.</summary>
-    public class AssetCacheTable : CacheTable<IAssetCache>
+    /// <summary>The cached asset units, by asset id (loaded whole; queryServer asks nothing more).</summary>
+    public class AssetCacheTable : CacheTable<IAssetCache, AssetCache>, IAssetCacheTable
     {
         public AssetCacheTable()
-            : base(() => new AssetCache())
+            : base(o => (object)o.AssetId, () => new AssetCache())
         {
         }
 
-        /// <summary>
-        /// An asset unit by its number, or the empty record. queryServer: whether one the cache lacks may be asked of the
-        /// server; every record is loaded at sign-in, so there is no more to ask.
-        /// </summary>
-        public IAssetCache GetPK(int assetId, bool queryServer = false)
+        public IAssetCache GetPK(int assetId)
         {
-            return FindOrEmpty(p => p.AssetId == assetId);
+            return Get(assetId);
+        }
+
+        public IAssetCache GetPK(int assetId, bool queryServer)
+        {
+            return Get(assetId);
         }
     }
 }

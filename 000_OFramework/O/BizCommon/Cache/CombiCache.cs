@@ -1,6 +1,6 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>A cached combi; the empty record answers lookups that find nothing.</summary>
+    /// <summary>A cached investment combination (组合) of an asset unit; one with no CombiId is the empty record.</summary>
     public class CombiCache : ICombiCache
     {
         public CombiCache()

@@ -1,20 +1,22 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached combis.</summary>
-    public class CombiCacheTable : CacheTable<ICombiCache>
+    /// <summary>The cached investment combinations (投资组合), by combination id (an empty record, IsNull, where there is none).</summary>
+    public class CombiCacheTable : CacheTable<ICombiCache, CombiCache>, ICombiCacheTable
     {
         public CombiCacheTable()
-            : base(() => new CombiCache())
+            : base(r => new object[] { r.CombiId })
         {
         }
 
-        /// <summary>
-        /// A combi by its number, or the empty record. queryServer: whether one the cache lacks may be asked of the
-        /// server; every record is loaded at sign-in, so there is no more to ask.
-        /// </summary>
-        public ICombiCache GetPK(int combiId, bool queryServer = false)
+        public ICombiCache GetPK(int combiId)
         {
-            return FindOrEmpty(p => p.CombiId == combiId);
+            return GetByKey(combiId);
+        }
+
+        /// <summary>The same lookup; every table is loaded at sign-in, so queryServer asks nothing more.</summary>
+        public ICombiCache GetPK(int combiId, bool queryServer)
+        {
+            return GetByKey(combiId);
         }
     }
 }

@@ -1,21 +1,15 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>A cached dictionary; the empty record answers lookups that find nothing.</summary>
+    /// <summary>A cached dictionary item; one with no DictionaryNo is the empty record.</summary>
     public class DictionaryCache : IDictionaryCache
     {
-        public DictionaryCache()
-        {
-            ItemKey = "";
-            SubDicName = "";
-        }
-
-        public int DicNo { get; set; }
-        public string ItemKey { get; set; }
+        public int DictionaryNo { get; set; }
+        public string SubNo { get; set; }
         public string SubDicName { get; set; }
 
         public bool IsNull()
         {
-            return string.IsNullOrEmpty(ItemKey);
+            return DictionaryNo == 0;
         }
     }
 }

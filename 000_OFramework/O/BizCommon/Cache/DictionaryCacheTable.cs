@@ -1,20 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached dictionary items.</summary>
-    public class DictionaryCacheTable : CacheTable<IDictionaryCache>
+    /// <summary>The cached dictionary items, by dictionary number and code.</summary>
+    public class DictionaryCacheTable : CacheTable<IDictionaryCache, DictionaryCache>, IDictionaryCacheTable
     {
         public DictionaryCacheTable()
-            : base(() => new DictionaryCache())
+            : base(o => (object)(o.DictionaryNo + "|" + o.SubNo), () => new DictionaryCache { SubNo = "", SubDicName = "" })
         {
         }
 
-        /// <summary>
-        /// The item of a dictionary by its key, or the empty record. queryServer: whether one the cache lacks may be asked of the
-        /// server; every record is loaded at sign-in, so there is no more to ask.
-        /// </summary>
-        public IDictionaryCache GetPK(int dicNo, string itemKey, bool queryServer = false)
+        public IDictionaryCache GetPK(int dictionaryNo, string subNo)
         {
-            return FindOrEmpty(p => p.DicNo == dicNo && p.ItemKey == itemKey);
+            return Get(dictionaryNo + "|" + subNo);
+        }
+
+        public IDictionaryCache GetPK(int dictionaryNo, string subNo, bool queryServer)
+        {
+            return Get(dictionaryNo + "|" + subNo);
         }
     }
 }

@@ -1,20 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached ETF creation units.</summary>
-    public class EtfBaseInfoQueryCacheTable : CacheTable<IEtfBaseInfoQueryCache>
+    /// <summary>The cached ETF creation units, by market and ETF code (loaded whole; queryServer asks nothing more).</summary>
+    public class EtfBaseInfoQueryCacheTable : CacheTable<IEtfBaseInfoQueryCache, EtfBaseInfoQueryCache>, IEtfBaseInfoQueryCacheTable
     {
         public EtfBaseInfoQueryCacheTable()
-            : base(() => new EtfBaseInfoQueryCache())
+            : base(o => Key(o.MarketNo, o.ReportCode), () => new EtfBaseInfoQueryCache())
         {
         }
 
-        /// <summary>
-        /// An ETF's creation unit by market and code, or the empty record. queryServer: whether one the cache lacks may be asked of the
-        /// server; every record is loaded at sign-in, so there is no more to ask.
-        /// </summary>
-        public IEtfBaseInfoQueryCache GetPK(int marketNo, string reportCode, bool queryServer = false)
+        public IEtfBaseInfoQueryCache GetPK(int marketNo, string reportCode)
         {
-            return FindOrEmpty(p => p.MarketNo == marketNo && p.ReportCode == reportCode);
+            return Get(Key(marketNo, reportCode));
+        }
+
+        public IEtfBaseInfoQueryCache GetPK(int marketNo, string reportCode, bool queryServer)
+        {
+            return GetPK(marketNo, reportCode);
         }
     }
 }

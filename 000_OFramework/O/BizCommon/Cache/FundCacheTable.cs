@@ -29,7 +29,7 @@ namespace O.BizCommon.Cache
 
         public List<IFundCache> FindAll(Predicate<IFundCache> match)
         {
-            return _funds.Values.Where(f => match(f)).ToList();
+            return _funds.Values.Where(o => match(o)).ToList();
         }
 
         public List<IFundCache> GetAll()

@@ -1,20 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached fund parameter values.</summary>
-    public class FundParamValueCacheTable : CacheTable<IFundParamValueCache>
+    /// <summary>The cached fund parameter values, by parameter, company and fund (loaded whole; queryServer asks nothing more).</summary>
+    public class FundParamValueCacheTable : CacheTable<IFundParamValueCache, FundParamValueCache>, IFundParamValueCacheTable
     {
         public FundParamValueCacheTable()
-            : base(() => new FundParamValueCache())
+            : base(o => Key(o.ParamId, o.CompanyId, o.FundId), () => new FundParamValueCache())
         {
         }
 
-        /// <summary>
-        /// A fund parameter's value for the company and fund, or the empty record. queryServer: whether one the cache lacks may be asked of the
-        /// server; every record is loaded at sign-in, so there is no more to ask.
-        /// </summary>
-        public IFundParamValueCache GetPK(int paramId, int companyId, int fundId, bool queryServer = false)
+        public IFundParamValueCache GetPK(int paramId, int companyId, int fundId)
         {
-            return FindOrEmpty(p => p.ParamId == paramId && p.CompanyId == companyId && p.FundId == fundId);
+            return Get(Key(paramId, companyId, fundId));
+        }
+
+        public IFundParamValueCache GetPK(int paramId, int companyId, int fundId, bool queryServer)
+        {
+            return GetPK(paramId, companyId, fundId);
         }
     }
 }

@@ -1,10 +1,10 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>An item of a data dictionary: its number (DicNo), key and name, in the client cache.</summary>
+    /// <summary>An item of a data dictionary: the name (SubDicName) of a code (SubNo) in dictionary DictionaryNo.</summary>
     public interface IDictionaryCache : ICachePersistent
     {
-        int DicNo { get; }
-        string ItemKey { get; }
+        int DictionaryNo { get; }
+        string SubNo { get; }
         string SubDicName { get; }
     }
 }

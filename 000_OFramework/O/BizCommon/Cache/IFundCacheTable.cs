@@ -10,7 +10,7 @@ namespace O.BizCommon.Cache
         IFundCache GetPK(int fundId);
         /// <summary>The same lookup; queryServer: whether a fund the cache lacks may be asked of the server.</summary>
         IFundCache GetPK(int fundId, bool queryServer);
-        List<IFundCache> GetAll();
         List<IFundCache> FindAll(Predicate<IFundCache> match);
+        List<IFundCache> GetAll();
     }
 }

@@ -1,6 +1,6 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>A cached market; the empty record answers lookups that find nothing.</summary>
+    /// <summary>A market in the client cache. A new record with no key is the empty record.</summary>
     public class MarketCache : IMarketCache
     {
         public MarketCache()
@@ -10,6 +10,8 @@ namespace O.BizCommon.Cache
 
         public int MarketNo { get; set; }
         public string MarketName { get; set; }
+        /// <summary>The market's business date (yyyymmdd).</summary>
+        public int BusinessDate { get; set; }
 
         public bool IsNull()
         {

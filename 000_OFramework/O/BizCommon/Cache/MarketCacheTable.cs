@@ -1,20 +1,22 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached markets.</summary>
-    public class MarketCacheTable : CacheTable<IMarketCache>
+    /// <summary>The cached markets (交易市场), by market number (an empty record, IsNull, where there is none).</summary>
+    public class MarketCacheTable : CacheTable<IMarketCache, MarketCache>, IMarketCacheTable
     {
         public MarketCacheTable()
-            : base(() => new MarketCache())
+            : base(r => new object[] { r.MarketNo })
         {
         }
 
-        /// <summary>
-        /// A market by number, or the empty record. queryServer: whether one the cache lacks may be asked of the
-        /// server; every record is loaded at sign-in, so there is no more to ask.
-        /// </summary>
-        public IMarketCache GetPK(int marketNo, bool queryServer = false)
+        public IMarketCache GetPK(int marketNo)
         {
-            return FindOrEmpty(p => p.MarketNo == marketNo);
+            return GetByKey(marketNo);
+        }
+
+        /// <summary>The same lookup; every table is loaded at sign-in, so queryServer asks nothing more.</summary>
+        public IMarketCache GetPK(int marketNo, bool queryServer)
+        {
+            return GetByKey(marketNo);
         }
     }
 }

@@ -1,20 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached operators.</summary>
-    public class OperatorCacheTable : CacheTable<IOperatorCache>
+    /// <summary>The cached operators, by operator number.</summary>
+    public class OperatorCacheTable : CacheTable<IOperatorCache, OperatorCache>, IOperatorCacheTable
     {
         public OperatorCacheTable()
-            : base(() => new OperatorCache())
+            : base(o => (object)o.OperatorNo, () => new OperatorCache())
         {
         }
 
-        /// <summary>
-        /// An operator by number, or the empty record. queryServer: whether one the cache lacks may be asked of the
-        /// server; every record is loaded at sign-in, so there is no more to ask.
-        /// </summary>
-        public IOperatorCache GetPK(int operatorNo, bool queryServer = false)
+        public IOperatorCache GetPK(int operatorNo)
         {
-            return FindOrEmpty(p => p.OperatorNo == operatorNo);
+            return Get(operatorNo);
+        }
+
+        public IOperatorCache GetPK(int operatorNo, bool queryServer)
+        {
+            return Get(operatorNo);
         }
     }
 }

@@ -17,6 +17,17 @@ namespace O.BizCommon.Cache
             _byKey = _stocks.ToDictionary(o => Key(o.ReportCode, o.MarketNo));
         }
 
+        /// <summary>Adds securities to those cached (one already cached with the same code and market is replaced).</summary>
+        public void Add(IEnumerable<IStockCache> stocks)
+        {
+            foreach (var stock in stocks)
+            {
+                _stocks.RemoveAll(o => o.ReportCode == stock.ReportCode && o.MarketNo == stock.MarketNo);
+                _stocks.Add(stock);
+                _byKey[Key(stock.ReportCode, stock.MarketNo)] = stock;
+            }
+        }
+
         public IStockCache GetPK(string reportCode, int marketNo)
         {
             IStockCache stock;
@@ -27,6 +38,13 @@ namespace O.BizCommon.Cache
         public IStockCache GetPK(string reportCode, int marketNo, bool queryServer)
         {
             return GetPK(reportCode, marketNo);
+        }
+
+        public IStockCache GetPK(string reportCode)
+        {
+            var inter = GetPK(reportCode, 5);
+            if (!inter.IsNull()) return inter;
+            return _stocks.FirstOrDefault(o => o.ReportCode == reportCode) ?? new StockCache();
         }
 
         public IStockCache Find(Predicate<IStockCache> match)

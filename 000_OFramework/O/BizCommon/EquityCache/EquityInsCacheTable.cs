@@ -2,18 +2,13 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The day's equity instructions.</summary>
-    public class EquityInsCacheTable : CacheTable<IEquityInsCache>
+    /// <summary>The cached equity instructions, by instruction id.</summary>
+    public class EquityInsCacheTable : CacheTable<IEquityInsCache, EquityInsCache>, IEquityInsCacheTable
     {
         public EquityInsCacheTable()
-            : base(() => new EquityInsCache())
+            : base(o => (object)o.InsId, () => new EquityInsCache())
         {
         }
 
-        /// <summary>The instruction, or the empty record.</summary>
-        public IEquityInsCache GetPK(int insId)
-        {
-            return FindOrEmpty(p => p.InsId == insId);
-        }
     }
 }

@@ -1,20 +1,20 @@
 using System.Collections.Generic;
+using System.Linq;
 using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The stocks of the day's equity instructions.</summary>
-    public class EquityInsStockCacheTable : CacheTable<IEquityInsStockCache>
+    /// <summary>The cached instruction securities, by instruction and number.</summary>
+    public class EquityInsStockCacheTable : CacheTable<IEquityInsStockCache, EquityInsStockCache>, IEquityInsStockCacheTable
     {
         public EquityInsStockCacheTable()
-            : base(() => new EquityInsStockCache())
+            : base(o => (object)(o.InsId + "|" + o.InsStockId), () => new EquityInsStockCache())
         {
         }
 
-        /// <summary>The stocks of an instruction (index 1: by instruction number).</summary>
         public List<IEquityInsStockCache> Get1(int insId)
         {
-            return FindAll(p => p.InsId == insId);
+            return FindAll(o => o.InsId == insId).OrderBy(o => o.InsStockId).ToList();
         }
     }
 }

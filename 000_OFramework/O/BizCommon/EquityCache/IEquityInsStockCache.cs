@@ -2,7 +2,7 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>A stock of an equity instruction: what it asks and what is entrusted and dealt against it, in the client cache.</summary>
+    /// <summary>A security of an equity instruction (指令证券) in the client cache: what it asks and what is entrusted and dealt.</summary>
     public interface IEquityInsStockCache : ICachePersistent
     {
         int InsId { get; }
@@ -13,21 +13,24 @@ namespace O.BizCommon.EquityCache
         int MarketNo { get; }
         string ReportCode { get; }
         int StockType { get; }
-        /// <summary>The entrust direction (dictionary 610403).</summary>
         int EntrustDirection { get; }
-        double InsAmount { get; }
-        /// <summary>0 when no limit price was given.</summary>
         double InsPrice { get; }
+        double InsAmount { get; }
         double InsBalance { get; }
-        /// <summary>Entrusted and dealt today.</summary>
         double EntrustAmount { get; }
         double EntrustBalance { get; }
-        double DealAmount { get; }
-        double DealBalance { get; }
-        /// <summary>Entrusted and dealt on earlier days.</summary>
         double TotalEntrustAmount { get; }
         double TotalEntrustBalance { get; }
+        double DealAmount { get; }
         double TotalDealAmount { get; }
+        double DealBalance { get; }
         double TotalDealBalance { get; }
+        string RivalSeat { get; }
+        string EngagedNo { get; }
+        string ContractNo { get; }
+        double HgDays { get; }
+        int FirstSettleDate { get; }
+        int ExpireSettleDate { get; }
+        double ExpireSettleBalance { get; }
     }
 }

@@ -2,11 +2,11 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>A Shanghai or Shenzhen bond: whether it trades at its clean price and its accrued interest per 100, in the client cache.</summary>
+    /// <summary>A Shanghai/Shenzhen bond in the client cache: whether it trades at its net price and the interest accrued today.</summary>
     public interface IShszBondCache : ICachePersistent
     {
-        int MarketNo { get; }
         string ReportCode { get; }
+        int MarketNo { get; }
         bool IsNetPriceTrade { get; }
         double BondInterest { get; }
     }

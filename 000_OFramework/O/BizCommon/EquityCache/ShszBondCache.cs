@@ -1,6 +1,8 @@
+using O.BizCommon.Cache;
+
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>A cached record (see IShszBondCache); the empty record answers lookups that find nothing.</summary>
+    /// <summary>A Shanghai/Shenzhen bond in the client cache: whether it trades at its net price and the interest accrued today. A new record with no key is the empty record.</summary>
     public class ShszBondCache : IShszBondCache
     {
         public ShszBondCache()
@@ -8,8 +10,8 @@ namespace O.BizCommon.EquityCache
             ReportCode = "";
         }
 
-        public int MarketNo { get; set; }
         public string ReportCode { get; set; }
+        public int MarketNo { get; set; }
         public bool IsNetPriceTrade { get; set; }
         public double BondInterest { get; set; }
 

@@ -2,18 +2,17 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The Shanghai and Shenzhen bonds' trading details.</summary>
-    public class ShszBondCacheTable : CacheTable<IShszBondCache>
+    /// <summary>The cached Shanghai/Shenzhen bonds, by code and market.</summary>
+    public class ShszBondCacheTable : CacheTable<IShszBondCache, ShszBondCache>, IShszBondCacheTable
     {
         public ShszBondCacheTable()
-            : base(() => new ShszBondCache())
+            : base(o => (object)(o.ReportCode + "|" + o.MarketNo), () => new ShszBondCache())
         {
         }
 
-        /// <summary>The bond, or the empty record; queryServer: whether one the cache lacks may be asked of the server (all are loaded).</summary>
         public IShszBondCache GetPK(string reportCode, int marketNo, bool queryServer)
         {
-            return FindOrEmpty(p => p.ReportCode == reportCode && p.MarketNo == marketNo);
+            return Get(reportCode + "|" + marketNo);
         }
     }
 }

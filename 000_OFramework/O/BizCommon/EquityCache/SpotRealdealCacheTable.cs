@@ -3,11 +3,11 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The day's deals in securities.</summary>
-    public class SpotRealdealCacheTable : CacheTable<ISpotRealdealCache>
+    /// <summary>The cached spot deals (现货成交), by deal serial number.</summary>
+    public class SpotRealdealCacheTable : CacheTable<ISpotRealdealCache, SpotRealdealCache>, ISpotRealdealCacheTable
     {
         public SpotRealdealCacheTable()
-            : base(() => new SpotRealdealCache())
+            : base(o => (object)o.RealdealSerialNo, null)
         {
         }
 

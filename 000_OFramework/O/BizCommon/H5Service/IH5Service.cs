@@ -1,15 +1,19 @@
+using System.Collections.Generic;
+
 namespace O.BizCommon.H5Service
 {
-    /// <summary>The quotation service: snapshots of securities' quotations.</summary>
+    /// <summary>The client's quote service (H5 quotes): snapshots of securities.</summary>
     public interface IH5Service
     {
-        /// <summary>
-        /// The snapshot of a security, subscribed as the kind given (isSync: wait for it; keep: keep it
-        /// up to date); the invalid snapshot when the market has none.
-        /// </summary>
-        IQuotationCache GetSnapShot(string reportCode, int marketNo, bool isSync, ProxyQuotationType type, bool keep = false);
+        /// <summary>The snapshot of a security; subscribe: keep it current; wait: wait for a quote not held yet.</summary>
+        IQuotationCache GetSnapShot(string reportCode, int marketNo, bool subscribe, ProxyQuotationType quotationType, bool wait = true);
 
-        /// <summary>The snapshot as it is now, without subscribing.</summary>
-        IQuotationCache GetSnapShotOnly(string reportCode, int marketNo, ProxyQuotationType type);
+        IQuotationCache GetSnapShot(string reportCode, int marketNo);
+
+        /// <summary>The snapshot of a security, without subscribing to it.</summary>
+        IQuotationCache GetSnapShotOnly(string reportCode, int marketNo, ProxyQuotationType quotationType);
+
+        /// <summary>The snapshots of several securities, one for each that has a quote.</summary>
+        List<IQuotationCache> GetSnapShot(List<H5Security> securities, bool subscribe, bool wait);
     }
 }

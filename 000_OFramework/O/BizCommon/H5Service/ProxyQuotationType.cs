@@ -1,9 +1,16 @@
 namespace O.BizCommon.H5Service
 {
-    /// <summary>The kind of quotation a screen subscribes to (snapshot, best bid and offer, ...).</summary>
+    /// <summary>Which quote feed a snapshot is asked of (the stand-in client has one source for all).</summary>
     public enum ProxyQuotationType
     {
         Normal,
+        Stock,
+        Future,
+        Level1,
+        QuoteCache,
+        DepthMarketDataEX,
+        T_Quotation,
+        QUOTATION_HQ_H5__010,
         Snap,
         Quotation,
         BID,

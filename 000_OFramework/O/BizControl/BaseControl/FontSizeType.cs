@@ -3,7 +3,10 @@ namespace O.BizControl.BaseControl
     /// <summary>The text size of a labelled input.</summary>
     public enum FontSizeType
     {
-        ExtraSmall,
-        Normal
+        Small,
+        Normal,
+        Text9Point,
+        Big,
+        ExtraSmall
     }
 }

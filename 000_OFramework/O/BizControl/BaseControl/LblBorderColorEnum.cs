@@ -5,6 +5,10 @@ namespace O.BizControl.BaseControl
     {
         None,
         Normal,
+        Border,
+        BorderColor,
+        PnlMainBorderColor,
+        浅,
         White,
         hsColor1
     }

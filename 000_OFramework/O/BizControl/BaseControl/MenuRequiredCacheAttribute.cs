@@ -3,13 +3,18 @@ using System;
 namespace O.BizControl.BaseControl
 {
     /// <summary>
-    /// A cache table a menu screen needs loaded before it opens, with an optional filter
-    /// ("market_no:1,2"). The start loads every cache table at sign-in, so the tables named are there.
+    /// A cache a menu screen needs loaded before it opens (e.g. "Stock"), with an optional filter of
+    /// the rows it needs (e.g. "market_no:1,2"). The stand-in client loads its caches whole at start.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class MenuRequiredCacheAttribute : Attribute
     {
-        public MenuRequiredCacheAttribute(string cacheName, string filter = "")
+        public MenuRequiredCacheAttribute(string cacheName)
+            : this(cacheName, "")
+        {
+        }
+
+        public MenuRequiredCacheAttribute(string cacheName, string filter)
         {
             CacheName = cacheName;
             Filter = filter;

@@ -5,8 +5,16 @@ namespace O.BizControl.BaseControl
     {
         None,
         Line,
-        BorderLine,
+        /// <summary>A light line.</summary>
         Light,
+        ThemeColor_HL,
+        边框颜色Ⅲ,
+        Main,
+        Gray_Main,
+        Separator,
+        Dark,
+        Level1,
+        BorderLine,
         Separate,
         White,
         hsColor3,

@@ -3,9 +3,13 @@ using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The client's context menu.</summary>
+    /// <summary>A context menu in the skin's style.</summary>
     public class OContextMenuStrip : ContextMenuStrip
     {
+        public OContextMenuStrip()
+        {
+        }
+
         public OContextMenuStrip(IContainer container)
             : base(container)
         {

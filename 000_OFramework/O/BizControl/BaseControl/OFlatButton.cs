@@ -13,7 +13,9 @@ namespace O.BizControl.BaseControl
     public class OFlatButton : hsButton
     {
         private readonly Dictionary<Control, string> _validateGroups = new Dictionary<Control, string>();
-        private readonly Dictionary<Control, string> _failTexts = new Dictionary<Control, string>();
+
+        /// <summary>Texts shown when a control of the validate group refuses and names no reason itself.</summary>
+        protected readonly Dictionary<Control, string> ValidateFailTexts = new Dictionary<Control, string>();
         private FlatButtonStyleEx _buttonStyleEx;
 
         public OFlatButton()
@@ -28,18 +30,18 @@ namespace O.BizControl.BaseControl
             set
             {
                 _buttonStyleEx = value;
-                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary
-                    || value == FlatButtonStyleEx.Success || value == FlatButtonStyleEx.Confirm;
-                bool red = value == FlatButtonStyleEx.RedFlatButtonStyle;
-                var fill = red ? Color.FromArgb(230, 0, 0) : Color.FromArgb(38, 120, 221);
-                BackColor = filled || red ? fill : Color.White;
-                ForeColor = filled || red ? Color.White : Color.FromArgb(51, 51, 51);
-                FlatAppearance.BorderColor = filled || red ? fill : Color.FromArgb(204, 204, 204);
+                bool filled = value == FlatButtonStyleEx.Highlight || value == FlatButtonStyleEx.Primary || value == FlatButtonStyleEx.Blue;
+                BackColor = filled ? Color.FromArgb(38, 120, 221) : Color.White;
+                ForeColor = filled ? Color.White : Color.FromArgb(51, 51, 51);
+                FlatAppearance.BorderColor = filled ? Color.FromArgb(38, 120, 221) : Color.FromArgb(204, 204, 204);
             }
         }
 
         /// <summary>The button's place in a row of joined buttons.</summary>
         public RadioStyle RadioStyle { get; set; }
+
+        /// <summary>The picture shown on the button (the stand-in skin draws none).</summary>
+        public FlatButtonImageStyle ImageStyle { get; set; }
 
         /// <summary>Puts a control in a validate group (null or empty takes it out).</summary>
         public void SetValidateGroup(Control control, string group)
@@ -50,10 +52,10 @@ namespace O.BizControl.BaseControl
                 _validateGroups[control] = group;
         }
 
-        /// <summary>What a refusal of the control says when its check gives no message of its own.</summary>
+        /// <summary>The text shown when this control of the validate group refuses its value (where it names none itself).</summary>
         public void SetValidateFailText(Control control, string text)
         {
-            _failTexts[control] = text;
+            ValidateFailTexts[control] = text;
         }
 
         protected override void OnClick(EventArgs e)
@@ -72,8 +74,7 @@ namespace O.BizControl.BaseControl
                 if (!result.Result)
                 {
                     string failText;
-                    var message = !string.IsNullOrEmpty(result.ErrorMessage) || !_failTexts.TryGetValue(pair.Key, out failText)
-                        ? result.ErrorMessage : failText;
+                    var message = string.IsNullOrEmpty(result.ErrorMessage) && ValidateFailTexts.TryGetValue(pair.Key, out failText) ? failText : result.ErrorMessage;
                     OMsgBoxUtility.ShowTips(FindForm(), message, true);
                     pair.Key.Focus();
                     return false;

@@ -6,17 +6,16 @@ using HSUCF.Controls;
 namespace O.BizControl.BaseControl
 {
     /// <summary>
-    /// A button showing the chosen one of its Items (as its Text); a click drops the items down, and choosing one
-    /// raises SelectedIndexChanged.
+    /// A flat button with a drop-down of more actions: it shows the chosen one of its Items (as its
+    /// Text); a click drops the items down, and choosing one raises SelectedIndexChanged.
     /// </summary>
-    public class OFlatSplitButton : Button
+    public class OFlatSplitButton : OFlatButton
     {
         private object _selectedItem;
 
         public OFlatSplitButton()
         {
             Items = new List<object>();
-            FlatStyle = FlatStyle.Flat;
         }
 
         public List<object> Items { get; private set; }

@@ -9,8 +9,9 @@ namespace O.BizControl.BaseControl
 {
     /// <summary>
     /// A drop-down list with a caption: the rows of DataSource, shown by their VisibleColumnNames
-    /// (comma separated), with Value the KeyName field of the chosen row ("" for none). Rows that are
-    /// strings are their own key and text; an editable box (DropDowStyle not DropDownList) takes typed text.
+    /// (comma separated), with Value the KeyName field of the chosen row ("" for none); a list of
+    /// plain values (no KeyName) shows each value as itself. With an editable style (DropDowStyle
+    /// Simple or DropDown) Value may also be a text typed or set that is not in the list.
     /// </summary>
     public class OLabelComboBox : hsLabelComboBox, IHSValidatingControl
     {
@@ -21,6 +22,8 @@ namespace O.BizControl.BaseControl
 
         public OLabelComboBox()
         {
+            // The box and caption below take the place of the base's own.
+            Controls.Clear();
             Padding = new Padding(0, 2, 0, 0);
             Controls.Add(_combo);
             Controls.Add(_label);
@@ -42,8 +45,31 @@ namespace O.BizControl.BaseControl
             set { _label.Width = value; }
         }
 
-        /// <summary>What a failed check of the box says.</summary>
-        public string ErrorMessage { get; set; }
+        public ComboBoxStyle DropDowStyle
+        {
+            get { return _combo.DropDownStyle; }
+            set { _combo.DropDownStyle = value; }
+        }
+
+        public int MaxLength
+        {
+            get { return _combo.MaxLength; }
+            set { _combo.MaxLength = value; }
+        }
+
+        /// <summary>The text in the box (what is typed, in an editable style).</summary>
+        public override string Text
+        {
+            get { return _combo.Text; }
+            set { _combo.Text = value; }
+        }
+
+        /// <summary>Empties the box: no row chosen and no text.</summary>
+        public void Clear()
+        {
+            _combo.SelectedIndex = -1;
+            _combo.Text = "";
+        }
 
         public string VisibleColumnNames { get; set; }
         public string KeyName { get; set; }
@@ -74,8 +100,8 @@ namespace O.BizControl.BaseControl
             get
             {
                 var item = _combo.SelectedItem as Item;
-                if (item == null && _combo.DropDownStyle != ComboBoxStyle.DropDownList) return _combo.Text;
-                return item == null ? "" : item.Key;
+                if (item != null) return item.Key;
+                return _combo.DropDownStyle == ComboBoxStyle.DropDownList ? "" : _combo.Text;
             }
             set
             {
@@ -85,18 +111,12 @@ namespace O.BizControl.BaseControl
             }
         }
 
-        public ComboBoxStyle DropDowStyle
+        public int SelectedIndex
         {
-            get { return _combo.DropDownStyle; }
-            set { _combo.DropDownStyle = value; }
+            get { return ItemIndex; }
+            set { ItemIndex = value; }
         }
 
-        /// <summary>Empties the list.</summary>
-        public void Clear()
-        {
-            _dataSource = null;
-            _combo.Items.Clear();
-        }
 
         public HSValidatingEventArgs RaiseHSValidating()
         {
@@ -113,12 +133,15 @@ namespace O.BizControl.BaseControl
             var properties = ListBindingHelper.GetListItemProperties(_dataSource);
             var key = properties.Find(KeyName ?? "", true);
             var shown = (VisibleColumnNames ?? "").Split(',').Select(n => properties.Find(n.Trim(), true)).Where(p => p != null).ToList();
-            if (rows != null && key == null)
+            if (rows == null) return;
+            if (key == null && string.IsNullOrEmpty(KeyName))
             {
-                foreach (var text in rows.OfType<string>()) _combo.Items.Add(new Item { Key = text, Text = text });
+                // A list of plain values (e.g. strings): each value is its own key and text.
+                foreach (var row in rows) _combo.Items.Add(new Item { Key = Convert.ToString(row), Text = Convert.ToString(row) });
+                if (_itemIndex >= 0 && _itemIndex < _combo.Items.Count) _combo.SelectedIndex = _itemIndex;
                 return;
             }
-            if (rows == null || key == null) return;
+            if (key == null) return;
             foreach (var row in rows)
             {
                 _combo.Items.Add(new Item

@@ -8,6 +8,22 @@ namespace O.BizControl.BaseControl
     {
         private Form _form;
 
+        /// <summary>Raised by the screen's host (its OPluginBase) each time the menu opens the screen.</summary>
+        public event EventHandler PluginOpened;
+
+        /// <summary>The menu entry that opened the screen (none where the screen sits inside another).</summary>
+        public object MenuItem { get; set; }
+
+        /// <summary>Reloads the screen's data; the host calls it when the user asks for a refresh.</summary>
+        public virtual void RefreshData()
+        {
+        }
+
+        /// <summary>A message published on a topic the screen listens to (a packed T2 data set).</summary>
+        public virtual void ReveiceMessage(string topicName, byte[] message)
+        {
+        }
+
         /// <summary>Called when the window the screen is shown in closes.</summary>
         protected virtual void OnFormClosing(FormClosingEventArgs e)
         {
@@ -28,9 +44,10 @@ namespace O.BizControl.BaseControl
             OnFormClosing(e);
         }
 
-        /// <summary>Reloads the screen's data; the host calls it when the user asks for a refresh.</summary>
-        public virtual void RefreshData()
+        /// <summary>Raises PluginOpened.</summary>
+        public void OnPluginOpened()
         {
+            if (PluginOpened != null) PluginOpened(this, EventArgs.Empty);
         }
     }
 }

@@ -1,9 +1,19 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The securities a code box offers.</summary>
+    /// <summary>Which securities a ComboStockHorizontal offers.</summary>
     public enum OUsableRange
     {
+        Usable,
+        Trade,
+        Bond,
+        BizCache,
         All,
+        Bank,
+        First,
+        IncludeAll,
+        ReadOnly,
+        UsableInAll,
+        净价录入,
         Stock
     }
 }

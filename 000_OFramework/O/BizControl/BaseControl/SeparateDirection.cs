@@ -3,8 +3,12 @@ namespace O.BizControl.BaseControl
     /// <summary>The side of an OSeparateLabel that its line runs along.</summary>
     public enum SeparateDirection
     {
+        Horizontal,
+        Vertical,
+        纵向,
         Left,
-        /// <summary>A line across, from top to bottom.</summary>
-        Vertical
+        垂直,
+        Right,
+        UpToDown
     }
 }

@@ -1,8 +1,15 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The skin a control draws itself in.</summary>
+    /// <summary>The skin an OLabelSeparatorLine is drawn for.</summary>
     public enum SkinType
     {
-        Default
+        Own,
+        Dark,
+        QIFANG,
+        Big,
+        Biz4,
+        Default,
+        LGray_BGray,
+        Novice
     }
 }

@@ -2,15 +2,18 @@ using System;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>Whether the grid column is shown when the operator works with combis (true) or without (false).</summary>
+    /// <summary>
+    /// Whether the column belongs to the combination level (true) or the asset-unit level (false)
+    /// of the grid's columns: a user who does not work with combinations sees only the unit level.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class ColumnShowSupportComboFloorAttribute : Attribute
     {
-        public ColumnShowSupportComboFloorAttribute(bool combiEnabled)
+        public ColumnShowSupportComboFloorAttribute(bool comboFloor)
         {
-            CombiEnabled = combiEnabled;
+            ComboFloor = comboFloor;
         }
 
-        public bool CombiEnabled { get; private set; }
+        public bool ComboFloor { get; private set; }
     }
 }

@@ -12,9 +12,19 @@ namespace O.Common.Public
         }
 
         /// <summary>
-        /// The text of an instruction price: the price, or "" when the instruction gives none (0, at the
-        /// market). The market, security type and direction do not change the text of a spot price;
-        /// detailed is kept for callers that ask for the long form.
+        /// An instruction's rate (in percent) as shown: "--" when there is none, else two places
+        /// and a percent sign (isPrice: a price, with three places).
+        /// </summary>
+        public static string ConvertInsPrice(string stockCode, int marketNo, int entrustDirection, double price, bool isPrice)
+        {
+            if (DoubleEqualZero(price)) return "--";
+            return isPrice ? price.ToString("N3") : price.ToString("N2") + "%";
+        }
+
+        /// <summary>
+        /// The text of an equity instruction price: the price, or "" when the instruction gives none (0,
+        /// at the market). The market, security type and direction do not change the text of a spot
+        /// price; detailed is kept for callers that ask for the long form.
         /// </summary>
         public static string ConvertInsPrice(int marketNo, int stockType, int entrustDirection, double price, bool detailed = true)
         {

@@ -1,8 +1,18 @@
 namespace O.Common.Public
 {
-    /// <summary>How a share quantity is brought to whole lots of the minimum volume (零股处理).</summary>
+    /// <summary>What a number NumberHelper.StockNumberFormat rounds counts: capital, yuan, an amount, a shown figure, lots.</summary>
     public enum StockNumberMode
     {
+        Capital,
+        Yuan,
+        Amount,
+        Display,
+        StockHand,
+        Auto,
+        LotNumber,
+        Round,
+        RoundUp,
+        金额,
         /// <summary>Down to whole lots (整手).</summary>
         AContract,
         /// <summary>Kept in shares, odd lot and all.</summary>

@@ -1,21 +1,28 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
+using O.Common.GlobalContext;
 
 namespace O.Common.Thread
 {
     /// <summary>
     /// Runs a presenter's work on a pool thread, one run per work method at a time as the caller
     /// decides (IsRunning, StopInvoke); an exception from the work goes to the failure handler.
+    /// CallView runs a view's method on the UI thread without waiting for it; InvokeUI waits.
     /// </summary>
     public class AsyncManager
     {
         private readonly Action<Exception> _failHandler;
-        private readonly System.Threading.SynchronizationContext _view = System.Threading.SynchronizationContext.Current;
         private readonly Dictionary<Delegate, AsyncContext> _running = new Dictionary<Delegate, AsyncContext>();
 
         public AsyncManager(Action<Exception> failHandler)
         {
             _failHandler = failHandler;
+        }
+
+        public bool IsRunning(Action<AsyncContext> work)
+        {
+            return IsRunning((Delegate)work);
         }
 
         public bool IsRunning<T1>(Action<AsyncContext, T1> work)
@@ -33,6 +40,21 @@ namespace O.Common.Thread
             return IsRunning((Delegate)work);
         }
 
+        public bool IsRunning<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
+        {
+            return IsRunning((Delegate)work);
+        }
+
+        public void StopInvoke(Action<AsyncContext> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
+        public void StopInvoke<T1>(Action<AsyncContext, T1> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
         public void StopInvoke<T1, T2>(Action<AsyncContext, T1, T2> work)
         {
             StopInvoke((Delegate)work);
@@ -41,6 +63,16 @@ namespace O.Common.Thread
         public void StopInvoke<T1, T2, T3>(Action<AsyncContext, T1, T2, T3> work)
         {
             StopInvoke((Delegate)work);
+        }
+
+        public void StopInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
+        public void BeginInvoke(Action<AsyncContext> work)
+        {
+            Start(work, context => work(context));
         }
 
         public void BeginInvoke<T1>(Action<AsyncContext, T1> work, T1 arg1)
@@ -58,27 +90,76 @@ namespace O.Common.Thread
             Start(work, context => work(context, arg1, arg2, arg3));
         }
 
+        public void BeginInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work, T1 arg1, T2 arg2, T3 arg3, T4 arg4)
+        {
+            Start(work, context => work(context, arg1, arg2, arg3, arg4));
+        }
+
+        /// <summary>Runs a view method on the UI thread (after the current work step, without waiting for it).</summary>
+        public void CallView(Action view)
+        {
+            Post(view);
+        }
+
+        public void CallView<T1>(Action<T1> view, T1 arg1)
+        {
+            Post(() => view(arg1));
+        }
+
+        public void CallView<T1, T2>(Action<T1, T2> view, T1 arg1, T2 arg2)
+        {
+            Post(() => view(arg1, arg2));
+        }
+
+        public void CallView<T1, T2, T3>(Action<T1, T2, T3> view, T1 arg1, T2 arg2, T3 arg3)
+        {
+            Post(() => view(arg1, arg2, arg3));
+        }
+
         /// <summary>
-        /// Runs an action of the view on the thread the manager was made on (the view's), after what
-        /// that thread is doing; directly where the manager was made off a UI thread.
+        /// Runs the method on the UI thread and answers what it returns; on that thread (or while
+        /// the client shows no window) it runs at once.
         /// </summary>
-        public void CallView(Action action)
+        public object InvokeUI(Delegate method, params object[] args)
         {
-            if (_view == null) action();
-            else _view.Post(state => action(), null);
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired) return ui.Invoke(method, args);
+            return method.DynamicInvoke(args);
         }
 
-        public void CallView<T>(Action<T> action, T arg)
+        private static void Post(Action view)
         {
-            CallView(() => action(arg));
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired)
+                ui.BeginInvoke(view);
+            else
+                view();
         }
 
-        private bool IsRunning(Delegate work)
+        /// <summary>A control of the UI thread: the frame's main window, else the first open form (none while the client shows no window).</summary>
+        private static Control UiControl()
+        {
+            Form main = null;
+            try
+            {
+                main = GContext.Get<IFrameUtility>().MainForm;
+            }
+            catch (InvalidOperationException)
+            {
+            }
+            if (main != null && main.IsHandleCreated && !main.IsDisposed) return main;
+            var forms = Application.OpenForms;
+            return forms.Count > 0 && forms[0].IsHandleCreated ? forms[0] : null;
+        }
+
+        /// <summary>Whether a work method (of any arguments) is running.</summary>
+        public bool IsRunning(Delegate work)
         {
             lock (_running) return _running.ContainsKey(work);
         }
 
-        private void StopInvoke(Delegate work)
+        /// <summary>Tells a running work method (of any arguments) to stop.</summary>
+        public void StopInvoke(Delegate work)
         {
             lock (_running)
             {

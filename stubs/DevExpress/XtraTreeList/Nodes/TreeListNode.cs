@@ -1,5 +1,6 @@
-// Stand-in for DevExpress.XtraTreeList.Nodes.TreeListNode: one node of a tree list, bound to one
-// record of the tree's data source, with its check, expand and filter state.
+// Stand-in for DevExpress.XtraTreeList.Nodes.TreeListNode (DevExpress): a node of a bound tree
+// list; its Id is the record's index in the data source. A node has its child nodes, and its
+// check and expand state.
 namespace DevExpress.XtraTreeList.Nodes
 {
     public class TreeListNode
@@ -7,24 +8,23 @@ namespace DevExpress.XtraTreeList.Nodes
         private bool _checked;
         private bool _expanded;
 
-        internal TreeListNode(TreeList treeList, TreeListNode parent, object record, int id)
+        internal TreeListNode(TreeList treeList, int id)
         {
             TreeList = treeList;
-            ParentNode = parent;
-            Record = record;
             Id = id;
             Visible = true;
             Nodes = new TreeListNodes();
         }
 
         public TreeList TreeList { get; private set; }
-        public TreeListNode ParentNode { get; private set; }
-        public TreeListNodes Nodes { get; private set; }
-        /// <summary>The node's number in the tree, in the order the records came.</summary>
         public int Id { get; private set; }
+        public TreeListNode ParentNode { get; private set; }
+        /// <summary>The child nodes.</summary>
+        public TreeListNodes Nodes { get; private set; }
+        /// <summary>The record the node shows.</summary>
+        internal object Record { get; set; }
         /// <summary>Whether a filter lets the node show.</summary>
         public bool Visible { get; set; }
-        internal object Record { get; private set; }
 
         /// <summary>0 for a root node, 1 for its children, and so on.</summary>
         public int Level

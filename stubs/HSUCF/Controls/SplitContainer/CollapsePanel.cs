@@ -1,4 +1,4 @@
-// Stand-in for HSUCF's SplitContainer.CollapsePanel: the panel a split container can fold away.
+// Stand-in for HSUCF.Controls.SplitContainer.CollapsePanel: which panel of a split container collapses.
 namespace HSUCF.Controls.SplitContainer
 {
     public enum CollapsePanel

@@ -1,9 +1,15 @@
-// Stand-in for HSUCF's SplitContainer.hsSpliterPanelState: whether the fold-away panel shows.
+// Stand-in for HSUCF.Controls.SplitContainer.hsSpliterPanelState: whether a split container's
+// collapsible panel is shown (Expand, OPEN, Spliter1_Normal) or hidden (Collapsed, Collapse, CLOSE, Spliter1_Collapsed).
 namespace HSUCF.Controls.SplitContainer
 {
     public enum hsSpliterPanelState
     {
         Expand,
-        Collapse
+        Collapsed,
+        OPEN = Expand,
+        CLOSE = Collapsed,
+        Spliter1_Normal = Expand,
+        Spliter1_Collapsed = Collapsed,
+        Collapse = Collapsed
     }
 }
