@@ -9,12 +9,14 @@ namespace DevExpress.Utils
         public AppearanceObject()
         {
             TextOptions = new TextOptions();
+            Options = new AppearanceOptions();
         }
 
         public Font Font { get; set; }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
         public TextOptions TextOptions { get; private set; }
+        public AppearanceOptions Options { get; private set; }
 
         public void Assign(AppearanceObject source)
         {

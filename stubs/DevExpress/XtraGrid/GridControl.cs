@@ -83,6 +83,28 @@ namespace DevExpress.XtraGrid
             if (_mainView != null) _mainView.RefreshData();
         }
 
+        /// <summary>Writes the main view to an .xls file (see ColumnView.ExportToXls).</summary>
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options)
+        {
+            ((ColumnView)_mainView).ExportToXls(filePath, options);
+        }
+
+        /// <summary>Writes the main view to an .xlsx file (see ColumnView.ExportToXlsx).</summary>
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options)
+        {
+            ((ColumnView)_mainView).ExportToXlsx(filePath, options);
+        }
+
+        /// <summary>Shows the main view's rows, as a printed table, in a print preview (from which they can be printed).</summary>
+        public void ShowPrintPreview()
+        {
+            using (var document = new GridPrintDocument((ColumnView)_mainView))
+            using (var preview = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 })
+            {
+                preview.ShowDialog(FindForm());
+            }
+        }
+
         public void BeginInit()
         {
         }

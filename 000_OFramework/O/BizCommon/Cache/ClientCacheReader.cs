@@ -7,10 +7,18 @@ namespace O.BizCommon.Cache
         {
             Fund = new FundCacheTable();
             Stock = new StockCacheTable();
+            Dictionary = new DictionaryCacheTable();
+            Asset = new AssetCacheTable();
+            Combi = new CombiCacheTable();
+            Operator = new OperatorCacheTable();
         }
 
         public FundCacheTable Fund { get; private set; }
         public StockCacheTable Stock { get; private set; }
+        public DictionaryCacheTable Dictionary { get; private set; }
+        public AssetCacheTable Asset { get; private set; }
+        public CombiCacheTable Combi { get; private set; }
+        public OperatorCacheTable Operator { get; private set; }
 
         IFundCacheTable IClientCacheReader.Fund
         {
@@ -20,6 +28,26 @@ namespace O.BizCommon.Cache
         IStockCacheTable IClientCacheReader.Stock
         {
             get { return Stock; }
+        }
+
+        IDictionaryCacheTable IClientCacheReader.Dictionary
+        {
+            get { return Dictionary; }
+        }
+
+        IAssetCacheTable IClientCacheReader.Asset
+        {
+            get { return Asset; }
+        }
+
+        ICombiCacheTable IClientCacheReader.Combi
+        {
+            get { return Combi; }
+        }
+
+        IOperatorCacheTable IClientCacheReader.Operator
+        {
+            get { return Operator; }
         }
     }
 }

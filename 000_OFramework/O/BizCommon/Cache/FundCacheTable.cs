@@ -20,6 +20,12 @@ namespace O.BizCommon.Cache
             return _funds.TryGetValue(fundId, out fund) ? fund : new FundCache();
         }
 
+        /// <summary>Every fund is loaded at sign-in, so one the cache lacks has no more to ask.</summary>
+        public IFundCache GetPK(int fundId, bool queryServer)
+        {
+            return GetPK(fundId);
+        }
+
         public List<IFundCache> GetAll()
         {
             return _funds.Values.ToList();

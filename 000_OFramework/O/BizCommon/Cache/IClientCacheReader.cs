@@ -5,5 +5,9 @@ namespace O.BizCommon.Cache
     {
         IFundCacheTable Fund { get; }
         IStockCacheTable Stock { get; }
+        IDictionaryCacheTable Dictionary { get; }
+        IAssetCacheTable Asset { get; }
+        ICombiCacheTable Combi { get; }
+        IOperatorCacheTable Operator { get; }
     }
 }

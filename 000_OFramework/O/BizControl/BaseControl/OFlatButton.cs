@@ -19,6 +19,7 @@ namespace O.BizControl.BaseControl
         {
             FlatStyle = FlatStyle.Flat;
             ButtonStyleEx = FlatButtonStyleEx.Default;
+            ShowMessageBox = true;
         }
 
         public FlatButtonStyleEx ButtonStyleEx
@@ -38,6 +39,9 @@ namespace O.BizControl.BaseControl
         public RadioStyle RadioStyle { get; set; }
 
         public bool EnabledValidate { get; set; }
+
+        /// <summary>Whether a refusal of the validate group is shown in a message box (else only focused).</summary>
+        public bool ShowMessageBox { get; set; }
 
         public string ValidateGroup { get; set; }
 
@@ -65,7 +69,7 @@ namespace O.BizControl.BaseControl
                 var result = control.RaiseHSValidating();
                 if (!result.Result)
                 {
-                    OMsgBoxUtility.ShowTips(FindForm(), result.ErrorMessage, true);
+                    if (ShowMessageBox) OMsgBoxUtility.ShowTips(FindForm(), result.ErrorMessage, true);
                     pair.Key.Focus();
                     return false;
                 }

@@ -8,6 +8,18 @@ namespace O.BizControl.BaseControl
     {
         private LblBorderColorEnum _borderColorStyle;
         private Padding _borderWidth;
+        private LblForeColorEnum _foreColorStyle;
+
+        /// <summary>The text's colour: label_m_m marks a field that must be filled (red).</summary>
+        public LblForeColorEnum ForeColorStyle
+        {
+            get { return _foreColorStyle; }
+            set
+            {
+                _foreColorStyle = value;
+                ForeColor = value == LblForeColorEnum.label_m_m ? Color.Red : Color.FromArgb(51, 51, 51);
+            }
+        }
 
         public LblBorderColorEnum BorderColorStyle
         {

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 
 namespace O.BizControl.BaseControl
 {
@@ -24,6 +25,20 @@ namespace O.BizControl.BaseControl
         {
             get { return _useFont; }
             set { _useFont = value; ApplyFont(); }
+        }
+
+        /// <summary>The edited text.</summary>
+        public object EditValue
+        {
+            get { return Text; }
+            set { Text = value == null ? "" : value.ToString(); }
+        }
+
+        /// <summary>The box's border: NoBorder draws none.</summary>
+        public BorderStyles NewBorderStyle
+        {
+            get { return BorderStyle == BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Default; }
+            set { BorderStyle = value == BorderStyles.NoBorder ? BorderStyle.None : BorderStyle.FixedSingle; }
         }
 
         public bool UseBackColor { get; set; }

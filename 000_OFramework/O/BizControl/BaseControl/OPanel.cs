@@ -15,7 +15,7 @@ namespace O.BizControl.BaseControl
             set
             {
                 _backColorStyle = value;
-                if (value == PnlBackColorEnum.Toolbar) BackColor = Color.FromArgb(245, 246, 248);
+                if (value == PnlBackColorEnum.Toolbar || value == PnlBackColorEnum.Middle) BackColor = Color.FromArgb(245, 246, 248);
             }
         }
 
@@ -32,7 +32,7 @@ namespace O.BizControl.BaseControl
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (_borderColorStyle == PnlBorderColorEnum.Border)
+            if (_borderColorStyle == PnlBorderColorEnum.Border || _borderColorStyle == PnlBorderColorEnum.MidLight)
             {
                 using (var pen = new Pen(Color.FromArgb(204, 204, 204)))
                     e.Graphics.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);

@@ -5,6 +5,8 @@ namespace O.BizControl.BaseControl
     {
         Default,
         /// <summary>The light strip that holds a screen's buttons and filters.</summary>
-        Toolbar
+        Toolbar,
+        /// <summary>The middle tone of a screen's strips (as Toolbar).</summary>
+        Middle
     }
 }

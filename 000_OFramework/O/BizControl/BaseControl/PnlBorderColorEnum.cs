@@ -4,6 +4,8 @@ namespace O.BizControl.BaseControl
     public enum PnlBorderColorEnum
     {
         None,
-        Border
+        Border,
+        /// <summary>A light border (as Border).</summary>
+        MidLight
     }
 }

@@ -7,6 +7,12 @@ namespace O.BizControl.GridControls
     [AttributeUsage(AttributeTargets.Property)]
     public class ColumnColorAttribute : Attribute
     {
+        /// <summary>The fore colour only; the back colour stays the grid's own.</summary>
+        public ColumnColorAttribute(OSkinManager.ColorSetEnum foreColor)
+            : this(foreColor, OSkinManager.ColorSetEnum.Empty, OSkinManager.ColorSetEnum.Empty, OSkinManager.ColorSetEnum.Empty)
+        {
+        }
+
         public ColumnColorAttribute(OSkinManager.ColorSetEnum foreColor, OSkinManager.ColorSetEnum backColor,
             OSkinManager.ColorSetEnum selectedForeColor, OSkinManager.ColorSetEnum selectedBackColor)
         {

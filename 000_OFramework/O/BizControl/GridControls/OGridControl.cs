@@ -1,3 +1,4 @@
+using System.Drawing;
 using DevExpress.XtraGrid;
 
 namespace O.BizControl.GridControls
@@ -7,5 +8,13 @@ namespace O.BizControl.GridControls
     {
         /// <summary>Whether rows can be selected by dragging over them.</summary>
         public bool DragSelectEnabled { get; set; }
+
+        /// <summary>The colour of the line under the grid, drawn while IsDrawBottomLine.</summary>
+        public Color BottomLineColor { get; set; }
+
+        /// <summary>The colour of the line under the column headers.</summary>
+        public Color HeaderLineColor { get; set; }
+
+        public bool IsDrawBottomLine { get; set; }
     }
 }

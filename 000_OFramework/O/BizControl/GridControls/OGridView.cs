@@ -1,10 +1,12 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using O.Common.Public;
 using O.Common.Skin;
 
 namespace O.BizControl.GridControls
@@ -43,8 +45,13 @@ namespace O.BizControl.GridControls
             if (format != null)
             {
                 column.DisplayFormat.FormatType = FormatType.Numeric;
-                column.DisplayFormat.FormatString = format.FormatString;
+                // A date number (yyyymmdd) shows as 2026-12-15, a time number (HHmmss) as 09:30:15.
+                column.DisplayFormat.FormatString = format.Format == NumberDisplayFormat.DateNumber ? "{0:0000-00-00}"
+                    : format.Format == NumberDisplayFormat.Time ? "{0:00:00:00}" : format.FormatString;
             }
+
+            var appearance = property.Attributes.OfType<ColumnAppearanceAttribute>().FirstOrDefault();
+            if (appearance != null) appearance.Bind(column, property.ComponentType.GetProperty(property.Name));
         }
     }
 }

@@ -17,6 +17,16 @@ namespace O.Common.Thread
             _failHandler = failHandler;
         }
 
+        public bool IsRunning(Action<AsyncContext> work)
+        {
+            return IsRunning((Delegate)work);
+        }
+
+        public bool IsRunning<T>(Action<AsyncContext, T> work)
+        {
+            return IsRunning((Delegate)work);
+        }
+
         public bool IsRunning<T1, T2>(Action<AsyncContext, T1, T2> work)
         {
             return IsRunning((Delegate)work);
@@ -25,6 +35,16 @@ namespace O.Common.Thread
         public bool IsRunning<T1, T2, T3>(Action<AsyncContext, T1, T2, T3> work)
         {
             return IsRunning((Delegate)work);
+        }
+
+        public void StopInvoke(Action<AsyncContext> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
+        public void StopInvoke<T>(Action<AsyncContext, T> work)
+        {
+            StopInvoke((Delegate)work);
         }
 
         public void StopInvoke<T1, T2>(Action<AsyncContext, T1, T2> work)
@@ -37,6 +57,16 @@ namespace O.Common.Thread
             StopInvoke((Delegate)work);
         }
 
+        public void BeginInvoke(Action<AsyncContext> work)
+        {
+            Start(work, context => work(context));
+        }
+
+        public void BeginInvoke<T>(Action<AsyncContext, T> work, T arg)
+        {
+            Start(work, context => work(context, arg));
+        }
+
         public void BeginInvoke<T1, T2>(Action<AsyncContext, T1, T2> work, T1 arg1, T2 arg2)
         {
             Start(work, context => work(context, arg1, arg2));
@@ -45,6 +75,17 @@ namespace O.Common.Thread
         public void BeginInvoke<T1, T2, T3>(Action<AsyncContext, T1, T2, T3> work, T1 arg1, T2 arg2, T3 arg3)
         {
             Start(work, context => work(context, arg1, arg2, arg3));
+        }
+
+        /// <summary>Calls a method of the view from the work; the view's methods pass themselves to its thread.</summary>
+        public void CallView(Action viewMethod)
+        {
+            viewMethod();
+        }
+
+        public void CallView<T>(Action<T> viewMethod, T arg)
+        {
+            viewMethod(arg);
         }
 
         private bool IsRunning(Delegate work)

@@ -39,6 +39,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
+        /// <summary>Raised when the data source was read again with another number of rows.</summary>
+        public event EventHandler RowCountChanged;
+
         public int FocusedRowHandle
         {
             get { return _focusedRowHandle; }
@@ -84,7 +87,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (PropertyDescriptor property in _properties)
                 {
                     if (!property.IsBrowsable) continue;
-                    var column = new GridColumn { FieldName = property.Name, Name = "col" + property.Name, Caption = property.DisplayName };
+                    var column = new GridColumn { FieldName = property.Name, Name = "col" + property.Name, Caption = property.DisplayName, View = this };
                     column.VisibleIndex = Columns.Count;
                     OnColumnPopulated(column, property);
                     Columns.Add(column);
@@ -116,12 +119,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             var source = GridControl == null ? null : GridControl.DataSource;
+            var previousCount = _rows.Count;
             _rows = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
             _properties = source == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(source);
             if (Columns.Count == 0 && _properties.Count > 0)
                 PopulateColumns();
             else
                 LayoutChanged();
+            if (_rows.Count != previousCount && RowCountChanged != null)
+                RowCountChanged(this, EventArgs.Empty);
         }
 
         public override void LayoutChanged()
@@ -130,7 +136,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>The shown columns, left to right.</summary>
-        protected List<GridColumn> VisibleColumns()
+        protected internal List<GridColumn> VisibleColumns()
         {
             return Columns.Where(c => c.Visible).Select((c, i) => new { c, i })
                 .OrderBy(x => x.c.VisibleIndex).ThenBy(x => x.i).Select(x => x.c).ToList();
@@ -258,20 +264,32 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes the shown columns and all rows to an Excel 97-2003 (.xls) file.</summary>
         public void ExportToXls(string filePath)
         {
-            Export(new HSSFWorkbook(), filePath);
+            Export(new HSSFWorkbook(), filePath, true, true);
         }
 
         /// <summary>Writes the shown columns and all rows to an Excel 2007 (.xlsx) file.</summary>
         public void ExportToXlsx(string filePath)
         {
-            Export(new XSSFWorkbook(), filePath);
+            Export(new XSSFWorkbook(), filePath, true, true);
         }
 
-        /// <summary>A header row of captions, then one row a data row: numbers as numbers, the rest as shown text.</summary>
-        private void Export(IWorkbook book, string filePath)
+        /// <summary>The same, with the values (numbers as numbers) or the shown text, and the grid lines or not.</summary>
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options)
+        {
+            Export(new HSSFWorkbook(), filePath, options.TextExportMode == DevExpress.XtraPrinting.TextExportMode.Value, options.ShowGridLines);
+        }
+
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options)
+        {
+            Export(new XSSFWorkbook(), filePath, options.TextExportMode == DevExpress.XtraPrinting.TextExportMode.Value, options.ShowGridLines);
+        }
+
+        /// <summary>A header row of captions, then one row a data row: numbers as numbers (with values), the rest as shown text.</summary>
+        private void Export(IWorkbook book, string filePath, bool values, bool showGridLines)
         {
             var columns = VisibleColumns();
             var sheet = book.CreateSheet("Sheet1");
+            sheet.DisplayGridlines = showGridLines;
             var header = sheet.CreateRow(0);
             for (int i = 0; i < columns.Count; i++)
                 header.CreateCell(i).SetCellValue(columns[i].Caption);
@@ -282,7 +300,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     var value = GetRowCellValue(row, columns[i]);
                     var cell = line.CreateCell(i);
-                    if (IsNumber(value))
+                    if (values && IsNumber(value))
                         cell.SetCellValue(Convert.ToDouble(value));
                     else
                         cell.SetCellValue(columns[i].DisplayFormat.GetDisplayText(value));

@@ -1,0 +1,10 @@
+namespace O.BizCommon.Cache
+{
+    /// <summary>An asset unit (资产单元) of a fund in the client cache.</summary>
+    public interface IAssetCache : ICachePersistent
+    {
+        int AssetId { get; }
+        int FundId { get; }
+        string AssetName { get; }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.EquityCache
+{
+    /// <summary>The cached stocks of the investment advices, as loaded from the server.</summary>
+    public class AdviseStockCacheTable : CacheTable<IAdviseStockCache>, IAdviseStockCacheTable
+    {
+        public List<IAdviseStockCache> Get1(int adviseId)
+        {
+            var stocks = FindAll(o => o.AdviseId == adviseId);
+            stocks.Sort((a, b) => a.AdvSerialNo.CompareTo(b.AdvSerialNo));
+            return stocks;
+        }
+    }
+}

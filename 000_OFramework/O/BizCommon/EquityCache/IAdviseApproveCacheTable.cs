@@ -1,0 +1,11 @@
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.EquityCache
+{
+    /// <summary>The cached approvals of the investment advices.</summary>
+    public interface IAdviseApproveCacheTable : ICacheReader<IAdviseApproveCache>
+    {
+        /// <summary>Reads the approvals from the server again.</summary>
+        void RefreshFromServer();
+    }
+}

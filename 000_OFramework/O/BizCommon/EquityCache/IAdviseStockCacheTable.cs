@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using O.BizCommon.Cache;
+
+namespace O.BizCommon.EquityCache
+{
+    /// <summary>The cached stocks of the investment advices.</summary>
+    public interface IAdviseStockCacheTable : ICacheReader<IAdviseStockCache>
+    {
+        /// <summary>The stocks of an advice, in the order of their serial numbers (empty when none).</summary>
+        List<IAdviseStockCache> Get1(int adviseId);
+
+        /// <summary>Reads the advices' stocks from the server again.</summary>
+        void RefreshFromServer();
+    }
+}
