@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using O.BizCommon.EquityCache;
 using DevExpress.XtraGrid.Views.Grid;
+using IClientCacheReader = O.BizCommon.Cache.IClientCacheReader;
 
 namespace O.Menu.Manage.AdviceToApprove
 {

@@ -7,7 +7,6 @@ namespace O.BizControl.BaseControl
     {
         private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 80, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly TextBox _text = new TextBox { Dock = DockStyle.Fill };
-        private TextBoxMode _textBoxType;
 
         public OLabelTextBox()
         {
@@ -34,15 +33,13 @@ namespace O.BizControl.BaseControl
             set { _text.ReadOnly = value; }
         }
 
-        /// <summary>String: one line; Text: several lines.</summary>
-        public TextBoxMode TextBoxType
+        public int LabelWidth
         {
-            get { return _textBoxType; }
-            set
-            {
-                _textBoxType = value;
-                _text.Multiline = value == TextBoxMode.Text;
-            }
+            get { return _label.Width; }
+            set { _label.Width = value; }
         }
+
+        /// <summary>What the box takes (see TextBoxMode).</summary>
+        public TextBoxMode TextBoxType { get; set; }
     }
 }
