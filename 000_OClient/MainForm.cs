@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using O.BizControl.BaseControl;
 using O.Common.GlobalContext;
 
 namespace O.Client
@@ -27,6 +28,17 @@ namespace O.Client
             Controls.Add(_menu);
             MainMenuStrip = _menu;
             Screens.AddTo(this);
+            var refresh = new ToolStripMenuItem("刷新(F5)") { ShortcutKeys = Keys.F5 };
+            refresh.Click += (s, e) => RefreshCurrent();
+            _menu.Items.Add(refresh);
+        }
+
+        /// <summary>Asks the screen of the shown tab to reload its data (OMenuBase.RefreshData).</summary>
+        public void RefreshCurrent()
+        {
+            var page = _tabs.SelectedTab;
+            var screen = page == null ? null : page.Controls[0] as OMenuBase;
+            if (screen != null) screen.RefreshData();
         }
 
         /// <summary>Adds a menu entry (menu, then item) that opens a screen in a tab.</summary>

@@ -16,6 +16,7 @@ namespace T2Server.Services
             RiskMonitorServices.Register(server);
             FundGroupServices.Register(server);
             AdviceServices.Register(server);
+            FutureAdviceServices.Register(server);
             EquityInstructionServices.Register(server);
             EquityTradeServices.Register(server);
             FixedIncomeServices.Register(server);
