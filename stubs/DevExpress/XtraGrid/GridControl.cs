@@ -99,7 +99,7 @@ namespace DevExpress.XtraGrid
         public void ShowPrintPreview()
         {
             using (var document = new GridPrintDocument((ColumnView)_mainView))
-            using (var preview = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 })
+            using (var preview = new GridPrintPreviewForm(document))
             {
                 preview.ShowDialog(FindForm());
             }

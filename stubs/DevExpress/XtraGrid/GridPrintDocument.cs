@@ -1,7 +1,9 @@
 // Stand-in for the printing of DevExpress.XtraGrid (its print preview): a PrintDocument that
 // prints a column view's shown columns and rows as a table, its header row repeated on each page,
-// the columns scaled to the page's width.
+// the columns scaled to the page's width. RenderPages draws the pages as images for the preview,
+// on an A4 landscape page, without a printer (Mono's own preview asks for one).
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
@@ -24,6 +26,29 @@ namespace DevExpress.XtraGrid
         public int PrintedRows
         {
             get { return _nextRow; }
+        }
+
+        /// <summary>The pages as images, one pixel a hundredth of an inch.</summary>
+        public List<Bitmap> RenderPages()
+        {
+            var pages = new List<Bitmap>();
+            var pageBounds = new Rectangle(0, 0, 1169, 827);
+            var marginBounds = new Rectangle(50, 50, 1069, 727);
+            OnBeginPrint(new PrintEventArgs());
+            bool more;
+            do
+            {
+                var page = new Bitmap(pageBounds.Width, pageBounds.Height);
+                using (var graphics = Graphics.FromImage(page))
+                {
+                    graphics.Clear(Color.White);
+                    var args = new PrintPageEventArgs(graphics, marginBounds, pageBounds, null);
+                    OnPrintPage(args);
+                    more = args.HasMorePages;
+                }
+                pages.Add(page);
+            } while (more);
+            return pages;
         }
 
         protected override void OnBeginPrint(PrintEventArgs e)

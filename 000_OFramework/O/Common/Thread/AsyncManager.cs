@@ -10,11 +10,13 @@ namespace O.Common.Thread
     public class AsyncManager
     {
         private readonly Action<Exception> _failHandler;
+        private readonly System.Threading.SynchronizationContext _viewContext;
         private readonly Dictionary<Delegate, AsyncContext> _running = new Dictionary<Delegate, AsyncContext>();
 
         public AsyncManager(Action<Exception> failHandler)
         {
             _failHandler = failHandler;
+            _viewContext = System.Threading.SynchronizationContext.Current;
         }
 
         public bool IsRunning(Action<AsyncContext> work)
@@ -77,15 +79,22 @@ namespace O.Common.Thread
             Start(work, context => work(context, arg1, arg2, arg3));
         }
 
-        /// <summary>Calls a method of the view from the work; the view's methods pass themselves to its thread.</summary>
+        /// <summary>
+        /// Calls a method of the view from the work, on the thread that made this manager (the
+        /// view's), and waits for it. On that thread already, or made where no thread context is,
+        /// it calls the method directly.
+        /// </summary>
         public void CallView(Action viewMethod)
         {
-            viewMethod();
+            if (_viewContext == null || _viewContext == System.Threading.SynchronizationContext.Current)
+                viewMethod();
+            else
+                _viewContext.Send(state => viewMethod(), null);
         }
 
         public void CallView<T>(Action<T> viewMethod, T arg)
         {
-            viewMethod(arg);
+            CallView(() => viewMethod(arg));
         }
 
         private bool IsRunning(Delegate work)
