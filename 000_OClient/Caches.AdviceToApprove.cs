@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using O.BizCommon.Cache;
-using O.Common.GlobalContext;
 using DerCache = O.BizCommon.DerCache;
 using EquityCache = O.BizCommon.EquityCache;
 
@@ -11,42 +10,18 @@ namespace O.Client
     public static partial class Caches
     {
         /// <summary>
-        /// 003 (advice approval): the dictionaries, asset units, combis and operators; the equity
-        /// caches of the advices (Advise, AdviseStock, AdviseApprove) and the spot directions'
-        /// colours; the derivatives cache of the futures advices' pre-orders (their scheme
-        /// parameters). Each table keeps its source, so RefreshFromServer reads it again.
+        /// 003 (advice approval): the equity caches of the advices (Advise, AdviseStock,
+        /// AdviseApprove) and the derivatives cache of the futures advices' pre-orders (their scheme
+        /// parameters, numbered by the scheme's serial number). The dictionaries, asset units,
+        /// combis and operators it shows are the shared tables (Caches.RiskQuery.cs,
+        /// Caches.FixedIncome.cs); the spot businesses there take the colour of their direction
+        /// from DirectionColor. Each table's loader reads the server again on RefreshFromServer.
         /// </summary>
         static partial void LoadAdviceToApprove(ClientCacheReader cache)
         {
-            cache.Dictionary.LoadFrom(() => Rows("dictionaries").Select(r => (IDictionaryCache)new DictionaryCache
-            {
-                DicId = r.Field<int>("dic_id"),
-                ItemCode = r.Field<string>("item_code"),
-                SubDicName = r.Field<string>("sub_dic_name"),
-            }));
-            cache.Asset.LoadFrom(() => Rows("assets").Select(r => (IAssetCache)new AssetCache
-            {
-                AssetId = r.Field<int>("asset_id"),
-                FundId = r.Field<int>("fund_id"),
-                AssetName = r.Field<string>("asset_name"),
-            }));
-            cache.Combi.LoadFrom(() => Rows("combis").Select(r => (ICombiCache)new CombiCache
-            {
-                CombiId = r.Field<int>("combi_id"),
-                FundId = r.Field<int>("fund_id"),
-                AssetId = r.Field<int>("asset_id"),
-                CombiName = r.Field<string>("combi_name"),
-            }));
-            cache.Operator.LoadFrom(() => Rows("operators").Select(r => (IOperatorCache)new OperatorCache
-            {
-                OperatorNo = r.Field<int>("operator_no"),
-                OperatorName = r.Field<string>("operator_name"),
-            }));
-
-            var equity = new EquityCache.ClientCacheReader();
-            equity.Advise.LoadFrom(LoadAdvices);
-            equity.AdviseStock.LoadFrom(LoadAdviceStocks);
-            equity.AdviseApprove.LoadFrom(() => Rows("advice_approvals").Select(r => (EquityCache.IAdviseApproveCache)new EquityCache.AdviseApproveCache
+            Equity.Advise.Loader = LoadAdvices;
+            Equity.AdviseStock.Loader = LoadAdviceStocks;
+            Equity.AdviseApprove.Loader = () => Rows("advice_approvals").Select(r => (EquityCache.IAdviseApproveCache)new EquityCache.AdviseApproveCache
             {
                 ApproveSerialNo = r.Field<int>("approve_serial_no"),
                 AdviseId = r.Field<int>("advise_id"),
@@ -59,26 +34,26 @@ namespace O.Client
                 ApproveResult = r.Field<int>("approve_result"),
                 ApproveRefuseReason = r.Field<string>("approve_refuse_reason"),
                 BusinessDate = r.Field<int>("business_date"),
-            }));
-            equity.SpotCommBusiness.LoadFrom(() => Rows("spot_comm_business").Select(r => (EquityCache.ISpotCommBusinessCache)new EquityCache.SpotCommBusinessCache
+            }).ToList();
+            Der.FuturePre.Loader = () => Rows("advice_fut_scheme_params").Select(r => (DerCache.IFuturePreCache)new DerCache.FuturePreCache
             {
-                EntrustDirection = r.Field<int>("entrust_direction"),
-                ForeColor = r.Field<string>("fore_color"),
-            }));
-            GContext.Register<EquityCache.IClientCacheReader>(equity);
-
-            var der = new DerCache.ClientCacheReader();
-            der.FuturePre.LoadFrom(() => Rows("advice_fut_scheme_params").Select(r => (DerCache.IFuturePreCache)new DerCache.FuturePreCache
-            {
-                SchemeSerialNo = r.Field<int>("scheme_serial_no"),
+                AdvSerialNo = r.Field<int>("scheme_serial_no"),
                 InvestType = Flag(r, "invest_type"),
                 CmborderType = Flag(r, "cmborder_type"),
-            }));
-            GContext.Register<DerCache.IClientCacheReader>(der);
+            }).ToList();
+            foreach (var table in new ICacheInfo[] { Equity.Advise, Equity.AdviseStock, Equity.AdviseApprove, Der.FuturePre })
+                table.RefreshFromServer();
+        }
+
+        /// <summary>The colour (a name of OSkinManager.ColorSetEnum) a spot direction is shown in ("" where none is set).</summary>
+        private static string DirectionColor(int entrustDirection)
+        {
+            var row = Rows("spot_direction_colors").FirstOrDefault(r => r.Field<int>("entrust_direction") == entrustDirection);
+            return row == null ? "" : row.Field<string>("fore_color");
         }
 
         /// <summary>The advices; a futures advice's scheme serial number is that of its first scheme parameter.</summary>
-        private static IEnumerable<EquityCache.IAdviseCache> LoadAdvices()
+        private static List<EquityCache.IAdviseCache> LoadAdvices()
         {
             var schemes = Rows("advice_fut_scheme_params").OrderBy(r => r.Field<int>("scheme_serial_no"))
                 .GroupBy(r => r.Field<int>("advise_id")).ToDictionary(g => g.Key, g => g.First().Field<int>("scheme_serial_no"));
@@ -101,11 +76,11 @@ namespace O.Client
                     BusinessDate = r.Field<int>("business_date"),
                     Remark = r.Field<string>("remark"),
                 };
-            });
+            }).ToList();
         }
 
         /// <summary>The advices' stocks, each with the fund, unit and combi of its advice.</summary>
-        private static IEnumerable<EquityCache.IAdviseStockCache> LoadAdviceStocks()
+        private static List<EquityCache.IAdviseStockCache> LoadAdviceStocks()
         {
             var advices = Rows("advices").ToDictionary(r => r.Field<int>("advise_id"));
             return Rows("advice_stocks").Select(r =>
@@ -126,7 +101,7 @@ namespace O.Client
                     EntrustAmount = r.Field<double>("entrust_amount"),
                     EntrustBalance = r.Field<double>("entrust_balance"),
                 };
-            });
+            }).ToList();
         }
 
         private static IEnumerable<DataRow> Rows(string table)

@@ -14,18 +14,25 @@ namespace O.Client
         public static void Load()
         {
             var cache = new ClientCacheReader();
+            // The equity and derivatives caches: one reader each, which every part's load fills.
+            Equity = new O.BizCommon.EquityCache.ClientCacheReader();
+            Der = new O.BizCommon.DerCache.ClientCacheReader();
+            GContext.Register<O.BizCommon.EquityCache.IClientCacheReader>(Equity);
+            GContext.Register<O.BizCommon.DerCache.IClientCacheReader>(Der);
             cache.Fund.Load(CacheLoader.LoadTable("funds").AsEnumerable().Select(r => (IFundCache)new FundCache
             {
                 FundId = r.Field<int>("fund_id"),
                 FundName = r.Field<string>("fund_name"),
                 CompanyId = r.Field<int>("company_id"),
                 DataRight = r.Field<string>("data_right"),
+                FundStatus = FirstChar(r.Field<string>("fund_status")),
             }));
             cache.Stock.Load(CacheLoader.LoadTable("securities").AsEnumerable().Select(r => (IStockCache)new StockCache
             {
                 ReportCode = r.Field<string>("report_code"),
                 MarketNo = r.Field<int>("market_no"),
                 StockName = r.Field<string>("stock_name"),
+                StockType = r.Field<int>("stock_type"),
             }));
             LoadLogUpload(cache);
             LoadAdviceToApprove(cache);
@@ -36,6 +43,16 @@ namespace O.Client
             LoadRiskQuery(cache);
             LoadFixedIncome(cache);
             GContext.Register<IClientCacheReader>(cache);
+        }
+
+        /// <summary>The equity and derivatives caches, filled by the parts that use them.</summary>
+        private static O.BizCommon.EquityCache.ClientCacheReader Equity;
+        private static O.BizCommon.DerCache.ClientCacheReader Der;
+
+        /// <summary>The first character of a one-character column (a space when empty).</summary>
+        public static char FirstChar(string value)
+        {
+            return string.IsNullOrEmpty(value) ? ' ' : value[0];
         }
 
         static partial void LoadLogUpload(ClientCacheReader cache);        // 002

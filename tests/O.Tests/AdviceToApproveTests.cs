@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
+using DevExpress.XtraPrinting.Preview;
 using NPOI.XSSF.UserModel;
 using O.BizControl.BaseControl;
 using O.BizControl.GridControls;
@@ -106,19 +107,11 @@ namespace O.Tests
         {
             using (var form = Open(out var view))
             {
-                int pages = 0;
-                var close = new System.Windows.Forms.Timer { Interval = 300 };
-                close.Tick += (s, e) =>
-                {
-                    var preview = Application.OpenForms.OfType<GridPrintPreviewForm>().FirstOrDefault();
-                    if (preview == null) return;
-                    close.Stop();
-                    pages = preview.Pages.Count;
-                    preview.Close();
-                };
-                close.Start();
                 Call(view, "print_Click", null, EventArgs.Empty);
-                Assert.Equal(1, pages);
+                Until(() => Application.OpenForms.OfType<PrintPreviewFormEx>().Any());
+                var preview = Application.OpenForms.OfType<PrintPreviewFormEx>().Single();
+                Assert.Single(preview.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>()); // one page
+                preview.Close();
 
                 var file = Path.Combine(Path.GetTempPath(), "O.Tests", Guid.NewGuid().ToString("N") + ".xlsx");
                 Get<OGridControl>(view, "gcAdviceToApprove").ExportToXlsx(file, new XlsxExportOptions(TextExportMode.Value, true));

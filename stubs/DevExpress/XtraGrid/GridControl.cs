@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraGrid.GridControl: a UserControl hosting a DataGridView that shows
-// the rows of DataSource in the columns of MainView. The grid's events go to MainView.
+// the rows of DataSource in the columns of MainView. The grid's events (cells formatted, painted,
+// clicked, focus and selection changed, mouse moves) go to MainView.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -20,11 +21,13 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             ViewCollection = new ViewRepositoryCollection();
+            LevelTree = new GridLevelNode();
+            EmbeddedNavigator = new Control { Visible = false };
             UseDisabledStatePainter = true;
             _grid = new DataGridView
             {
                 Dock = DockStyle.Fill,
-                ReadOnly = true,
+                EditMode = DataGridViewEditMode.EditOnEnter,
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false,
@@ -35,8 +38,19 @@ namespace DevExpress.XtraGrid
                 BorderStyle = BorderStyle.None
             };
             _grid.CellFormatting += (s, e) => { if (_mainView != null) _mainView.OnCellFormatting(e); };
+            _grid.CellParsing += (s, e) => { if (_mainView != null) _mainView.OnCellParsing(e); };
+            _grid.CellValueChanged += (s, e) => { if (_mainView != null) _mainView.OnCellValueChanged(e); };
+            _grid.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                // A check box's change is taken at once, as the original grid does.
+                if (_grid.IsCurrentCellDirty && _grid.CurrentCell is DataGridViewCheckBoxCell) _grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            _grid.DataError += (s, e) => { e.ThrowException = false; };
             _grid.CellPainting += (s, e) => { if (_mainView != null) _mainView.OnCellPainting(e); };
             _grid.CurrentCellChanged += (s, e) => { if (_mainView != null) _mainView.OnCurrentCellChanged(); };
+            _grid.SelectionChanged += (s, e) => { if (_mainView != null) _mainView.OnSelectionChanged(); };
+            _grid.CellClick += (s, e) => { if (_mainView != null) _mainView.OnCellClick(e.RowIndex, e.ColumnIndex); };
+            _grid.MouseMove += (s, e) => { if (_mainView != null) _mainView.RaiseMouseMove(e); };
             _grid.DoubleClick += (s, e) =>
             {
                 OnDoubleClick(e);
@@ -45,6 +59,24 @@ namespace DevExpress.XtraGrid
             Controls.Add(_grid);
         }
 
+        /// <summary>The strip under the rows that shows the column summaries (GridView.OptionsView.ShowFooter).</summary>
+        internal Label Footer
+        {
+            get
+            {
+                if (_footer == null)
+                {
+                    _footer = new Label { Dock = DockStyle.Bottom, Height = 22, TextAlign = ContentAlignment.MiddleLeft, Visible = false };
+                    Controls.Add(_footer);
+                    _footer.SendToBack();
+                    _grid.BringToFront();
+                }
+                return _footer;
+            }
+        }
+
+        private Label _footer;
+
         /// <summary>The DataGridView that shows the main view.</summary>
         internal DataGridView Grid
         {
@@ -52,6 +84,12 @@ namespace DevExpress.XtraGrid
         }
 
         public ViewRepositoryCollection ViewCollection { get; private set; }
+
+        /// <summary>The grid's levels (the stand-in shows the main level only).</summary>
+        public GridLevelNode LevelTree { get; private set; }
+
+        /// <summary>The grid's record navigator (never shown by the stand-in).</summary>
+        public Control EmbeddedNavigator { get; private set; }
 
         /// <summary>Whether a disabled grid is drawn greyed (the DataGridView always is).</summary>
         public bool UseDisabledStatePainter { get; set; }
@@ -95,14 +133,10 @@ namespace DevExpress.XtraGrid
             ((ColumnView)_mainView).ExportToXlsx(filePath, options);
         }
 
-        /// <summary>Shows the main view's rows, as a printed table, in a print preview (from which they can be printed).</summary>
+        /// <summary>Shows the main view's rows, as a printed table, in a print preview (see GridView.ShowPrintPreview).</summary>
         public void ShowPrintPreview()
         {
-            using (var document = new GridPrintDocument((ColumnView)_mainView))
-            using (var preview = new GridPrintPreviewForm(document))
-            {
-                preview.ShowDialog(FindForm());
-            }
+            ((Views.Grid.GridView)_mainView).ShowPrintPreview();
         }
 
         public void BeginInit()

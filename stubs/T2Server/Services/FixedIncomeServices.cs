@@ -17,6 +17,9 @@ namespace T2Server.Services
 
         public const int ErrorNoNoSuchInstruction = 1;
         public const int ErrorNoNoSuchDeal = 1;
+        /// <summary>trade_interface_type of the orders and deals these services store (固收交易).</summary>
+        public const int TradeInterfaceFixedIncome = 27;
+
         /// <summary>Entrust error of a sale beyond the holding, which the screen lets the trader force.</summary>
         public const int ErrorNoNotAvailable = 799999;
 
@@ -67,6 +70,7 @@ namespace T2Server.Services
                 }
 
                 var entrust = EquityStore.AddEntrust(request, ClassFixed, batch, item, EquityStore.StatusDealt);
+                entrust["trade_interface_type"] = TradeInterfaceFixedIncome;
                 var deal = AddRealdeal(request, ClassFixed, item);
                 deal["entrust_serial_no"] = entrust.Field<int>("entrust_serial_no");
                 deal["deal_price"] = item.GetDouble("entrust_price");
@@ -141,6 +145,7 @@ namespace T2Server.Services
                 if (!FindInstructionStock(request, item, out stock))
                     return ErrorReply(request, ErrorNoNoSuchInstruction, "指令证券不存在：" + item.GetInt("ins_id") + "/" + item.GetInt("ins_stock_id"));
                 var entrust = EquityStore.AddEntrust(request, ClassZzg, batch, item, EquityStore.StatusReported);
+                entrust["trade_interface_type"] = TradeInterfaceFixedIncome;
                 if (stock != null) EquityStore.Add(stock, "entrust_amount", item.GetDouble("entrust_amount"));
                 details.Add(new T2Row()
                     .With("risk_serial_no", 0)
@@ -314,6 +319,7 @@ namespace T2Server.Services
             deal["contact_id"] = item.GetInt("contact_id");
             deal["business_date"] = request.SessionBusinessDate;
             deal["operator_no"] = request.SessionOperatorNo;
+            deal["trade_interface_type"] = TradeInterfaceFixedIncome;
             realdeals.Rows.Add(deal);
             return deal;
         }

@@ -1,17 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached asset units, as loaded from the server.</summary>
-    public class AssetCacheTable : CacheTable<IAssetCache>, IAssetCacheTable
+    /// <summary>The cached asset units, by asset id (loaded whole; queryServer asks nothing more).</summary>
+    public class AssetCacheTable : CacheTable<IAssetCache, AssetCache>, IAssetCacheTable
     {
-        public IAssetCache GetPK(int assetId)
+        public AssetCacheTable()
+            : base(o => (object)o.AssetId, () => new AssetCache())
         {
-            return Find(o => o.AssetId == assetId) ?? new AssetCache();
         }
 
-        /// <summary>Every record is loaded at sign-in, so one the cache lacks has no more to ask.</summary>
+        public IAssetCache GetPK(int assetId)
+        {
+            return Get(assetId);
+        }
+
         public IAssetCache GetPK(int assetId, bool queryServer)
         {
-            return GetPK(assetId);
+            return Get(assetId);
         }
     }
 }

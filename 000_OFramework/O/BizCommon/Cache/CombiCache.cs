@@ -1,6 +1,6 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>A cached combi; a new CombiCache with no CombiId is the empty record.</summary>
+    /// <summary>A cached investment combination (组合) of an asset unit; one with no CombiId is the empty record.</summary>
     public class CombiCache : ICombiCache
     {
         public CombiCache()

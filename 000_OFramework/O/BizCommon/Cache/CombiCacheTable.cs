@@ -1,17 +1,22 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached combis, as loaded from the server.</summary>
-    public class CombiCacheTable : CacheTable<ICombiCache>, ICombiCacheTable
+    /// <summary>The cached investment combinations (投资组合), by combination id (an empty record, IsNull, where there is none).</summary>
+    public class CombiCacheTable : CacheTable<ICombiCache, CombiCache>, ICombiCacheTable
     {
-        public ICombiCache GetPK(int combiId)
+        public CombiCacheTable()
+            : base(r => new object[] { r.CombiId })
         {
-            return Find(o => o.CombiId == combiId) ?? new CombiCache();
         }
 
-        /// <summary>Every record is loaded at sign-in, so one the cache lacks has no more to ask.</summary>
+        public ICombiCache GetPK(int combiId)
+        {
+            return GetByKey(combiId);
+        }
+
+        /// <summary>The same lookup; every table is loaded at sign-in, so queryServer asks nothing more.</summary>
         public ICombiCache GetPK(int combiId, bool queryServer)
         {
-            return GetPK(combiId);
+            return GetByKey(combiId);
         }
     }
 }

@@ -1,17 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached dictionaries, as loaded from the server.</summary>
-    public class DictionaryCacheTable : CacheTable<IDictionaryCache>, IDictionaryCacheTable
+    /// <summary>The cached dictionary items, by dictionary number and code.</summary>
+    public class DictionaryCacheTable : CacheTable<IDictionaryCache, DictionaryCache>, IDictionaryCacheTable
     {
-        public IDictionaryCache GetPK(int dicId, string itemCode)
+        public DictionaryCacheTable()
+            : base(o => (object)(o.DictionaryNo + "|" + o.SubNo), () => new DictionaryCache { SubNo = "", SubDicName = "" })
         {
-            return Find(o => o.DicId == dicId && o.ItemCode == itemCode) ?? new DictionaryCache();
         }
 
-        /// <summary>Every dictionary is loaded at sign-in, so one item the cache lacks has no more to ask.</summary>
-        public IDictionaryCache GetPK(int dicId, string itemCode, bool queryServer)
+        public IDictionaryCache GetPK(int dictionaryNo, string subNo)
         {
-            return GetPK(dicId, itemCode);
+            return Get(dictionaryNo + "|" + subNo);
+        }
+
+        public IDictionaryCache GetPK(int dictionaryNo, string subNo, bool queryServer)
+        {
+            return Get(dictionaryNo + "|" + subNo);
         }
     }
 }

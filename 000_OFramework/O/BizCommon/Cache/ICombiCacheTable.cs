@@ -1,12 +1,9 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached combis.</summary>
-    public interface ICombiCacheTable : ICacheReader<ICombiCache>
+    /// <summary>The cached investment combinations (投资组合), by combination id; the grids name it to show names for ids.</summary>
+    public interface ICombiCacheTable : ICacheReader<ICombiCache>, ICacheInfo
     {
-        /// <summary>The record, or an empty record (IsNull) when there is none.</summary>
         ICombiCache GetPK(int combiId);
-
-        /// <summary>The same lookup; queryServer: whether a record the cache lacks may be asked of the server.</summary>
         ICombiCache GetPK(int combiId, bool queryServer);
     }
 }

@@ -1,10 +1,10 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>A dictionary item (数据字典): the caption (SubDicName) of an item code of a dictionary in the client cache.</summary>
+    /// <summary>An item of a data dictionary: the name (SubDicName) of a code (SubNo) in dictionary DictionaryNo.</summary>
     public interface IDictionaryCache : ICachePersistent
     {
-        int DicId { get; }
-        string ItemCode { get; }
+        int DictionaryNo { get; }
+        string SubNo { get; }
         string SubDicName { get; }
     }
 }

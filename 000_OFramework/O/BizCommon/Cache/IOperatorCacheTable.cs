@@ -1,12 +1,12 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached operators.</summary>
-    public interface IOperatorCacheTable : ICacheReader<IOperatorCache>
+    /// <summary>The cached operators, by operator number.</summary>
+    public interface IOperatorCacheTable : ICacheReader<IOperatorCache>, ICacheInfo
     {
-        /// <summary>The record, or an empty record (IsNull) when there is none.</summary>
+        /// <summary>The row, or the empty record.</summary>
         IOperatorCache GetPK(int operatorNo);
 
-        /// <summary>The same lookup; queryServer: whether a record the cache lacks may be asked of the server.</summary>
+        /// <summary>The same lookup (the table is loaded whole).</summary>
         IOperatorCache GetPK(int operatorNo, bool queryServer);
     }
 }

@@ -1,6 +1,6 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>A cached operator; a new OperatorCache with no OperatorNo is the empty record.</summary>
+    /// <summary>An operator in the client cache. A new record with no key is the empty record.</summary>
     public class OperatorCache : IOperatorCache
     {
         public OperatorCache()
@@ -10,6 +10,7 @@ namespace O.BizCommon.Cache
 
         public int OperatorNo { get; set; }
         public string OperatorName { get; set; }
+        public bool IsTrader { get; set; }
 
         public bool IsNull()
         {

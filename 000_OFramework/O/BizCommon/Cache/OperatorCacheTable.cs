@@ -1,17 +1,21 @@
 namespace O.BizCommon.Cache
 {
-    /// <summary>The cached operators, as loaded from the server.</summary>
-    public class OperatorCacheTable : CacheTable<IOperatorCache>, IOperatorCacheTable
+    /// <summary>The cached operators, by operator number.</summary>
+    public class OperatorCacheTable : CacheTable<IOperatorCache, OperatorCache>, IOperatorCacheTable
     {
-        public IOperatorCache GetPK(int operatorNo)
+        public OperatorCacheTable()
+            : base(o => (object)o.OperatorNo, () => new OperatorCache())
         {
-            return Find(o => o.OperatorNo == operatorNo) ?? new OperatorCache();
         }
 
-        /// <summary>Every record is loaded at sign-in, so one the cache lacks has no more to ask.</summary>
+        public IOperatorCache GetPK(int operatorNo)
+        {
+            return Get(operatorNo);
+        }
+
         public IOperatorCache GetPK(int operatorNo, bool queryServer)
         {
-            return GetPK(operatorNo);
+            return Get(operatorNo);
         }
     }
 }

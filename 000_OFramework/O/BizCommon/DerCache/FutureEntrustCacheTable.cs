@@ -2,12 +2,22 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.DerCache
 {
-    /// <summary>The cached futures entrusts, as loaded from the server.</summary>
-    public class FutureEntrustCacheTable : CacheTable<IFutureEntrustCache>, IFutureEntrustCacheTable
+    /// <summary>The cached futures orders (期货委托), by entrust serial number.</summary>
+    public class FutureEntrustCacheTable : CacheTable<IFutureEntrustCache, FutureEntrustCache>, IFutureEntrustCacheTable
     {
+        public FutureEntrustCacheTable()
+            : base(o => (object)o.EntrustSerialNo, () => new FutureEntrustCache { ReportCode = "" })
+        {
+        }
+
         public IFutureEntrustCache GetPK(int entrustSerialNo)
         {
-            return Find(o => o.EntrustSerialNo == entrustSerialNo) ?? new FutureEntrustCache();
+            return Get(entrustSerialNo);
+        }
+
+        public IFutureEntrustCache GetPK(int entrustSerialNo, bool queryServer)
+        {
+            return Get(entrustSerialNo);
         }
     }
 }

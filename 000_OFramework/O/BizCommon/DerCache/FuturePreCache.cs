@@ -1,17 +1,15 @@
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.DerCache
 {
-    /// <summary>A cached row of IFuturePreCache; a new FuturePreCache with no SchemeSerialNo is the empty record (its flags NUL).</summary>
+    /// <summary>A cached futures order waiting to be sent; one with no serial number is the empty record.</summary>
     public class FuturePreCache : IFuturePreCache
     {
-        public int SchemeSerialNo { get; set; }
+        public int AdvSerialNo { get; set; }
         public char InvestType { get; set; }
         public char CmborderType { get; set; }
 
         public bool IsNull()
         {
-            return SchemeSerialNo == 0;
+            return AdvSerialNo == 0;
         }
     }
 }

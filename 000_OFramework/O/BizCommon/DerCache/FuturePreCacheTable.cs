@@ -2,12 +2,22 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.DerCache
 {
-    /// <summary>The cached futures pre-orders, as loaded from the server.</summary>
-    public class FuturePreCacheTable : CacheTable<IFuturePreCache>, IFuturePreCacheTable
+    /// <summary>The cached futures orders waiting to be sent, by serial number.</summary>
+    public class FuturePreCacheTable : CacheTable<IFuturePreCache, FuturePreCache>, IFuturePreCacheTable
     {
-        public IFuturePreCache GetPK(int schemeSerialNo)
+        public FuturePreCacheTable()
+            : base(o => (object)o.AdvSerialNo, () => new FuturePreCache())
         {
-            return Find(o => o.SchemeSerialNo == schemeSerialNo) ?? new FuturePreCache();
+        }
+
+        public IFuturePreCache GetPK(int advSerialNo)
+        {
+            return Get(advSerialNo);
+        }
+
+        public IFuturePreCache GetPK(int advSerialNo, bool queryServer)
+        {
+            return Get(advSerialNo);
         }
     }
 }

@@ -2,10 +2,10 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.DerCache
 {
-    /// <summary>The cached futures entrusts.</summary>
-    public interface IFutureEntrustCacheTable : ICacheReader<IFutureEntrustCache>
+    /// <summary>The cached futures orders (期货委托).</summary>
+    public interface IFutureEntrustCacheTable : ICacheReader<IFutureEntrustCache>, ICacheInfo
     {
-        /// <summary>The record, or an empty record (IsNull) when there is none.</summary>
         IFutureEntrustCache GetPK(int entrustSerialNo);
+        IFutureEntrustCache GetPK(int entrustSerialNo, bool queryServer);
     }
 }

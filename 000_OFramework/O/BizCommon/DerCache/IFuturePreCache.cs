@@ -2,11 +2,12 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.DerCache
 {
-    /// <summary>A futures pre-order (期货预埋单) of an advice's scheme in the client cache: its investment type and combined-order type.</summary>
+    /// <summary>A futures order waiting to be sent (预埋单).</summary>
     public interface IFuturePreCache : ICachePersistent
     {
-        int SchemeSerialNo { get; }
+        int AdvSerialNo { get; }
         char InvestType { get; }
+        /// <summary>The combined-order type: 0 单腿, 1 套利, 2 移仓.</summary>
         char CmborderType { get; }
     }
 }

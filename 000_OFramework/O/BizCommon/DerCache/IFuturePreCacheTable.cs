@@ -2,10 +2,10 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.DerCache
 {
-    /// <summary>The cached futures pre-orders.</summary>
-    public interface IFuturePreCacheTable : ICacheReader<IFuturePreCache>
+    /// <summary>The cached futures orders waiting to be sent.</summary>
+    public interface IFuturePreCacheTable : ICacheReader<IFuturePreCache>, ICacheInfo
     {
-        /// <summary>The record, or an empty record (IsNull) when there is none.</summary>
-        IFuturePreCache GetPK(int schemeSerialNo);
+        IFuturePreCache GetPK(int advSerialNo);
+        IFuturePreCache GetPK(int advSerialNo, bool queryServer);
     }
 }

@@ -3,9 +3,14 @@ using O.BizCommon.Cache;
 
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The cached stocks of the investment advices, as loaded from the server.</summary>
-    public class AdviseStockCacheTable : CacheTable<IAdviseStockCache>, IAdviseStockCacheTable
+    /// <summary>The cached stocks of the investment advices, by serial number.</summary>
+    public class AdviseStockCacheTable : CacheTable<IAdviseStockCache, AdviseStockCache>, IAdviseStockCacheTable
     {
+        public AdviseStockCacheTable()
+            : base(o => (object)o.AdvSerialNo, () => new AdviseStockCache())
+        {
+        }
+
         public List<IAdviseStockCache> Get1(int adviseId)
         {
             var stocks = FindAll(o => o.AdviseId == adviseId);

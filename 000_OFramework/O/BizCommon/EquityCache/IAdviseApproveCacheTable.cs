@@ -3,9 +3,7 @@ using O.BizCommon.Cache;
 namespace O.BizCommon.EquityCache
 {
     /// <summary>The cached approvals of the investment advices.</summary>
-    public interface IAdviseApproveCacheTable : ICacheReader<IAdviseApproveCache>
+    public interface IAdviseApproveCacheTable : ICacheReader<IAdviseApproveCache>, ICacheInfo
     {
-        /// <summary>Reads the approvals from the server again.</summary>
-        void RefreshFromServer();
     }
 }

@@ -1,14 +1,28 @@
-using O.BizCommon.Cache;
-
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The client's caches of the equity (权益) business, filled at sign-in.</summary>
+    /// <summary>The client's caches of equity (Shanghai/Shenzhen spot and NEEQ, and fixed-income) trading, and of the investment advices.</summary>
     public interface IClientCacheReader
     {
+        ISpotEntrustCacheTable SpotEntrust { get; }
+        ISpotRealdealCacheTable SpotRealdeal { get; }
+        IShszCashCacheTable ShszCash { get; }
+        IShszTradeAvailCacheTable ShszTradeAvail { get; }
+        INeeqCashCacheTable NeeqCash { get; }
+        INeeqStockCacheTable NeeqStock { get; }
+        ISpotInsBusinessCacheTable SpotInsBusiness { get; }
+        ISpotCommBusinessCacheTable SpotCommBusiness { get; }
+        ISpotPositionCacheTable SpotPosition { get; }
+        IEquityInsCacheTable EquityIns { get; }
+        IEquityInsStockCacheTable EquityInsStock { get; }
+        IInsPledgedBondCacheTable InsPledgedBond { get; }
+        IXyhgRegisterCacheTable XyhgRegister { get; }
+        IFixedRealDealCacheTable FixedRealDeal { get; }
+        IFixedEntrustCacheTable FixedEntrust { get; }
+        IFixedBondCacheTable FixedBond { get; }
+        IShszBondCacheTable ShszBond { get; }
         IAdviseCacheTable Advise { get; }
         IAdviseStockCacheTable AdviseStock { get; }
         IAdviseApproveCacheTable AdviseApprove { get; }
-        ICacheReader<ISpotCommBusinessCache> SpotCommBusiness { get; }
-        ICacheReader<IRzrqCommonBusinessCache> RzrqCommonBusiness { get; }
+        IRzrqCommonBusinessCacheTable RzrqCommonBusiness { get; }
     }
 }

@@ -6,10 +6,10 @@ using System.Windows.Forms;
 namespace O.BizControl.BaseControl
 {
     /// <summary>
-    /// The base of the client's dialogs: fixed size, centred on its owner. As under .NET, a button's
-    /// DialogResult closes a modal dialog after the button's Click handlers ran, and not if one of
-    /// them set DialogResult back to None (Mono closes it at once, before the handlers: there the
-    /// close is held until they ran).
+    /// The base of the client's dialogs: fixed size, centred on its owner; handlers may run
+    /// periodically while it is shown. As under .NET, a button's DialogResult closes a modal dialog
+    /// after the button's Click handlers ran, and not if one of them set DialogResult back to None
+    /// (Mono closes it at once, before the handlers: there the close is held until they ran).
     /// </summary>
     public class FlatForm : Form
     {
@@ -17,6 +17,24 @@ namespace O.BizControl.BaseControl
         private DialogResult _heldResult;
         private bool _resultSet;
         private bool _closeAllowed;
+        private bool _escCloseForm = true;
+
+        /// <summary>Whether Esc closes the dialog (as Cancel).</summary>
+        public bool EscCloseForm
+        {
+            get { return _escCloseForm; }
+            set { _escCloseForm = value; }
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Escape && _escCloseForm)
+            {
+                DialogResult = DialogResult.Cancel;
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
 
         public FlatForm()
         {
@@ -61,6 +79,24 @@ namespace O.BizControl.BaseControl
         {
             if (_resultSet) return;
             DialogResult = _heldResult;
+        }
+
+        private AutoRunHandlers _autoRun;
+
+        /// <summary>
+        /// Runs the handler every interval milliseconds while the dialog is shown: on the UI thread,
+        /// or else on a pool thread (one run at a time), where the handler marshals its own UI work.
+        /// </summary>
+        public void RegisterVisibleAutoRunHandler(Action handler, int interval = 1000, bool runOnUIThread = true)
+        {
+            var autoRun = _autoRun ?? (_autoRun = new AutoRunHandlers(this));
+            autoRun.Register(handler, interval, runOnUIThread);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _autoRun != null) _autoRun.Clear();
+            base.Dispose(disposing);
         }
     }
 }

@@ -1,10 +1,17 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The button of a message box that has the focus when it opens.</summary>
+    /// <summary>The button of a yes/no message box that has the focus at first.</summary>
     public enum FocusedMessageBoxButton
     {
-        First,
-        Second,
-        Third
+        Yes,
+        No,
+        NO = No,
+        OK,
+        NoButton,
+        Button1,
+        Button1Focused,
+        Button2,
+        Cancel,
+        First
     }
 }

@@ -4,6 +4,15 @@ namespace O.BizControl.BaseControl
     public enum OBorderColorStyle
     {
         None,
-        Line
+        Line,
+        /// <summary>A light line.</summary>
+        Light,
+        ThemeColor_HL,
+        边框颜色Ⅲ,
+        Main,
+        Gray_Main,
+        Separator,
+        Dark,
+        Level1
     }
 }

@@ -1,6 +1,6 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A flat button 28 pixels high, of a screen's tool strip.</summary>
+    /// <summary>A 28-pixel-high flat button in one of the skin's looks.</summary>
     public class OFlatButtonH28 : OFlatButton
     {
         private EButtonTypeH28 _eButtonType;
@@ -8,7 +8,6 @@ namespace O.BizControl.BaseControl
         public OFlatButtonH28()
         {
             Height = 28;
-            EButtonType = EButtonTypeH28.Button5;
         }
 
         public EButtonTypeH28 EButtonType
@@ -17,7 +16,8 @@ namespace O.BizControl.BaseControl
             set
             {
                 _eButtonType = value;
-                ButtonStyleEx = value == EButtonTypeH28.Button2 ? FlatButtonStyleEx.Highlight : FlatButtonStyleEx.Normal;
+                ButtonStyleEx = value == EButtonTypeH28.A || value == EButtonTypeH28.Button2 ? FlatButtonStyleEx.Highlight
+                    : value == EButtonTypeH28.Primary ? FlatButtonStyleEx.Primary : FlatButtonStyleEx.Normal;
             }
         }
     }

@@ -6,12 +6,10 @@ namespace O.BizControl.BaseControl
     /// <summary>The base of a screen that the main window's menu opens in a tab.</summary>
     public class OMenuBase : OUserControl
     {
-        public OMenuBase()
-        {
-            MenuItem = new OMenuItem();
-        }
+        /// <summary>Raised by the screen's host (its OPluginBase) each time the menu opens the screen.</summary>
+        public event EventHandler PluginOpened;
 
-        /// <summary>The menu entry that opened the screen; the host sets it.</summary>
+        /// <summary>The menu entry that opened the screen (none where the screen sits inside another); the host sets it.</summary>
         public OMenuItem MenuItem { get; set; }
 
         /// <summary>Reloads the screen's data; the host calls it when the user asks for a refresh.</summary>
@@ -19,9 +17,15 @@ namespace O.BizControl.BaseControl
         {
         }
 
-        /// <summary>A message the server pushed on a topic the screen takes.</summary>
+        /// <summary>A message published on a topic the screen listens to (a packed T2 data set).</summary>
         public virtual void ReveiceMessage(string topicName, byte[] message)
         {
+        }
+
+        /// <summary>Raises PluginOpened.</summary>
+        public void OnPluginOpened()
+        {
+            if (PluginOpened != null) PluginOpened(this, EventArgs.Empty);
         }
 
         /// <summary>Called when the form that holds the screen has closed.</summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>The client's tab control; BorderColor is the colour of the line around its pages.</summary>
+    /// <summary>A tab control in the skin's style (its designer initialisation needs nothing done); BorderColor is the colour of the line around its pages.</summary>
     public class OTabControl : TabControl, ISupportInitialize
     {
         private Color _borderColor = Color.FromArgb(204, 204, 204);
@@ -19,14 +19,17 @@ namespace O.BizControl.BaseControl
             }
         }
 
+        /// <summary>Whether a line is drawn over the tab headers.</summary>
+        public bool ShowHeadBorderTop { get; set; }
+
+        public TabControlStyle TabControlStyle { get; set; }
+
         public void BeginInit()
         {
-            SuspendLayout();
         }
 
         public void EndInit()
         {
-            ResumeLayout();
         }
     }
 }

@@ -5,6 +5,10 @@ namespace O.BizControl.BaseControl
     {
         None,
         Border,
+        Normal,
+        RightBorder,
+        TitleBorder,
+        TitleBorderColor,
         /// <summary>A light border (as Border).</summary>
         MidLight
     }

@@ -1,8 +1,10 @@
 namespace O.BizControl.BaseControl
 {
-    /// <summary>What an OLabelTextBox takes, for the checks of its input.</summary>
+    /// <summary>Whether an OLabelTextBox takes typing or only shows its value; the others name what it takes (it takes typing).</summary>
     public enum TextBoxMode
     {
+        Normal,
+        ReadOnly,
         /// <summary>A string that must be filled.</summary>
         String,
         /// <summary>A string that may be left empty.</summary>

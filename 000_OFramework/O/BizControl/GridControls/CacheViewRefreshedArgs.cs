@@ -2,7 +2,7 @@ using System;
 
 namespace O.BizControl.GridControls
 {
-    /// <summary>Data of OCacheViewController.CacheViewRefreshed: the number of rows the grid shows now.</summary>
+    /// <summary>A cache view has shown its rows again; RowCount is how many.</summary>
     public class CacheViewRefreshedArgs : EventArgs
     {
         public CacheViewRefreshedArgs(int rowCount)

@@ -3,108 +3,142 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid;
 using O.BizCommon.Cache;
+using O.Common.Public;
 
 namespace O.BizControl.GridControls
 {
     /// <summary>
-    /// Shows the rows of a client cache table in a grid: one TEntity for each cached row that the
-    /// filter keeps, in the order of the sort. Once loaded it shows the table again, at most every
-    /// refreshInterval milliseconds, after the table changed (e.g. was refreshed from the server).
-    /// A grid shows one controller at a time: loading another detaches the one before.
+    /// Shows a cache table in a grid: one row entity per cached record that passes the match of
+    /// DataMatchType, in the order of the sort. The view follows the table: each time the table
+    /// is reloaded the rows are made again (checked every interval milliseconds on the grid's
+    /// thread), and CacheViewRefreshed is raised after the rows are shown. A controller loaded on
+    /// a grid takes the grid over from the one before it, which stops following.
     /// </summary>
-    public class OCacheViewController<TEntity, TCache> where TEntity : CacheViewModel<TCache>, new()
+    public class OCacheViewController<TEntity, TCache> : IDisposable
+        where TEntity : CacheViewModel<TCache>, new()
+        where TCache : ICachePersistent
     {
-        private static readonly ConditionalWeakTable<OGridControl, Action> _detachOfGrid = new ConditionalWeakTable<OGridControl, Action>();
-
-        private readonly OGridControl _grid;
-        private readonly ICacheReader<TCache> _reader;
-        private readonly Func<TEntity, bool> _filter;
-        private readonly SortFunc<TEntity> _sort;
+        private readonly GridControl _grid;
+        private readonly ICacheReader<TCache> _cache;
+        private readonly Dictionary<string, Predicate<TEntity>> _matchDic;
+        private readonly SortFunc<TEntity> _sortFunc;
         private readonly Timer _timer;
-        private volatile bool _changed;
+        private volatile bool _cacheChanged;
 
-        /// <param name="multiSelect">Whether several rows of the grid can be selected.</param>
-        public OCacheViewController(OGridControl grid, ICacheReader<TCache> reader, Func<TEntity, bool> filter,
-            SortFunc<TEntity> sort, int refreshInterval, bool multiSelect)
+        /// <summary>The controller that last loaded each grid.</summary>
+        private static readonly ConditionalWeakTable<GridControl, object> Current = new ConditionalWeakTable<GridControl, object>();
+
+        /// <summary>The rows must pass one match (the view has no DataMatchType of its own; pageLayout as showAll).</summary>
+        public OCacheViewController(GridControl grid, ICacheReader<TCache> cache, Predicate<TEntity> match,
+            SortFunc<TEntity> sortFunc, int refreshLimit = 1000, bool pageLayout = false)
+            : this(grid, cache, new Dictionary<string, Predicate<TEntity>> { { "", match } }, sortFunc, refreshLimit, pageLayout)
+        {
+        }
+
+        /// <param name="showAll">Whether a DataMatchType with no match of its own shows every row (else none).</param>
+        public OCacheViewController(GridControl grid, ICacheReader<TCache> cache, Dictionary<string, Predicate<TEntity>> matchDic,
+            SortFunc<TEntity> sortFunc, int pageSize = 1000, bool showAll = false)
         {
             _grid = grid;
-            _reader = reader;
-            _filter = filter;
-            _sort = sort;
-            _timer = new Timer { Interval = refreshInterval };
-            _timer.Tick += (s, e) => { if (_changed) RefreshFromCache(); };
-            var view = grid.MainView as GridView;
-            if (view != null) view.OptionsSelection.MultiSelect = multiSelect;
+            _cache = cache;
+            _matchDic = matchDic ?? new Dictionary<string, Predicate<TEntity>>();
+            _sortFunc = sortFunc;
+            ShowAll = showAll;
+            DataMatchType = _matchDic.Keys.FirstOrDefault();
+            DataSource = new List<TEntity>();
+            _timer = new Timer { Interval = Math.Max(pageSize, 100) };
+            _timer.Tick += (s, e) =>
+            {
+                if (!IsCurrent)
+                {
+                    Dispose();
+                    return;
+                }
+                if (!_cacheChanged || _grid.IsDisposed) return;
+                _cacheChanged = false;
+                RefreshViewNow();
+            };
         }
 
-        /// <summary>Raised on the grid's thread each time the grid was shown from the cache.</summary>
+        /// <summary>The key of the match the rows must pass.</summary>
+        public string DataMatchType { get; set; }
+
+        public bool ShowAll { get; private set; }
+
+        /// <summary>The rows shown.</summary>
+        public List<TEntity> DataSource { get; private set; }
+
         public event EventHandler<CacheViewRefreshedArgs> CacheViewRefreshed;
 
-        /// <summary>Shows the table in the grid and follows its changes from now on.</summary>
+        /// <summary>Shows the table's rows and starts following the table.</summary>
         public void CacheViewLoad()
         {
-            Action detach;
-            if (_detachOfGrid.TryGetValue(_grid, out detach))
+            Current.Remove(_grid);
+            Current.Add(_grid, this);
+            var info = _cache as ICacheInfo;
+            if (info != null)
             {
-                detach();
-                _detachOfGrid.Remove(_grid);
+                info.DataChanged -= OnCacheRefreshed;
+                info.DataChanged += OnCacheRefreshed;
             }
-            _detachOfGrid.Add(_grid, Detach);
-            _reader.CacheChanged += OnCacheChanged;
-            _grid.Disposed += OnGridDisposed;
+            RefreshViewNow();
             _timer.Start();
-            RefreshFromCache();
         }
 
-        /// <summary>Shows the table in the grid again, e.g. after the filter's conditions changed.</summary>
+        /// <summary>Makes the rows again from the table as it is, and shows them.</summary>
+        public void RefreshViewNow()
+        {
+            Predicate<TEntity> match;
+            if (DataMatchType == null || !_matchDic.TryGetValue(DataMatchType, out match))
+                match = e => ShowAll;
+            var rows = _cache.GetAll().Select(c => { var e = new TEntity { CacheItem = c }; e.SetValue(); return e; })
+                .Where(e => match(e)).ToList();
+            if (_sortFunc != null)
+            {
+                // A stable sort: rows the function puts level keep the table's order. Each pair is
+                // asked both ways round, so that a function of two answers (before / not before)
+                // puts equal rows level too.
+                var order = rows.Select((r, i) => new { r, i }).ToList();
+                order.Sort((a, b) =>
+                {
+                    if (a.i == b.i) return 0;
+                    var c = Math.Sign((int)_sortFunc(a.r, b.r)) - Math.Sign((int)_sortFunc(b.r, a.r));
+                    return c != 0 ? c : a.i.CompareTo(b.i);
+                });
+                rows = order.Select(x => x.r).ToList();
+            }
+            DataSource = rows;
+            _grid.DataSource = rows;
+            if (CacheViewRefreshed != null) CacheViewRefreshed(this, new CacheViewRefreshedArgs(rows.Count));
+        }
+
+        /// <summary>The same as RefreshViewNow: the rows are made from the cache table.</summary>
         public void RefreshFromCache()
         {
-            _changed = false;
-            var rows = _reader.FindAll(o => true).Select(o =>
+            RefreshViewNow();
+        }
+
+        public void Dispose()
+        {
+            var info = _cache as ICacheInfo;
+            if (info != null) info.DataChanged -= OnCacheRefreshed;
+            _timer.Dispose();
+        }
+
+        private bool IsCurrent
+        {
+            get
             {
-                var entity = new TEntity { CacheItem = o };
-                entity.SetValue();
-                return entity;
-            }).Where(_filter).ToList();
-            var sorted = Sort(rows);
-            _grid.DataSource = sorted;
-            var refreshed = CacheViewRefreshed;
-            if (refreshed != null) refreshed(this, new CacheViewRefreshedArgs(sorted.Count));
+                object current;
+                return Current.TryGetValue(_grid, out current) && current == this;
+            }
         }
 
-        private void OnCacheChanged(object sender, EventArgs e)
+        private void OnCacheRefreshed(object sender, EventArgs e)
         {
-            _changed = true;
-        }
-
-        private void OnGridDisposed(object sender, EventArgs e)
-        {
-            Detach();
-        }
-
-        private void Detach()
-        {
-            _timer.Stop();
-            _reader.CacheChanged -= OnCacheChanged;
-            _grid.Disposed -= OnGridDisposed;
-        }
-
-        /// <summary>A stable merge sort: a row goes before another only when the sort says SMaller.</summary>
-        private List<TEntity> Sort(List<TEntity> rows)
-        {
-            if (rows.Count <= 1) return rows;
-            int middle = rows.Count / 2;
-            var left = Sort(rows.GetRange(0, middle));
-            var right = Sort(rows.GetRange(middle, rows.Count - middle));
-            var merged = new List<TEntity>(rows.Count);
-            int i = 0, j = 0;
-            while (i < left.Count && j < right.Count)
-                merged.Add(_sort(right[j], left[i]) == SortResult.SMaller ? right[j++] : left[i++]);
-            merged.AddRange(left.Skip(i));
-            merged.AddRange(right.Skip(j));
-            return merged;
+            _cacheChanged = true;
         }
     }
 }

@@ -1,5 +1,7 @@
+using O.Common.Public;
+
 namespace O.BizControl.GridControls
 {
-    /// <summary>Orders two rows of an OCacheViewController's grid.</summary>
-    public delegate SortResult SortFunc<T>(T data1, T data2);
+    /// <summary>The order of a cache view's rows: where the first row goes against the second.</summary>
+    public delegate SortResult SortFunc<T>(T first, T second);
 }

@@ -24,5 +24,21 @@ namespace O.Common.GlobalContext
             }
             throw new InvalidOperationException("上下文服务未注册: " + typeof(T).FullName);
         }
+
+        /// <summary>The registered service of a type, if there is one.</summary>
+        public static bool TryGet<T>(out T service) where T : class
+        {
+            object found;
+            lock (_services)
+            {
+                if (_services.TryGetValue(typeof(T), out found))
+                {
+                    service = (T)found;
+                    return true;
+                }
+            }
+            service = null;
+            return false;
+        }
     }
 }

@@ -1,22 +1,23 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
+using O.Common.GlobalContext;
 
 namespace O.Common.Thread
 {
     /// <summary>
     /// Runs a presenter's work on a pool thread, one run per work method at a time as the caller
     /// decides (IsRunning, StopInvoke); an exception from the work goes to the failure handler.
+    /// CallView runs a view's method on the UI thread without waiting for it; InvokeUI waits.
     /// </summary>
     public class AsyncManager
     {
         private readonly Action<Exception> _failHandler;
-        private readonly System.Threading.SynchronizationContext _viewContext;
         private readonly Dictionary<Delegate, AsyncContext> _running = new Dictionary<Delegate, AsyncContext>();
 
         public AsyncManager(Action<Exception> failHandler)
         {
             _failHandler = failHandler;
-            _viewContext = System.Threading.SynchronizationContext.Current;
         }
 
         public bool IsRunning(Action<AsyncContext> work)
@@ -24,7 +25,7 @@ namespace O.Common.Thread
             return IsRunning((Delegate)work);
         }
 
-        public bool IsRunning<T>(Action<AsyncContext, T> work)
+        public bool IsRunning<T1>(Action<AsyncContext, T1> work)
         {
             return IsRunning((Delegate)work);
         }
@@ -39,12 +40,17 @@ namespace O.Common.Thread
             return IsRunning((Delegate)work);
         }
 
+        public bool IsRunning<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
+        {
+            return IsRunning((Delegate)work);
+        }
+
         public void StopInvoke(Action<AsyncContext> work)
         {
             StopInvoke((Delegate)work);
         }
 
-        public void StopInvoke<T>(Action<AsyncContext, T> work)
+        public void StopInvoke<T1>(Action<AsyncContext, T1> work)
         {
             StopInvoke((Delegate)work);
         }
@@ -59,14 +65,19 @@ namespace O.Common.Thread
             StopInvoke((Delegate)work);
         }
 
+        public void StopInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work)
+        {
+            StopInvoke((Delegate)work);
+        }
+
         public void BeginInvoke(Action<AsyncContext> work)
         {
             Start(work, context => work(context));
         }
 
-        public void BeginInvoke<T>(Action<AsyncContext, T> work, T arg)
+        public void BeginInvoke<T1>(Action<AsyncContext, T1> work, T1 arg1)
         {
-            Start(work, context => work(context, arg));
+            Start(work, context => work(context, arg1));
         }
 
         public void BeginInvoke<T1, T2>(Action<AsyncContext, T1, T2> work, T1 arg1, T2 arg2)
@@ -79,30 +90,76 @@ namespace O.Common.Thread
             Start(work, context => work(context, arg1, arg2, arg3));
         }
 
+        public void BeginInvoke<T1, T2, T3, T4>(Action<AsyncContext, T1, T2, T3, T4> work, T1 arg1, T2 arg2, T3 arg3, T4 arg4)
+        {
+            Start(work, context => work(context, arg1, arg2, arg3, arg4));
+        }
+
+        /// <summary>Runs a view method on the UI thread (after the current work step, without waiting for it).</summary>
+        public void CallView(Action view)
+        {
+            Post(view);
+        }
+
+        public void CallView<T1>(Action<T1> view, T1 arg1)
+        {
+            Post(() => view(arg1));
+        }
+
+        public void CallView<T1, T2>(Action<T1, T2> view, T1 arg1, T2 arg2)
+        {
+            Post(() => view(arg1, arg2));
+        }
+
+        public void CallView<T1, T2, T3>(Action<T1, T2, T3> view, T1 arg1, T2 arg2, T3 arg3)
+        {
+            Post(() => view(arg1, arg2, arg3));
+        }
+
         /// <summary>
-        /// Calls a method of the view from the work, on the thread that made this manager (the
-        /// view's), and waits for it. On that thread already, or made where no thread context is,
-        /// it calls the method directly.
+        /// Runs the method on the UI thread and answers what it returns; on that thread (or while
+        /// the client shows no window) it runs at once.
         /// </summary>
-        public void CallView(Action viewMethod)
+        public object InvokeUI(Delegate method, params object[] args)
         {
-            if (_viewContext == null || _viewContext == System.Threading.SynchronizationContext.Current)
-                viewMethod();
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired) return ui.Invoke(method, args);
+            return method.DynamicInvoke(args);
+        }
+
+        private static void Post(Action view)
+        {
+            var ui = UiControl();
+            if (ui != null && ui.InvokeRequired)
+                ui.BeginInvoke(view);
             else
-                _viewContext.Send(state => viewMethod(), null);
+                view();
         }
 
-        public void CallView<T>(Action<T> viewMethod, T arg)
+        /// <summary>A control of the UI thread: the frame's main window, else the first open form (none while the client shows no window).</summary>
+        private static Control UiControl()
         {
-            CallView(() => viewMethod(arg));
+            Form main = null;
+            try
+            {
+                main = GContext.Get<IFrameUtility>().MainForm;
+            }
+            catch (InvalidOperationException)
+            {
+            }
+            if (main != null && main.IsHandleCreated && !main.IsDisposed) return main;
+            var forms = Application.OpenForms;
+            return forms.Count > 0 && forms[0].IsHandleCreated ? forms[0] : null;
         }
 
-        private bool IsRunning(Delegate work)
+        /// <summary>Whether a work method (of any arguments) is running.</summary>
+        public bool IsRunning(Delegate work)
         {
             lock (_running) return _running.ContainsKey(work);
         }
 
-        private void StopInvoke(Delegate work)
+        /// <summary>Tells a running work method (of any arguments) to stop.</summary>
+        public void StopInvoke(Delegate work)
         {
             lock (_running)
             {
