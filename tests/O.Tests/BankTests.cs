@@ -701,6 +701,20 @@ namespace O.Tests
         }
 
         [Fact]
+        public void B6_ARepoInstructionsDirectionIsNamedAsTheCodeItsOrderSends()
+        {
+            // A pledged 正回购 goes out as RepoOrderPanel sends it (EntrustDirection.Buy: 1 买入; 3/4 are the bond buy and
+            // sell), as the seeded repo instruction 2 has it; the hub names it through dictionary 610403 (as its grid does).
+            Cache.BankIns.RefreshFromServer();
+            Cache.BankInsStock.RefreshFromServer();
+            var ins = new BankInsEntity { CacheItem = Cache.BankIns.GetPK(2) };
+            Assert.Equal(new[] { (int)BarTradeTypeEnumPub.REPO, (int)EntrustDirection.Buy }, new[] { ins.InsDisplayType, ins.EntrustDirectID });
+            var shown = BankConfirmInsPanel.RepoConvertToDataSet(ins).Tables[DataSource.TableName_Data].Rows[0][DataSource.ColName_EntrustDirecition];
+            Assert.Equal("买入", shown);
+            Assert.Equal(Cache.EntrustDirectionDefine.GetPK(ins.EntrustDirectID, false).EntrustDirectionName, shown);
+        }
+
+        [Fact]
         public void B7_B8_BondDealIsConfirmedAgainstItsInstructionAndRolledBack()
         {
             var ins = PlaceBond("200205", 1, 100, 100.2);
