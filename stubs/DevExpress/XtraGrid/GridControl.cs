@@ -7,6 +7,19 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.Skins;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.ViewInfo;
+using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Registrator;
+using DevExpress.XtraGrid.Scrolling;
+using DevExpress.XtraGrid.Views.Base.Handler;
+using DevExpress.XtraGrid.Views.Base.ViewInfo;
+
 namespace DevExpress.XtraGrid
 {
     public class GridControl : UserControl, ISupportInitialize
@@ -51,6 +64,12 @@ namespace DevExpress.XtraGrid
             _grid.SelectionChanged += (s, e) => { if (_mainView != null) _mainView.OnSelectionChanged(); };
             _grid.CellClick += (s, e) => { if (_mainView != null) _mainView.OnCellClick(e.RowIndex, e.ColumnIndex); };
             _grid.MouseMove += (s, e) => { if (_mainView != null) _mainView.RaiseMouseMove(e); };
+            _grid.CellBeginEdit += (s, e) =>
+            {
+                var view = _mainView as ColumnView;
+                if (view != null && !view.RaiseShowingEditor()) e.Cancel = true;
+            };
+            _grid.EditingControlShowing += (s, e) => { var view = _mainView as ColumnView; if (view != null) view.RaiseShownEditor(); };
             _grid.DoubleClick += (s, e) =>
             {
                 OnDoubleClick(e);
@@ -146,6 +165,61 @@ namespace DevExpress.XtraGrid
         public void EndInit()
         {
             RefreshDataSource();
+        }
+
+        private InfoCollection _availableViews;
+        private bool _viewsRegistered;
+
+        /// <summary>The kinds of view the grid can make, by name (registered on first use).</summary>
+        public virtual InfoCollection AvailableViews
+        {
+            get
+            {
+                if (_availableViews == null) _availableViews = new InfoCollection();
+                return _availableViews;
+            }
+        }
+
+        /// <summary>The view with the focus: the main view.</summary>
+        public BaseView FocusedView
+        {
+            get { return _mainView; }
+        }
+
+        /// <summary>Makes a view of a registered kind, shown by this grid.</summary>
+        protected BaseView CreateView(string name)
+        {
+            var views = AvailableViews;
+            if (!_viewsRegistered)
+            {
+                _viewsRegistered = true;
+                RegisterAvailableViewsCore(views);
+            }
+            var registrator = views[name];
+            return registrator == null ? null : registrator.CreateView(this);
+        }
+
+        /// <summary>The main view of a grid that was given none.</summary>
+        protected virtual BaseView CreateDefaultView()
+        {
+            return new Views.Grid.GridView();
+        }
+
+        protected virtual void RegisterAvailableViewsCore(InfoCollection collection)
+        {
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (_mainView == null) MainView = CreateDefaultView();
+            OnLoaded();
+        }
+
+        /// <summary>Called once the grid has loaded; tells the main view.</summary>
+        protected virtual void OnLoaded()
+        {
+            if (_mainView != null) _mainView.OnLoaded();
         }
     }
 }

@@ -24,6 +24,7 @@ namespace T2Server.Services
             BankDealServices.Register(server);
             BankIrsServices.Register(server);
             BankCommonServices.Register(server);
+            StrategyRemarkServices.Register(server);
             DerivativeTradeServices.Register(server);
             QuotationServices.Register(server);
         }

@@ -1,15 +1,8 @@
-// Stand-in for DevExpress.XtraEditors.Controls.BorderStyles: the border an editor is drawn with.
+// Stand-in for DevExpress.XtraEditors.Controls.BorderStyles (DevExpress).
 namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles
     {
-        Default,
-        NoBorder,
-        Simple,
-        Flat,
-        HotFlat,
-        UltraFlat,
-        Style3D,
-        Office2003
+        Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003
     }
 }

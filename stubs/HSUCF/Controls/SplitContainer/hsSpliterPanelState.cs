@@ -1,5 +1,5 @@
 // Stand-in for HSUCF.Controls.SplitContainer.hsSpliterPanelState: whether a split container's
-// collapsible panel is shown (Expand, OPEN) or hidden (Collapsed, CLOSE).
+// collapsible panel is shown (Expand, OPEN, Spliter1_Normal) or hidden (Collapsed, CLOSE, Spliter1_Collapsed).
 namespace HSUCF.Controls.SplitContainer
 {
     public enum hsSpliterPanelState
@@ -7,6 +7,8 @@ namespace HSUCF.Controls.SplitContainer
         Expand,
         Collapsed,
         OPEN = Expand,
-        CLOSE = Collapsed
+        CLOSE = Collapsed,
+        Spliter1_Normal = Expand,
+        Spliter1_Collapsed = Collapsed
     }
 }

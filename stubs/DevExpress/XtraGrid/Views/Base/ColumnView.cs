@@ -28,13 +28,129 @@ namespace DevExpress.XtraGrid.Views.Base
         private int _lockLayout;
         private bool _filling;
         private List<object> _previousRows = new List<object>();
+        private bool _fillPending;
 
         public ColumnView()
         {
-            Columns = new GridColumnCollection(this);
+            Columns = CreateColumnCollection();
+            DataController = new DataController(this);
         }
 
         public GridColumnCollection Columns { get; private set; }
+        public DataController DataController { get; private set; }
+
+        /// <summary>Makes the view's column collection.</summary>
+        protected virtual GridColumnCollection CreateColumnCollection()
+        {
+            return new GridColumnCollection(this);
+        }
+
+        /// <summary>The column of the focused cell, or null.</summary>
+        public GridColumn FocusedColumn
+        {
+            get
+            {
+                var cell = Grid == null ? null : Grid.CurrentCell;
+                return cell == null ? null : Grid.Columns[cell.ColumnIndex].Tag as GridColumn;
+            }
+        }
+
+        /// <summary>Where the view is drawn: its grid control's client area.</summary>
+        public System.Drawing.Rectangle ViewRect
+        {
+            get { return GridControl == null ? System.Drawing.Rectangle.Empty : GridControl.ClientRectangle; }
+        }
+
+        /// <summary>The type of the rows' field (object where the rows have no such field).</summary>
+        internal Type GetColumnType(string fieldName)
+        {
+            var property = _properties.Find(fieldName, false);
+            return property == null ? typeof(object) : property.PropertyType;
+        }
+
+        /// <summary>A row by its index in the data source (shown or not).</summary>
+        internal object GetListSourceRow(int listSourceIndex)
+        {
+            return listSourceIndex >= 0 && listSourceIndex < _source.Count ? _source[listSourceIndex] : null;
+        }
+
+        /// <summary>Holds the view's repainting until EndUpdate.</summary>
+        public void BeginUpdate()
+        {
+            _lockLayout++;
+        }
+
+        public void EndUpdate()
+        {
+            _lockLayout--;
+            LayoutChanged();
+        }
+
+        /// <summary>Repaints the view.</summary>
+        public void Invalidate()
+        {
+            if (Grid != null) Grid.Invalidate();
+        }
+
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+
+        /// <summary>The cell editor open now, or null.</summary>
+        public Control ActiveEditor
+        {
+            get { return Grid == null ? null : Grid.EditingControl; }
+        }
+
+        public void MoveLast()
+        {
+            if (RowCount > 0) FocusedRowHandle = RowCount - 1;
+        }
+
+        public void BeginSelection()
+        {
+        }
+
+        public void EndSelection()
+        {
+        }
+
+        /// <summary>Sets a row's field and raises CellValueChanged.</summary>
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            SetValue(rowHandle, column, value);
+            if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        /// <summary>Edits a cell as its editor does: CellValueChanging, the row's field set, CellValueChanged.</summary>
+        public void EditRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            SetValue(rowHandle, column, value);
+            if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        /// <summary>Sets a row's field, the value made the field's type (an empty text its default).</summary>
+        private void SetValue(int rowHandle, GridColumn column, object value)
+        {
+            var row = GetRow(rowHandle);
+            var property = _properties.Find(column.FieldName, false);
+            if (row == null || property == null || property.IsReadOnly) return;
+            var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            property.SetValue(row, value == null || type.IsInstanceOfType(value) ? value
+                : value is string && (string)value == "" ? Activator.CreateInstance(type) : Convert.ChangeType(value, type));
+        }
+
+        internal bool RaiseShowingEditor()
+        {
+            var cancel = new CancelEventArgs();
+            if (ShowingEditor != null) ShowingEditor(this, cancel);
+            return !cancel.Cancel;
+        }
+
+        internal void RaiseShownEditor()
+        {
+            if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
+        }
 
         public int RowCount
         {
@@ -102,6 +218,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 var grid = Grid;
                 return grid == null || grid.Rows.Count == 0 ? 0 : Math.Max(grid.FirstDisplayedScrollingRowIndex, 0);
             }
+            set { if (Grid != null && value >= 0 && value < Grid.Rows.Count) Grid.FirstDisplayedScrollingRowIndex = value; }
         }
 
         public int RowHeight
@@ -188,7 +305,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (PropertyDescriptor property in _properties)
                 {
                     if (!property.IsBrowsable) continue;
-                    var column = new GridColumn { FieldName = property.Name, Name = "col" + property.Name, Caption = property.DisplayName, View = this };
+                    var column = Columns.NewColumn();
+                    column.FieldName = property.Name;
+                    column.Name = "col" + property.Name;
+                    column.Caption = property.DisplayName;
+                    column.View = this;
                     column.VisibleIndex = Columns.Count;
                     OnColumnPopulated(column, property);
                     Columns.Add(column);
@@ -234,7 +355,20 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void LayoutChanged()
         {
-            if (_lockLayout == 0) FillGrid();
+            if (_lockLayout != 0) return;
+            var grid = Grid;
+            if (grid != null && grid.IsCurrentCellInEditMode && grid.IsHandleCreated)
+            {
+                // A change made while a cell's edit is taken (a CellValueChanged handler's refresh) is
+                // shown once the edit has ended.
+                if (!_fillPending)
+                {
+                    _fillPending = true;
+                    grid.BeginInvoke(new Action(() => { _fillPending = false; LayoutChanged(); }));
+                }
+                return;
+            }
+            FillGrid();
         }
 
         /// <summary>
@@ -305,19 +439,22 @@ namespace DevExpress.XtraGrid.Views.Base
                     foreach (var column in columns)
                     {
                         var property = _properties.Find(column.FieldName, false);
-                        DataGridViewColumn gridColumn = property != null && property.PropertyType == typeof(bool)
+                        DataGridViewColumn gridColumn = column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit
+                            ? new DataGridViewColumn(new SpinEditCell())
+                            : property != null && property.PropertyType == typeof(bool)
                             ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                         gridColumn.Name = column.FieldName;
                         gridColumn.Tag = column;
                         gridColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
-                        gridColumn.ReadOnly = !column.AllowEdit || property == null || property.IsReadOnly;
                         grid.Columns.Add(gridColumn);
                     }
                 }
                 for (int i = 0; i < columns.Count; i++)
                 {
+                    var property = _properties.Find(columns[i].FieldName, false);
                     grid.Columns[i].HeaderText = GetColumnCaption(columns[i]);
                     grid.Columns[i].Width = columns[i].Width;
+                    grid.Columns[i].ReadOnly = !columns[i].AllowEdit || property == null || property.IsReadOnly;
                 }
                 ApplyOptions(grid);
                 // The rows selected before stay selected where they are still shown.
@@ -426,7 +563,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (property == null || row == null || property.IsReadOnly) return;
             var value = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             if (CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
-            property.SetValue(row, value);
+            // Mono's grid may set an edited value without parsing it: SetValue makes it the field's type.
+            SetValue(e.RowIndex, column, value);
             if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
             OnDataChanged();
         }
