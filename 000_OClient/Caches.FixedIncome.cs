@@ -21,7 +21,7 @@ namespace O.Client
         static partial void LoadFixedIncome(O.BizCommon.Cache.ClientCacheReader cache)
         {
             // The equity caches are one reader for every screen: the one registered before (by
-            // another part's load) takes these tables too.
+            // Caches.Load) takes these tables too.
             O.BizCommon.EquityCache.IClientCacheReader registered;
             var equity = GContext.TryGet(out registered) ? (O.BizCommon.EquityCache.ClientCacheReader)registered : new O.BizCommon.EquityCache.ClientCacheReader();
             cache.Combi.Loader = () => FixedIncomeRows("combis").Select(r => (ICombiCache)new CombiCache

@@ -33,7 +33,7 @@ namespace O.Client
             }).ToList();
             cache.FundParamValue.RefreshFromServer();
 
-            var equity = (O.BizCommon.EquityCache.ClientCacheReader)GContext.Get<O.BizCommon.EquityCache.IClientCacheReader>();
+            var equity = Equity;
             var instructions = equity.EquityIns.Loader;
             equity.EquityIns.Loader = () =>
             {

@@ -59,7 +59,7 @@ namespace O.Client
                 PriceInterval = r.Field<double>("price_interval"),
             }).ToList();
 
-            var der = new DerCache.ClientCacheReader();
+            var der = Der;
             der.FutureEntrust.Loader = () => Entrusts("future").Select(r => (DerCache.IFutureEntrustCache)FillEntrust(new DerCache.FutureEntrustCache { CmborderType = '0' }, r)).ToList();
             der.OptionEntrust.Loader = () => Entrusts("option").Select(r => (DerCache.IOptionEntrustCache)FillEntrust(new DerCache.OptionEntrustCache { OptionCoveredFlag = '0' }, r)).ToList();
             der.FutureRealdeal.Loader = () => Deals("future").Select(r => (DerCache.IFutureRealdealCache)FillDeal(new DerCache.FutureRealdealCache(), r)).ToList();
@@ -79,7 +79,7 @@ namespace O.Client
                     CloseEnableAmount = r.Field<double>("close_enable_amount"),
                 }).ToList();
 
-            var equity = new EquityCache.ClientCacheReader();
+            var equity = Equity;
             equity.SpotEntrust.Loader = () => Entrusts("spot", "neeq").Select(r => (EquityCache.ISpotEntrustCache)FillEntrust(new EquityCache.SpotEntrustCache(), r)).ToList();
             equity.SpotRealdeal.Loader = () => Deals("spot", "neeq").Select(r => (EquityCache.ISpotRealdealCache)FillDeal(new EquityCache.SpotRealdealCache(), r)).ToList();
             equity.SpotPosition.Loader = () => CacheLoader.LoadTable("positions").AsEnumerable()
@@ -113,6 +113,7 @@ namespace O.Client
                 EntrustDirection = r.Field<int>("entrust_direction"),
                 PriceInterval = r.Field<double>("price_interval"),
                 SupportCancel = r.Field<int>("support_cancel") == 1,
+                ForeColor = DirectionColor(r.Field<int>("entrust_direction")),
             }).ToList();
 
             foreach (var table in new ICacheInfo[] { cache.Asset, cache.Dictionary, cache.Future, cache.PriceInterval, der.FutureEntrust, der.OptionEntrust, der.FutureRealdeal,

@@ -14,6 +14,11 @@ namespace O.Client
         public static void Load()
         {
             var cache = new ClientCacheReader();
+            // The equity and derivatives caches: one reader each, which every part's load fills.
+            Equity = new O.BizCommon.EquityCache.ClientCacheReader();
+            Der = new O.BizCommon.DerCache.ClientCacheReader();
+            GContext.Register<O.BizCommon.EquityCache.IClientCacheReader>(Equity);
+            GContext.Register<O.BizCommon.DerCache.IClientCacheReader>(Der);
             cache.Fund.Load(CacheLoader.LoadTable("funds").AsEnumerable().Select(r => (IFundCache)new FundCache
             {
                 FundId = r.Field<int>("fund_id"),
@@ -40,6 +45,10 @@ namespace O.Client
             LoadInsTradeScreen(cache);
             GContext.Register<IClientCacheReader>(cache);
         }
+
+        /// <summary>The equity and derivatives caches, filled by the parts that use them.</summary>
+        private static O.BizCommon.EquityCache.ClientCacheReader Equity;
+        private static O.BizCommon.DerCache.ClientCacheReader Der;
 
         /// <summary>The first character of a one-character column (a space when empty).</summary>
         public static char FirstChar(string value)

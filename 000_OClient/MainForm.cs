@@ -28,6 +28,18 @@ namespace O.Client
             Controls.Add(_menu);
             MainMenuStrip = _menu;
             Screens.AddTo(this);
+            var refresh = new ToolStripMenuItem("刷新(F5)") { ShortcutKeys = Keys.F5 };
+            refresh.Click += (s, e) => RefreshCurrent();
+            _menu.Items.Add(refresh);
+        }
+
+        /// <summary>Asks the screen of the shown tab to reload its data (OMenuBase.RefreshData).</summary>
+        public void RefreshCurrent()
+        {
+            var page = _tabs.SelectedTab;
+            var host = page == null ? null : page.Controls[0] as OPluginBase;
+            var screen = host != null ? host.Menu : page == null ? null : page.Controls[0] as OMenuBase;
+            if (screen != null) screen.RefreshData();
         }
 
         /// <summary>Adds a menu entry (menu, then item) that opens a screen in a tab.</summary>
@@ -63,6 +75,7 @@ namespace O.Client
             }
             var tab = new TabPage(title);
             var menu = screen as OMenuBase;
+            if (menu != null) menu.MenuItem = new OMenuItem { MenuName = title };
             var plugin = menu == null ? null : new OPluginBase(menu, "");
             var hosted = plugin ?? screen;
             hosted.Dock = DockStyle.Fill;

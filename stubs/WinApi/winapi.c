@@ -1,14 +1,66 @@
-/* Stand-in for the Windows API entry points (user32, kernel32) that the client's parts call, for
- * Mono on Linux: the INI-file calls read and write real files (a backslash in a path separates as
- * on Windows), GetTickCount counts milliseconds,
- * and the window calls find no foreign window and say so. Built by WinApi.csproj with gcc; each
- * assembly that calls these maps the DLL names to libWinApi.so in its .dll.config (<dllmap>). */
+/* Stand-in for the user32/kernel32 entry points that the client's files call through P/Invoke,
+ * built for Mono as libWinApi.so and mapped with <dllmap> in the calling assemblies' .config.
+ * Only the called entry points: LockWindowUpdate (there is no window to lock here: it says so,
+ * FALSE) and GetAsyncKeyState (asks the X server whether the key is down now); the INI-file calls
+ * read and write real files (a backslash in a path separates as on Windows), GetTickCount counts
+ * milliseconds, and the other window calls find no foreign window and say so. */
+#include <dlfcn.h>
+#include <stddef.h>
 #include <ctype.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
 #include <time.h>
+
+typedef void *(*XOpenDisplayFn)(const char *);
+typedef int (*XQueryKeymapFn)(void *, char *);
+typedef unsigned char (*XKeysymToKeycodeFn)(void *, unsigned long);
+
+int LockWindowUpdate(void *hWndLock)
+{
+    (void)hWndLock;
+    return 0;
+}
+
+/* The X keysym of a Windows virtual-key code: F1-F24, digits and letters; 0 for the others. */
+static unsigned long KeysymOf(int vKey)
+{
+    if (vKey >= 0x70 && vKey <= 0x87) return 0xFFBE + (vKey - 0x70);
+    if (vKey >= '0' && vKey <= '9') return (unsigned long)vKey;
+    if (vKey >= 'A' && vKey <= 'Z') return (unsigned long)(vKey - 'A' + 'a');
+    return 0;
+}
+
+/* Negative (0x8000 set) while the key is down, else 0; 0 too where there is no X display. */
+int GetAsyncKeyState(int vKey)
+{
+    static void *x11;
+    static void *display;
+    static XQueryKeymapFn queryKeymap;
+    static XKeysymToKeycodeFn keysymToKeycode;
+    char keys[32];
+    unsigned long keysym = KeysymOf(vKey);
+    unsigned char keycode;
+
+    if (display == NULL)
+    {
+        XOpenDisplayFn openDisplay;
+        if (x11 == NULL) x11 = dlopen("libX11.so.6", RTLD_LAZY);
+        if (x11 == NULL) return 0;
+        openDisplay = (XOpenDisplayFn)dlsym(x11, "XOpenDisplay");
+        queryKeymap = (XQueryKeymapFn)dlsym(x11, "XQueryKeymap");
+        keysymToKeycode = (XKeysymToKeycodeFn)dlsym(x11, "XKeysymToKeycode");
+        if (openDisplay == NULL || queryKeymap == NULL || keysymToKeycode == NULL) return 0;
+        display = openDisplay(NULL);
+        if (display == NULL) return 0;
+    }
+    if (keysym == 0) return 0;
+    keycode = keysymToKeycode(display, keysym);
+    if (keycode == 0) return 0;
+    queryKeymap(display, keys);
+    return (keys[keycode / 8] & (1 << (keycode % 8))) ? -32768 : 0;
+}
 
 typedef int BOOL;
 
@@ -296,7 +348,6 @@ unsigned int GetTickCount(void)
 
 /* ---------- windows: there is no foreign window to find or move ---------- */
 
-BOOL LockWindowUpdate(void *hwnd) { return 1; }
 BOOL EnumWindows(void *callback, long lparam) { return 1; }
 int GetClassName(void *hwnd, char *out, int size) { if (size > 0) out[0] = 0; return 0; }
 int GetWindowThreadProcessId(void *hwnd, int *pid) { if (pid) *pid = 0; return 0; }

@@ -144,6 +144,24 @@ namespace DevExpress.XtraGrid
             if (_mainView != null) _mainView.RefreshData();
         }
 
+        /// <summary>Writes the main view to an .xls file (see ColumnView.ExportToXls).</summary>
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options)
+        {
+            ((ColumnView)_mainView).ExportToXls(filePath, options);
+        }
+
+        /// <summary>Writes the main view to an .xlsx file (see ColumnView.ExportToXlsx).</summary>
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options)
+        {
+            ((ColumnView)_mainView).ExportToXlsx(filePath, options);
+        }
+
+        /// <summary>Shows the main view's rows, as a printed table, in a print preview (see GridView.ShowPrintPreview).</summary>
+        public void ShowPrintPreview()
+        {
+            ((Views.Grid.GridView)_mainView).ShowPrintPreview();
+        }
+
         public void BeginInit()
         {
         }

@@ -4,6 +4,8 @@ namespace O.BizCommon.DerCache
     public class FuturePreCache : IFuturePreCache
     {
         public int AdvSerialNo { get; set; }
+        public char InvestType { get; set; }
+        public char CmborderType { get; set; }
 
         public bool IsNull()
         {

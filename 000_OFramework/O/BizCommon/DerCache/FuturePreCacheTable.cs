@@ -10,6 +10,11 @@ namespace O.BizCommon.DerCache
         {
         }
 
+        public IFuturePreCache GetPK(int advSerialNo)
+        {
+            return Get(advSerialNo);
+        }
+
         public IFuturePreCache GetPK(int advSerialNo, bool queryServer)
         {
             return Get(advSerialNo);

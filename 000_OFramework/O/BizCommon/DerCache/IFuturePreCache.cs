@@ -6,5 +6,8 @@ namespace O.BizCommon.DerCache
     public interface IFuturePreCache : ICachePersistent
     {
         int AdvSerialNo { get; }
+        char InvestType { get; }
+        /// <summary>The combined-order type: 0 单腿, 1 套利, 2 移仓.</summary>
+        char CmborderType { get; }
     }
 }

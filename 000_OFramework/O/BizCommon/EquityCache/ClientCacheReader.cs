@@ -22,6 +22,10 @@ namespace O.BizCommon.EquityCache
             FixedEntrust = new FixedEntrustCacheTable();
             FixedBond = new FixedBondCacheTable();
             ShszBond = new ShszBondCacheTable();
+            Advise = new AdviseCacheTable();
+            AdviseStock = new AdviseStockCacheTable();
+            AdviseApprove = new AdviseApproveCacheTable();
+            RzrqCommonBusiness = new RzrqCommonBusinessCacheTable();
         }
 
         public SpotEntrustCacheTable SpotEntrust { get; private set; }
@@ -41,6 +45,10 @@ namespace O.BizCommon.EquityCache
         public FixedEntrustCacheTable FixedEntrust { get; private set; }
         public FixedBondCacheTable FixedBond { get; private set; }
         public ShszBondCacheTable ShszBond { get; private set; }
+        public AdviseCacheTable Advise { get; private set; }
+        public AdviseStockCacheTable AdviseStock { get; private set; }
+        public AdviseApproveCacheTable AdviseApprove { get; private set; }
+        public RzrqCommonBusinessCacheTable RzrqCommonBusiness { get; private set; }
 
         ISpotEntrustCacheTable IClientCacheReader.SpotEntrust { get { return SpotEntrust; } }
         ISpotRealdealCacheTable IClientCacheReader.SpotRealdeal { get { return SpotRealdeal; } }
@@ -59,5 +67,9 @@ namespace O.BizCommon.EquityCache
         IFixedEntrustCacheTable IClientCacheReader.FixedEntrust { get { return FixedEntrust; } }
         IFixedBondCacheTable IClientCacheReader.FixedBond { get { return FixedBond; } }
         IShszBondCacheTable IClientCacheReader.ShszBond { get { return ShszBond; } }
+        IAdviseCacheTable IClientCacheReader.Advise { get { return Advise; } }
+        IAdviseStockCacheTable IClientCacheReader.AdviseStock { get { return AdviseStock; } }
+        IAdviseApproveCacheTable IClientCacheReader.AdviseApprove { get { return AdviseApprove; } }
+        IRzrqCommonBusinessCacheTable IClientCacheReader.RzrqCommonBusiness { get { return RzrqCommonBusiness; } }
     }
 }

@@ -1,6 +1,6 @@
 namespace O.BizCommon.EquityCache
 {
-    /// <summary>The client's caches of equity (Shanghai/Shenzhen spot and NEEQ, and fixed-income) trading.</summary>
+    /// <summary>The client's caches of equity (Shanghai/Shenzhen spot and NEEQ, and fixed-income) trading, and of the investment advices.</summary>
     public interface IClientCacheReader
     {
         ISpotEntrustCacheTable SpotEntrust { get; }
@@ -20,5 +20,9 @@ namespace O.BizCommon.EquityCache
         IFixedEntrustCacheTable FixedEntrust { get; }
         IFixedBondCacheTable FixedBond { get; }
         IShszBondCacheTable ShszBond { get; }
+        IAdviseCacheTable Advise { get; }
+        IAdviseStockCacheTable AdviseStock { get; }
+        IAdviseApproveCacheTable AdviseApprove { get; }
+        IRzrqCommonBusinessCacheTable RzrqCommonBusiness { get; }
     }
 }

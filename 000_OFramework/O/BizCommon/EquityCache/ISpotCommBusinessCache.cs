@@ -22,5 +22,7 @@ namespace O.BizCommon.EquityCache
         string CombiStrategyList { get; }
         string StrategyAssetStrategyList { get; }
         string StrategyCombiStrategyList { get; }
+        /// <summary>The colour the direction is shown in, by name of OSkinManager.ColorSetEnum.</summary>
+        string ForeColor { get; }
     }
 }

@@ -20,6 +20,7 @@ namespace O.BizCommon.EquityCache
         public string CombiStrategyList { get; set; }
         public string StrategyAssetStrategyList { get; set; }
         public string StrategyCombiStrategyList { get; set; }
+        public string ForeColor { get; set; }
 
         public bool IsNull()
         {

@@ -11,6 +11,10 @@ namespace O.BizControl.BaseControl
         Secondary,
         白色字体,
         回退_红,
-        常规H28
+        常规H28,
+        /// <summary>A screen's main action (filled blue).</summary>
+        Button2,
+        /// <summary>A plain action (white).</summary>
+        Button5
     }
 }

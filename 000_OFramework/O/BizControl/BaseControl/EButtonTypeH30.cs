@@ -48,6 +48,10 @@ namespace O.BizControl.BaseControl
         eCancel,
         eMatch,
         测算,
-        重置
+        重置,
+        /// <summary>A dialog's confirming action (filled blue).</summary>
+        confirm,
+        /// <summary>A dialog's cancelling action (white).</summary>
+        cancel
     }
 }

@@ -11,6 +11,7 @@ namespace O.BizControl.BaseControl
         Button1,
         Button1Focused,
         Button2,
-        Cancel
+        Cancel,
+        First
     }
 }

@@ -24,6 +24,8 @@ namespace O.BizControl.BaseControl
         Profit,
         RedLabel,
         Title,
-        lbl_FontColor_Example_0
+        lbl_FontColor_Example_0,
+        /// <summary>The mark of a field that must be filled (red).</summary>
+        label_m_m
     }
 }

@@ -22,6 +22,7 @@ namespace O.BizControl.BaseControl
         {
             FlatStyle = FlatStyle.Flat;
             ButtonStyleEx = FlatButtonStyleEx.Default;
+            ShowMessageBox = true;
         }
 
         public FlatButtonStyleEx ButtonStyleEx
@@ -39,6 +40,9 @@ namespace O.BizControl.BaseControl
 
         /// <summary>The button's place in a row of joined buttons.</summary>
         public RadioStyle RadioStyle { get; set; }
+
+        /// <summary>Whether a refusal of the validate group is shown in a message box (else only focused).</summary>
+        public bool ShowMessageBox { get; set; }
 
         /// <summary>The picture shown on the button (the stand-in skin draws none).</summary>
         public FlatButtonImageStyle ImageStyle { get; set; }
@@ -75,7 +79,7 @@ namespace O.BizControl.BaseControl
                 {
                     string failText;
                     var message = string.IsNullOrEmpty(result.ErrorMessage) && ValidateFailTexts.TryGetValue(pair.Key, out failText) ? failText : result.ErrorMessage;
-                    OMsgBoxUtility.ShowTips(FindForm(), message, true);
+                    if (ShowMessageBox) OMsgBoxUtility.ShowTips(FindForm(), message, true);
                     pair.Key.Focus();
                     return false;
                 }

@@ -16,7 +16,7 @@ namespace O.BizControl.BaseControl
             set
             {
                 _eButtonType = value;
-                ButtonStyleEx = value == EButtonTypeH28.A ? FlatButtonStyleEx.Highlight
+                ButtonStyleEx = value == EButtonTypeH28.A || value == EButtonTypeH28.Button2 ? FlatButtonStyleEx.Highlight
                     : value == EButtonTypeH28.Primary ? FlatButtonStyleEx.Primary : FlatButtonStyleEx.Normal;
             }
         }

@@ -24,7 +24,7 @@ namespace O.BizControl.BaseControl
                 {
                     // The kinds after Stop: the confirming ones are filled, the others plain.
                     var name = value.ToString();
-                    ButtonStyleEx = name == "Confirm" || name == "OK" || name == "Primary" || name == "Order" || name == "EOrder" || name == "Blue" || name == "下单"
+                    ButtonStyleEx = name == "Confirm" || name == "confirm" || name == "OK" || name == "Primary" || name == "Order" || name == "EOrder" || name == "Blue" || name == "下单"
                         ? FlatButtonStyleEx.Primary : FlatButtonStyleEx.Default;
                     return;
                 }

@@ -9,7 +9,7 @@ namespace O.BizControl.BaseControl
         private LblBorderColorEnum _borderColorStyle;
         private LblForeColorEnum _foreColorStyle;
 
-        /// <summary>The skin's text colour (None keeps ForeColor).</summary>
+        /// <summary>The skin's text colour (None keeps ForeColor; label_m_m marks a field that must be filled, red).</summary>
         public LblForeColorEnum ForeColorStyle
         {
             get { return _foreColorStyle; }
@@ -20,6 +20,7 @@ namespace O.BizControl.BaseControl
                 {
                     case LblForeColorEnum.完成: ForeColor = O.Common.Skin.OSkinManager.ColorAdapter.信息提示_完成_字体; break;
                     case LblForeColorEnum.错误:
+                    case LblForeColorEnum.label_m_m:
                     case LblForeColorEnum.重要提示文字:
                     case LblForeColorEnum.Backcolor_AB554E: ForeColor = O.Common.Skin.OSkinManager.ColorAdapter.信息提示_错误_字体; break;
                     case LblForeColorEnum.None: break;

@@ -11,8 +11,8 @@ namespace O.BizControl.BaseControl
         /// <summary>Raised by the screen's host (its OPluginBase) each time the menu opens the screen.</summary>
         public event EventHandler PluginOpened;
 
-        /// <summary>The menu entry that opened the screen (none where the screen sits inside another).</summary>
-        public object MenuItem { get; set; }
+        /// <summary>The menu entry that opened the screen (none where the screen sits inside another); the host sets it.</summary>
+        public OMenuItem MenuItem { get; set; }
 
         /// <summary>Reloads the screen's data; the host calls it when the user asks for a refresh.</summary>
         public virtual void RefreshData()
@@ -33,6 +33,7 @@ namespace O.BizControl.BaseControl
         {
             base.OnHandleCreated(e);
             var form = FindForm();
+            if (form != null) form.FormClosed += (s, args) => OnFormClosed(args);
             if (form == null || form == _form) return;
             if (_form != null) _form.FormClosing -= Form_FormClosing;
             _form = form;
@@ -48,6 +49,11 @@ namespace O.BizControl.BaseControl
         public void OnPluginOpened()
         {
             if (PluginOpened != null) PluginOpened(this, EventArgs.Empty);
+        }
+
+        /// <summary>Called when the form that holds the screen has closed.</summary>
+        protected virtual void OnFormClosed(FormClosedEventArgs e)
+        {
         }
     }
 }

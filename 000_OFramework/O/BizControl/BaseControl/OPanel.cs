@@ -23,6 +23,7 @@ namespace O.BizControl.BaseControl
                     case PnlBackColorEnum.UCBackColor:
                     case PnlBackColorEnum.窗体背景:
                     case PnlBackColorEnum.FUNC:
+                    case PnlBackColorEnum.Middle:
                         BackColor = Color.FromArgb(245, 246, 248);
                         break;
                     case PnlBackColorEnum.Backcolor_FFDB7E:
@@ -45,7 +46,7 @@ namespace O.BizControl.BaseControl
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (_borderColorStyle == PnlBorderColorEnum.Border)
+            if (_borderColorStyle == PnlBorderColorEnum.Border || _borderColorStyle == PnlBorderColorEnum.MidLight)
             {
                 using (var pen = new Pen(Color.FromArgb(204, 204, 204)))
                     e.Graphics.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);

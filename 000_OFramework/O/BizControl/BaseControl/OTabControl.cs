@@ -1,11 +1,24 @@
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
 {
-    /// <summary>A tab control in the skin's style (its designer initialisation needs nothing done).</summary>
+    /// <summary>A tab control in the skin's style (its designer initialisation needs nothing done); BorderColor is the colour of the line around its pages.</summary>
     public class OTabControl : TabControl, ISupportInitialize
     {
+        private Color _borderColor = Color.FromArgb(204, 204, 204);
+
+        public Color BorderColor
+        {
+            get { return _borderColor; }
+            set
+            {
+                _borderColor = value;
+                Invalidate();
+            }
+        }
+
         /// <summary>Whether a line is drawn over the tab headers.</summary>
         public bool ShowHeadBorderTop { get; set; }
 

@@ -46,6 +46,8 @@ namespace O.BizControl.BaseControl
         DialogBack,
         BottomPanel,
         BottomBackColor,
-        hsColor3
+        hsColor3,
+        /// <summary>The middle tone of a screen's strips (as Toolbar).</summary>
+        Middle
     }
 }

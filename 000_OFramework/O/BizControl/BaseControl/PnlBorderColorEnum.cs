@@ -8,6 +8,8 @@ namespace O.BizControl.BaseControl
         Normal,
         RightBorder,
         TitleBorder,
-        TitleBorderColor
+        TitleBorderColor,
+        /// <summary>A light border (as Border).</summary>
+        MidLight
     }
 }

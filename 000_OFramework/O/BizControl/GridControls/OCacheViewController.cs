@@ -97,9 +97,16 @@ namespace O.BizControl.GridControls
                 .Where(e => match(e)).ToList();
             if (_sortFunc != null)
             {
-                // A stable sort: rows the function puts level keep the table's order.
+                // A stable sort: rows the function puts level keep the table's order. Each pair is
+                // asked both ways round, so that a function of two answers (before / not before)
+                // puts equal rows level too.
                 var order = rows.Select((r, i) => new { r, i }).ToList();
-                order.Sort((a, b) => a.i == b.i ? 0 : (int)_sortFunc(a.r, b.r) != 0 ? (int)_sortFunc(a.r, b.r) : a.i.CompareTo(b.i));
+                order.Sort((a, b) =>
+                {
+                    if (a.i == b.i) return 0;
+                    var c = Math.Sign((int)_sortFunc(a.r, b.r)) - Math.Sign((int)_sortFunc(b.r, a.r));
+                    return c != 0 ? c : a.i.CompareTo(b.i);
+                });
                 rows = order.Select(x => x.r).ToList();
             }
             DataSource = rows;

@@ -87,8 +87,12 @@ namespace O.BizControl.GridControls
             if (format != null && !string.IsNullOrEmpty(format.FormatString) && !IsTime(format.Format))
             {
                 column.DisplayFormat.FormatType = FormatType.Numeric;
-                column.DisplayFormat.FormatString = format.FormatString;
+                // A date number (yyyymmdd) shows as 2026-12-15.
+                column.DisplayFormat.FormatString = format.Format == NumberDisplayFormat.DateNumber ? "{0:0000-00-00}" : format.FormatString;
             }
+
+            var appearance = property.Attributes.OfType<ColumnAppearanceAttribute>().FirstOrDefault();
+            if (appearance != null) appearance.Bind(column, property.ComponentType.GetProperty(property.Name));
 
             var visible = property.Attributes[typeof(ColumnVisibleAttribute)] as ColumnVisibleAttribute;
             if (visible != null && !visible.Visible) column.Visible = false;

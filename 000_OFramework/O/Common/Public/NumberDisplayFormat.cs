@@ -66,6 +66,8 @@ namespace O.Common.Public
         /// <summary>A composite format string, e.g. "{0:N2}".</summary>
         FormatStr,
         /// <summary>A .NET numeric format, e.g. "N0".</summary>
-        NumberFormat
+        NumberFormat,
+        /// <summary>A date as a number, yyyymmdd (shown as 2026-12-15).</summary>
+        DateNumber
     }
 }

@@ -13,6 +13,7 @@ namespace O.Common.Public
         Less = -1,
         LessThan = -1,
         Smaller = -1,
+        SMaller = -1,
         Small = -1,
         Left = -1,
         Lefter = -1,
@@ -39,6 +40,8 @@ namespace O.Common.Public
         data1_more_data2 = 1,
         Asc = 1,
         MoreThan = 1,
-        Add = 1
+        Add = 1,
+        /// <summary>The first row does not go before the second (a two-answer sort's other answer).</summary>
+        BiggerOrEqual = 1
     }
 }

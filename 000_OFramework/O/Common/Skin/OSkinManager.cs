@@ -14,6 +14,12 @@ namespace O.Common.Skin
             LossColor,
             /// <summary>Thin lines between areas.</summary>
             SplitLineColor,
+            /// <summary>Gains and inflows (red).</summary>
+            ProfitColor,
+            /// <summary>A security's code in a grid.</summary>
+            IdentifyNormalStockCode,
+            /// <summary>A security's name in a grid.</summary>
+            IdentifyNormalStockName,
             Null, Invalid, ColumnNone, ColumnDefault, ColumnCritical, ColumnStationary, ColorSet1,
             AmountColor, AmountColumn, AssetWealth, ColumnColorBalance, ColumnColorDealCode, ColumnColorPrice,
             ColumnColorStockName, ColumnColorVolume, DetailsBalanceUnderLine, EntrustColorAmount, EntrustColorError,
@@ -75,6 +81,9 @@ namespace O.Common.Skin
                 {
                     case ColorSetEnum.LossColor: return Color.FromArgb(0, 153, 0);
                     case ColorSetEnum.SplitLineColor: return Color.FromArgb(221, 221, 221);
+                    case ColorSetEnum.ProfitColor: return Color.FromArgb(221, 0, 0);
+                    case ColorSetEnum.IdentifyNormalStockCode: return Color.FromArgb(0, 102, 204);
+                    case ColorSetEnum.IdentifyNormalStockName: return Color.FromArgb(0, 102, 204);
                     case ColorSetEnum.Red:
                     case ColorSetEnum.PriceUp:
                     case ColorSetEnum.Failure:

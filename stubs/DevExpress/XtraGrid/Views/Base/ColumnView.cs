@@ -158,6 +158,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+
+        /// <summary>Raised when the data source was read again with another number of rows.</summary>
+        public event EventHandler RowCountChanged;
         public event RowFilterEventHandler CustomRowFilter;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
@@ -306,6 +309,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     column.FieldName = property.Name;
                     column.Name = "col" + property.Name;
                     column.Caption = property.DisplayName;
+                    column.View = this;
                     column.VisibleIndex = Columns.Count;
                     OnColumnPopulated(column, property);
                     Columns.Add(column);
@@ -337,6 +341,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             var source = GridControl == null ? null : GridControl.DataSource;
+            var previousCount = _rows.Count;
             _source = source == null ? new object[0] : (ListBindingHelper.GetList(source) as IList ?? new object[0]);
             _properties = source == null ? PropertyDescriptorCollection.Empty : ItemProperties(source);
             Filter();
@@ -344,6 +349,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 PopulateColumns();
             else
                 LayoutChanged();
+            if (_rows.Count != previousCount && RowCountChanged != null)
+                RowCountChanged(this, EventArgs.Empty);
         }
 
         public override void LayoutChanged()
@@ -409,7 +416,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>The shown columns, left to right.</summary>
-        protected List<GridColumn> VisibleColumns()
+        protected internal List<GridColumn> VisibleColumns()
         {
             return Columns.Where(c => c.Visible).Select((c, i) => new { c, i })
                 .OrderBy(x => x.c.VisibleIndex).ThenBy(x => x.i).Select(x => x.c).ToList();
@@ -631,20 +638,32 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes the shown columns and all rows to an Excel 97-2003 (.xls) file.</summary>
         public void ExportToXls(string filePath)
         {
-            Export(new HSSFWorkbook(), filePath);
+            Export(new HSSFWorkbook(), filePath, true, true);
         }
 
         /// <summary>Writes the shown columns and all rows to an Excel 2007 (.xlsx) file.</summary>
         public void ExportToXlsx(string filePath)
         {
-            Export(new XSSFWorkbook(), filePath);
+            Export(new XSSFWorkbook(), filePath, true, true);
         }
 
-        /// <summary>A header row of captions, then one row a data row: numbers as numbers, the rest as shown text.</summary>
-        private void Export(IWorkbook book, string filePath)
+        /// <summary>The same, with the values (numbers as numbers) or the shown text, and the grid lines or not.</summary>
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options)
+        {
+            Export(new HSSFWorkbook(), filePath, options.TextExportMode == DevExpress.XtraPrinting.TextExportMode.Value, options.ShowGridLines);
+        }
+
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options)
+        {
+            Export(new XSSFWorkbook(), filePath, options.TextExportMode == DevExpress.XtraPrinting.TextExportMode.Value, options.ShowGridLines);
+        }
+
+        /// <summary>A header row of captions, then one row a data row: numbers as numbers (with values), the rest as shown text.</summary>
+        private void Export(IWorkbook book, string filePath, bool values, bool showGridLines)
         {
             var columns = VisibleColumns();
             var sheet = book.CreateSheet("Sheet1");
+            sheet.DisplayGridlines = showGridLines;
             var header = sheet.CreateRow(0);
             for (int i = 0; i < columns.Count; i++)
                 header.CreateCell(i).SetCellValue(columns[i].Caption);
@@ -655,7 +674,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     var value = GetRowCellValue(row, columns[i]);
                     var cell = line.CreateCell(i);
-                    if (IsNumber(value))
+                    if (values && IsNumber(value))
                         cell.SetCellValue(Convert.ToDouble(value));
                     else
                         cell.SetCellValue(OnCellDisplayText(columns[i], row, value, GetDisplayText(row, columns[i], value, GetCellDisplayText(columns[i], row, value))));
