@@ -15,7 +15,7 @@ namespace O.Client
         /// parameters, numbered by the scheme's serial number). The dictionaries, asset units,
         /// combis and operators it shows are the shared tables (Caches.RiskQuery.cs,
         /// Caches.FixedIncome.cs); the spot businesses there take the colour of their direction
-        /// from DirectionColor. Each table's loader reads the server again on RefreshFromServer.
+        /// from DirectionColors. Each table's loader reads the server again on RefreshFromServer.
         /// </summary>
         static partial void LoadAdviceToApprove(ClientCacheReader cache)
         {
@@ -45,11 +45,10 @@ namespace O.Client
                 table.RefreshFromServer();
         }
 
-        /// <summary>The colour (a name of OSkinManager.ColorSetEnum) a spot direction is shown in ("" where none is set).</summary>
-        private static string DirectionColor(int entrustDirection)
+        /// <summary>The colour (a name of OSkinManager.ColorSetEnum) each spot direction is shown in; a direction without one has ("").</summary>
+        private static Dictionary<int, string> DirectionColors()
         {
-            var row = Rows("spot_direction_colors").FirstOrDefault(r => r.Field<int>("entrust_direction") == entrustDirection);
-            return row == null ? "" : row.Field<string>("fore_color");
+            return Rows("spot_direction_colors").ToDictionary(r => r.Field<int>("entrust_direction"), r => r.Field<string>("fore_color"));
         }
 
         /// <summary>The advices; a futures advice's scheme serial number is that of its first scheme parameter.</summary>
@@ -102,11 +101,6 @@ namespace O.Client
                     EntrustBalance = r.Field<double>("entrust_balance"),
                 };
             }).ToList();
-        }
-
-        private static IEnumerable<DataRow> Rows(string table)
-        {
-            return CacheLoader.LoadTable(table).AsEnumerable();
         }
 
         /// <summary>A one-character flag column ('\0' when empty).</summary>

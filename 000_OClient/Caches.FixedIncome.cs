@@ -24,7 +24,7 @@ namespace O.Client
             // Caches.Load) takes these tables too.
             O.BizCommon.EquityCache.IClientCacheReader registered;
             var equity = GContext.TryGet(out registered) ? (O.BizCommon.EquityCache.ClientCacheReader)registered : new O.BizCommon.EquityCache.ClientCacheReader();
-            cache.Combi.Loader = () => FixedIncomeRows("combis").Select(r => (ICombiCache)new CombiCache
+            cache.Combi.Loader = () => Rows("combis").Select(r => (ICombiCache)new CombiCache
             {
                 CombiId = r.Field<int>("combi_id"),
                 FundId = r.Field<int>("fund_id"),
@@ -34,27 +34,27 @@ namespace O.Client
             cache.Operator.Loader = () =>
             {
                 // 006 offers as traders the operators its operator_roles rows mark so.
-                var traders = FixedIncomeRows("operator_roles").Where(r => r.Field<string>("is_trader") == "1").Select(r => r.Field<int>("operator_no")).ToList();
-                return FixedIncomeRows("operators").Select(r => (IOperatorCache)new OperatorCache
+                var traders = Rows("operator_roles").Where(r => r.Field<string>("is_trader") == "1").Select(r => r.Field<int>("operator_no")).ToList();
+                return Rows("operators").Select(r => (IOperatorCache)new OperatorCache
                 {
                     OperatorNo = r.Field<int>("operator_no"),
                     OperatorName = r.Field<string>("operator_name"),
                     IsTrader = traders.Contains(r.Field<int>("operator_no")),
                 }).ToList();
             };
-            cache.Market.Loader = () => FixedIncomeRows("markets").Select(r => (IMarketCache)new MarketCache
+            cache.Market.Loader = () => Rows("markets").Select(r => (IMarketCache)new MarketCache
             {
                 MarketNo = r.Field<int>("market_no"),
                 MarketName = r.Field<string>("market_name"),
                 // Every market trades on the session's business date.
                 BusinessDate = GContext.Get<IAppSession>().BizDate.BusinessDate,
             });
-            cache.EntrustDirectionDefine.Loader = () => FixedIncomeRows("entrust_directions").Select(r => (IEntrustDirectionDefineCache)new EntrustDirectionDefineCache
+            cache.EntrustDirectionDefine.Loader = () => Rows("entrust_directions").Select(r => (IEntrustDirectionDefineCache)new EntrustDirectionDefineCache
             {
                 EntrustDirection = r.Field<int>("entrust_direction"),
                 EntrustDirectionName = r.Field<string>("entrust_direction_name"),
             });
-            cache.TradeRival.Loader = () => FixedIncomeRows("trade_rivals").Select(r => (ITradeRivalCache)new TradeRivalCache
+            cache.TradeRival.Loader = () => Rows("trade_rivals").Select(r => (ITradeRivalCache)new TradeRivalCache
             {
                 TradeRivalNo = r.Field<int>("trade_rival_no"),
                 RivalCode = r.Field<string>("rival_code"),
@@ -63,8 +63,8 @@ namespace O.Client
             });
             cache.TradeRivalLinkman.Loader = () =>
             {
-                var rivals = FixedIncomeRows("trade_rivals").ToDictionary(r => r.Field<string>("rival_code"), r => r.Field<int>("trade_rival_no"));
-                return FixedIncomeRows("trade_rival_linkmen").Select(r => (ITradeRivalLinkmanCache)new TradeRivalLinkmanCache
+                var rivals = Rows("trade_rivals").ToDictionary(r => r.Field<string>("rival_code"), r => r.Field<int>("trade_rival_no"));
+                return Rows("trade_rival_linkmen").Select(r => (ITradeRivalLinkmanCache)new TradeRivalLinkmanCache
                 {
                     ContactId = r.Field<int>("contact_id"),
                     TradeRivalNo = rivals.ContainsKey(r.Field<string>("rival_code")) ? rivals[r.Field<string>("rival_code")] : 0,
@@ -81,8 +81,8 @@ namespace O.Client
             // 指令查看状态更新 writes it); the client's instruction reads NewinsFlag '1' as new.
             equity.EquityIns.Loader = () =>
             {
-                var terms = FixedIncomeRows("instruction_terms").ToDictionary(r => r.Field<int>("ins_id"));
-                return FixedIncomeRows("instructions").Select(r =>
+                var terms = Rows("instruction_terms").ToDictionary(r => r.Field<int>("ins_id"));
+                return Rows("instructions").Select(r =>
                 {
                     DataRow t;
                     terms.TryGetValue(r.Field<int>("ins_id"), out t);
@@ -90,7 +90,7 @@ namespace O.Client
                     {
                         InsId = r.Field<int>("ins_id"),
                         CompanyId = r.Field<int>("company_id"),
-                        InsStatus = FixedIncomeChar(r, "ins_status"),
+                        InsStatus = FirstChar(r.Field<string>("ins_status")),
                         NewinsFlag = r.Field<string>("newins_flag") == "0" ? '1' : '0',
                         InsBeginDate = t == null ? r.Field<int>("business_date") : t.Field<int>("ins_begin_date"),
                         InsEndDate = t == null ? r.Field<int>("business_date") : t.Field<int>("ins_end_date"),
@@ -111,9 +111,9 @@ namespace O.Client
             };
             equity.EquityInsStock.Loader = () =>
             {
-                var instructions = FixedIncomeRows("instructions").ToDictionary(r => r.Field<int>("ins_id"));
-                var terms = FixedIncomeRows("instruction_stock_terms").ToDictionary(r => Tuple.Create(r.Field<int>("ins_id"), r.Field<int>("ins_stock_id")));
-                return FixedIncomeRows("instruction_stocks").Select(r =>
+                var instructions = Rows("instructions").ToDictionary(r => r.Field<int>("ins_id"));
+                var terms = Rows("instruction_stock_terms").ToDictionary(r => Tuple.Create(r.Field<int>("ins_id"), r.Field<int>("ins_stock_id")));
+                return Rows("instruction_stocks").Select(r =>
                 {
                     DataRow ins, t;
                     instructions.TryGetValue(r.Field<int>("ins_id"), out ins);
@@ -144,7 +144,7 @@ namespace O.Client
                     };
                 });
             };
-            equity.InsPledgedBond.Loader = () => FixedIncomeRows("instruction_pledged_bonds").Select(r => (IInsPledgedBondCache)new InsPledgedBondCache
+            equity.InsPledgedBond.Loader = () => Rows("instruction_pledged_bonds").Select(r => (IInsPledgedBondCache)new InsPledgedBondCache
             {
                 InsId = r.Field<int>("ins_id"),
                 CompanyId = r.Field<int>("company_id"),
@@ -153,7 +153,7 @@ namespace O.Client
                 MortgageAmount = r.Field<double>("mortgage_amount"),
                 MortgageRatio = r.Field<double>("mortgage_ratio"),
             });
-            equity.XyhgRegister.Loader = () => FixedIncomeRows("xyhg_registers").Select(r => (IXyhgRegisterCache)new XyhgRegisterCache
+            equity.XyhgRegister.Loader = () => Rows("xyhg_registers").Select(r => (IXyhgRegisterCache)new XyhgRegisterCache
             {
                 ContractNo = r.Field<string>("contract_no"),
                 MarketNo = r.Field<int>("market_no"),
@@ -176,7 +176,7 @@ namespace O.Client
             equity.FixedRealDeal.Loader = () =>
             {
                 var holders = FixedIncomeStockholders();
-                return FixedIncomeRows("realdeals").Where(r => r.Field<string>("business_class") == "fixed" || r.Field<string>("business_class") == "repo")
+                return Rows("realdeals").Where(r => r.Field<string>("business_class") == "fixed" || r.Field<string>("business_class") == "repo")
                     .Select(r => (IFixedRealDealCache)new FixedRealDealCache
                     {
                         RealdealSerialNo = r.Field<int>("realdeal_serial_no"),
@@ -201,7 +201,7 @@ namespace O.Client
                         EngagedNo = r.Field<string>("engaged_no"),
                     });
             };
-            equity.FixedEntrust.Loader = () => FixedIncomeRows("entrusts").Where(r => r.Field<string>("business_class") == "fixed" || r.Field<string>("business_class") == "zzg")
+            equity.FixedEntrust.Loader = () => Rows("entrusts").Where(r => r.Field<string>("business_class") == "fixed" || r.Field<string>("business_class") == "zzg")
                 .Select(r => (IFixedEntrustCache)new FixedEntrustCache
                 {
                     EntrustSerialNo = r.Field<int>("entrust_serial_no"),
@@ -214,7 +214,7 @@ namespace O.Client
                     ReportCode = r.Field<string>("report_code"),
                     EntrustDirection = r.Field<int>("entrust_direction"),
                     EntrustAmount = r.Field<double>("entrust_amount"),
-                    EntrustStatus = FixedIncomeChar(r, "entrust_status"),
+                    EntrustStatus = FirstChar(r.Field<string>("entrust_status")),
                     OperatorNo = r.Field<int>("operator_no"),
                     TradeInterfaceType = r.Field<int>("trade_interface_type"),
                     ValidFlag = r.Field<string>("entrust_status") == "5" ? '0' : '1',
@@ -240,8 +240,8 @@ namespace O.Client
             equity.SpotPosition.Loader = () =>
             {
                 var companyId = GContext.Get<IAppSession>().CompanyId;
-                var costs = FixedIncomeRows("position_costs").ToDictionary(r => Tuple.Create(r.Field<int>("combi_id"), r.Field<int>("market_no"), r.Field<string>("report_code")));
-                return FixedIncomeRows("positions").Where(r => cache.Fund.GetPK(r.Field<int>("fund_id")).CompanyId == companyId).Select(r =>
+                var costs = Rows("position_costs").ToDictionary(r => Tuple.Create(r.Field<int>("combi_id"), r.Field<int>("market_no"), r.Field<string>("report_code")));
+                return Rows("positions").Where(r => cache.Fund.GetPK(r.Field<int>("fund_id")).CompanyId == companyId).Select(r =>
                 {
                     DataRow cost;
                     costs.TryGetValue(Tuple.Create(r.Field<int>("combi_id"), r.Field<int>("market_no"), r.Field<string>("report_code")), out cost);
@@ -262,7 +262,7 @@ namespace O.Client
                     };
                 });
             };
-            equity.ShszTradeAvail.Loader = () => FixedIncomeRows("asset_cash").Select(r => (IShszTradeAvailCache)new ShszTradeAvailCache
+            equity.ShszTradeAvail.Loader = () => Rows("asset_cash").Select(r => (IShszTradeAvailCache)new ShszTradeAvailCache
             {
                 FundId = r.Field<int>("fund_id"),
                 AssetId = r.Field<int>("asset_id"),
@@ -288,20 +288,10 @@ namespace O.Client
             GContext.Register<O.BizCommon.EquityCache.IClientCacheReader>(equity);
         }
 
-        private static IEnumerable<DataRow> FixedIncomeRows(string table)
-        {
-            return CacheLoader.LoadTable(table).AsEnumerable();
-        }
-
-        private static char FixedIncomeChar(DataRow row, string column)
-        {
-            var text = row.Field<string>(column);
-            return string.IsNullOrEmpty(text) ? ' ' : text[0];
-        }
 
         private static Dictionary<Tuple<int, int>, string> FixedIncomeStockholders()
         {
-            return FixedIncomeRows("combi_stockholders").ToDictionary(r => Tuple.Create(r.Field<int>("combi_id"), r.Field<int>("market_no")), r => r.Field<string>("stockholder_id"));
+            return Rows("combi_stockholders").ToDictionary(r => Tuple.Create(r.Field<int>("combi_id"), r.Field<int>("market_no")), r => r.Field<string>("stockholder_id"));
         }
 
         private static string FixedIncomeHolder(Dictionary<Tuple<int, int>, string> holders, int combiId, int marketNo)
@@ -315,7 +305,7 @@ namespace O.Client
         {
             int businessDate = GContext.Get<IAppSession>().BizDate.BusinessDate;
             var service = GContext.Get<LSController>().LS_基础信息_债券应计利息获取;
-            return FixedIncomeRows("bonds").Where(r => r.Field<int>("market_no") == 1 || r.Field<int>("market_no") == 2).Select(r => new FixedIncomeBondTerms
+            return Rows("bonds").Where(r => r.Field<int>("market_no") == 1 || r.Field<int>("market_no") == 2).Select(r => new FixedIncomeBondTerms
             {
                 ReportCode = r.Field<string>("report_code"),
                 MarketNo = r.Field<int>("market_no"),

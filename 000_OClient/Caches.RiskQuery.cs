@@ -105,16 +105,20 @@ namespace O.Client
                 EntrustDirection = r.Field<int>("entrust_direction"),
                 SupportRedirect = r.Field<int>("support_cancel") == 1,
             }).ToList();
-            equity.SpotCommBusiness.Loader = () => CacheLoader.LoadTable("spot_businesses").AsEnumerable().Select(r => (EquityCache.ISpotCommBusinessCache)new EquityCache.SpotCommBusinessCache
+            equity.SpotCommBusiness.Loader = () =>
             {
-                MarketNo = r.Field<int>("market_no"),
-                TradePlatform = r.Field<int>("trade_platform"),
-                StockType = r.Field<int>("stock_type"),
-                EntrustDirection = r.Field<int>("entrust_direction"),
-                PriceInterval = r.Field<double>("price_interval"),
-                SupportCancel = r.Field<int>("support_cancel") == 1,
-                ForeColor = DirectionColor(r.Field<int>("entrust_direction")),
-            }).ToList();
+                var colors = DirectionColors();
+                return CacheLoader.LoadTable("spot_businesses").AsEnumerable().Select(r => (EquityCache.ISpotCommBusinessCache)new EquityCache.SpotCommBusinessCache
+                {
+                    MarketNo = r.Field<int>("market_no"),
+                    TradePlatform = r.Field<int>("trade_platform"),
+                    StockType = r.Field<int>("stock_type"),
+                    EntrustDirection = r.Field<int>("entrust_direction"),
+                    PriceInterval = r.Field<double>("price_interval"),
+                    SupportCancel = r.Field<int>("support_cancel") == 1,
+                    ForeColor = colors.TryGetValue(r.Field<int>("entrust_direction"), out var color) ? color : "",
+                }).ToList();
+            };
 
             foreach (var table in new ICacheInfo[] { cache.Asset, cache.Dictionary, cache.Future, cache.PriceInterval, der.FutureEntrust, der.OptionEntrust, der.FutureRealdeal,
                 der.OptionRealdeal, der.FuturePosition, equity.SpotEntrust, equity.SpotRealdeal, equity.SpotPosition, equity.SpotInsBusiness, equity.SpotCommBusiness })

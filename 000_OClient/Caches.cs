@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using O.BizCommon.Cache;
@@ -49,6 +50,12 @@ namespace O.Client
         /// <summary>The equity and derivatives caches, filled by the parts that use them.</summary>
         private static O.BizCommon.EquityCache.ClientCacheReader Equity;
         private static O.BizCommon.DerCache.ClientCacheReader Der;
+
+        /// <summary>A store table's rows, as the server answers them.</summary>
+        private static IEnumerable<DataRow> Rows(string table)
+        {
+            return CacheLoader.LoadTable(table).AsEnumerable();
+        }
 
         /// <summary>The first character of a one-character column (a space when empty).</summary>
         public static char FirstChar(string value)
