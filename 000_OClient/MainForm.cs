@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using O.BizControl.BaseControl;
 using O.Common.GlobalContext;
@@ -31,6 +32,31 @@ namespace O.Client
             var refresh = new ToolStripMenuItem("刷新(F5)") { ShortcutKeys = Keys.F5 };
             refresh.Click += (s, e) => RefreshCurrent();
             _menu.Items.Add(refresh);
+            Application.Idle += RestoreFocus;
+            Disposed += (s, e) => Application.Idle -= RestoreFocus;
+        }
+
+        /// <summary>The other windows (message boxes, dialogs, previews) open when the program was last idle.</summary>
+        private int _windows;
+
+        /// <summary>
+        /// Once a window over this one has closed, gives the focus back to the modal box still open,
+        /// else to this form (no window manager does so here), so that its keys work again: to the
+        /// control that had it, else the first one.
+        /// </summary>
+        private void RestoreFocus(object sender, EventArgs e)
+        {
+            var windows = Application.OpenForms.Cast<Form>().Where(f => f != this && f.Visible).ToList();
+            var top = windows.LastOrDefault(f => f.Modal) ?? this;
+            if (windows.Count < _windows && !top.ContainsFocus)
+            {
+                Control focus = top;
+                while (focus is ContainerControl && ((ContainerControl)focus).ActiveControl != null)
+                    focus = ((ContainerControl)focus).ActiveControl;
+                if (focus != top) focus.Focus();
+                else top.SelectNextControl(null, true, true, true, false);
+            }
+            _windows = windows.Count;
         }
 
         /// <summary>
@@ -69,8 +95,9 @@ namespace O.Client
         }
 
         /// <summary>
-        /// Opens a screen in a tab, or shows its tab where it is open already; a menu screen (OMenuBase)
-        /// sits in its host (OPluginBase), which tells it each time it is opened.
+        /// Opens a screen in a tab, or shows its tab where it is open already, with the focus on its
+        /// first control; a menu screen (OMenuBase) sits in its host (OPluginBase), which tells it
+        /// each time it is opened.
         /// </summary>
         public Control Open(string title, Func<Control> create)
         {
@@ -79,6 +106,7 @@ namespace O.Client
                 if (page.Text == title)
                 {
                     _tabs.SelectedTab = page;
+                    page.SelectNextControl(null, true, true, true, false);
                     var host = page.Controls[0] as OPluginBase;
                     if (host == null) return page.Controls[0];
                     host.Open();
@@ -101,6 +129,7 @@ namespace O.Client
             tab.Controls.Add(hosted);
             _tabs.TabPages.Add(tab);
             _tabs.SelectedTab = tab;
+            tab.SelectNextControl(null, true, true, true, false);
             if (plugin != null) plugin.Open();
             return screen;
         }

@@ -61,7 +61,15 @@ namespace DevExpress.XtraGrid
             };
             _grid.DataError += (s, e) => { e.ThrowException = false; };
             _grid.CellPainting += (s, e) => { if (_mainView != null) _mainView.OnCellPainting(e); };
-            _grid.CurrentCellChanged += (s, e) => { if (_mainView != null) _mainView.OnCurrentCellChanged(); };
+            _grid.CurrentCellChanged += (s, e) =>
+            {
+                if (_mainView == null) return;
+                // A handler of the focused row that changes a tab control's page loses the grid its
+                // focus under Mono (whose tab control takes it); the grid keeps it, as the original does.
+                bool focused = _grid.ContainsFocus;
+                _mainView.OnCurrentCellChanged();
+                if (focused && !_grid.ContainsFocus && _grid.CanFocus) _grid.Focus();
+            };
             _grid.SelectionChanged += (s, e) => { if (_mainView != null) _mainView.OnSelectionChanged(); };
             _grid.CellClick += (s, e) => { if (_mainView != null) _mainView.OnCellClick(e.RowIndex, e.ColumnIndex); };
             _grid.MouseMove += (s, e) => { if (_mainView != null) _mainView.RaiseMouseMove(e); };

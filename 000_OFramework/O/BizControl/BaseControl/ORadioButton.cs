@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace O.BizControl.BaseControl
@@ -6,6 +7,16 @@ namespace O.BizControl.BaseControl
     public class ORadioButton : RadioButton
     {
         public RadioBtnStyleEnum BackColorStyle { get; set; }
+
+        /// <summary>
+        /// Given the focus other than by the mouse, the button is clicked, as the .NET Framework's
+        /// radio button is (Mono's is not); 003's status buttons drop the Click this raises.
+        /// </summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            if (MouseButtons == MouseButtons.None) OnClick(e);
+            base.OnEnter(e);
+        }
 
         private ORadioButtonStyle _radioStyle;
 
