@@ -767,6 +767,23 @@ namespace O.Tests
             }
         }
 
+        [Fact]
+        public void B2_B3_TheRepoOrdersCounterpartyListsShowTheCounterpartiesNames()
+        {
+            using (var main = new O.Client.MainForm())
+            {
+                main.Show();
+                foreach (var screen in new[] { "质押式回购指令", "买断式回购指令" })
+                {
+                    main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "银行间")
+                        .DropDownItems.OfType<ToolStripItem>().Single(m => m.Text == screen).PerformClick();
+                    var tab = main.Controls.OfType<TabControl>().Single().SelectedTab;
+                    var rivals = All(tab).OfType<OTradeRival>().Single().Controls.OfType<ComboBox>().Single();
+                    Assert.Contains(rivals.Items.Cast<object>(), i => i.ToString().Contains("B001") && i.ToString().Contains("国家开发银行"));
+                }
+            }
+        }
+
         private static Exception ConfirmBondFails(BankInsResult ins, long faceWan)
         {
             var order = BondOrder("200205", 1, faceWan, 100.2);

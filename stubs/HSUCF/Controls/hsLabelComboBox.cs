@@ -1,8 +1,9 @@
 // Stand-in for HSUCF.Controls.hsLabelComboBox: a drop-down list with a caption, the base of the
 // client's label combo controls. It lists the rows of DataSource, shown by VisibleColumnNames
-// (separated by ',' or '#') and keyed by the KeyName field (names match the rows' fields without
-// regard to case or '_'; a key name that matches none keys by the first field), less the keys not in
-// Includes or in Excludes (keys separated by ',' or '#'); Value is the chosen row's key ("" for none).
+// (separated by ',', '#' or '|'; all the fields where none are named) and keyed by the KeyName
+// field (names match the rows' fields without regard to case or '_'; a key name that matches none
+// keys by the first field), less the keys not in Includes or in Excludes (keys separated by ',' or
+// '#'); Value is the chosen row's key ("" for none).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -193,7 +194,8 @@ namespace HSUCF.Controls
                 var rows = ListBindingHelper.GetList(_dataSource) as IList;
                 var properties = ListBindingHelper.GetListItemProperties(_dataSource);
                 var key = Field(properties, KeyName) ?? (properties.Count > 0 ? properties[0] : null);
-                var shown = (VisibleColumnNames ?? "").Split(',', '#').Select(n => Field(properties, n)).Where(p => p != null).ToList();
+                var shown = string.IsNullOrEmpty(VisibleColumnNames) ? properties.Cast<PropertyDescriptor>().ToList()
+                    : VisibleColumnNames.Split(',', '#', '|').Select(n => Field(properties, n)).Where(p => p != null).ToList();
                 var includes = Keys(_includes);
                 var excludes = Keys(_excludes);
                 if (rows != null && key != null)
