@@ -111,6 +111,7 @@ namespace O.Tests
                 Until(() => Application.OpenForms.OfType<PrintPreviewFormEx>().Any());
                 var preview = Application.OpenForms.OfType<PrintPreviewFormEx>().Single();
                 Assert.Single(preview.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>()); // one page
+                Assert.Single(preview.Controls.OfType<ToolStrip>().SelectMany(b => b.Items.Cast<ToolStripItem>()), i => i.Text == "打印");
                 preview.Close();
 
                 var file = Path.Combine(Path.GetTempPath(), "O.Tests", Guid.NewGuid().ToString("N") + ".xlsx");

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraPrinting.Preview.PrintBarManager: the bars of the print preview form:
-// the toolbar (print, close), the status bar (page count) and the main menu.
+// the toolbar (print, close), the status bar (page count) and the main menu (empty and not shown:
+// the form has no menu, and its commands are the toolbar's).
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 
@@ -17,9 +18,7 @@ namespace DevExpress.XtraPrinting.Preview
             var statusBar = new PreviewBar(this, "Status Bar");
             PageCountItem = new BarItem();
             statusBar.AddItem(PageCountItem);
-            var mainMenu = new PreviewBar(this, "Main Menu");
-            mainMenu.AddItem(new PrintPreviewBarItem("打印", PrintingSystemCommand.Print));
-            mainMenu.AddItem(new PrintPreviewBarItem("关闭", PrintingSystemCommand.Exit));
+            new PreviewBar(this, "Main Menu");
         }
 
         internal PrintPreviewFormEx Form { get; private set; }

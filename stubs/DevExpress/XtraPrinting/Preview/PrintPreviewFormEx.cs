@@ -34,7 +34,6 @@ namespace DevExpress.XtraPrinting.Preview
             PrintBarManager.Bars[1].Strip.Dock = DockStyle.Bottom;
             Controls.Add(PrintBarManager.Bars[1].Strip);
             Controls.Add(PrintBarManager.Bars[0].Strip);
-            Controls.Add(PrintBarManager.Bars[2].Strip);
         }
 
         public PrintBarManager PrintBarManager { get; private set; }
