@@ -75,8 +75,10 @@ namespace DevExpress.XtraGrid
             return EditingControlFormattedValue;
         }
 
+        /// <summary>Takes the keys from the edit's start (the grid shows the editor without focusing it).</summary>
         public void PrepareEditingControlForEdit(bool selectAll)
         {
+            Focus();
             if (selectAll) SelectAll();
         }
     }

@@ -29,6 +29,7 @@ namespace DevExpress.XtraTreeList
         private PropertyDescriptorCollection _properties = PropertyDescriptorCollection.Empty;
         private object _dataSource;
         private bool _filling;
+        private bool _committing;
         private bool _hierarchy;
         private TreeListNode _focusedNode;
         private DataGridViewCell _parsed;
@@ -205,13 +206,15 @@ namespace DevExpress.XtraTreeList
 
         /// <summary>
         /// Reads the data source again and shows its records, keeping the focused node where it can;
-        /// a record shown before keeps its node's check and expand state.
+        /// a record shown before keeps its node's check and expand state. Called while the grid commits
+        /// an edit (a CellValueChanged handler), the rows are shown again once the commit has ended.
         /// </summary>
         public void RefreshDataSource()
         {
             _records = _dataSource == null ? new object[0] : (ListBindingHelper.GetList(_dataSource) as IList ?? new object[0]);
             _properties = _dataSource == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(_dataSource);
             if (Columns.Count == 0) PopulateColumns();
+            if (_committing) return;
             Fill();
         }
 
@@ -624,7 +627,7 @@ namespace DevExpress.XtraTreeList
             var node = NodeAt(e.RowIndex);
             var column = ColumnAt(e.ColumnIndex);
             if (node == null || column == null) return;
-            SetNodeValue(node, column, e.Value);
+            Commit(node, column, e.Value);
             e.Value = GetValue(GetDataRecordByNode(node), column.FieldName);
             e.ParsingApplied = true;
             _parsed = _grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
@@ -641,8 +644,22 @@ namespace DevExpress.XtraTreeList
             var node = NodeAt(e.RowIndex);
             var column = ColumnAt(e.ColumnIndex);
             if (parsed || node == null || column == null || column.ImageCell) return;
-            SetNodeValue(node, column, cell.Value);
+            Commit(node, column, cell.Value);
             BeginInvoke(new Action(Fill));
+        }
+
+        /// <summary>Takes the grid's edited value; the rows are shown again after the commit (its caller queues Fill).</summary>
+        private void Commit(TreeListNode node, TreeListColumn column, object value)
+        {
+            _committing = true;
+            try
+            {
+                SetNodeValue(node, column, value);
+            }
+            finally
+            {
+                _committing = false;
+            }
         }
 
         /// <summary>Edits a node's cell as the editor does: CellValueChanging, the record's property set, CellValueChanged.</summary>

@@ -360,15 +360,23 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid != null && grid.IsCurrentCellInEditMode && grid.IsHandleCreated)
             {
                 // A change made while a cell's edit is taken (a CellValueChanged handler's refresh) is
-                // shown once the edit has ended.
+                // shown once the edit has ended (the grid edits on entering a cell, so a commit that
+                // moves on starts the next cell's edit: that one's end is waited for).
                 if (!_fillPending)
                 {
                     _fillPending = true;
-                    grid.BeginInvoke(new Action(() => { _fillPending = false; LayoutChanged(); }));
+                    grid.CellEndEdit += FillAfterEdit;
                 }
                 return;
             }
             FillGrid();
+        }
+
+        private void FillAfterEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            var grid = (DataGridView)sender;
+            grid.CellEndEdit -= FillAfterEdit;
+            grid.BeginInvoke(new Action(() => { _fillPending = false; LayoutChanged(); }));
         }
 
         /// <summary>
