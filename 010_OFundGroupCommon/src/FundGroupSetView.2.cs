@@ -569,6 +569,13 @@ namespace O.FundGroupCommon
 
                 data.WaitFundAssetList = dataAll.Select(p => new WaitingFundAsset
                 {
+                    FundID = p.FundID,
+                    AssetID = p.AssetID,
+                    CombiID = p.CombiID,
+                    FundUnitNet = p.FundUnitNet,
+                    AssetUnitNet = p.AssetUnitNet,
+                    FundShare = p.FundShare,
+                    AssetShare = p.AssetShare,
                     AssetCode = p.AssetCode,
                     AssetName = p.AssetName,
                     FundAssetType = p.FundAssetType

@@ -180,7 +180,7 @@ namespace O.FundGroupCommon
                 //新建组时，组ID逐次减1
                 FundGroupID = GetMinGroupID() - 1,
                 FundGroupName = NewGroupName(GetMinGroupID() - 1),
-                FundGroupType = ((int)GroupType.CommType).ToString(),
+                FundGroupType = FundGroupTypeString.TypeToString(((int)GroupType.CommType).ToString()),
                 IsNewTypeGroup = true,
                 OperateMarkId = oriGroupNum++,
                 OperateType = GroupOperateName.DO_NEW,

@@ -4,8 +4,9 @@ namespace O.FundGroupCommon
 {
     /// <summary>
     /// 投资组类型: ALL is every fund-group type code (FundGroupType) in the order the save path
-    /// compares with; ALL_VALUE is the screen's group type that shows every group; the kinds below
-    /// are the group kinds that IsMaxGroupCount counts (a new group takes CommType).
+    /// compares with; ALL_VALUE is the screen's group type that shows every group; CommType is the
+    /// type code a new group takes: 1, CNS_沪深投资组 (委托管理-沪深), the first of ALL; the kinds
+    /// below are the group kinds that IsMaxGroupCount counts.
     /// </summary>
     public static class GroupType
     {
@@ -13,7 +14,7 @@ namespace O.FundGroupCommon
 
         public const string ALL_VALUE = "3";
 
-        public const GroupKind CommType = GroupKind.CommType;
+        public const int CommType = 1;
         public const GroupKind DiarygpType = GroupKind.DiarygpType;
         public const GroupKind MonitorgpType = GroupKind.MonitorgpType;
         public const GroupKind ExecutegpType = GroupKind.ExecutegpType;
@@ -26,11 +27,10 @@ namespace O.FundGroupCommon
         public const GroupKind TradeImportDataGroupType = GroupKind.TradeImportDataGroupType;
     }
 
-    /// <summary>The group kinds (组类别); a new group is of the common kind, which is counted with the daily-monitor groups.</summary>
+    /// <summary>The group kinds (组类别).</summary>
     public enum GroupKind
     {
         [Description("日监控组")] DiarygpType = 0,
-        [Description("通用组")] CommType = 0,
         [Description("分析组")] MonitorgpType = 1,
         [Description("执行组")] ExecutegpType = 2,
         [Description("风险预警组")] RiskPreInfogpType = 3,
