@@ -13,7 +13,8 @@ namespace O.Client
         /// 007 and 010 are written against the AMF host framework: its views of the session, folders
         /// and logs, its client caches (funds, assets, combis, operators, parameters; the equity and
         /// derivative caches the strategy-remark recorder watches) and its timed-task service. They are
-        /// registered here, the caches loaded from the server's tables.
+        /// registered here, the caches loaded from the server's tables, and 007's strategy-remark
+        /// recorder (StrategyRemarkTool) is started.
         /// </summary>
         static partial void LoadFundGroup(ClientCacheReader cache)
         {
@@ -117,6 +118,8 @@ namespace O.Client
             GContext.Register<AMF.Cache.DerCache.IClientCacheReader>(derivative);
 
             GContext.Register<IAutoRunHandlerService>(new AutoRunHandlerService());
+            // The recorder starts on it: remarks queued in StrategyRemarkInfo.xml are sent again every 60 s.
+            var recorder = O.BizControl.Common.StrategyRemarkTool.Instance;
         }
 
         private static TValue Lookup<TValue>(System.Collections.Generic.Dictionary<int, TValue> values, int key, TValue missing)
