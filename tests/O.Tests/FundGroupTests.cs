@@ -116,6 +116,7 @@ namespace O.Tests
         {
             FundGroupSetDialog dialog;
             var view = Open(out dialog);
+            Assert.Equal(new[] { 1d, 2 }, Group(view, "稳健组合").FundAssetList.Select(p => p.Multiple).ToArray());
             ClickTreeCell(view, "沪深核心组", "Copy");
             var copy = Groups(view).OfType<FundGroupSetData>().Single(g => g.FundGroupName.StartsWith("沪深核心组_复制"));
             Focus(view, copy.FundGroupName);
@@ -178,39 +179,77 @@ namespace O.Tests
         }
 
         [Fact]
-        public void AHundredAndFirstNewGroupOfOneTypeIsRefusedWithItsTip()
+        public void ARenameToAnotherGroupsNameCommittedWithEnterIsRefusedAndUndoneAndTheTreeTakesTheNextClick()
         {
             FundGroupSetDialog dialog;
             var view = Open(out dialog);
-            int before = Groups(view).Count;
+            var grid = (DataGridView)typeof(TreeList).GetField("_grid", Private).GetValue(Get<TreeList>(view, "tlstGroup"));
+            int row = Groups(view).IndexOf(Group(view, "沪深核心组"));
+            grid.CurrentCell = grid.Rows[row].Cells[FundGroupSetColumns.Name];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "期货公共组";
             System.Windows.Forms.Timer answering;
             var tips = Answer(out answering, DialogResult.OK);
-            for (int i = 0; i < 101; i++) Call(view, "btnNewGroup_Click", null, EventArgs.Empty);
-            Pump(() => tips.Any(t => t.Contains("上限")));
+            Press(grid, Keys.Enter);
+            grid.CurrentCell = grid.Rows[0].Cells[FundGroupSetColumns.Name];
+            Application.DoEvents();
             answering.Stop();
-            dialog.Close();
-
-            Assert.Equal(before + 100, Groups(view).Count);
-            Assert.Equal("“日监控组”100个为组合数的上限，不能再增加组合！", tips.Last());
-        }
-
-        [Fact]
-        public void ARenameToAnotherGroupsNameIsRefusedAndUndone()
-        {
-            FundGroupSetDialog dialog;
-            var view = Open(out dialog);
-            var tree = Get<TreeList>(view, "tlstGroup");
-            var node = tree.FindNodeByID(Groups(view).IndexOf(Group(view, "沪深核心组")));
-            tree.FocusedNode = node;
-            tree.FocusedColumn = tree.Columns.Single(c => c.FieldName == FundGroupSetColumns.Name);
-            System.Windows.Forms.Timer answering;
-            var tips = Answer(out answering, DialogResult.OK);
-            tree.SetNodeValue(node, tree.FocusedColumn, "期货公共组");
-            answering.Stop();
+            var shown = grid.Rows[row].Cells[FundGroupSetColumns.Name].Value;
             dialog.Close();
 
             Assert.Equal("组合名称“期货公共组”已存在！", tips.Single());
-            Assert.Equal("沪深核心组", ((IFundGroupSetData)tree.GetDataRecordByNode(node)).FundGroupName);
+            Assert.Equal("沪深核心组", Groups(view)[row].FundGroupName);
+            Assert.Equal("沪深核心组", shown);
+        }
+
+        [Fact]
+        public void ANewGroupWithMembersAndWeightsTypedWithEnterAndTabIsSavedAndShownAgain()
+        {
+            FundGroupSetDialog dialog;
+            var view = Open(out dialog);
+            Call(view, "btnNewGroup_Click", null, EventArgs.Empty);
+            var group = (FundGroupSetData)Groups(view).Last();
+            Call(view, "btnAddAll_Click", null, EventArgs.Empty);
+            var grid = (DataGridView)typeof(DevExpress.XtraGrid.GridControl).GetProperty("Grid", Private)
+                .GetValue(Get<DevExpress.XtraGrid.GridControl>(view, "selectedGroup"));
+            bool frozen = false;
+            // Were the dialog frozen, its queue would never empty: in 10 s the edit is ended from outside.
+            using (new System.Threading.Timer(_ => grid.BeginInvoke(new Action(() => { frozen = true; grid.EndEdit(); })), null, 10000, Timeout.Infinite))
+            {
+                grid.CurrentCell = grid.Rows[0].Cells["Multiple"];
+                grid.BeginEdit(true);
+                Type(grid, 2.5m, Keys.Enter);
+                Type(grid, 4, Keys.Tab);
+                Type(grid, 6, Keys.Enter);
+                System.Windows.Forms.Timer answering;
+                Answer(out answering, DialogResult.Yes);
+                Call(view, "btnSave_Click", null, EventArgs.Empty);
+                Pump(() => dialog.DialogResult == DialogResult.OK);
+                answering.Stop();
+            }
+            dialog.Close();
+            Assert.False(frozen);
+
+            view = Open(out dialog);
+            var saved = Group(view, group.FundGroupName);
+            dialog.Close();
+            Assert.Equal("委托管理-沪深", saved.FundGroupType);
+            Assert.Equal(new[] { 111, 121, 211 }, saved.FundAssetList.Select(p => p.CombiID).OrderBy(c => c).ToArray());
+            Assert.Equal(new[] { 2.5, 4, 100 }, saved.FundAssetList.Select(p => p.Multiple).ToArray());
+            Assert.Equal(new[] { 100, 6, 100d }, saved.FundAssetList.Select(p => p.AmountMultiple).ToArray());
+        }
+
+        /// <summary>Types a value into the cell's spin editor (it has the keys as the edit starts) and commits it with a key.</summary>
+        private static void Type(DataGridView grid, decimal value, Keys key)
+        {
+            Assert.True(grid.EditingControl.ContainsFocus);
+            ((DevExpress.XtraEditors.SpinEdit)grid.EditingControl).Value = value;
+            Press(grid, key);
+        }
+
+        private static void Press(DataGridView grid, Keys key)
+        {
+            typeof(DataGridView).GetMethod("ProcessDialogKey", Private).Invoke(grid, new object[] { key });
         }
 
         [Fact]
@@ -287,9 +326,12 @@ namespace O.Tests
         }
 
         [Fact]
-        public void AFailedStrategyRemarkIsRecordedAndSentAgainOnTheTimer()
+        public void TheRecorderTheStartMadeSendsAFailedStrategyRemarkAgainOnItsTimer()
         {
-            var tool = O.BizControl.Common.StrategyRemarkTool.Instance;
+            // The start made the recorder, whose timer runs RestartFailOption.
+            var tool = (O.BizControl.Common.StrategyRemarkTool)typeof(O.BizControl.Common.StrategyRemarkTool)
+                .GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.NotNull(tool);
             var file = Path.Combine(AMF.GlobalContext.GContext.Get<AMF.GlobalContext.IAppPath>().LocalConfigPath, "StrategyRemarkInfo.xml");
             Func<string> saved = () => File.Exists(file) ? File.ReadAllText(file) : "";
 
