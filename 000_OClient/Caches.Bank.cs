@@ -28,6 +28,12 @@ namespace O.Client
             { "1", 10 }, { "2", 11 }, { "3", 12 }, { "4", 15 }, { "5", 17 }, { "6", 13 }
         };
 
+        /// <summary>A repo deal's kind in the store (deal_kind) as BankAllDeal tells it (TradeInterfaceType, BankTradeForm); other deals 0.</summary>
+        private static readonly Dictionary<string, int> TradeForms = new Dictionary<string, int>
+        {
+            { "2", (int)O.BizControl.Bank.BankTradeForm.质押式回购 }, { "3", (int)O.BizControl.Bank.BankTradeForm.买断式回购 }
+        };
+
         static partial void LoadBank(ClientCacheReader cache)
         {
             // Markets, combinations, operators, order directions, counterparties and their contacts
@@ -39,8 +45,9 @@ namespace O.Client
             Keep(cache.BondQuery, "bonds", (r, o) =>
             {
                 o.InterestPayFreq = Str(r["pay_frequency"]).FirstOrDefault();
-                o.YearRate = Dbl(r["coupon_rate"]);
-                o.ValuateYieldRate = Dbl(r["valuation_yield"]);
+                // Rates in percent in the store, fractions on the screens (BondInfo shows them x 100).
+                o.YearRate = Dbl(r["coupon_rate"]) / 100;
+                o.ValuateYieldRate = Dbl(r["valuation_yield"]) / 100;
             });
             Keep(cache.Organization, "organizations");
             Keep(cache.BondAppraiseInner, "bond_appraisals", null, r => Int(r["appraise_organ"]) == 0);
@@ -66,15 +73,21 @@ namespace O.Client
             Keep(cache.PledgedBondIns, "fix_bank_ins_pledges", (r, o) => o.MortgageType = '1');
             Keep(cache.BankDealConfirm, "fix_bank_deals", (r, o) =>
             {
-                o.FaceBalance = Dbl(r["face_balance"]) / 100;
                 o.RollbackStatus = Str(r["deal_status"]).FirstOrDefault();
                 o.BankDealSource = Str(r["deal_source"]).FirstOrDefault();
-                o.TradeInterfaceType = Int(r["deal_kind"]);
+                o.TradeInterfaceType = TradeForm(r["deal_kind"]);
                 o.InsBatchSerialNo = Int(Lookup("fix_bank_ins", "ins_id", r["ins_id"], "ins_batch_serial_no"));
             });
-            Keep(cache.PledgedBondTrade, "fix_deal_pledges", (r, o) => o.MortgageType = '1');
+            Keep(cache.PledgedBondTrade, "fix_deal_pledges", (r, o) =>
+            {
+                // Face pledged in 张 (100 yuan a 张), as TradePledgeModel reads it.
+                o.MortgageAmount = Dbl(r["mortgage_amount"]) / 100;
+                o.MortgageType = '1';
+            });
             Keep(cache.OutBankPosition, "fix_positions", (r, o) =>
             {
+                // Face held in 张 (100 yuan a 张), as the position views read it.
+                o.CurrentAmount = Dbl(r["current_amount"]) / 100;
                 o.InvestType = '1';
                 o.PositionType = '1';
             });
@@ -109,16 +122,28 @@ namespace O.Client
                     o.CompanyId = Int(d["company_id"]);
                 });
                 o.IrsOriginalBalance = o.NotionalPrincipalBalance;
+                // Rates in percent in the store, fractions on the screens (shown x 100, or x 10000 in bp).
+                o.OwnerRate = Dbl(r["owner_rate"]) / 100;
+                o.RivalRate = Dbl(r["rival_rate"]) / 100;
                 o.IrsContraStatus = Str(r["contra_status"]).FirstOrDefault();
                 o.RateexchangeType = Int(r["entrust_direction"]) == 1 ? '1' : '2';
                 o.NextCalDate = Int(r["last_settle_date"]);
                 o.IrsOwnerPayPeriod = Str(r["owner_pay_period"]);
                 o.IrsRivalPayPeriod = Str(r["rival_pay_period"]);
                 o.IrsRivalRatePeriod = Str(r["rival_rate_period"]);
+                // What each leg pays in the last period due by the business date (own leg paid, the
+                // counterparty's received), from the swap's cash flows.
+                int today = GContext.Get<IAppSession>().BizDate.GetBizDate(BankMarket);
+                var due = Table("fix_irs_cashflows").AsEnumerable().Where(c => Int(c["realdeal_serial_no"]) == o.RealdealSerialNo && Int(c["pay_date"]) <= today).ToList();
+                int last = due.Select(c => Int(c["pay_date"])).DefaultIfEmpty(0).Max();
+                o.IrsPayInterest = due.Where(c => Int(c["pay_date"]) == last && Str(c["leg"]) == "1").Sum(c => Dbl(c["occur_balance"]));
+                o.IrsReceiveInterest = due.Where(c => Int(c["pay_date"]) == last && Str(c["leg"]) == "2").Sum(c => Dbl(c["occur_balance"]));
             });
             Keep(cache.RateExchangeDealDetail, "fix_irs_deals", (r, o) =>
             {
                 o.DealNo = Int(r["realdeal_serial_no"]);
+                o.OwnerRate = Dbl(r["owner_rate"]) / 100;
+                o.RivalRate = Dbl(r["rival_rate"]) / 100;
                 o.IrsOwnerPayPeriod = Str(r["owner_pay_period"]);
                 o.IrsRivalPayPeriod = Str(r["rival_pay_period"]);
                 o.IrsRivalRatePeriod = Str(r["rival_rate_period"]);
@@ -137,6 +162,15 @@ namespace O.Client
                 o.SettleDate = Int(r["pay_date"]);
                 o.IrsForecastBalance = Dbl(r["occur_balance"]);
                 o.RateexchangeType = Str(r["leg"]).FirstOrDefault();
+                // A flow whose period is settled (兑息) is delivered ('1'), with the settled amount
+                // and the day it was settled; any other is still to come ('0').
+                var settled = Table("fix_irs_settlements").AsEnumerable().FirstOrDefault(x => Int(x["realdeal_serial_no"]) == o.DealNo
+                    && Str(x["rateexchange_type"]) == Str(r["leg"]) && Int(x["period_end"]) == Int(r["period_end"]));
+                o.DeliverStatus = settled == null ? '0' : '1';
+                if (settled == null) return;
+                o.IrsConfirmBalance = Dbl(settled["occur_balance"]);
+                o.IrsForecastBalance = 0;
+                o.OperateDate = Int(settled["business_date"]);
             });
             Keep(cache.RateExchangeContraDetail, "fix_irs_contras", (r, o) =>
             {
@@ -279,6 +313,12 @@ namespace O.Client
         {
             int type;
             return DisplayTypes.TryGetValue(Str(insKind), out type) ? type : 0;
+        }
+
+        private static int TradeForm(object dealKind)
+        {
+            int form;
+            return TradeForms.TryGetValue(Str(dealKind), out form) ? form : 0;
         }
 
         private static object Value(object value, Type type)

@@ -72,7 +72,7 @@ namespace O.Client
                 deals.RollBackMatchFinishedEvent += (s, e) => ins.RefreshData();
                 return Split(deals, ins);
             });
-            main.AddScreen("银行间", "利率互换兑息", () => new IrsRatePanel());
+            main.AddScreen("银行间", "利率互换兑息", () => Split(new IrsRatePanel(), null));
             main.AddScreen("银行间", "利率互换冲销", () =>
             {
                 // The swaps in force over the reversals of the focused one.
@@ -181,15 +181,44 @@ namespace O.Client
             }
         }
 
-        /// <summary>Two panels one over the other.</summary>
+        /// <summary>Two panels one over the other (or one panel alone).</summary>
         private static Control Split(Control top, Control bottom)
         {
-            var split = new SplitContainer { Orientation = Orientation.Horizontal, SplitterDistance = 300 };
+            var split = new Screen { Orientation = Orientation.Horizontal, SplitterDistance = 300 };
             top.Dock = DockStyle.Fill;
-            bottom.Dock = DockStyle.Fill;
             split.Panel1.Controls.Add(top);
-            split.Panel2.Controls.Add(bottom);
+            if (bottom == null) split.Panel2Collapsed = true;
+            else
+            {
+                bottom.Dock = DockStyle.Fill;
+                split.Panel2.Controls.Add(bottom);
+            }
             return split;
+        }
+
+        /// <summary>
+        /// A screen of panels over cache tables that no panel's RefreshData reloads (the holdings, the
+        /// swaps with their cash flows, settlements and reversals): 刷新 reloads those tables from the
+        /// server, then calls the RefreshData of each panel that has one.
+        /// </summary>
+        private class Screen : SplitContainer
+        {
+            public void RefreshData()
+            {
+                var cache = GContext.Get<IClientCacheReader>();
+                cache.OutBankPosition.RefreshFromServer();
+                cache.BankOutInsSellEnable.RefreshFromServer();
+                cache.BankTradeSellEnable.RefreshFromServer();
+                cache.RateExchangeCashFlow.RefreshFromServer();
+                cache.RateExchangePayment.RefreshFromServer();
+                cache.RateExchangeContraDetail.RefreshFromServer();
+                cache.OntheWayRateExchange.RefreshFromServer();
+                foreach (var panel in Panel1.Controls.Cast<Control>().Concat(Panel2.Controls.Cast<Control>()))
+                {
+                    var refresh = panel.GetType().GetMethod("RefreshData", Type.EmptyTypes);
+                    if (refresh != null) refresh.Invoke(panel, null);
+                }
+            }
         }
 
         /// <summary>

@@ -103,8 +103,8 @@ namespace O.BizControl.Bank
 
             lblBondCodeValue.Text = stockInfo.ReportCode;
             lblBondNameValue.Text = stockInfo.StockName;
-            lblBeginIntDateValue.Text = bondInfo.ValueDate.ToString("yyyy年MM月dd日");
-            lblMaturityDateValue.Text = bondInfo.MaturityDate.ToString("yyyy年MM月dd日");
+            lblBeginIntDateValue.Text = bondInfo.ValueDate.IntToDate().ToString("yyyy年MM月dd日");
+            lblMaturityDateValue.Text = bondInfo.MaturityDate.IntToDate().ToString("yyyy年MM月dd日");
             lblFaceValue.Text = bondInfo.FaceValue.ToString("F0");
             // YearRate is held as a fraction and shown as a percent without a sign: 0.0325 becomes
             // "3.25". The valuation yield below is scaled the same way but gets "%" and four
@@ -185,7 +185,7 @@ namespace O.BizControl.Bank
                 lblIssueRightValue.Text = GContext.Get<IClientCacheReader>().Dictionary.GetPK(10074, bondInfo.PublisherOperationType.ToString(), false).SubDicName;
 
                 //行使权利起始日
-                lblIssueRightDateValue.Text = bondInfo.PublisherOperationType != '0' ? bondInfo.PublisherOperationDate.ToString("yyyy年MM月dd日") : "—";
+                lblIssueRightDateValue.Text = bondInfo.PublisherOperationType != '0' ? bondInfo.PublisherOperationDate.IntToDate().ToString("yyyy年MM月dd日") : "—";
 
                 //赎回时行权价
                 lblIssueRightPriceValue.Text = bondInfo.PublisherOperationType != '0' ? bondInfo.PublisherOperationPrice.ToString() : "—";
@@ -206,7 +206,7 @@ namespace O.BizControl.Bank
 
                     //行权起始日
                     if (bondInfo.InvestorOperationDate > 0)
-                        lblInvestRightDateValue.Text = bondInfo.InvestorOperationDate.ToString("yyyy年MM月dd日");
+                        lblInvestRightDateValue.Text = bondInfo.InvestorOperationDate.IntToDate().ToString("yyyy年MM月dd日");
 
                     //行权价
                     lblInvestRightPriceValue.Text = bondInfo.InvestorOperationPrice.ToString();
@@ -217,13 +217,13 @@ namespace O.BizControl.Bank
                     {
                         //回售申报期
                         lblStartEndDateLabel.Text = "回售申报期";
-                        lblStartEndDateValue.Text = bondInfo.ZqhsBegindate.ToString("yyyy年MM月dd日") + "—" + bondInfo.ZqhsEnddate.ToString("yyyy年MM月dd日");
+                        lblStartEndDateValue.Text = bondInfo.ZqhsBegindate.IntToDate().ToString("yyyy年MM月dd日") + "—" + bondInfo.ZqhsEnddate.IntToDate().ToString("yyyy年MM月dd日");
                     }
                     else
                     {
                         //调整申报期
                         lblStartEndDateLabel.Text = "调整申报期";
-                        lblStartEndDateValue.Text = bondInfo.ChangeBeginDate.ToString("yyyy年MM月dd日") + "—" + bondInfo.ChangeEndDate.ToString("yyyy年MM月dd日");
+                        lblStartEndDateValue.Text = bondInfo.ChangeBeginDate.IntToDate().ToString("yyyy年MM月dd日") + "—" + bondInfo.ChangeEndDate.IntToDate().ToString("yyyy年MM月dd日");
                     }
 
                 }
@@ -390,11 +390,11 @@ namespace O.BizControl.Bank
         {
             if (result.ValueDate > 0)
             {
-                lblLatestIntDateValue.Text = result.ValueDate.ToString("yyyy年MM月dd日");
-                lblNextIntDateValue.Text = result.NextpaymentDate.ToString("yyyy年MM月dd日");
+                lblLatestIntDateValue.Text = result.ValueDate.IntToDate().ToString("yyyy年MM月dd日");
+                lblNextIntDateValue.Text = result.NextpaymentDate.IntToDate().ToString("yyyy年MM月dd日");
             }
             else
-                lblLatestIntDateValue.Text = bondInfo.ValueDate.ToString("yyyy年MM月dd日");
+                lblLatestIntDateValue.Text = bondInfo.ValueDate.IntToDate().ToString("yyyy年MM月dd日");
         }
 
         private void AsyncGetMsMaturity(string reportCode, int marketNo)

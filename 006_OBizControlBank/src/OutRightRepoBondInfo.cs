@@ -141,14 +141,14 @@ namespace O.BizControl.Bank
         {
             if (result.ValueDate > 0)
             {
-                lblLatestIntDateValue.Text = result.ValueDate.ToString(CommonConstants.DateFormate);
-                lblNextIntDateValue.Text = result.NextpaymentDate.ToString(CommonConstants.DateFormate);
+                lblLatestIntDateValue.Text = result.ValueDate.IntToDate().ToString(CommonConstants.DateFormate);
+                lblNextIntDateValue.Text = result.NextpaymentDate.IntToDate().ToString(CommonConstants.DateFormate);
             }
             else
             {
                 // With no cycle value date, this falls back to the bond's own value date. The next
                 // payment date keeps whatever it already held, which is "--" after Reset.
-                lblLatestIntDateValue.Text = bondInfo.ValueDate.ToString(CommonConstants.DateFormate);
+                lblLatestIntDateValue.Text = bondInfo.ValueDate.IntToDate().ToString(CommonConstants.DateFormate);
             }
         }
 
@@ -197,8 +197,8 @@ namespace O.BizControl.Bank
                 return;
             this.lblBondCodeValue.Text = this.stockInfo.ReportCode;
             this.lblBondNameValue.Text = this.stockInfo.StockName;
-            this.lblBeginIntDateValue.Text = this.bondInfo.ValueDate.ToString(CommonConstants.DateFormate);
-            this.lblMaturityDateValue.Text = this.bondInfo.MaturityDate.ToString(CommonConstants.DateFormate);
+            this.lblBeginIntDateValue.Text = this.bondInfo.ValueDate.IntToDate().ToString(CommonConstants.DateFormate);
+            this.lblMaturityDateValue.Text = this.bondInfo.MaturityDate.IntToDate().ToString(CommonConstants.DateFormate);
             this.lblFaceValue.Text = this.bondInfo.FaceValue.ToString("F2");
             // YearRate is held as a fraction and shown as a percent number without the sign. For
             // example, 0.0325 shows as "3.25". BasicRate on the next line is shown unscaled.

@@ -354,7 +354,7 @@ namespace O.BizControl.Bank
         {
             // Dates are formatted as text, so the grid sorts and filters this column as strings;
             // the yyyy-MM-dd pattern keeps text order the same as date order.
-            get { return this.BondInfo.ValueDate.ToString("yyyy-MM-dd"); }
+            get { return this.BondInfo.ValueDate.IntToDate().ToString("yyyy-MM-dd"); }
         }
         /// <summary>
         /// 缴款截止日期

@@ -750,7 +750,7 @@ namespace O.BizControl.Bank
             this.btnRollBack.Name = "btnRollBack";
             this.btnRollBack.Size = new Size(76, 28);
             this.btnRollBack.TabIndex = 0;
-            this.btnRollBack.Text = string.Empty;
+            this.btnRollBack.Text = "回溯";
             this.btnRollBack.Click += new EventHandler(this.btnRollBack_Click);
             // 
             // oSeparateLabel3

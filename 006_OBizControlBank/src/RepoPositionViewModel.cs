@@ -191,7 +191,7 @@ namespace O.BizControl.Bank
 		{
 			get
 			{
-				return ExpireDate.ToString("yyyy-MM-dd");
+				return ExpireDate.IntToDate().ToString("yyyy-MM-dd");
 			}
 		}
 
@@ -440,7 +440,7 @@ namespace O.BizControl.Bank
         {
             get
             {
-                return ExpireDate.ToString("yyyy-MM-dd");
+                return ExpireDate.IntToDate().ToString("yyyy-MM-dd");
             }
         }
         /// <summary>

@@ -85,10 +85,10 @@ namespace T2Server.Services
 
         /// <summary>
         /// 利率互换兑息服务: settles the swap's current period, from its last settlement to its next
-        /// pay date (own pay period and rule, at the latest the expiry): each leg's interest on the
-        /// notional (type 1 own leg, 2 the counterparty's) goes into fix_irs_settlements and the
-        /// swap's next period starts there. A swap that cannot be settled answers both legs with
-        /// the error.
+        /// pay date (own pay period and rule, at the latest the expiry), once that date has come:
+        /// each leg's interest on the notional (type 1 own leg, 2 the counterparty's) goes into
+        /// fix_irs_settlements and the swap's next period starts there. A swap that cannot be
+        /// settled answers both legs with the error.
         /// </summary>
         private static IList<T2Row> Settle(T2Request request)
         {
@@ -96,13 +96,18 @@ namespace T2Server.Services
             string error;
             var irs = ActiveSwap(request, serial, out error);
             if (error == null && irs.Field<int>("last_settle_date") >= irs.Field<int>("expire_date")) error = "利率互换已全部兑息：" + serial;
+            int beginInt = 0, endInt = 0;
+            if (error == null)
+            {
+                beginInt = irs.Field<int>("last_settle_date");
+                endInt = NextPayDate(BankStore.ToDate(beginInt), irs.Field<string>("owner_pay_period"), BankStore.Char(irs, "owner_pay_date_type"), irs.Field<int>("expire_date"));
+                if (endInt > request.SessionBusinessDate) error = "利率互换本期未到支付日（" + endInt + "）：" + serial;
+            }
             if (error != null)
                 return new[] { new T2Row().With("error_no", BankStore.ErrorNoBadState).With("error_info", error)
                     .With("jy_ointerbank_exchangerante_out", new List<T2Row> { LegRow('1', 0d, BankStore.ErrorNoBadState, error), LegRow('2', 0d, BankStore.ErrorNoBadState, error) }) };
 
-            int beginInt = irs.Field<int>("last_settle_date");
             var begin = BankStore.ToDate(beginInt);
-            int endInt = NextPayDate(begin, irs.Field<string>("owner_pay_period"), BankStore.Char(irs, "owner_pay_date_type"), irs.Field<int>("expire_date"));
             var end = BankStore.ToDate(endInt);
             var settlements = request.Table("fix_irs_settlements");
             var legs = new List<T2Row>();
@@ -244,8 +249,8 @@ namespace T2Server.Services
         }
 
         /// <summary>
-        /// 利率互换未来现金流重新计算: each swap's cash flows paid from the business date on are
-        /// computed again: every period of each leg (own: owner pay period and rule; counterparty:
+        /// 利率互换未来现金流重新计算: each swap's cash flows paid from the business date on and not
+        /// yet settled are computed again: every period of each leg (own: owner pay period and rule; counterparty:
         /// rival's) from the last settlement to the expiry, with its interest on today's notional.
         /// </summary>
         private static IList<T2Row> RecalcCashFlows(T2Request request)
@@ -260,7 +265,8 @@ namespace T2Server.Services
                 var irs = ActiveSwap(request, serial, out error);
                 if (error == null)
                 {
-                    foreach (var old in flows.AsEnumerable().Where(c => c.Field<int>("realdeal_serial_no") == serial && c.Field<int>("pay_date") >= today).ToList())
+                    foreach (var old in flows.AsEnumerable().Where(c => c.Field<int>("realdeal_serial_no") == serial && c.Field<int>("pay_date") >= today
+                        && c.Field<int>("period_begin") >= irs.Field<int>("last_settle_date")).ToList())
                         flows.Rows.Remove(old);
                     int expire = irs.Field<int>("expire_date");
                     foreach (var leg in new[] { "1", "2" })
