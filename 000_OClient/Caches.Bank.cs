@@ -120,8 +120,9 @@ namespace O.Client
                     o.BusinessDate = Int(d["business_date"]);
                     o.ConfirmDate = o.BusinessDate;
                     o.CompanyId = Int(d["company_id"]);
+                    // The notional confirmed, before any reversal.
+                    o.IrsOriginalBalance = Dbl(d["face_balance"]);
                 });
-                o.IrsOriginalBalance = o.NotionalPrincipalBalance;
                 // Rates in percent in the store, fractions on the screens (shown x 100, or x 10000 in bp).
                 o.OwnerRate = Dbl(r["owner_rate"]) / 100;
                 o.RivalRate = Dbl(r["rival_rate"]) / 100;
@@ -178,8 +179,10 @@ namespace O.Client
                 o.IrsOriginalBalance = Dbl(r["notional_before"]);
                 o.IrsContraRemainBalance = o.IrsOriginalBalance - o.IrsContrabalance;
                 o.IrsContraRivalid = Int(r["irs_contra_rivalid"]);
+                o.MortgageDate = o.BusinessDate;
                 FromDeal(r["realdeal_serial_no"], d =>
                 {
+                    o.RateexchangeType = Int(d["entrust_direction"]) == 1 ? '1' : '2';
                     o.FundId = Int(d["fund_id"]);
                     o.AssetId = Int(d["asset_id"]);
                     o.CombiId = Int(d["combi_id"]);

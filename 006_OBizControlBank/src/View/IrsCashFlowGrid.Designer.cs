@@ -143,7 +143,7 @@ namespace O.BizControl.Bank.View
 			this.btnReCalc.Name = "btnReCalc";
 			this.btnReCalc.Size = new System.Drawing.Size(76, 28);
 			this.btnReCalc.TabIndex = 9;
-			this.btnReCalc.Text = "";
+			this.btnReCalc.Text = "重算";
 			this.btnReCalc.Click += new System.EventHandler(this.btnReCalc_Click);
 			// 
 			// oSeparateLabel1

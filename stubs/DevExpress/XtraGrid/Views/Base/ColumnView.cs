@@ -480,6 +480,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     for (int row = 0; row < _rows.Count; row++)
                         if (selected.Contains(_rows[row])) grid.Rows[row].Selected = true;
                 }
+                // Where none of them is shown any more (the rows are new objects), the focused row is.
+                if (focused >= 0 && grid.SelectedRows.Count == 0) grid.Rows[focused].Selected = true;
                 _previousRows = _rows.Cast<object>().ToList();
             }
             finally
