@@ -76,6 +76,9 @@ namespace O.Client
                 o.RollbackStatus = Str(r["deal_status"]).FirstOrDefault();
                 o.BankDealSource = Str(r["deal_source"]).FirstOrDefault();
                 o.TradeInterfaceType = TradeForm(r["deal_kind"]);
+                // A repo's days of use, first to expiry settlement, as its confirmation gives them.
+                if (o.FirstSettleDate > 0 && o.ExpireSettleDate > 0)
+                    o.UseDays = (O.Common.Public.FormHelper.IntToDate(o.ExpireSettleDate) - O.Common.Public.FormHelper.IntToDate(o.FirstSettleDate)).Days;
                 o.InsBatchSerialNo = Int(Lookup("fix_bank_ins", "ins_id", r["ins_id"], "ins_batch_serial_no"));
             });
             Keep(cache.PledgedBondTrade, "fix_deal_pledges", (r, o) =>

@@ -68,8 +68,16 @@ namespace O.Client
                 var deals = new BankDownDealPanel();
                 var ins = new BankDownInsPanel();
                 deals.FocusRowChanged += (s, e) => ins.SetFilterCondition(e);
-                ins.HandMatchFinishedEvent += (s, e) => deals.AfterMatch();
-                deals.RollBackMatchFinishedEvent += (s, e) => ins.RefreshData();
+                ins.HandMatchFinishedEvent += (s, e) =>
+                {
+                    deals.RefreshData();
+                    deals.AfterMatch();
+                };
+                deals.RollBackMatchFinishedEvent += (s, e) =>
+                {
+                    ins.RefreshData();
+                    deals.RefreshData();
+                };
                 return Split(deals, ins);
             });
             main.AddScreen("银行间", "利率互换兑息", () => Split(new IrsRatePanel(), null));

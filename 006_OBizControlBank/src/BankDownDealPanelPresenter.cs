@@ -89,9 +89,7 @@ namespace O.BizControl.Bank
             result.StockName = entity.StockName;
             result.EntrustDirection = entity.EntrustDirection;
             result.NetPrice = entity.NetPrice;
-            result.FaceBalance = entity.DealBalance;
-            // Face and settle balance both take DealBalance here, so the two columns always show
-            // the same figure.
+            result.FaceBalance = entity.DealAmount;
             result.SettleBalance = entity.DealBalance;
             return result;
         }
