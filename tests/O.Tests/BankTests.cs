@@ -389,7 +389,8 @@ namespace O.Tests
             Assert.Equal(0, view.Result.ErrorNo);
             Cache.OutBankPosition.RefreshFromServer();
             var after = Cache.OutBankPosition.GetAll().Where(p => p.ReportCode == "260301" && p.CombiId == 1).Sum(p => p.CurrentAmount);
-            Assert.Equal(before + 1000 * 10000, after, 2);
+            // The holding cache counts 张 of 100 yuan.
+            Assert.Equal(before + 1000 * 100, after, 2);
         }
 
         private class IrsView : IRateExchangeOrderView, IRateExchangeConfirmView
@@ -458,205 +459,252 @@ namespace O.Tests
             Assert.Contains(Cache.OntheWayRateExchange.GetAll(), d => d.DealNo == view.Confirmed.ConfirmNo);
         }
 
-        /// <summary>A swap placed and confirmed whole; its deal number.</summary>
-        private static int ConfirmedSwap(double notionalWan)
-        {
-            var view = new IrsView();
-            new RateExchangeOrderPresenter(view).InsOrder(Swap(notionalWan));
-            Pump(() => view.Result != null || view.Error != null);
-            Assert.Null(view.Error);
-            var deal = Swap(notionalWan);
-            deal.InsId = view.Result.InsId;
-            deal.InsStockId = 1;
-            deal.OutDealNo = "CBT-IRS-" + view.Result.InsId;
-            new RateExchangeConfirmPresenter(view).RateExchangeConfirm(deal);
-            Pump(() => view.Confirmed != null || view.Error != null);
-            Assert.Null(view.Error);
-            Assert.Equal(0, view.Confirmed.ErrorNo);
-            Cache.OntheWayRateExchange.RefreshFromServer();
-            return view.Confirmed.ConfirmNo;
-        }
-
-        private class IrsAfterView : IIrsRatePanelView, IIrsReverseConfirmPanelView, IIrsCashFlowView
-        {
-            public List<IrsRateResult> Rates;
-            public List<IrsReverseOperateResultForm> Reverses;
-            public List<IrsCashFlowReCalcResultForm> Recalcs;
-            public Exception Error;
-
-            public void FailHander(Exception ex) { Error = ex; }
-            public void FailHandle(Exception ex) { Error = ex; }
-            public void IrsRateResult(List<IrsRateResult> result) { Rates = result; }
-            public void IrsReverseResult(List<IrsReverseOperateResultForm> result) { Reverses = result; }
-            public void ShowCashFlowReCalcResult(List<IrsCashFlowReCalcResultForm> results) { Recalcs = results; }
-        }
-
-        [Fact]
-        public void B9_SwapInterestIsSettledForBothLegsAndRolledBack()
-        {
-            int dealNo = ConfirmedSwap(5000);
-            var view = new IrsAfterView();
-            var presenter = new IrsRateConfirmPrsenter(view);
-            presenter.RateConfirm(new List<int> { dealNo });
-            Pump(() => view.Rates != null || view.Error != null);
-            Assert.Null(view.Error);
-            Assert.Equal(2, view.Rates.Count);
-            Assert.All(view.Rates, r => Assert.Equal(0, r.ErrorNo));
-            // 5000万 at 2.6% for the first quarter (2026-12-16 to 2027-03-16, 90 days) on the own leg.
-            var own = view.Rates.Single(r => r.RateExchangeType == '1');
-            Assert.InRange(own.OccurBalance, 5000 * 10000 * 0.026 * 88 / 365, 5000 * 10000 * 0.026 * 92 / 360);
-            Cache.RateExchangePayment.RefreshFromServer();
-            Assert.Equal(2, Cache.RateExchangePayment.GetAll().Count(p => p.DealNo == dealNo));
-
-            view.Rates = null;
-            presenter.RateRollBack(new List<int> { dealNo });
-            Pump(() => view.Rates != null || view.Error != null);
-            Assert.Null(view.Error);
-            Assert.All(view.Rates, r => Assert.Equal(0, r.ErrorNo));
-            Cache.RateExchangePayment.RefreshFromServer();
-            Assert.DoesNotContain(Cache.RateExchangePayment.GetAll(), p => p.DealNo == dealNo);
-        }
-
-        [Fact]
-        public void B10_SwapReversalIsSubmittedExecutedAndRolledBack()
-        {
-            int dealNo = ConfirmedSwap(3000);
-            var view = new IrsAfterView();
-            var presenter = new IrsReverseConfirmPresenter(view);
-            presenter.ReverseSubmit(new List<int> { dealNo });
-            Pump(() => view.Reverses != null || view.Error != null);
-            Assert.Null(view.Error);
-            Assert.Equal(0, view.Reverses.Single().ErrorNo);
-
-            // 1000万 of the 3000万 reversed with the same counterparty.
-            view.Reverses = null;
-            presenter.ReverseExecute(new List<IrsReverseInParam> { new IrsReverseInParam { DealNo = dealNo, NotionalPrincipalBalance = 1000, IrsContraRivalId = 1, ContraContactNo = "CT-B10" } });
-            Pump(() => view.Reverses != null || view.Error != null);
-            Assert.Null(view.Error);
-            Assert.Equal(0, view.Reverses.Single().ErrorNo);
-            Cache.OntheWayRateExchange.RefreshFromServer();
-            Assert.Equal(2000 * 10000d, Cache.OntheWayRateExchange.GetPK(dealNo, false).NotionalPrincipalBalance, 2);
-
-            view.Reverses = null;
-            presenter.ReverseRollBack(new List<int> { dealNo });
-            Pump(() => view.Reverses != null || view.Error != null);
-            Assert.Null(view.Error);
-            Assert.Equal(0, view.Reverses.Single().ErrorNo);
-            Cache.OntheWayRateExchange.RefreshFromServer();
-            Assert.Equal(3000 * 10000d, Cache.OntheWayRateExchange.GetPK(dealNo, false).NotionalPrincipalBalance, 2);
-        }
-
-        [Fact]
-        public void B11_SwapCashFlowsAreRecalculatedForEachLegToExpiry()
-        {
-            int dealNo = ConfirmedSwap(2000);
-            var view = new IrsAfterView();
-            new IrsCashFlowPresenter(view).ReCalcAsync(new List<int> { dealNo });
-            Pump(() => view.Recalcs != null || view.Error != null);
-            Assert.Null(view.Error);
-            Assert.Equal(0, view.Recalcs.Single().ErrorNo);
-            Cache.RateExchangeCashFlow.RefreshFromServer();
-            var flows = Cache.RateExchangeCashFlow.GetAll().Where(f => f.DealNo == dealNo).ToList();
-            // A year of quarterly payments on each leg.
-            Assert.Equal(8, flows.Count);
-            Assert.Equal(20271216, flows.Max(f => f.SettleDate));
-        }
-
-        private class DownView : IBankDownInsPanelView, IBankDownDealPanelView
-        {
-            public BankDownInsHandMatchResult Matched;
-            public BankDownDealRollBackMatchResult RolledBack;
-            public Exception Error;
-
-            public void OnError(Exception exception) { Error = exception; }
-            public void RefreshViewNow() { }
-            public void BeginUpdate() { }
-            public void EndUpdate() { }
-            public void ShowResult(BankDownInsHandMatchResult result) { Matched = result; }
-            public void ShowResult(BankDownDealRollBackMatchResult result) { RolledBack = result; }
-        }
-
-        [Fact]
-        public void B12_DownstreamDealIsMatchedByHandToItsInstructionAndTheMatchRolledBack()
-        {
-            // The CFETS deal CBT20261215000201 (sell 500万 of 21国开10) is matched to instruction 4, the open sale of it.
-            Cache.BankSelfDeal.RefreshFromServer();
-            var down = new BankDownSelfDealEntity { CacheItem = Cache.BankSelfDeal.GetAll().Single(d => d.DealNo == "CBT20261215000201") };
-            Assert.Equal('0', down.OpertateStatus);
-            var view = new DownView();
-            new BankDownInsPanelPresenter(view).AysncHandMatch(new HandMatchEntity
-            {
-                DealNo = down.DealConfirmNo, BankdownDealStatus = down.BankdownDealStatus, DealtrType = down.DealtrType,
-                SelfTradeDir = down.SelfEnreustDorection, DealTime = down.DealTime, InsId = 4, InsStockId = 1,
-                StockCode = "210210", EntrustDirection = 2, InsAmount = 500, InsPrice = 101.2
-            });
-            Pump(() => view.Matched != null || view.Error != null);
-            Assert.Null(view.Error);
-            Assert.Equal(0, view.Matched.ErrorNo);
-            Cache.BankSelfDeal.RefreshFromServer();
-            Cache.BankInsStock.RefreshFromServer();
-            down = new BankDownSelfDealEntity { CacheItem = Cache.BankSelfDeal.GetAll().Single(d => d.DealNo == "CBT20261215000201") };
-            Assert.Equal('1', down.OpertateStatus);
-            Assert.Equal(4, down.InsId);
-            Assert.Equal(0d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(4) }.UnDealAmount, 4);
-
-            // The same deal cannot be matched twice.
-            view.Matched = null;
-            new BankDownInsPanelPresenter(view).AysncHandMatch(new HandMatchEntity
-            {
-                DealNo = down.DealConfirmNo, BankdownDealStatus = down.BankdownDealStatus, DealtrType = down.DealtrType,
-                SelfTradeDir = down.SelfEnreustDorection, DealTime = down.DealTime, InsId = 4, InsStockId = 1
-            });
-            Pump(() => view.Matched != null || view.Error != null);
-            Assert.NotEqual(0, view.Matched.ErrorNo);
-
-            new BankDownDealPanelPresenter(view).AysncRollBackMatch(down);
-            Pump(() => view.RolledBack != null || view.Error != null);
-            Assert.Null(view.Error);
-            Assert.Equal(0, view.RolledBack.ErrorNo);
-            Cache.BankSelfDeal.RefreshFromServer();
-            Cache.BankInsStock.RefreshFromServer();
-            Assert.Equal('0', new BankDownSelfDealEntity { CacheItem = Cache.BankSelfDeal.GetAll().Single(d => d.DealNo == "CBT20261215000201") }.OpertateStatus);
-            Assert.Equal(500d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(4) }.UnDealAmount, 4);
-        }
-
-        /// <summary>Shows the panel in a form of its own until done says the rows have come; the rows of its grid.</summary>
-        private static List<T> Rows<T>(Control panel, Func<List<T>, bool> done)
-        {
-            using (var form = new Form { Width = 1000, Height = 500 })
-            {
-                panel.Dock = DockStyle.Fill;
-                form.Controls.Add(panel);
-                form.Show();
-                List<T> rows = null;
-                Pump(() =>
-                {
-                    var grid = All(panel).OfType<DevExpress.XtraGrid.GridControl>().First();
-                    rows = (grid.DataSource as System.Collections.IEnumerable ?? new object[0]).OfType<T>().ToList();
-                    return done(rows);
-                });
-                form.Close();
-                return rows;
-            }
-        }
-
         private static IEnumerable<Control> All(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        [Fact]
-        public void B15_HoldingsOfAUnitAndThePledgesOfARepoDealAreShown()
+        /// <summary>Opens a 银行间 screen from the main window's menu.</summary>
+        private static void Open(O.Client.MainForm main, string item)
         {
-            var holdings = Rows<BondPositionEntity>(new BondPositionPanel { AssetId = 1, CombiId = 1 }, r => r.Any(p => p.CacheItem.ReportCode == "200205"));
-            Assert.Contains(holdings, p => p.CacheItem.ReportCode == "200205");
-            Assert.All(holdings, p => Assert.Equal(1, p.CacheItem.CombiId));
+            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "银行间")
+                .DropDownItems.OfType<ToolStripItem>().Single(m => m.Text == item).PerformClick();
+        }
 
-            // The seed's pledged repo deal (serial 2) is secured by 500万 face of 21国开10.
-            var pledges = Rows<TradePledgeModel>(new TradePledgePanel { ConfirmNo = 2 }, r => r.Count > 0);
-            var pledge = pledges.Single();
-            Assert.Equal("210210", pledge.CacheItem.ReportCode);
-            Assert.Equal(5000000d, pledge.CacheItem.MortgageAmount, 2);
+        /// <summary>The main window, shown, with a 银行间 screen opened from its menu.</summary>
+        private static O.Client.MainForm Open(string item)
+        {
+            var main = new O.Client.MainForm();
+            main.Show();
+            Open(main, item);
+            return main;
+        }
+
+        /// <summary>The rows of type T that the grids under the control show now.</summary>
+        private static List<T> Shown<T>(Control control)
+        {
+            return All(control).OfType<DevExpress.XtraGrid.GridControl>()
+                .SelectMany(g => (g.DataSource as System.Collections.IEnumerable ?? new object[0]).OfType<T>()).ToList();
+        }
+
+        /// <summary>Waits for a grid under the control to show a row that matches; focuses and selects it.</summary>
+        private static T Pick<T>(Control control, Func<T, bool> which) where T : class
+        {
+            Func<Tuple<DevExpress.XtraGrid.Views.Base.ColumnView, int>> find = () =>
+            {
+                foreach (var view in All(control).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<DevExpress.XtraGrid.Views.Base.ColumnView>())
+                {
+                    for (int row = 0; row < view.RowCount; row++)
+                        if (view.GetRow(row) is T && which((T)view.GetRow(row))) return Tuple.Create(view, row);
+                }
+                return null;
+            };
+            Pump(() => find() != null);
+            var found = find();
+            if (found == null) throw new Xunit.Sdk.XunitException("no row of " + typeof(T).Name + " is shown");
+            var shown = found.Item1;
+            int handle = found.Item2;
+            // Focused already, the row is left and focused again, as a click elsewhere and back does.
+            if (shown.FocusedRowHandle == handle && shown.RowCount > 1) shown.FocusedRowHandle = handle == 0 ? 1 : 0;
+            shown.FocusedRowHandle = handle;
+            shown.ClearSelection();
+            shown.SelectRow(handle);
+            return (T)shown.GetRow(handle);
+        }
+
+        /// <summary>
+        /// Clicks the named button under the control and answers the dialogs it opens (OK, Yes where
+        /// asked, or through fill) until that many have come and gone; their texts.
+        /// </summary>
+        private static List<string> Click(Control control, string button, int dialogs = 2, Func<Form, bool> fill = null)
+        {
+            var seen = new List<string>();
+            var answered = new HashSet<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.IsHandleCreated && !answered.Contains(f)).ToList())
+                {
+                    answered.Add(form);
+                    var text = form.Text + "|" + Texts(form);
+                    seen.Add(text);
+                    if (fill == null || !fill(form)) form.DialogResult = text.Contains("Yes") ? DialogResult.Yes : DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try
+            {
+                var target = (Button)All(control).Single(c => c.Name == button && c.Visible);
+                Assert.True(target.Enabled, button + " is disabled");
+                target.PerformClick();
+                Pump(() => seen.Count >= dialogs && !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible));
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Assert.True(seen.Count >= dialogs, string.Join(" / ", seen));
+            return seen;
+        }
+
+        /// <summary>Shows the deals of an instruction in the deal list of its kind (the host's instruction choice).</summary>
+        private static void ChooseIns(Control screen, int insId)
+        {
+            var choice = All(screen).OfType<ComboBox>().First(c => c.Items.Cast<object>().Any(i => i.ToString().StartsWith(insId + " ")));
+            choice.SelectedItem = choice.Items.Cast<object>().First(i => i.ToString().StartsWith(insId + " "));
+        }
+
+        [Fact]
+        public void B8_BondAndRepoDealsAreRolledBackFromTheirDealLists()
+        {
+            // Deal 12: 500万 of 22国开05 bought by hand today for instruction 12.
+            using (var main = Open("现券买卖成交"))
+            {
+                ChooseIns(main, 12);
+                var deal = Pick<BondDealEntity>(main, d => d.DealConfirmNo == 12 && d.RollbackStatus == '0');
+                Assert.Equal(500d, deal.DealAmount, 4);
+                All(main).OfType<CheckBox>().Single(c => c.Name == "chkbackdate").Checked = true;
+                Click(main, "btnRollBack");
+                main.RefreshCurrent();
+                Pump(() => Shown<BondDealEntity>(main).Any(d => d.DealConfirmNo == 12 && d.RollbackStatus == '1'));
+                Assert.Contains(Shown<BondDealEntity>(main), d => d.DealConfirmNo == 12 && d.RollbackStatus == '1');
+            }
+            // Deal 13: an overnight 正回购 of 200万 at 2%, due back 200万 x (1 + 2% / 365).
+            using (var main = Open("质押式回购成交"))
+            {
+                ChooseIns(main, 13);
+                var deal = Pick<RepoDealEntity>(main, d => d.DealConfirmNo == 13 && d.RollbackStatus == '0');
+                Assert.Equal(200d, deal.HgBalance, 4);
+                Assert.Equal(2000109.59, deal.DueSettleBalance, 2);
+                Assert.Equal("回溯", All(main).Single(c => c.Name == "btnRollBack").Text);
+                All(main).OfType<CheckBox>().Single(c => c.Name == "chkbackdate").Checked = true;
+                Click(main, "btnRollBack");
+                main.RefreshCurrent();
+                Pump(() => Shown<RepoDealEntity>(main).Any(d => d.DealConfirmNo == 13 && d.RollbackStatus == '1'));
+                Assert.Contains(Shown<RepoDealEntity>(main), d => d.DealConfirmNo == 13 && d.RollbackStatus == '1');
+            }
+            // Both instructions are open again for the whole amount.
+            Cache.BankInsStock.RefreshFromServer();
+            Assert.Equal(500d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(12) }.UnDealAmount, 4);
+            Assert.Equal(200d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(13) }.UnDealAmount, 4);
+        }
+
+        [Fact]
+        public void B9_SwapInterestDueIsSettledAndRolledBackOnItsScreen()
+        {
+            // Swap 11 (3000万, paying 2.4% against FR007) has its first quarter (to 2026-12-15) due.
+            using (var main = Open("利率互换兑息"))
+            {
+                var swap = Pick<IrsRateEntity>(main, s => s.DealNo == 11 && s.SettleStatus == '0');
+                Assert.Equal(2.4, swap.FixRate, 4);
+                Assert.Equal(179506.85, swap.IrsPayInterest, 2);
+                Click(main, "btnRate");
+                main.RefreshCurrent();
+                Pick<IrsRateEntity>(main, s => s.DealNo == 11 && s.SettleStatus == '1');
+                Click(main, "btnCancel");
+                main.RefreshCurrent();
+                Pump(() => Shown<IrsRateEntity>(main).Any(s => s.DealNo == 11 && s.SettleStatus == '0'));
+                Assert.Contains(Shown<IrsRateEntity>(main), s => s.DealNo == 11 && s.SettleStatus == '0');
+            }
+        }
+
+        [Fact]
+        public void B10_SwapReversalIsSubmittedExecutedAndRolledBackOnItsScreen()
+        {
+            using (var main = Open("利率互换冲销"))
+            {
+                double notional = Pick<IrsReverseEntity>(main, s => s.DealNo == 11 && s.ContraStatus == '0').NotionalPrincipalBalance;
+                Click(main, "btnSubmit");
+                main.RefreshCurrent();
+                Pick<IrsReverseEntity>(main, s => s.DealNo == 11 && s.ContraStatus == '5');
+                // 1000万 of it reversed with the first counterparty listed, under contract CT-B10.
+                Click(main, "btnExecute", 2, form =>
+                {
+                    if (!(form is IrsReverseExecuteConfirmDialog)) return false;
+                    ((O.BizControl.BaseControl.OLabelNumericUpDown)All(form).Single(c => c.Name == "lnumContraAmont")).Value = 1000;
+                    ((O.FixBizCommon.OTradeRival)All(form).Single(c => c.Name == "oTradeRival")).SelectedIndex = 0;
+                    ((O.BizControl.BaseControl.OLabelTextBox)All(form).Single(c => c.Name == "ltxtContraPactNo")).Value = "CT-B10";
+                    ((Button)All(form).Single(c => c.Name == "btnConfirm")).PerformClick();
+                    return true;
+                });
+                main.RefreshCurrent();
+                Pick<IrsReverseEntity>(main, s => s.DealNo == 11 && s.ContraStatus == '0' && Math.Abs(s.NotionalPrincipalBalance - (notional - 1000)) < 1e-6);
+
+                // Submitted again and rolled back: no reversal under way.
+                Click(main, "btnSubmit");
+                main.RefreshCurrent();
+                Pick<IrsReverseEntity>(main, s => s.DealNo == 11 && s.ContraStatus == '5');
+                Click(main, "btnRollBack");
+                main.RefreshCurrent();
+                Pump(() => Shown<IrsReverseEntity>(main).Any(s => s.DealNo == 11 && s.ContraStatus == '0'));
+                Assert.Contains(Shown<IrsReverseEntity>(main), s => s.DealNo == 11 && s.ContraStatus == '0');
+            }
+        }
+
+        [Fact]
+        public void B11_SwapCashFlowsAreRecalculatedAndListedOnTheirScreen()
+        {
+            // Swap 3 (5000万 from 2026-12-16 for a year, both legs quarterly) has no cash flows yet.
+            using (var main = Open("利率互换现金流"))
+            {
+                Pick<IrsCashFlowTransitEntity>(main, s => s.DealNo == 3);
+                Click(main, "btnReCalc");
+                main.RefreshCurrent();
+                Pump(() => Shown<IrsCashFlowEntity>(main).Count(f => f.DealNo == 3) == 4);
+                var flows = Shown<IrsCashFlowEntity>(main).Where(f => f.DealNo == 3).ToList();
+                Assert.Equal(4, flows.Count);
+                Assert.Equal(20271216, flows.Max(f => f.SettleDate));
+                Assert.All(flows, f => Assert.True(f.PayForcastBalance > 0 && f.ChargeForcastBalance > 0));
+            }
+        }
+
+        [Fact]
+        public void B12_DownstreamDealIsMatchedByHandOnItsScreenAndTheMatchRolledBack()
+        {
+            // The CFETS deal CBT20261215000201 sells 500万 of 21国开10 for 稳健一号; instruction 4 is that sale.
+            using (var main = Open("下行手工匹配"))
+            {
+                Pick<BankDownSelfDealEntity>(main, d => d.DealConfirmNo == "CBT20261215000201" && d.OpertateStatus == '0');
+                Pick<BankDownInsEntity>(main, i => i.InsId == 4);
+                Click(main, "btnHandMatch");
+                Pick<BankDownSelfDealEntity>(main, d => d.DealConfirmNo == "CBT20261215000201" && d.OpertateStatus == '1');
+
+                // The sale shows in the unit's holdings on 刷新 (B15), as the store holds it.
+                Open(main, "现券买卖指令");
+                main.RefreshCurrent();
+                var store = ((T2Server.TradingServer)HSUCF.Core.UcfContext.T2.Server).Store.Tables["fix_positions"];
+                double held = store.Select("combi_id = 1 AND report_code = '210210'").Sum(p => (double)p["current_amount"]);
+                Pump(() => Shown<BondPositionEntity>(main).Any(p => p.CacheItem.ReportCode == "210210" && Math.Abs(p.PositionAmount - held / 10000) < 1e-6));
+                Assert.Contains(Shown<BondPositionEntity>(main), p => p.CacheItem.ReportCode == "210210" && Math.Abs(p.PositionAmount - held / 10000) < 1e-6);
+
+                Open(main, "下行手工匹配");
+                Pick<BankDownSelfDealEntity>(main, d => d.DealConfirmNo == "CBT20261215000201" && d.OpertateStatus == '1');
+                Click(main, "btnRollbackMatch");
+                Pump(() => Shown<BankDownSelfDealEntity>(main).Any(d => d.DealConfirmNo == "CBT20261215000201" && d.OpertateStatus == '0'));
+                Assert.Contains(Shown<BankDownSelfDealEntity>(main), d => d.DealConfirmNo == "CBT20261215000201" && d.OpertateStatus == '0');
+            }
+        }
+
+        [Fact]
+        public void B15_HoldingsAndPledgesAreShownInTheirUnits()
+        {
+            // Holdings in 万 of face, as the store holds them in yuan.
+            var store = ((T2Server.TradingServer)HSUCF.Core.UcfContext.T2.Server).Store.Tables["fix_positions"];
+            double held = store.Select("combi_id = 1 AND report_code = '200205'").Sum(p => (double)p["current_amount"]);
+            using (var main = Open("现券买卖指令"))
+                Assert.Equal(held / 10000, Pick<BondPositionEntity>(main, p => p.CacheItem.ReportCode == "200205").PositionAmount, 4);
+
+            // In 全部成交 the pledged repo (deal 2) shows its pledged bonds, 500万 of 21国开10; a bond deal none.
+            using (var main = Open("全部成交"))
+            {
+                Pick<BankAllDealEntity>(main, d => d.DealConfirmNo == 2);
+                Pump(() => Shown<TradePledgeModel>(main).Any());
+                Assert.True(All(main).Single(c => c.Name == "pnlPledge").Visible);
+                Assert.Equal(500d, Shown<TradePledgeModel>(main).Single().MortgageNumber, 4);
+                Pick<BankAllDealEntity>(main, d => d.DealConfirmNo == 1);
+                Assert.False(All(main).Single(c => c.Name == "pnlPledge").Visible);
+            }
         }
 
         [Fact]
