@@ -24,6 +24,7 @@ namespace O.BizControl
         public ComboStockHorizontal()
         {
             Padding = new Padding(0, 2, 0, 0);
+            AllowEmpty = true;
             Controls.Add(_code);
             Controls.Add(_name);
             Controls.Add(_caption);

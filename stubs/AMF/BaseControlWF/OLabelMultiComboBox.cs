@@ -17,6 +17,7 @@ namespace AMF.BaseControlWF
 
         public OLabelMultiComboBox()
         {
+            AllowEmpty = true;
             Controls.Add(_items);
             Controls.Add(_label);
             _items.ItemCheck += (s, e) => { if (!_setting) BeginInvoke(new Action(RaiseValueChanged)); };

@@ -13,6 +13,7 @@ namespace O.BizControl.BaseControl
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Padding = new Padding(0, 2, 0, 0);
+            AllowEmpty = true;
             Controls.Add(_picker);
             Controls.Add(_label);
             Today = DateTime.Today;
