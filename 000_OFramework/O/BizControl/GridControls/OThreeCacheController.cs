@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using O.BizCommon.Cache;
 using O.Common.Public;
 
@@ -34,6 +35,8 @@ namespace O.BizControl.GridControls
         private readonly bool _refreshWhileHidden;
         private readonly Dictionary<object, TModel> _models = new Dictionary<object, TModel>();
         private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer();
+        private readonly Thread _uiThread = Thread.CurrentThread;
+        private readonly SynchronizationContext _ui = SynchronizationContext.Current;
         private List<TModel> _list;
         private DateTime _lastLoad = DateTime.MinValue;
 
@@ -114,6 +117,12 @@ namespace O.BizControl.GridControls
             if (_grid.IsHandleCreated && _grid.InvokeRequired)
             {
                 _grid.BeginInvoke(new Action(Changed));
+                return;
+            }
+            if (Thread.CurrentThread != _uiThread && _ui != null)
+            {
+                // No handle yet: the grid's own thread still takes the change.
+                _ui.Post(state => Changed(), null);
                 return;
             }
             Changed();
