@@ -47,10 +47,10 @@ namespace O.BizControl.BaseControl
         /// <summary>The picture shown on the button (the stand-in skin draws none).</summary>
         public FlatButtonImageStyle ImageStyle { get; set; }
 
-        /// <summary>Puts a control in a validate group (null or empty takes it out).</summary>
+        /// <summary>Puts a control in a validate group ("" is a group too; null takes it out).</summary>
         public void SetValidateGroup(Control control, string group)
         {
-            if (string.IsNullOrEmpty(group))
+            if (group == null)
                 _validateGroups.Remove(control);
             else
                 _validateGroups[control] = group;
