@@ -36,7 +36,7 @@ namespace O.BizControl.GridControls
         private readonly Dictionary<object, TModel> _models = new Dictionary<object, TModel>();
         private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer();
         private readonly Thread _uiThread = Thread.CurrentThread;
-        private readonly SynchronizationContext _ui = SynchronizationContext.Current;
+        private readonly SynchronizationContext _ui = new System.Windows.Forms.WindowsFormsSynchronizationContext();
         private List<TModel> _list;
         private DateTime _lastLoad = DateTime.MinValue;
 
@@ -119,7 +119,7 @@ namespace O.BizControl.GridControls
                 _grid.BeginInvoke(new Action(Changed));
                 return;
             }
-            if (Thread.CurrentThread != _uiThread && _ui != null)
+            if (Thread.CurrentThread != _uiThread)
             {
                 // No handle yet: the grid's own thread still takes the change.
                 _ui.Post(state => Changed(), null);
