@@ -171,8 +171,9 @@ namespace O.Client
                 RivalTradercode = r.Field<string>("rival_tradercode"),
                 HgSerialNo = r.Field<int>("hg_serial_no"),
             });
-            // The deals and orders of the fixed-income classes; a deal the server holds is valid
-            // (a rolled-back one is gone), an order withdrawn (entrust_status 5) is not.
+            // The deals and orders of the fixed-income classes; a rolled-back deal is kept with
+            // valid_flag '0'. The server keeps no refused order, so every order is valid (a
+            // withdrawn one shows its status, 已撤).
             equity.FixedRealDeal.Loader = () =>
             {
                 var holders = FixedIncomeStockholders();
@@ -193,7 +194,7 @@ namespace O.Client
                         DealNo = r.Field<string>("deal_no"),
                         OperatorNo = r.Field<int>("operator_no"),
                         TradeInterfaceType = r.Field<int>("trade_interface_type"),
-                        ValidFlag = '1',
+                        ValidFlag = FirstChar(r.Field<string>("valid_flag")),
                         HgcontinueFlag = '0',
                         StockholderId = FixedIncomeHolder(holders, r.Field<int>("combi_id"), r.Field<int>("market_no")),
                         ContactId = r.Field<int>("contact_id"),
@@ -217,7 +218,7 @@ namespace O.Client
                     EntrustStatus = FirstChar(r.Field<string>("entrust_status")),
                     OperatorNo = r.Field<int>("operator_no"),
                     TradeInterfaceType = r.Field<int>("trade_interface_type"),
-                    ValidFlag = r.Field<string>("entrust_status") == "5" ? '0' : '1',
+                    ValidFlag = '1',
                 });
             // The exchange bonds are quoted at their net price; the interest accrued on the
             // business date comes from the server's bond calculation.

@@ -97,6 +97,7 @@ namespace O.Tests
                 Pump(() => Rows<FixedEntrustEntity>(grid).Any(e => e.EntrustNo == entrust.EntrustSerialNo));
                 Pick<FixedEntrustEntity>(grid, e => e.EntrustNo == entrust.EntrustSerialNo);
                 Answering(Get<Button>(panel, "btnCancel").PerformClick, n => n == 2 && Entrusts().Single(e => e.EntrustSerialNo == entrust.EntrustSerialNo).EntrustStatus == '5');
+                Pump(() => Rows<FixedEntrustEntity>(grid).Any(e => e.EntrustNo == entrust.EntrustSerialNo && e.EntrustStatusName == "已撤"));
             });
         }
 
@@ -128,6 +129,29 @@ namespace O.Tests
                 Pump(() => Get<OLabelTextBox>(strip, "lblCurrentAmount").Value == "80,000张");
                 Assert.Equal("80,000张", Get<OLabelTextBox>(strip, "lblSellAmount").Value);
                 Assert.Contains("50,000,000", Get<OLabelTextBox>(strip, "lblUsedAmount").Value);
+            });
+        }
+
+        [Fact]
+        public void X11_ABondBuyMovesTheStripsCashAndCostAndItsRollbackMovesThemBack()
+        {
+            Screen(combine =>
+            {
+                var strip = Get<FixedIncomeShow>(combine, "fixedIncomeShow1");
+                Func<string, string> shown = label => Get<OLabelTextBox>(strip, label).Value;
+                // 刷新 (F5) until the list shows the instruction undealt (another test may have dealt and rolled it back).
+                Refresh(combine, 6001, 0);
+                var deal = Confirm(combine, 6001);
+                Refresh(combine, 6001, 50000);
+                Pump(() => shown("lblCurrentAmount") == "130,000张");
+                Assert.Contains("44,940,000", shown("lblUsedAmount"));
+                Assert.Equal("101.077元", shown("lblCostPrice"));
+
+                RollBack(combine, deal);
+                Refresh(combine, 6001, 0);
+                Pump(() => shown("lblCurrentAmount") == "80,000张");
+                Assert.Contains("50,000,000", shown("lblUsedAmount"));
+                Assert.Equal("101.000元", shown("lblCostPrice"));
             });
         }
 
@@ -197,7 +221,7 @@ namespace O.Tests
             Get<Button>(Get<FixedIncomeInsPanel2>(combine, "insPanel"), "btnOrder").PerformClick();
         }
 
-        /// <summary>Rolls the deal back from the instruction's deal list (成交回溯).</summary>
+        /// <summary>Rolls the deal back from the instruction's deal list (成交回溯); it stays, listed under 已回溯.</summary>
         private static void RollBack(FixedIncomeDealCombine combine, IFixedRealDealCache deal)
         {
             Focus(combine, deal.InsId);
@@ -205,7 +229,18 @@ namespace O.Tests
             var grid = Get<OGridView>(panel, "gvDeal");
             Pump(() => Rows<DetailEntity>(grid).Any(d => d.DetailSequnce == deal.RealdealSerialNo));
             Pick<DetailEntity>(grid, d => d.DetailSequnce == deal.RealdealSerialNo);
-            Answering(Get<Button>(panel, "btnCancel").PerformClick, n => n == 2 && Deals().All(d => d.RealdealSerialNo != deal.RealdealSerialNo));
+            Answering(Get<Button>(panel, "btnCancel").PerformClick, n => n == 2 && Deals().Single(d => d.RealdealSerialNo == deal.RealdealSerialNo).ValidFlag == '0');
+            Get<CheckBox>(panel, "chkRoolBack").Checked = true;
+            Pump(() => Rows<DetailEntity>(grid).Any(d => d.DetailSequnce == deal.RealdealSerialNo && d.DealStatus == "已回溯"));
+            Get<CheckBox>(panel, "chkRoolBack").Checked = false;
+        }
+
+        /// <summary>The view's 刷新 (as the main window's F5 asks it), until the instruction's dealt amount is shown.</summary>
+        private static void Refresh(FixedIncomeDealCombine combine, int insId, double dealAmount)
+        {
+            combine.FindForm().Controls.OfType<FixedIncomeView>().Single().RefreshData();
+            Pump(() => Rows<FixedIncomeInsEntity>(Get<OGridView>(Get<FixedIncomeInsPanel2>(combine, "insPanel"), "gvIns")).Single(i => i.InsId == insId).DealAmount == dealAmount);
+            Focus(combine, insId);
         }
 
         private static void Focus(FixedIncomeDealCombine combine, int insId)

@@ -1,8 +1,9 @@
 // Stand-in for the trading server: the fixed-income and agreement-repo services of LSControllerEQ
 // (固定收益_固收交易成交确认 1991012 and its rollback 1991013, 固定收益_债转股委托确认 1991014 and its
 // rollback 1991015, 质押式协议回购_协议回购成交确认 1991016 and its rollback 1991017), over the
-// store's tables instruction_stocks, positions, entrusts (business_class "fixed" or "zzg"),
-// realdeals (business_class "fixed" or "repo") and realdeal_pledged_bonds.
+// store's tables instruction_stocks, positions, position_costs, asset_cash, entrusts
+// (business_class "fixed" or "zzg"), realdeals (business_class "fixed" or "repo"; a rolled-back
+// deal stays, valid_flag '0') and realdeal_pledged_bonds.
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -14,6 +15,8 @@ namespace T2Server.Services
         public const string ClassFixed = "fixed";
         public const string ClassZzg = "zzg";
         public const string ClassRepo = "repo";
+        /// <summary>valid_flag of a rolled-back deal (a valid one has '1').</summary>
+        public const string RolledBack = "0";
 
         public const int ErrorNoNoSuchInstruction = 1;
         public const int ErrorNoNoSuchDeal = 1;
@@ -38,8 +41,8 @@ namespace T2Server.Services
 
         /// <summary>
         /// 固定收益_固收交易成交确认: each deal of the list is stored as a dealt order and a deal
-        /// (REALDEAL_SERIAL_NO answers the first), moving the holding and the instruction stock's
-        /// entrusted, dealt amount and balance. With JUDGE_AVAILABLE '1' a sale beyond the holding
+        /// (REALDEAL_SERIAL_NO answers the first), moving the holding, its cost and the asset unit's
+        /// cash by the deal's balance, and the instruction stock's entrusted, dealt amount and balance. With JUDGE_AVAILABLE '1' a sale beyond the holding
         /// is refused in its entrust row (799999) and stores nothing. An unknown instruction stock
         /// is the reply's error.
         /// </summary>
@@ -79,6 +82,7 @@ namespace T2Server.Services
                 if (realdealSerialNo == 0) realdealSerialNo = deal.Field<int>("realdeal_serial_no");
 
                 EquityStore.Add(Position(request, item, true), "current_amount", sell ? -amount : amount);
+                MoveBalance(request, item, sell ? -item.GetDouble("entrust_balance") : item.GetDouble("entrust_balance"));
                 if (stock != null)
                 {
                     EquityStore.Add(stock, "entrust_amount", amount);
@@ -97,9 +101,9 @@ namespace T2Server.Services
         }
 
         /// <summary>
-        /// 固定收益_固收交易成交确认回溯: undoes the confirmed deal REALDEAL_SERIAL_NO: its order and
-        /// deal go, the holding and the instruction stock move back. An unknown deal is the reply's
-        /// error.
+        /// 固定收益_固收交易成交确认回溯: undoes the confirmed deal REALDEAL_SERIAL_NO: its order goes,
+        /// the deal stays marked rolled back, the holding, its cost, the cash and the instruction
+        /// stock move back. An unknown or rolled-back deal is the reply's error.
         /// </summary>
         private static IList<T2Row> RollbackDeal(T2Request request)
         {
@@ -115,6 +119,7 @@ namespace T2Server.Services
                 .With("asset_id", deal.Field<int>("asset_id")).With("market_no", deal.Field<int>("market_no"))
                 .With("report_code", deal.Field<string>("report_code"));
             EquityStore.Add(Position(request, key, true), "current_amount", sell ? amount : -amount);
+            MoveBalance(request, key, sell ? deal.Field<double>("deal_balance") : -deal.Field<double>("deal_balance"));
             var stock = EquityStore.InstructionStock(request, deal.Field<int>("ins_id"), deal.Field<int>("ins_stock_id"));
             if (stock != null)
             {
@@ -124,7 +129,7 @@ namespace T2Server.Services
             }
             var entrust = EquityStore.Find(request.Table("entrusts"), "entrust_serial_no", deal.Field<int>("entrust_serial_no"));
             if (entrust != null) entrust.Delete();
-            deal.Delete();
+            deal["valid_flag"] = RolledBack;
             request.Store.AcceptChanges();
             return new[] { new T2Row().With("ERROR_NO", 0) };
         }
@@ -233,9 +238,9 @@ namespace T2Server.Services
         }
 
         /// <summary>
-        /// 质押式协议回购_协议回购成交确认回溯: each listed repo deal goes with its pledged bonds, and
-        /// its balance leaves its instruction stock; one reply row per deal, an unknown deal
-        /// reported in its row.
+        /// 质押式协议回购_协议回购成交确认回溯: each listed repo deal is marked rolled back, its pledged
+        /// bonds go, and its balance leaves its instruction stock; one reply row per deal, an
+        /// unknown or rolled-back deal reported in its row.
         /// </summary>
         private static IList<T2Row> RollbackRepo(T2Request request)
         {
@@ -254,7 +259,7 @@ namespace T2Server.Services
                     pledged.Delete();
                 var stock = EquityStore.InstructionStock(request, deal.Field<int>("ins_id"), deal.Field<int>("ins_stock_id"));
                 if (stock != null) EquityStore.Add(stock, "deal_balance", -deal.Field<double>("deal_balance"));
-                deal.Delete();
+                deal["valid_flag"] = RolledBack;
                 replies.Add(new T2Row().With("ERROR_NO", 0).With("ERROR_INFO", ""));
             }
             request.Store.AcceptChanges();
@@ -324,10 +329,43 @@ namespace T2Server.Services
             return deal;
         }
 
+        /// <summary>
+        /// Moves a deal's balance (positive for a buy, negative for a sale): out of the asset unit's
+        /// free cash (asset_cash) and into the holding's real cost (position_costs), each row
+        /// created empty where the store has none.
+        /// </summary>
+        private static void MoveBalance(T2Request request, T2Row item, double balance)
+        {
+            var cashes = request.Table("asset_cash");
+            var cash = cashes.AsEnumerable().FirstOrDefault(c => c.Field<int>("fund_id") == item.GetInt("fund_id") && c.Field<int>("asset_id") == item.GetInt("asset_id"));
+            if (cash == null)
+            {
+                cash = cashes.NewRow();
+                cash["fund_id"] = item.GetInt("fund_id");
+                cash["asset_id"] = item.GetInt("asset_id");
+                cashes.Rows.Add(cash);
+            }
+            EquityStore.Add(cash, "t1_cash_available_value", -balance);
+
+            var costs = request.Table("position_costs");
+            var cost = costs.AsEnumerable().FirstOrDefault(c => c.Field<int>("combi_id") == item.GetInt("combi_id")
+                && c.Field<int>("market_no") == item.GetInt("market_no") && c.Field<string>("report_code") == item.GetStr("report_code"));
+            if (cost == null)
+            {
+                cost = costs.NewRow();
+                cost["combi_id"] = item.GetInt("combi_id");
+                cost["market_no"] = item.GetInt("market_no");
+                cost["report_code"] = item.GetStr("report_code");
+                costs.Rows.Add(cost);
+            }
+            EquityStore.Add(cost, "original_real_cost", balance);
+        }
+
+        /// <summary>The deal of the class with this serial number that is not rolled back, or null.</summary>
         private static DataRow FindRealdeal(T2Request request, string businessClass, int serialNo)
         {
             var deal = EquityStore.Find(request.Table("realdeals"), "realdeal_serial_no", serialNo);
-            return deal == null || deal.Field<string>("business_class") != businessClass ? null : deal;
+            return deal == null || deal.Field<string>("business_class") != businessClass || deal.Field<string>("valid_flag") == RolledBack ? null : deal;
         }
 
         private static T2Row EntrustDetail(int entrustSerialNo, int batch, double amount, int order, int errorNo, string errorInfo)
