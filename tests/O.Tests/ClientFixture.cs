@@ -16,8 +16,16 @@ namespace O.Tests
             var config = ConfigurationManager.OpenExeConfiguration(exe);
             var settings = new NameValueCollection();
             foreach (KeyValueConfigurationElement e in config.AppSettings.Settings) settings[e.Key] = e.Value;
-            var working = Path.Combine(Path.GetTempPath(), "O.Tests", Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(working);
+            // A folder of its own that ends with a separator, as the program's base directory does, with
+            // the settings the program ships with (Config\ beside O.Client.exe).
+            var working = Path.Combine(Path.GetTempPath(), "O.Tests", Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            var shipped = Path.Combine(Path.GetDirectoryName(exe), "Config");
+            foreach (var file in Directory.Exists(shipped) ? Directory.GetFiles(shipped, "*", SearchOption.AllDirectories) : new string[0])
+            {
+                var copy = Path.Combine(working, "Config", file.Substring(shipped.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
             ClientStartup.Initialize(settings, working);
         }
     }

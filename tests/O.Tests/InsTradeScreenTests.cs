@@ -21,7 +21,7 @@ namespace O.Tests
     /// <summary>
     /// 011 (InsExportView): the jobs I1-I6 through the screen's own panels and dialogs, on the seeded
     /// instructions 1101-1107 of trader 1001, against the server stand-in and the trade assistant
-    /// stand-in (started here, on a port of its own).
+    /// stand-in (started here, on the port of the assistant entries the program ships with).
     /// </summary>
     [Collection("client")]
     public class InsTradeScreenTests
@@ -34,17 +34,14 @@ namespace O.Tests
             lock (typeof(InsTradeScreenTests))
             {
                 if (_assistant != null) return;
-                _assistant = new TradeAssistServer(IPAddress.Loopback, 0);
+                _assistant = new TradeAssistServer(IPAddress.Loopback, 6001);
                 _assistant.Start();
                 // The view starts the assistant from AutoAssist\ (fund 3 asks for it); that copy finds
                 // the port taken by this one and leaves.
                 var dir = Directory.CreateDirectory(Path.Combine(GContext.Get<IAppPath>().WorkingPath, "AutoAssist")).FullName;
                 var exe = typeof(TradeAssistServer).Assembly.Location;
                 File.Copy(exe, Path.Combine(dir, Path.GetFileName(exe)), true);
-                File.WriteAllText(Path.Combine(dir, Path.GetFileName(exe) + ".config"), File.ReadAllText(exe + ".config").Replace("\"6001\"", "\"" + _assistant.Port + "\""));
-                foreach (var fundId in new[] { 1, 3 })
-                    PackageInsActive.Instance.PackageInsAcitiveList.Add(new PackageInsActiveItem { FundId = fundId, FundName = "F" + fundId, ExeName = "xiadan.exe", Host = "127.0.0.1", Port = _assistant.Port });
-                PackageInsActive.Instance.Save();
+                File.Copy(exe + ".config", Path.Combine(dir, Path.GetFileName(exe) + ".config"), true);
             }
         }
 
@@ -174,9 +171,6 @@ namespace O.Tests
         public void I6_TheSettingsDialogsSaveToTheirFiles()
         {
             var config = GContext.Get<IAppPath>();
-            // Where FundSetDialog looks (it joins the working folder and Config\ as they are).
-            Directory.CreateDirectory(config.WorkingPath + "Config");
-            File.WriteAllText(Path.Combine(config.WorkingPath + @"Config\", "Brokers.ini"), "[Broker]\nb1=国泰君安\n[Soft]\ns1=同花顺\n");
             OnView((view, panel) =>
             {
                 OnDialog = form =>
