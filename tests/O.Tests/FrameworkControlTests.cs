@@ -72,9 +72,9 @@ namespace O.Tests
                 // 006: a bond buy at net price 0, then at 100.2 (which reaches the confirm).
                 Open(main, "银行间", "现券买卖指令");
                 var bond = Find<O.BizControl.Bank.BondOrderPanel>(main);
-                Get<ComboFund>(bond, "cboInsFund").Value = "2";
+                Get<ComboFund>(bond, "cboInsFund").Value = "1";
                 Get<O.BizControl.Bank.OComboAsset>(bond, "cboInsAsset").ItemIndex = 0;
-                Get<HSUCF.Controls.hsLabelComboBox>(bond, "cboInsEntDirection").Value = "1";
+                Get<HSUCF.Controls.hsLabelComboBox>(bond, "cboInsEntDirection").Value = "3";
                 Get<ComboStockHorizontal>(bond, "cboInsStock").StockCode = "200205";
                 Get<OLabelNumericUpDown>(bond, "nudFaceBalance").Value = 100;
                 Get<HSUCF.Controls.hsLabelComboBox>(bond, "cboTrader").Value = "1001";
