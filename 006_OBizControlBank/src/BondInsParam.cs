@@ -70,7 +70,7 @@ namespace O.BizControl.Bank
                         // Any failure to read or parse the file (missing, malformed) lands here
                         // and yields these defaults instead of an exception.
                         instance.NeedUnion = true;
-                        instance.ClearSpeedFocus = FormHelper.SegKeyYCZF1.ToString();
+                        instance.ClearSpeedFocus = "1";
                         instance.NextFocus = Keys.Escape.ToString();
                         instance.RiskFocus = Keys.Escape.ToString();
                     }

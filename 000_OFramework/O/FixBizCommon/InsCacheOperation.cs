@@ -3,17 +3,21 @@ using O.Common.GlobalContext;
 
 namespace O.FixBizCommon
 {
-    /// <summary>Puts an instruction the client has just placed into the instruction caches, so the screens show it at once.</summary>
+    /// <summary>
+    /// Brings an instruction the client has just placed into the instruction caches, so the screens
+    /// show it at once: the caches take the server's rows again, which hold the instruction as the
+    /// server stored it (status, new flag, clearing speed …), in place of the entry the caller made.
+    /// </summary>
     public static class InsCacheOperation
     {
         public static void BankInsCacheAdd(BankInsCache insCache)
         {
-            GContext.Get<IClientCacheReader>().BankIns.Insert(insCache, true, true);
+            GContext.Get<IClientCacheReader>().BankIns.RefreshFromServer();
         }
 
         public static void BankInsStockCacheAdd(BankInsStockCache insStockCache)
         {
-            GContext.Get<IClientCacheReader>().BankInsStock.Insert(insStockCache, true, true);
+            GContext.Get<IClientCacheReader>().BankInsStock.RefreshFromServer();
         }
     }
 }

@@ -31,9 +31,9 @@ namespace T2Server.Services
         public const string DealDone = "0";
         public const string DealRolledBack = "1";
 
-        // Entrust direction of a bond purchase or sale.
-        public const int Buy = 1;
-        public const int Sell = 2;
+        // Entrust direction of a bond purchase or sale (债券买入, 债券卖出).
+        public const int Buy = 3;
+        public const int Sell = 4;
 
         // Risk rule: compare_direction 1 fires when the value is above set_value, 2 when below;
         // warn_operation 1 warns (the user may go on), 2 forbids.

@@ -9,8 +9,11 @@ namespace O.Common.Public
     /// <summary>Helpers for forms and controls: design mode, dates as yyyymmdd numbers, settings as XML.</summary>
     public static class FormHelper
     {
-        /// <summary>The key a remembered choice falls back to when its settings file cannot be read.</summary>
-        public const int SegKeyYCZF1 = -1;
+        /// <summary>
+        /// What a remembered choice falls back to when its settings file cannot be read: the bond
+        /// order panel takes "unknown" as no choice saved and picks the first item.
+        /// </summary>
+        public const string SegKeyYCZF1 = "unknown";
 
         /// <summary>Whether the code runs inside a forms designer rather than the client.</summary>
         public static bool IsDesignMode()
