@@ -33,13 +33,32 @@ namespace O.Client
             _menu.Items.Add(refresh);
         }
 
-        /// <summary>Asks the screen of the shown tab to reload its data (OMenuBase.RefreshData).</summary>
+        /// <summary>
+        /// Asks the screen of the shown tab to reload its data: a menu screen through
+        /// OMenuBase.RefreshData, any other through the RefreshData of each panel shown on it.
+        /// </summary>
         public void RefreshCurrent()
         {
             var page = _tabs.SelectedTab;
             var host = page == null ? null : page.Controls[0] as OPluginBase;
             var screen = host != null ? host.Menu : page == null ? null : page.Controls[0] as OMenuBase;
             if (screen != null) screen.RefreshData();
+            else if (page != null) RefreshPanels(page);
+        }
+
+        /// <summary>
+        /// Calls RefreshData on the shown panels under the control (a panel refreshes what it holds);
+        /// the input controls' RefreshData (the combo boxes') only reloads their choices.
+        /// </summary>
+        private static void RefreshPanels(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (!control.Visible || control is IHSValidatingControl) continue;
+                var refresh = control.GetType().GetMethod("RefreshData", Type.EmptyTypes);
+                if (refresh != null) refresh.Invoke(control, null);
+                else RefreshPanels(control);
+            }
         }
 
         /// <summary>Adds a menu entry (menu, then item) that opens a screen in a tab.</summary>

@@ -742,6 +742,31 @@ namespace O.Tests
             Assert.Equal(100d, new BankInsEntity { CacheItem = Cache.BankIns.GetPK(ins.InsId) }.UnDealAmount, 4);
         }
 
+        [Fact]
+        public void B8_RefreshOnTheAllDealsScreenDropsADealRolledBackElsewhere()
+        {
+            var deal = ConfirmBond(PlaceBond("200205", 1, 100, 100.2), 100, "CBT-F5");
+            using (var main = new O.Client.MainForm())
+            {
+                main.Show();
+                main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "银行间")
+                    .DropDownItems.OfType<ToolStripItem>().Single(m => m.Text == "全部成交").PerformClick();
+                Func<bool> listed = () => All(main).OfType<DevExpress.XtraGrid.GridControl>()
+                    .Any(g => (g.DataSource as System.Collections.IEnumerable ?? new object[0]).OfType<BankAllDealEntity>().Any(d => d.DealConfirmNo == deal.ConfirmNo));
+                Pump(listed);
+                Assert.True(listed());
+
+                // Rolled back from a deal list of its own kind (another tab): 刷新(F5) here shows it gone.
+                var view = new DealView();
+                new BankDealPresenter(view).AsyncRollBack(new List<int> { deal.ConfirmNo });
+                Pump(() => view.Results != null || view.Error != null);
+                Assert.Equal(0, view.Results.Single().ErrorNo);
+                main.RefreshCurrent();
+                Pump(() => !listed());
+                Assert.False(listed());
+            }
+        }
+
         private static Exception ConfirmBondFails(BankInsResult ins, long faceWan)
         {
             var order = BondOrder("200205", 1, faceWan, 100.2);
