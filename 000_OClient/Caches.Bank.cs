@@ -63,7 +63,12 @@ namespace O.Client
                 o.NetPrice = o.InsPrice;
                 o.InsDealStatus = o.DealAmount <= 0 ? '0' : o.DealAmount < o.InsAmount ? '1' : '2';
             });
-            Keep(cache.PledgedBondIns, "fix_bank_ins_pledges", (r, o) => o.MortgageType = '1');
+            Keep(cache.PledgedBondIns, "fix_bank_ins_pledges", (r, o) =>
+            {
+                // Pledged face in 张 (100 yuan a 张), as the repo panels put it.
+                o.MortgageAmount = Dbl(r["mortgage_amount"]) / 100;
+                o.MortgageType = '1';
+            });
             Keep(cache.BankDealConfirm, "fix_bank_deals", (r, o) =>
             {
                 o.FaceBalance = Dbl(r["face_balance"]) / 100;

@@ -36,10 +36,20 @@ namespace O.Client
             });
             main.AddScreen("银行间", "质押式回购指令", () =>
             {
+                // The order over the bonds it pledges and the holdings of its unit: a double-clicked
+                // holding is pledged with what of it is free at the order's clearing speed, whole;
+                // the pledged bonds' total is the order's amount.
                 var order = new RepoOrderPanel();
+                var pledges = new RepoOrderStock();
                 var position = new RepoPisitionPanel();
                 order.AssetChanged += (s, e) => position.ChangeAsset(e.FundId, e.AssetId, e.CombiId);
-                return Split(order, position);
+                position.InsDoubleClick += (s, p) => pledges.AddMortgageStock(new RepoPreviewEntity(new MortgageStockInfo
+                {
+                    FundId = p.FundId, AssetId = p.AssetId, CombiId = p.ComboId, StockCode = p.StockCode, MarketNo = p.MarketNo,
+                    StockName = p.StockName, FaceAmount = order.GetClearSpeed() == 0 ? p.T0Avail : p.T1Avail, Rate = 100
+                }));
+                pledges.PosAmountChange += (s, total, list) => order.AddMortgageStock(total, list);
+                return Split(order, Split(pledges, position));
             });
             main.AddScreen("银行间", "买断式回购指令", () =>
             {

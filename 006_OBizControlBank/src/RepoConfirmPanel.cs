@@ -92,9 +92,12 @@ namespace O.BizControl.Bank
             };
             lblIns.Text = string.Format("指令序号：{0}    {1} {2}    {3}    交易对手：{4}", entity.InsId, entity.StockCode, entity.StockName,
                 GContext.Get<IClientCacheReader>().EntrustDirectionDefine.GetPK(entity.EntrustDirectID, false).EntrustDirectionName, entity.TradeRivalNoText);
-            var bizDate = GContext.Get<IAppSession>().BizDate.GetBizDate((int)BondMarket.银行间市场).IntToDate();
-            dtpFirstSettle.Value = bizDate == DateTime.MinValue ? DateTime.Today : bizDate;
-            nudRepoBalance.Value = (decimal)Math.Max(0d, entity.UnDealBalance / 10000d);
+            // The first settlement at the instruction's clearing speed (T+1 the next trade day), as the order panel sets it.
+            var bizDate = GContext.Get<IAppSession>().BizDate.GetBizDate((int)BondMarket.银行间市场);
+            var firstSettle = (entity.ClearSpeed == 0 ? bizDate : BankCommonPresenter.GetNextTradeDate(bizDate, 1)).IntToDate();
+            dtpFirstSettle.Value = firstSettle == DateTime.MinValue ? DateTime.Today : firstSettle;
+            // What of the instruction's principal is not dealt yet (万元).
+            nudRepoBalance.Value = (decimal)Math.Max(0d, entity.UnDealAmount);
             nudRepoRate.Value = (decimal)entity.InsPrice;
             nudDays.Value = (decimal)entity.HgDays;
             dtpDueSettle.Value = dtpFirstSettle.Value.AddDays(entity.HgDays);

@@ -85,10 +85,9 @@ namespace O.BizControl.Bank
             result.InsId = args.InsId;
             result.ReportCode = args.ReportCode;
             result.EntrustDirection = args.EntrustDirection;
-            // Face balance is set to the deal balance as is, with no scaling, unlike the swap
-            // confirmation.
-            result.FaceBalance = args.DealBalance;
-            result.DealBalance = args.DealBalance;
+            // The deal balance is entered in 万元; the cache holds yuan, as the service sends it.
+            result.FaceBalance = args.DealBalance * 10000;
+            result.DealBalance = args.DealBalance * 10000;
             result.ClearSpeed = args.ClearSpeed;
             result.TradeRivalNo = BankCommonFunc.GetRivalId(args.TradeRivalCode);
             result.ContactId = args.LinkManNo;

@@ -87,9 +87,9 @@ namespace O.BizControl.Bank
             // custom summary handler fills.
             gvPreview.Columns["Selected"].SummaryItem.SummaryType = SummaryItemType.Custom;
             gvPreview.Columns["Selected"].SummaryItem.DisplayFormat = "合计:";
-            gvPreview.Columns["Position"].SummaryItem.SummaryType = SummaryItemType.Custom;
-            gvPreview.Columns["Position"].SummaryItem.Tag = 1;
-            gvPreview.Columns["Position"].SummaryItem.DisplayFormat = "{0:n2}";
+            gvPreview.Columns["PositionAmount"].SummaryItem.SummaryType = SummaryItemType.Custom;
+            gvPreview.Columns["PositionAmount"].SummaryItem.Tag = 1;
+            gvPreview.Columns["PositionAmount"].SummaryItem.DisplayFormat = "{0:n2}";
             gvPreview.Columns["DealBalance"].SummaryItem.Tag = 2;
             gvPreview.Columns["DealBalance"].SummaryItem.SummaryType = SummaryItemType.Custom;
             gvPreview.Columns["DealBalance"].SummaryItem.DisplayFormat = "{0:n2}";

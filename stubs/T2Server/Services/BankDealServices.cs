@@ -95,7 +95,7 @@ namespace T2Server.Services
             }
             foreach (var p in f.GetRows("jy_ointerbank_pledgedbonddetail"))
             {
-                if (d.Error == null && p.GetDouble("mortgage_amount") > BankStore.EnableAmount(store, p.GetInt("fund_id"), p.GetInt("asset_id"),
+                if (d.Error == null && BankStore.PledgeFace(p) > BankStore.EnableAmount(store, p.GetInt("fund_id"), p.GetInt("asset_id"),
                         p.GetInt("combi_id"), p.GetInt("market_no"), p.GetStr("report_code")) + Eps)
                     d.Error = "质押券可用数量不足：" + p.GetStr("report_code");
             }
@@ -154,6 +154,7 @@ namespace T2Server.Services
                 {
                     var pledge = BankStore.NewRowFrom(request.Table("fix_deal_pledges"), p);
                     pledge["realdeal_serial_no"] = serial;
+                    pledge["mortgage_amount"] = BankStore.PledgeFace(p);
                     request.Table("fix_deal_pledges").Rows.Add(pledge);
                 }
                 if (kind == BankStore.KindIrs) AddIrsDeal(request, serial, d.Fields);

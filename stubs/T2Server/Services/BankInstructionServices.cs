@@ -72,7 +72,7 @@ namespace T2Server.Services
             {
                 foreach (var p in order.Pledges)
                 {
-                    if (p.GetDouble("mortgage_amount") > BankStore.EnableAmount(store, p.GetInt("fund_id"), p.GetInt("asset_id"),
+                    if (BankStore.PledgeFace(p) > BankStore.EnableAmount(store, p.GetInt("fund_id"), p.GetInt("asset_id"),
                             p.GetInt("combi_id"), p.GetInt("market_no"), p.GetStr("report_code")))
                     {
                         order.Error = "质押券可用数量不足：" + p.GetStr("report_code");
@@ -143,6 +143,7 @@ namespace T2Server.Services
                 {
                     var pledge = BankStore.NewRowFrom(request.Table("fix_bank_ins_pledges"), p);
                     pledge["ins_id"] = insId;
+                    pledge["mortgage_amount"] = BankStore.PledgeFace(p);
                     request.Table("fix_bank_ins_pledges").Rows.Add(pledge);
                 }
                 detail.With("ins_batch_serial_no", batch).With("ins_status", BankStore.InsOpen[0]);

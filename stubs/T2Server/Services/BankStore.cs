@@ -59,6 +59,12 @@ namespace T2Server.Services
             return table.AsEnumerable().FirstOrDefault(r => Equals(r[column], key));
         }
 
+        /// <summary>A pledged bond's face as a request gives it (mortgage_amount in 张 of 100 yuan) in yuan, as the store keeps it.</summary>
+        public static double PledgeFace(T2Row pledge)
+        {
+            return pledge.GetDouble("mortgage_amount") * 100;
+        }
+
         /// <summary>A new row of the table, each column set from the request field of the same name where the request has it.</summary>
         public static DataRow NewRowFrom(DataTable table, T2Row source)
         {
