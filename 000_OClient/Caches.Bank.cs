@@ -60,14 +60,16 @@ namespace O.Client
                 // Amounts of face in 张 (100 yuan a 张), as the order panels put them.
                 o.InsAmount = Dbl(r["face_balance"]) / 100;
                 o.DealAmount = Dbl(r["deal_face_balance"]) / 100;
-                o.NetPrice = o.InsPrice;
+                // A bond instruction's price is its net price (an outright repo has both).
+                if (o.NetPrice == 0) o.NetPrice = o.InsPrice;
                 o.InsDealStatus = o.DealAmount <= 0 ? '0' : o.DealAmount < o.InsAmount ? '1' : '2';
             });
             Keep(cache.PledgedBondIns, "fix_bank_ins_pledges", (r, o) =>
             {
                 // Pledged face in 张 (100 yuan a 张), as the repo panels put it.
                 o.MortgageAmount = Dbl(r["mortgage_amount"]) / 100;
-                o.MortgageType = '1';
+                // 1 pledged under a pledged repo, 2 an outright repo's bond.
+                o.MortgageType = Str(r["mortgage_type"]) == "2" ? '2' : '1';
             });
             Keep(cache.BankDealConfirm, "fix_bank_deals", (r, o) =>
             {
@@ -115,7 +117,7 @@ namespace O.Client
                 });
                 o.IrsOriginalBalance = o.NotionalPrincipalBalance;
                 o.IrsContraStatus = Str(r["contra_status"]).FirstOrDefault();
-                o.RateexchangeType = Int(r["entrust_direction"]) == 1 ? '1' : '2';
+                o.RateexchangeType = Int(r["entrust_direction"]) == 141 ? '2' : '1';
                 o.NextCalDate = Int(r["last_settle_date"]);
                 o.IrsOwnerPayPeriod = Str(r["owner_pay_period"]);
                 o.IrsRivalPayPeriod = Str(r["rival_pay_period"]);
@@ -132,8 +134,9 @@ namespace O.Client
             Keep(cache.RateExchangeInsDetail, "fix_bank_ins", (r, o) =>
             {
                 o.NotionalPrincipalBalance = Dbl(r["face_balance"]);
-                o.OwnerRate = Dbl(r["ins_price"]);
-                o.IrsFirstBeginDate = Int(r["ins_begin_date"]);
+                // Rates in percent in the store, fractions in the swap instruction (BankInsEntity shows them x 100, or x 10000 in bp).
+                o.OwnerRate = Dbl(r["ins_price"]) / 100;
+                o.RivalRate = Dbl(r["rival_rate"]) / 100;
             }, r => Str(r["ins_kind"]) == "5");
             Keep(cache.RateExchangeCashFlow, "fix_irs_cashflows", (r, o) =>
             {

@@ -57,7 +57,12 @@ namespace O.Client
                 var position = new OutRightPositionPanel();
                 order.FundAssetCombiChange += (s, e) => position.SetFilterCondition(e);
                 position.InsDoubleClick += (s, e) => order.PositionDoubleClick(e);
-                return Split(order, position);
+                // The order panel is taller than the others: it keeps its size, scrolled over the holdings.
+                var scroll = new Panel { AutoScroll = true };
+                scroll.Controls.Add(order);
+                var split = (SplitContainer)Split(scroll, position);
+                split.Layout += (s, e) => { if (split.Height > 300) split.SplitterDistance = Math.Min(order.Height, split.Height - 150); };
+                return split;
             });
             main.AddScreen("银行间", "利率互换指令", () => new RateExchangeOrderPanel());
             main.AddScreen("银行间", "全部成交", () =>

@@ -111,7 +111,7 @@ namespace O.BizControl.Bank
             this.txtOutDealNo.CustomRegExp = "";
             this.txtOutDealNo.Font = new System.Drawing.Font("", 10F);
             this.txtOutDealNo.FontSizeType = O.BizControl.BaseControl.FontSizeType.Normal;
-            this.txtOutDealNo.LabelText = "";
+            this.txtOutDealNo.LabelText = "成交编号：";
             this.txtOutDealNo.LabelWidth = 95;
             this.txtOutDealNo.Location = new System.Drawing.Point(340, 148);
             this.txtOutDealNo.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -128,7 +128,7 @@ namespace O.BizControl.Bank
             this.txtRemark.Enabled = false;
             this.txtRemark.Font = new System.Drawing.Font("", 10F);
             this.txtRemark.FontSizeType = O.BizControl.BaseControl.FontSizeType.Normal;
-            this.txtRemark.LabelText = "";
+            this.txtRemark.LabelText = "交易备注：";
             this.txtRemark.LabelWidth = 95;
             this.txtRemark.Location = new System.Drawing.Point(340, 181);
             this.txtRemark.Name = "txtRemark";
@@ -154,7 +154,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudInsAmount.LabelText = "";
+            this.nudInsAmount.LabelText = "券面总额：";
             this.nudInsAmount.LabelUnitWidth = 35;
             this.nudInsAmount.LabelWidth = 95;
             this.nudInsAmount.Location = new System.Drawing.Point(340, 219);
@@ -184,7 +184,7 @@ namespace O.BizControl.Bank
             0,
             0,
             131072});
-            this.nudTotalAmount.LabelText = "";
+            this.nudTotalAmount.LabelText = "指令金额：";
             this.nudTotalAmount.LabelUnitWidth = 24;
             this.nudTotalAmount.LabelWidth = 95;
             this.nudTotalAmount.Location = new System.Drawing.Point(340, 83);
@@ -214,7 +214,7 @@ namespace O.BizControl.Bank
             this.nudHalfwayInterest.DecimalPlaces = 2;
             this.nudHalfwayInterest.Enabled = false;
             this.nudHalfwayInterest.Font = new System.Drawing.Font("", 10F);
-            this.nudHalfwayInterest.LabelText = "";
+            this.nudHalfwayInterest.LabelText = "中途付息：";
             this.nudHalfwayInterest.LabelUnitWidth = 24;
             this.nudHalfwayInterest.LabelWidth = 95;
             this.nudHalfwayInterest.Location = new System.Drawing.Point(340, 49);
@@ -239,7 +239,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudRepoRate.LabelText = "";
+            this.nudRepoRate.LabelText = "回购利率：";
             this.nudRepoRate.LabelUnitWidth = 24;
             this.nudRepoRate.LabelWidth = 95;
             this.nudRepoRate.Location = new System.Drawing.Point(340, 16);
@@ -256,7 +256,7 @@ namespace O.BizControl.Bank
             0,
             -2147483648});
             this.nudRepoRate.Name = "nudRepoRate";
-            this.nudRepoRate.NumericUpDownUnit = "";
+            this.nudRepoRate.NumericUpDownUnit = "%";
             this.nudRepoRate.Size = new System.Drawing.Size(296, 28);
             this.nudRepoRate.TabIndex = 7;
             this.nudRepoRate.ThousandsSeparator = true;
@@ -306,7 +306,7 @@ namespace O.BizControl.Bank
             this.oTradeRival.ItemHeight = 10;
             this.oTradeRival.KeyName = "RivalId";
             this.oTradeRival.KeyPressInterval = 100;
-            this.oTradeRival.LabelText = "";
+            this.oTradeRival.LabelText = "交易对手：";
             this.oTradeRival.LabelWidth = 65;
             this.oTradeRival.Location = new System.Drawing.Point(38, 82);
             this.oTradeRival.Name = "oTradeRival";
@@ -336,11 +336,11 @@ namespace O.BizControl.Bank
             this.cmbFund.EnableLockMode = true;
             this.cmbFund.ErrorMessage = "";
             this.cmbFund.Font = new System.Drawing.Font("", 10F);
-            this.cmbFund.LabelText = "";
+            this.cmbFund.LabelText = "银行间账户：";
             this.cmbFund.LabelWidth = 65;
             this.cmbFund.Location = new System.Drawing.Point(38, 16);
             this.cmbFund.Margin = new System.Windows.Forms.Padding(15, 10, 3, 3);
-            this.cmbFund.MarketLimit = "";
+            this.cmbFund.MarketLimit = "4502";
             this.cmbFund.Name = "cmbFund";
             this.cmbFund.NeedCheckCreditFlag = false;
             this.cmbFund.OperateRight = O.BizControl.BaseControl.OperateRight.Trade;
@@ -356,13 +356,13 @@ namespace O.BizControl.Bank
             // 
             this.rbtlstEntrustDirection.Enabled = false;
             this.rbtlstEntrustDirection.Font = new System.Drawing.Font("", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.rbtlstEntrustDirection.LabelName = "";
+            this.rbtlstEntrustDirection.LabelName = "委托方向：";
             this.rbtlstEntrustDirection.Location = new System.Drawing.Point(37, 148);
             this.rbtlstEntrustDirection.MaximumSize = new System.Drawing.Size(500, 28);
             this.rbtlstEntrustDirection.MinimumSize = new System.Drawing.Size(200, 28);
             this.rbtlstEntrustDirection.Name = "rbtlstEntrustDirection";
-            this.rbtlstEntrustDirection.RadioButtonName1 = "";
-            this.rbtlstEntrustDirection.RadioButtonName2 = "";
+            this.rbtlstEntrustDirection.RadioButtonName1 = "正回购";
+            this.rbtlstEntrustDirection.RadioButtonName2 = "逆回购";
             this.rbtlstEntrustDirection.Size = new System.Drawing.Size(278, 28);
             this.rbtlstEntrustDirection.TabIndex = 5;
             this.rbtlstEntrustDirection.UsableRange = O.BizControl.BaseControl.OUsableRange.Bank;
@@ -371,9 +371,9 @@ namespace O.BizControl.Bank
             // cmbAsset
             // 
             this.cmbAsset.AllowEmpty = false;
-            this.cmbAsset.AssetLabelText = "";
+            this.cmbAsset.AssetLabelText = "投资组合：";
             this.cmbAsset.ComboFund = null;
-            this.cmbAsset.ComboLabelText = "";
+            this.cmbAsset.ComboLabelText = "组合分级：";
             this.cmbAsset.EnableLockMode = true;
             this.cmbAsset.ErrorMessage = "";
             this.cmbAsset.Font = new System.Drawing.Font("", 10F);
@@ -381,7 +381,7 @@ namespace O.BizControl.Bank
             this.cmbAsset.LabelWidth = 65;
             this.cmbAsset.Location = new System.Drawing.Point(38, 49);
             this.cmbAsset.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.cmbAsset.MarketLimit = "";
+            this.cmbAsset.MarketLimit = "4502";
             this.cmbAsset.Name = "cmbAsset";
             this.cmbAsset.NeedCheckCreditFlag = false;
             this.cmbAsset.OperateRight = O.BizControl.BaseControl.OperateRight.Trade;
@@ -396,14 +396,14 @@ namespace O.BizControl.Bank
             // 
             this.rbtlstClearSpeed.Enabled = false;
             this.rbtlstClearSpeed.Font = new System.Drawing.Font("", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.rbtlstClearSpeed.LabelName = "";
+            this.rbtlstClearSpeed.LabelName = "清算速度：";
             this.rbtlstClearSpeed.Location = new System.Drawing.Point(37, 181);
             this.rbtlstClearSpeed.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.rbtlstClearSpeed.MaximumSize = new System.Drawing.Size(500, 28);
             this.rbtlstClearSpeed.MinimumSize = new System.Drawing.Size(200, 28);
             this.rbtlstClearSpeed.Name = "rbtlstClearSpeed";
-            this.rbtlstClearSpeed.RadioButtonName1 = "";
-            this.rbtlstClearSpeed.RadioButtonName2 = "";
+            this.rbtlstClearSpeed.RadioButtonName1 = "T + 0";
+            this.rbtlstClearSpeed.RadioButtonName2 = "T + 1";
             this.rbtlstClearSpeed.Size = new System.Drawing.Size(278, 28);
             this.rbtlstClearSpeed.TabIndex = 6;
             this.rbtlstClearSpeed.UsableRange = O.BizControl.BaseControl.OUsableRange.Bank;
@@ -419,7 +419,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudDays.LabelText = "";
+            this.nudDays.LabelText = "回购天数：";
             this.nudDays.LabelUnitWidth = 24;
             this.nudDays.LabelWidth = 95;
             this.nudDays.Location = new System.Drawing.Point(8, 115);
@@ -436,7 +436,7 @@ namespace O.BizControl.Bank
             0,
             0});
             this.nudDays.Name = "nudDays";
-            this.nudDays.NumericUpDownUnit = "";
+            this.nudDays.NumericUpDownUnit = "天";
             this.nudDays.Size = new System.Drawing.Size(307, 28);
             this.nudDays.TabIndex = 4;
             this.nudDays.Value = new decimal(new int[] {
@@ -490,7 +490,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudExpireFullPrice.LabelText = "";
+            this.nudExpireFullPrice.LabelText = "到期交易全价：";
             this.nudExpireFullPrice.LabelUnitWidth = 24;
             this.nudExpireFullPrice.LabelWidth = 0;
             this.nudExpireFullPrice.Location = new System.Drawing.Point(534, 67);
@@ -517,7 +517,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudFirstFullPrice.LabelText = "";
+            this.nudFirstFullPrice.LabelText = "债券全价：";
             this.nudFirstFullPrice.LabelUnitWidth = 24;
             this.nudFirstFullPrice.LabelWidth = 0;
             this.nudFirstFullPrice.Location = new System.Drawing.Point(204, 67);
@@ -580,7 +580,7 @@ namespace O.BizControl.Bank
             this.cmbExpireSettleType.DictionaryNo = 470023;
             this.cmbExpireSettleType.EnableLockMode = true;
             this.cmbExpireSettleType.Font = new System.Drawing.Font("", 10F);
-            this.cmbExpireSettleType.LabelText = "";
+            this.cmbExpireSettleType.LabelText = "到期结算方式：";
             this.cmbExpireSettleType.LabelWidth = 85;
             this.cmbExpireSettleType.Location = new System.Drawing.Point(343, 200);
             this.cmbExpireSettleType.Name = "cmbExpireSettleType";
@@ -593,7 +593,7 @@ namespace O.BizControl.Bank
             this.cmbFirstSettleType.DictionaryNo = 470023;
             this.cmbFirstSettleType.EnableLockMode = true;
             this.cmbFirstSettleType.Font = new System.Drawing.Font("", 10F);
-            this.cmbFirstSettleType.LabelText = "";
+            this.cmbFirstSettleType.LabelText = "首次结算方式：";
             this.cmbFirstSettleType.LabelWidth = 85;
             this.cmbFirstSettleType.Location = new System.Drawing.Point(13, 200);
             this.cmbFirstSettleType.Name = "cmbFirstSettleType";
@@ -606,7 +606,7 @@ namespace O.BizControl.Bank
             this.nudExpireTotalInterest.DecimalPlaces = 2;
             this.nudExpireTotalInterest.Enabled = false;
             this.nudExpireTotalInterest.Font = new System.Drawing.Font("", 10F);
-            this.nudExpireTotalInterest.LabelText = "";
+            this.nudExpireTotalInterest.LabelText = "应计利息：";
             this.nudExpireTotalInterest.LabelUnitWidth = 24;
             this.nudExpireTotalInterest.LabelWidth = 85;
             this.nudExpireTotalInterest.Location = new System.Drawing.Point(343, 133);
@@ -623,7 +623,7 @@ namespace O.BizControl.Bank
             this.nudFirstTotalInterest.DecimalPlaces = 2;
             this.nudFirstTotalInterest.Enabled = false;
             this.nudFirstTotalInterest.Font = new System.Drawing.Font("", 10F);
-            this.nudFirstTotalInterest.LabelText = "";
+            this.nudFirstTotalInterest.LabelText = "应计利息：";
             this.nudFirstTotalInterest.LabelUnitWidth = 24;
             this.nudFirstTotalInterest.LabelWidth = 85;
             this.nudFirstTotalInterest.Location = new System.Drawing.Point(13, 134);
@@ -639,7 +639,7 @@ namespace O.BizControl.Bank
             // 
             this.nudExpireSettleBalance.DecimalPlaces = 2;
             this.nudExpireSettleBalance.Font = new System.Drawing.Font("", 10F);
-            this.nudExpireSettleBalance.LabelText = "";
+            this.nudExpireSettleBalance.LabelText = "到期结算金额：";
             this.nudExpireSettleBalance.LabelUnitWidth = 24;
             this.nudExpireSettleBalance.LabelWidth = 85;
             this.nudExpireSettleBalance.Location = new System.Drawing.Point(343, 166);
@@ -661,7 +661,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudExpireYield.LabelText = "";
+            this.nudExpireYield.LabelText = "到期收益率：";
             this.nudExpireYield.LabelUnitWidth = 24;
             this.nudExpireYield.LabelWidth = 85;
             this.nudExpireYield.Location = new System.Drawing.Point(343, 101);
@@ -672,7 +672,7 @@ namespace O.BizControl.Bank
             0,
             0});
             this.nudExpireYield.Name = "nudExpireYield";
-            this.nudExpireYield.NumericUpDownUnit = "";
+            this.nudExpireYield.NumericUpDownUnit = "%";
             this.nudExpireYield.Size = new System.Drawing.Size(296, 28);
             this.nudExpireYield.TabIndex = 24;
             this.nudExpireYield.ThousandsSeparator = true;
@@ -687,7 +687,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudExpireNetPrice.LabelText = "";
+            this.nudExpireNetPrice.LabelText = "到期交易净价：";
             this.nudExpireNetPrice.LabelUnitWidth = 24;
             this.nudExpireNetPrice.LabelWidth = 85;
             this.nudExpireNetPrice.Location = new System.Drawing.Point(343, 67);
@@ -708,11 +708,11 @@ namespace O.BizControl.Bank
             // dptExpireSettleDate
             // 
             this.dptExpireSettleDate.BackColor = System.Drawing.Color.Transparent;
-            this.dptExpireSettleDate.CustomFormat = "";
+            this.dptExpireSettleDate.CustomFormat = "yyyy-MM-dd";
             this.dptExpireSettleDate.Enabled = false;
             this.dptExpireSettleDate.Font = new System.Drawing.Font("", 10F);
             this.dptExpireSettleDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dptExpireSettleDate.LabelText = "";
+            this.dptExpireSettleDate.LabelText = "到期结算日期：";
             this.dptExpireSettleDate.LabelWidth = 85;
             this.dptExpireSettleDate.Location = new System.Drawing.Point(343, 34);
             this.dptExpireSettleDate.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
@@ -740,7 +740,7 @@ namespace O.BizControl.Bank
             // 
             this.nudFirstSettleBalance.DecimalPlaces = 2;
             this.nudFirstSettleBalance.Font = new System.Drawing.Font("", 10F);
-            this.nudFirstSettleBalance.LabelText = "";
+            this.nudFirstSettleBalance.LabelText = "首期结算金额：";
             this.nudFirstSettleBalance.LabelUnitWidth = 24;
             this.nudFirstSettleBalance.LabelWidth = 85;
             this.nudFirstSettleBalance.Location = new System.Drawing.Point(13, 166);
@@ -762,7 +762,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudFirstYield.LabelText = "";
+            this.nudFirstYield.LabelText = "首期收益率：";
             this.nudFirstYield.LabelUnitWidth = 24;
             this.nudFirstYield.LabelWidth = 85;
             this.nudFirstYield.Location = new System.Drawing.Point(13, 101);
@@ -773,7 +773,7 @@ namespace O.BizControl.Bank
             0,
             0});
             this.nudFirstYield.Name = "nudFirstYield";
-            this.nudFirstYield.NumericUpDownUnit = "";
+            this.nudFirstYield.NumericUpDownUnit = "%";
             this.nudFirstYield.Size = new System.Drawing.Size(300, 28);
             this.nudFirstYield.TabIndex = 17;
             this.nudFirstYield.ThousandsSeparator = true;
@@ -788,7 +788,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudFirstNetPrice.LabelText = "";
+            this.nudFirstNetPrice.LabelText = "首期交易净价：";
             this.nudFirstNetPrice.LabelUnitWidth = 24;
             this.nudFirstNetPrice.LabelWidth = 85;
             this.nudFirstNetPrice.Location = new System.Drawing.Point(13, 67);
@@ -809,11 +809,11 @@ namespace O.BizControl.Bank
             // dptFirstSettleDate
             // 
             this.dptFirstSettleDate.BackColor = System.Drawing.Color.Transparent;
-            this.dptFirstSettleDate.CustomFormat = "";
+            this.dptFirstSettleDate.CustomFormat = "yyyy-MM-dd";
             this.dptFirstSettleDate.Enabled = false;
             this.dptFirstSettleDate.Font = new System.Drawing.Font("", 10F);
             this.dptFirstSettleDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dptFirstSettleDate.LabelText = "";
+            this.dptFirstSettleDate.LabelText = "首期结算日期：";
             this.dptFirstSettleDate.LabelWidth = 85;
             this.dptFirstSettleDate.Location = new System.Drawing.Point(13, 34);
             this.dptFirstSettleDate.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
@@ -855,7 +855,7 @@ namespace O.BizControl.Bank
             this.btnReset.Name = "btnReset";
             this.btnReset.Size = new System.Drawing.Size(90, 30);
             this.btnReset.TabIndex = 30;
-            this.btnReset.Text = "";
+            this.btnReset.Text = "重置";
             this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
             // 
             // btnConfirm
@@ -868,7 +868,7 @@ namespace O.BizControl.Bank
             this.btnConfirm.Name = "btnConfirm";
             this.btnConfirm.Size = new System.Drawing.Size(90, 30);
             this.btnConfirm.TabIndex = 29;
-            this.btnConfirm.Text = "";
+            this.btnConfirm.Text = "确认";
             this.btnConfirm.ValidateGroup = "ConfirmGroup";
             this.btnConfirm.Click += new System.EventHandler(this.btnConfirm_Click);
             // 
@@ -898,7 +898,7 @@ namespace O.BizControl.Bank
             // 
             this.nudTotalFee.DecimalPlaces = 2;
             this.nudTotalFee.Font = new System.Drawing.Font("", 10F);
-            this.nudTotalFee.LabelText = "";
+            this.nudTotalFee.LabelText = "总费用：";
             this.nudTotalFee.LabelUnitWidth = 24;
             this.nudTotalFee.LabelWidth = 85;
             this.nudTotalFee.Location = new System.Drawing.Point(13, 5);

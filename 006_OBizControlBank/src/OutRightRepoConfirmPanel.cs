@@ -558,8 +558,8 @@ namespace O.BizControl.Bank
         /// </summary>
         private void CalculateReportCode()
         {
-            // A zero term returns at once. Every other path ends with RepoReportCode set to an
-            // empty string.
+            // A zero term returns at once; every other path sets the repo code of the term's bucket,
+            // the codes the order panel gives the same buckets.
             if (_inputParam.RepoDays == 0) return;
 
             var firstDate = FormHelper.IntToDate(_inputParam.FirstSettleDate);
@@ -567,35 +567,35 @@ namespace O.BizControl.Bank
 
             if (nudDays.Value == 1)
             {
-                _inputParam.RepoReportCode = "";
+                _inputParam.RepoReportCode = "131800";
                 return;
             }
             if (expireDate <= firstDate.AddDays(7))
             {
-                _inputParam.RepoReportCode = "";
+                _inputParam.RepoReportCode = "131810";
                 return;
             }
             if (expireDate <= firstDate.AddDays(14))
             {
-                _inputParam.RepoReportCode = "";
+                _inputParam.RepoReportCode = "131811";
                 return;
             }
             if (expireDate <= firstDate.AddDays(21))
             {
-                _inputParam.RepoReportCode = "";
+                _inputParam.RepoReportCode = "131809";
                 return;
             }
             if (expireDate <= firstDate.AddMonths(1))
             {
-                _inputParam.RepoReportCode = "";
+                _inputParam.RepoReportCode = "131802";
                 return;
             }
             if (expireDate <= firstDate.AddMonths(2))
             {
-                _inputParam.RepoReportCode = "";
+                _inputParam.RepoReportCode = "131803";
                 return;
             }
-            _inputParam.RepoReportCode = "";
+            _inputParam.RepoReportCode = "131805";
         }
 
         /// <summary>

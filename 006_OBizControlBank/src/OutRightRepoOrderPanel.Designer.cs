@@ -132,7 +132,7 @@ namespace O.BizControl.Bank
             // 
             this.cmbInsRemark.EnableLockMode = true;
             this.cmbInsRemark.Font = new System.Drawing.Font("", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.cmbInsRemark.LabelText = "";
+            this.cmbInsRemark.LabelText = "委托理由：";
             this.cmbInsRemark.LabelWidth = 90;
             this.cmbInsRemark.Location = new System.Drawing.Point(343, 144);
             this.cmbInsRemark.Name = "";
@@ -144,7 +144,7 @@ namespace O.BizControl.Bank
             // 
             this.cmbTrader.EnableLockMode = true;
             this.cmbTrader.Font = new System.Drawing.Font("", 10F);
-            this.cmbTrader.LabelText = "";
+            this.cmbTrader.LabelText = "交易员：";
             this.cmbTrader.LabelWidth = 90;
             this.cmbTrader.Location = new System.Drawing.Point(343, 111);
             this.cmbTrader.Name = "";
@@ -156,14 +156,14 @@ namespace O.BizControl.Bank
             // 
             this.nudInsAmount.Font = new System.Drawing.Font("", 10F);
             this.nudInsAmount.Increment = new decimal(new int[] { 10, 0, 0, 0 });
-            this.nudInsAmount.LabelText = "";
+            this.nudInsAmount.LabelText = "券面总额：";
             this.nudInsAmount.LabelUnitWidth = 35;
             this.nudInsAmount.LabelWidth = 90;
             this.nudInsAmount.Location = new System.Drawing.Point(343, 246);
             this.nudInsAmount.MaxAllow = true;
             this.nudInsAmount.Maximum = new decimal(new int[] { 99999999, 0, 0, 0 });
             this.nudInsAmount.Name = "";
-            this.nudInsAmount.NumericUpDownUnit = "";
+            this.nudInsAmount.NumericUpDownUnit = "万元";
             this.nudInsAmount.Size = new System.Drawing.Size(301, 28);
             this.nudInsAmount.TabIndex = 14;
             this.nudInsAmount.ThousandsSeparator = true;
@@ -179,12 +179,12 @@ namespace O.BizControl.Bank
             this.nudTotalAmount.Enabled = false;
             this.nudTotalAmount.Font = new System.Drawing.Font("", 10F);
             this.nudTotalAmount.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
-            this.nudTotalAmount.LabelText = "";
+            this.nudTotalAmount.LabelText = "指令金额：";
             this.nudTotalAmount.LabelUnitWidth = 24;
             this.nudTotalAmount.LabelWidth = 90;
             this.nudTotalAmount.Location = new System.Drawing.Point(343, 46);
             this.nudTotalAmount.Name = "";
-            this.nudTotalAmount.NumericUpDownUnit = "";
+            this.nudTotalAmount.NumericUpDownUnit = "元";
             this.nudTotalAmount.Size = new System.Drawing.Size(301, 28);
             this.nudTotalAmount.TabIndex = 9;
             this.nudTotalAmount.TabStop = false;
@@ -209,12 +209,12 @@ namespace O.BizControl.Bank
             this.nudHalfwayInterest.DecimalPlaces = 2;
             this.nudHalfwayInterest.Enabled = false;
             this.nudHalfwayInterest.Font = new System.Drawing.Font("", 10F);
-            this.nudHalfwayInterest.LabelText = "";
+            this.nudHalfwayInterest.LabelText = "中途付息：";
             this.nudHalfwayInterest.LabelUnitWidth = 24;
             this.nudHalfwayInterest.LabelWidth = 90;
             this.nudHalfwayInterest.Location = new System.Drawing.Point(343, 12);
             this.nudHalfwayInterest.Name = "";
-            this.nudHalfwayInterest.NumericEditorUnit = "";
+            this.nudHalfwayInterest.NumericEditorUnit = "元";
             this.nudHalfwayInterest.Size = new System.Drawing.Size(301, 28);
             this.nudHalfwayInterest.TabIndex = 8;
             this.nudHalfwayInterest.TabStop = false;
@@ -230,7 +230,7 @@ namespace O.BizControl.Bank
             this.nudRepoRate.ErrorMessage = "";
             this.nudRepoRate.Font = new System.Drawing.Font("", 10F);
             this.nudRepoRate.Increment = new decimal(new int[] { 1, 0, 0, 262144 });
-            this.nudRepoRate.LabelText = "";
+            this.nudRepoRate.LabelText = "回购利率：";
             this.nudRepoRate.LabelUnitWidth = 24;
             this.nudRepoRate.LabelWidth = 65;
             this.nudRepoRate.Location = new System.Drawing.Point(37, 209);
@@ -239,7 +239,7 @@ namespace O.BizControl.Bank
             this.nudRepoRate.Maximum = new decimal(new int[] { 99999999, 0, 0, 0 });
             this.nudRepoRate.Minimum = new decimal(new int[] { 99999999, 0, 0, -2147483648 });
             this.nudRepoRate.Name = "";
-            this.nudRepoRate.NumericUpDownUnit = "";
+            this.nudRepoRate.NumericUpDownUnit = "%";
             this.nudRepoRate.Size = new System.Drawing.Size(279, 28);
             this.nudRepoRate.TabIndex = 7;
             this.nudRepoRate.ThousandsSeparator = true;
@@ -289,15 +289,15 @@ namespace O.BizControl.Bank
             this.oTradeRival.IsSkipByDown = false;
             this.oTradeRival.IsSkipByUp = false;
             this.oTradeRival.ItemHeight = 10;
-            this.oTradeRival.KeyName = "";
+            this.oTradeRival.KeyName = "ClientInfo";
             this.oTradeRival.KeyPressInterval = 100;
-            this.oTradeRival.LabelText = "";
+            this.oTradeRival.LabelText = "交易对手：";
             this.oTradeRival.LabelWidth = 65;
             this.oTradeRival.Location = new System.Drawing.Point(38, 78);
             this.oTradeRival.Name = "";
             this.oTradeRival.Size = new System.Drawing.Size(214, 28);
             this.oTradeRival.TabIndex = 2;
-            this.oTradeRival.VisibleColumnNames = "";
+            this.oTradeRival.VisibleColumnNames = "Basic|RivalName|RivalCode";
             this.oTradeRival.ValueChanged += new System.EventHandler(this.oTradeRival_ValueChanged);
             // 
             // btnLinkMan
@@ -319,11 +319,11 @@ namespace O.BizControl.Bank
             this.cmbFund.EnableLockMode = true;
             this.cmbFund.ErrorMessage = "";
             this.cmbFund.Font = new System.Drawing.Font("", 10F);
-            this.cmbFund.LabelText = "";
+            this.cmbFund.LabelText = "银行间账户：";
             this.cmbFund.LabelWidth = 65;
             this.cmbFund.Location = new System.Drawing.Point(38, 12);
             this.cmbFund.Margin = new System.Windows.Forms.Padding(15, 10, 3, 3);
-            this.cmbFund.MarketLimit = "";
+            this.cmbFund.MarketLimit = "4502";
             this.cmbFund.Name = "";
             this.cmbFund.NeedCheckCreditFlag = false;
             this.cmbFund.OperateRight = OperateRight.Instruction;
@@ -339,13 +339,13 @@ namespace O.BizControl.Bank
             // rbtlstEntrustDirection
             // 
             this.rbtlstEntrustDirection.Font = new System.Drawing.Font("", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.rbtlstEntrustDirection.LabelName = "";
+            this.rbtlstEntrustDirection.LabelName = "委托方向：";
             this.rbtlstEntrustDirection.Location = new System.Drawing.Point(37, 144);
             this.rbtlstEntrustDirection.MaximumSize = new System.Drawing.Size(500, 28);
             this.rbtlstEntrustDirection.MinimumSize = new System.Drawing.Size(200, 28);
             this.rbtlstEntrustDirection.Name = "";
-            this.rbtlstEntrustDirection.RadioButtonName1 = "";
-            this.rbtlstEntrustDirection.RadioButtonName2 = "";
+            this.rbtlstEntrustDirection.RadioButtonName1 = "正回购";
+            this.rbtlstEntrustDirection.RadioButtonName2 = "逆回购";
             this.rbtlstEntrustDirection.Size = new System.Drawing.Size(279, 28);
             this.rbtlstEntrustDirection.TabIndex = 5;
             this.rbtlstEntrustDirection.UsableRange = OUsableRange.All;
@@ -354,9 +354,9 @@ namespace O.BizControl.Bank
             // cmbAsset
             // 
             this.cmbAsset.AllowEmpty = false;
-            this.cmbAsset.AssetLabelText = "";
+            this.cmbAsset.AssetLabelText = "投资组合：";
             this.cmbAsset.ComboFund = null;
-            this.cmbAsset.ComboLabelText = "";
+            this.cmbAsset.ComboLabelText = "组合分级：";
             this.cmbAsset.EnableLockMode = true;
             this.cmbAsset.ErrorMessage = "";
             this.cmbAsset.Font = new System.Drawing.Font("", 10F);
@@ -364,7 +364,7 @@ namespace O.BizControl.Bank
             this.cmbAsset.LabelWidth = 65;
             this.cmbAsset.Location = new System.Drawing.Point(38, 45);
             this.cmbAsset.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.cmbAsset.MarketLimit = "";
+            this.cmbAsset.MarketLimit = "4502";
             this.cmbAsset.Name = "";
             this.cmbAsset.NeedCheckCreditFlag = false;
             this.cmbAsset.OperateRight = OperateRight.Instruction;
@@ -379,14 +379,14 @@ namespace O.BizControl.Bank
             // rbtlstClearSpeed
             // 
             this.rbtlstClearSpeed.Font = new System.Drawing.Font("", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.rbtlstClearSpeed.LabelName = "";
+            this.rbtlstClearSpeed.LabelName = "清算速度：";
             this.rbtlstClearSpeed.Location = new System.Drawing.Point(37, 177);
             this.rbtlstClearSpeed.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.rbtlstClearSpeed.MaximumSize = new System.Drawing.Size(500, 28);
             this.rbtlstClearSpeed.MinimumSize = new System.Drawing.Size(200, 28);
             this.rbtlstClearSpeed.Name = "";
-            this.rbtlstClearSpeed.RadioButtonName1 = "";
-            this.rbtlstClearSpeed.RadioButtonName2 = "";
+            this.rbtlstClearSpeed.RadioButtonName1 = "T + 0";
+            this.rbtlstClearSpeed.RadioButtonName2 = "T + 1";
             this.rbtlstClearSpeed.Size = new System.Drawing.Size(279, 28);
             this.rbtlstClearSpeed.TabIndex = 6;
             this.rbtlstClearSpeed.UsableRange = OUsableRange.All;
@@ -397,7 +397,7 @@ namespace O.BizControl.Bank
             this.nudDays.ErrorMessage = "";
             this.nudDays.Font = new System.Drawing.Font("", 10F);
             this.nudDays.Increment = new decimal(new int[] { 1, 0, 0, 0 });
-            this.nudDays.LabelText = "";
+            this.nudDays.LabelText = "回购天数：";
             this.nudDays.LabelUnitWidth = 24;
             this.nudDays.LabelWidth = 95;
             this.nudDays.Location = new System.Drawing.Point(8, 111);
@@ -406,7 +406,7 @@ namespace O.BizControl.Bank
             this.nudDays.Maximum = new decimal(new int[] { 91, 0, 0, 0 });
             this.nudDays.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudDays.Name = "";
-            this.nudDays.NumericUpDownUnit = "";
+            this.nudDays.NumericUpDownUnit = "天";
             this.nudDays.Size = new System.Drawing.Size(308, 28);
             this.nudDays.TabIndex = 4;
             this.nudDays.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -452,14 +452,14 @@ namespace O.BizControl.Bank
             this.nudExpireFullPrice.DecimalPlaces = 4;
             this.nudExpireFullPrice.Font = new System.Drawing.Font("", 10F);
             this.nudExpireFullPrice.Increment = new decimal(new int[] { 1, 0, 0, 262144 });
-            this.nudExpireFullPrice.LabelText = "";
+            this.nudExpireFullPrice.LabelText = "到期交易全价：";
             this.nudExpireFullPrice.LabelUnitWidth = 24;
             this.nudExpireFullPrice.LabelWidth = 0;
             this.nudExpireFullPrice.Location = new System.Drawing.Point(536, 55);
             this.nudExpireFullPrice.MaxAllow = true;
             this.nudExpireFullPrice.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
             this.nudExpireFullPrice.Name = "";
-            this.nudExpireFullPrice.NumericUpDownUnit = "";
+            this.nudExpireFullPrice.NumericUpDownUnit = "元";
             this.nudExpireFullPrice.Size = new System.Drawing.Size(109, 28);
             this.nudExpireFullPrice.TabIndex = 24;
             this.btnOrder.SetValidateGroup(this.nudExpireFullPrice, "OrderGroup");
@@ -472,14 +472,14 @@ namespace O.BizControl.Bank
             this.nudFirstFullPrice.DecimalPlaces = 4;
             this.nudFirstFullPrice.Font = new System.Drawing.Font("", 10F);
             this.nudFirstFullPrice.Increment = new decimal(new int[] { 1, 0, 0, 262144 });
-            this.nudFirstFullPrice.LabelText = "";
+            this.nudFirstFullPrice.LabelText = "债券全价：";
             this.nudFirstFullPrice.LabelUnitWidth = 24;
             this.nudFirstFullPrice.LabelWidth = 0;
             this.nudFirstFullPrice.Location = new System.Drawing.Point(205, 55);
             this.nudFirstFullPrice.MaxAllow = true;
             this.nudFirstFullPrice.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
             this.nudFirstFullPrice.Name = "";
-            this.nudFirstFullPrice.NumericUpDownUnit = "";
+            this.nudFirstFullPrice.NumericUpDownUnit = "元";
             this.nudFirstFullPrice.Size = new System.Drawing.Size(109, 28);
             this.nudFirstFullPrice.TabIndex = 17;
             this.btnOrder.SetValidateGroup(this.nudFirstFullPrice, "OrderGroup");
@@ -532,7 +532,7 @@ namespace O.BizControl.Bank
             this.cmbExpireSettleType.DictionaryNo = 470023;
             this.cmbExpireSettleType.EnableLockMode = true;
             this.cmbExpireSettleType.Font = new System.Drawing.Font("", 10F);
-            this.cmbExpireSettleType.LabelText = "";
+            this.cmbExpireSettleType.LabelText = "到期结算方式：";
             this.cmbExpireSettleType.LabelWidth = 85;
             this.cmbExpireSettleType.Location = new System.Drawing.Point(344, 186);
             this.cmbExpireSettleType.Name = "";
@@ -545,7 +545,7 @@ namespace O.BizControl.Bank
             this.cmbFirstSettleType.DictionaryNo = 470023;
             this.cmbFirstSettleType.EnableLockMode = true;
             this.cmbFirstSettleType.Font = new System.Drawing.Font("", 10F);
-            this.cmbFirstSettleType.LabelText = "";
+            this.cmbFirstSettleType.LabelText = "首次结算方式：";
             this.cmbFirstSettleType.LabelWidth = 85;
             this.cmbFirstSettleType.Location = new System.Drawing.Point(13, 186);
             this.cmbFirstSettleType.Name = "";
@@ -557,12 +557,12 @@ namespace O.BizControl.Bank
             // 
             this.nudExpireTotalInterest.DecimalPlaces = 2;
             this.nudExpireTotalInterest.Font = new System.Drawing.Font("", 10F);
-            this.nudExpireTotalInterest.LabelText = "";
+            this.nudExpireTotalInterest.LabelText = "应计利息：";
             this.nudExpireTotalInterest.LabelUnitWidth = 24;
             this.nudExpireTotalInterest.LabelWidth = 85;
             this.nudExpireTotalInterest.Location = new System.Drawing.Point(344, 120);
             this.nudExpireTotalInterest.Name = "";
-            this.nudExpireTotalInterest.NumericEditorUnit = "";
+            this.nudExpireTotalInterest.NumericEditorUnit = "元";
             this.nudExpireTotalInterest.Size = new System.Drawing.Size(301, 28);
             this.nudExpireTotalInterest.TabIndex = 26;
             this.nudExpireTotalInterest.ThousandsSeparator = true;
@@ -573,12 +573,12 @@ namespace O.BizControl.Bank
             // 
             this.nudFirstTotalInterest.DecimalPlaces = 2;
             this.nudFirstTotalInterest.Font = new System.Drawing.Font("", 10F);
-            this.nudFirstTotalInterest.LabelText = "";
+            this.nudFirstTotalInterest.LabelText = "应计利息：";
             this.nudFirstTotalInterest.LabelUnitWidth = 24;
             this.nudFirstTotalInterest.LabelWidth = 85;
             this.nudFirstTotalInterest.Location = new System.Drawing.Point(14, 121);
             this.nudFirstTotalInterest.Name = "";
-            this.nudFirstTotalInterest.NumericEditorUnit = "";
+            this.nudFirstTotalInterest.NumericEditorUnit = "元";
             this.nudFirstTotalInterest.Size = new System.Drawing.Size(301, 28);
             this.nudFirstTotalInterest.TabIndex = 19;
             this.nudFirstTotalInterest.ThousandsSeparator = true;
@@ -590,12 +590,12 @@ namespace O.BizControl.Bank
             this.nudExpireSettleBalance.DecimalPlaces = 2;
             this.nudExpireSettleBalance.Enabled = false;
             this.nudExpireSettleBalance.Font = new System.Drawing.Font("", 10F);
-            this.nudExpireSettleBalance.LabelText = "";
+            this.nudExpireSettleBalance.LabelText = "到期结算金额：";
             this.nudExpireSettleBalance.LabelUnitWidth = 24;
             this.nudExpireSettleBalance.LabelWidth = 85;
             this.nudExpireSettleBalance.Location = new System.Drawing.Point(344, 153);
             this.nudExpireSettleBalance.Name = "";
-            this.nudExpireSettleBalance.NumericEditorUnit = "";
+            this.nudExpireSettleBalance.NumericEditorUnit = "元";
             this.nudExpireSettleBalance.Size = new System.Drawing.Size(301, 28);
             this.nudExpireSettleBalance.TabIndex = 27;
             this.nudExpireSettleBalance.TabStop = false;
@@ -608,14 +608,14 @@ namespace O.BizControl.Bank
             this.nudExpireYield.DecimalPlaces = 4;
             this.nudExpireYield.Font = new System.Drawing.Font("", 10F);
             this.nudExpireYield.Increment = new decimal(new int[] { 1, 0, 0, 262144 });
-            this.nudExpireYield.LabelText = "";
+            this.nudExpireYield.LabelText = "到期收益率：";
             this.nudExpireYield.LabelUnitWidth = 24;
             this.nudExpireYield.LabelWidth = 85;
             this.nudExpireYield.Location = new System.Drawing.Point(344, 88);
             this.nudExpireYield.MaxAllow = true;
             this.nudExpireYield.Maximum = new decimal(new int[] { 99999999, 0, 0, 0 });
             this.nudExpireYield.Name = "";
-            this.nudExpireYield.NumericUpDownUnit = "";
+            this.nudExpireYield.NumericUpDownUnit = "%";
             this.nudExpireYield.Size = new System.Drawing.Size(301, 28);
             this.nudExpireYield.TabIndex = 25;
             this.nudExpireYield.ThousandsSeparator = true;
@@ -626,14 +626,14 @@ namespace O.BizControl.Bank
             this.nudExpireNetPrice.DecimalPlaces = 4;
             this.nudExpireNetPrice.Font = new System.Drawing.Font("", 10F);
             this.nudExpireNetPrice.Increment = new decimal(new int[] { 1, 0, 0, 262144 });
-            this.nudExpireNetPrice.LabelText = "";
+            this.nudExpireNetPrice.LabelText = "到期交易净价：";
             this.nudExpireNetPrice.LabelUnitWidth = 24;
             this.nudExpireNetPrice.LabelWidth = 85;
             this.nudExpireNetPrice.Location = new System.Drawing.Point(344, 55);
             this.nudExpireNetPrice.MaxAllow = true;
             this.nudExpireNetPrice.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
             this.nudExpireNetPrice.Name = "";
-            this.nudExpireNetPrice.NumericUpDownUnit = "";
+            this.nudExpireNetPrice.NumericUpDownUnit = "元";
             this.nudExpireNetPrice.Size = new System.Drawing.Size(190, 28);
             this.nudExpireNetPrice.TabIndex = 23;
             this.btnOrder.SetValidateGroup(this.nudExpireNetPrice, "OrderGroup");
@@ -644,11 +644,11 @@ namespace O.BizControl.Bank
             // dptExpireSettleDate
             // 
             this.dptExpireSettleDate.BackColor = System.Drawing.Color.Transparent;
-            this.dptExpireSettleDate.CustomFormat = "";
+            this.dptExpireSettleDate.CustomFormat = "yyyy-MM-dd";
             this.dptExpireSettleDate.Enabled = false;
             this.dptExpireSettleDate.Font = new System.Drawing.Font("", 10F);
             this.dptExpireSettleDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dptExpireSettleDate.LabelText = "";
+            this.dptExpireSettleDate.LabelText = "到期结算日期：";
             this.dptExpireSettleDate.LabelWidth = 85;
             this.dptExpireSettleDate.Location = new System.Drawing.Point(344, 22);
             this.dptExpireSettleDate.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
@@ -677,12 +677,12 @@ namespace O.BizControl.Bank
             this.nudFirstSettleBalance.DecimalPlaces = 2;
             this.nudFirstSettleBalance.Enabled = false;
             this.nudFirstSettleBalance.Font = new System.Drawing.Font("", 10F);
-            this.nudFirstSettleBalance.LabelText = "";
+            this.nudFirstSettleBalance.LabelText = "首期结算金额：";
             this.nudFirstSettleBalance.LabelUnitWidth = 24;
             this.nudFirstSettleBalance.LabelWidth = 85;
             this.nudFirstSettleBalance.Location = new System.Drawing.Point(13, 153);
             this.nudFirstSettleBalance.Name = "";
-            this.nudFirstSettleBalance.NumericEditorUnit = "";
+            this.nudFirstSettleBalance.NumericEditorUnit = "元";
             this.nudFirstSettleBalance.Size = new System.Drawing.Size(301, 28);
             this.nudFirstSettleBalance.TabIndex = 20;
             this.nudFirstSettleBalance.TabStop = false;
@@ -695,14 +695,14 @@ namespace O.BizControl.Bank
             this.nudFirstYield.DecimalPlaces = 4;
             this.nudFirstYield.Font = new System.Drawing.Font("", 10F);
             this.nudFirstYield.Increment = new decimal(new int[] { 1, 0, 0, 262144 });
-            this.nudFirstYield.LabelText = "";
+            this.nudFirstYield.LabelText = "首期收益率：";
             this.nudFirstYield.LabelUnitWidth = 24;
             this.nudFirstYield.LabelWidth = 85;
             this.nudFirstYield.Location = new System.Drawing.Point(13, 88);
             this.nudFirstYield.MaxAllow = true;
             this.nudFirstYield.Maximum = new decimal(new int[] { 99999999, 0, 0, 0 });
             this.nudFirstYield.Name = "";
-            this.nudFirstYield.NumericUpDownUnit = "";
+            this.nudFirstYield.NumericUpDownUnit = "%";
             this.nudFirstYield.Size = new System.Drawing.Size(301, 28);
             this.nudFirstYield.TabIndex = 18;
             this.nudFirstYield.ThousandsSeparator = true;
@@ -713,14 +713,14 @@ namespace O.BizControl.Bank
             this.nudFirstNetPrice.DecimalPlaces = 4;
             this.nudFirstNetPrice.Font = new System.Drawing.Font("", 10F);
             this.nudFirstNetPrice.Increment = new decimal(new int[] { 1, 0, 0, 262144 });
-            this.nudFirstNetPrice.LabelText = "";
+            this.nudFirstNetPrice.LabelText = "首期交易净价：";
             this.nudFirstNetPrice.LabelUnitWidth = 24;
             this.nudFirstNetPrice.LabelWidth = 85;
             this.nudFirstNetPrice.Location = new System.Drawing.Point(13, 55);
             this.nudFirstNetPrice.MaxAllow = true;
             this.nudFirstNetPrice.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
             this.nudFirstNetPrice.Name = "";
-            this.nudFirstNetPrice.NumericUpDownUnit = "";
+            this.nudFirstNetPrice.NumericUpDownUnit = "元";
             this.nudFirstNetPrice.Size = new System.Drawing.Size(190, 28);
             this.nudFirstNetPrice.TabIndex = 16;
             this.btnOrder.SetValidateGroup(this.nudFirstNetPrice, "OrderGroup");
@@ -731,11 +731,11 @@ namespace O.BizControl.Bank
             // dptFirstSettleDate
             // 
             this.dptFirstSettleDate.BackColor = System.Drawing.Color.Transparent;
-            this.dptFirstSettleDate.CustomFormat = "";
+            this.dptFirstSettleDate.CustomFormat = "yyyy-MM-dd";
             this.dptFirstSettleDate.Enabled = false;
             this.dptFirstSettleDate.Font = new System.Drawing.Font("", 10F);
             this.dptFirstSettleDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dptFirstSettleDate.LabelText = "";
+            this.dptFirstSettleDate.LabelText = "首期结算日期：";
             this.dptFirstSettleDate.LabelWidth = 85;
             this.dptFirstSettleDate.Location = new System.Drawing.Point(13, 22);
             this.dptFirstSettleDate.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
@@ -778,7 +778,7 @@ namespace O.BizControl.Bank
             this.btnReset.Name = "";
             this.btnReset.Size = new System.Drawing.Size(90, 30);
             this.btnReset.TabIndex = 33;
-            this.btnReset.Text = "";
+            this.btnReset.Text = "重置";
             this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
             // 
             // btnRisk
@@ -791,7 +791,7 @@ namespace O.BizControl.Bank
             this.btnRisk.Name = "";
             this.btnRisk.Size = new System.Drawing.Size(90, 30);
             this.btnRisk.TabIndex = 32;
-            this.btnRisk.Text = "";
+            this.btnRisk.Text = "风控";
             this.btnRisk.ValidateGroup = "OrderGroup";
             this.btnRisk.Click += new System.EventHandler(this.btnRisk_Click);
             // 
@@ -805,7 +805,7 @@ namespace O.BizControl.Bank
             this.btnOrder.Name = "";
             this.btnOrder.Size = new System.Drawing.Size(90, 30);
             this.btnOrder.TabIndex = 31;
-            this.btnOrder.Text = "";
+            this.btnOrder.Text = "委托";
             this.btnOrder.ValidateGroup = "OrderGroup";
             this.btnOrder.Click += new System.EventHandler(this.btnOrder_Click);
             // 
@@ -824,10 +824,10 @@ namespace O.BizControl.Bank
             // 
             this.dtpTradeDate.AllowEmpty = false;
             this.dtpTradeDate.BackColor = System.Drawing.Color.Transparent;
-            this.dtpTradeDate.CustomFormat = "";
+            this.dtpTradeDate.CustomFormat = "yyyy-MM-dd";
             this.dtpTradeDate.Font = new System.Drawing.Font("", 10F);
             this.dtpTradeDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpTradeDate.LabelText = "";
+            this.dtpTradeDate.LabelText = "交易日期：";
             this.dtpTradeDate.LabelWidth = 85;
             this.dtpTradeDate.Location = new System.Drawing.Point(343, 4);
             this.dtpTradeDate.Margin = new System.Windows.Forms.Padding(15, 3, 3, 3);
@@ -857,12 +857,12 @@ namespace O.BizControl.Bank
             // 
             this.nudTotalFee.DecimalPlaces = 2;
             this.nudTotalFee.Font = new System.Drawing.Font("", 10F);
-            this.nudTotalFee.LabelText = "";
+            this.nudTotalFee.LabelText = "总费用：";
             this.nudTotalFee.LabelUnitWidth = 24;
             this.nudTotalFee.LabelWidth = 85;
             this.nudTotalFee.Location = new System.Drawing.Point(13, 4);
             this.nudTotalFee.Name = "";
-            this.nudTotalFee.NumericEditorUnit = "";
+            this.nudTotalFee.NumericEditorUnit = "元";
             this.nudTotalFee.Size = new System.Drawing.Size(301, 28);
             this.nudTotalFee.TabIndex = 29;
             this.nudTotalFee.ThousandsSeparator = true;

@@ -6,7 +6,7 @@ namespace O.FixBizCommon
     /// <summary>
     /// Brings an instruction the client has just placed into the instruction caches, so the screens
     /// show it at once: the caches take the server's rows again, which hold the instruction as the
-    /// server stored it (status, new flag, clearing speed, pledged bonds …), in place of the entry the caller made.
+    /// server stored it (status, new flag, clearing speed, pledged bonds, swap terms …), in place of the entry the caller made.
     /// </summary>
     public static class InsCacheOperation
     {
@@ -19,6 +19,7 @@ namespace O.FixBizCommon
         {
             GContext.Get<IClientCacheReader>().BankInsStock.RefreshFromServer();
             GContext.Get<IClientCacheReader>().PledgedBondIns.RefreshFromServer();
+            GContext.Get<IClientCacheReader>().RateExchangeInsDetail.RefreshFromServer();
         }
     }
 }

@@ -65,7 +65,7 @@ namespace T2Server.Services
                 : kind == BankStore.KindRepo ? f.GetDouble("deal_balance") : f.GetDouble("face_balance");
             d.Balance = kind == BankStore.KindOutright ? f.GetDouble("first_settle_balance")
                 : kind == BankStore.KindIrs ? d.Face : f.GetDouble("deal_balance");
-            d.Price = kind == BankStore.KindIrs ? f.GetDouble("owner_rate")
+            d.Price = kind == BankStore.KindIrs ? f.GetDouble("owner_rate") * 100
                 : kind == BankStore.KindRepo || kind == BankStore.KindOutright ? f.GetDouble("hg_rate")
                 : kind == BankStore.KindPrimary ? f.GetDouble("ins_price") : f.GetDouble("net_price");
             d.Direction = f.GetInt("entrust_direction");
@@ -177,6 +177,9 @@ namespace T2Server.Services
             row["owner_pay_period"] = f.GetStr("irs_owner_pay_period");
             row["owner_rate_period"] = f.GetStr("irs_owner_rate_period");
             row["rival_pay_period"] = f.GetStr("irs_rival_pay_period");
+            // Rates come as fractions; the store keeps them in percent.
+            row["owner_rate"] = f.GetDouble("owner_rate") * 100;
+            row["rival_rate"] = f.GetDouble("rival_rate") * 100;
             row["rival_rate_period"] = f.GetStr("irs_rival_rate_period");
             int begin = f.GetInt("irs_first_begin_date");
             row["last_settle_date"] = begin != 0 ? begin : request.SessionBusinessDate;

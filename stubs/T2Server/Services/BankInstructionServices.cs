@@ -47,9 +47,10 @@ namespace T2Server.Services
             return kind == BankStore.KindIrs ? f.GetDouble("notional_principal_balance") : f.GetDouble("face_balance");
         }
 
+        /// <summary>The instruction's price: a swap's own rate in percent (it comes as a fraction), else ins_price.</summary>
         private static double Price(T2Row f, string kind)
         {
-            return kind == BankStore.KindIrs ? f.GetDouble("owner_rate") : f.GetDouble("ins_price");
+            return kind == BankStore.KindIrs ? f.GetDouble("owner_rate") * 100 : f.GetDouble("ins_price");
         }
 
         /// <summary>
@@ -131,7 +132,12 @@ namespace T2Server.Services
                 row["company_id"] = request.SessionCompanyId;
                 row["face_balance"] = Face(o.Fields, kind);
                 row["ins_price"] = Price(o.Fields, kind);
-                if (kind == BankStore.KindIrs) row["ins_balance"] = Face(o.Fields, kind);
+                if (kind == BankStore.KindIrs)
+                {
+                    row["ins_balance"] = Face(o.Fields, kind);
+                    row["owner_rate"] = Price(o.Fields, kind);
+                    row["rival_rate"] = o.Fields.GetDouble("rival_rate") * 100;
+                }
                 row["ins_status"] = BankStore.InsOpen;
                 row["newins_flag"] = "1";
                 row["deal_face_balance"] = 0d;
@@ -145,6 +151,22 @@ namespace T2Server.Services
                     pledge["ins_id"] = insId;
                     pledge["mortgage_amount"] = BankStore.PledgeFace(p);
                     request.Table("fix_bank_ins_pledges").Rows.Add(pledge);
+                }
+                if (kind == BankStore.KindOutright)
+                {
+                    // The bond an outright repo sells and buys back, held for the instruction (mortgage_type 2).
+                    var bond = request.Table("fix_bank_ins_pledges").NewRow();
+                    bond["ins_id"] = insId;
+                    bond["fund_id"] = row["fund_id"];
+                    bond["asset_id"] = row["asset_id"];
+                    bond["combi_id"] = row["combi_id"];
+                    bond["market_no"] = o.Fields.GetInt("underlying_market_no");
+                    bond["report_code"] = o.Fields.GetStr("underlying_report_code");
+                    bond["invest_type"] = row["invest_type"];
+                    bond["mortgage_amount"] = Face(o.Fields, kind);
+                    bond["mortgage_ratio"] = 100d;
+                    bond["mortgage_type"] = "2";
+                    request.Table("fix_bank_ins_pledges").Rows.Add(bond);
                 }
                 detail.With("ins_batch_serial_no", batch).With("ins_status", BankStore.InsOpen[0]);
                 details.Add(detail);
