@@ -108,7 +108,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudPrincipalBalance.LabelText = "";
+            this.nudPrincipalBalance.LabelText = "名义本金(万)：";
             this.nudPrincipalBalance.LabelUnitWidth = 35;
             this.nudPrincipalBalance.Location = new System.Drawing.Point(34, 142);
             this.nudPrincipalBalance.MaxAllow = true;
@@ -131,7 +131,7 @@ namespace O.BizControl.Bank
             this.cbdPayDateType.Enabled = false;
             this.cbdPayDateType.EnableLockMode = true;
             this.cbdPayDateType.Font = new System.Drawing.Font("", 10F);
-            this.cbdPayDateType.LabelText = "";
+            this.cbdPayDateType.LabelText = "支付日调整：";
             this.cbdPayDateType.LabelWidth = 80;
             this.cbdPayDateType.Location = new System.Drawing.Point(375, 142);
             this.cbdPayDateType.Name = "cbdPayDateType";
@@ -144,13 +144,13 @@ namespace O.BizControl.Bank
             this.rbtlstEntrustDirection.ColumnWidth = 100;
             this.rbtlstEntrustDirection.Enabled = false;
             this.rbtlstEntrustDirection.Font = new System.Drawing.Font("", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.rbtlstEntrustDirection.LabelName = "";
+            this.rbtlstEntrustDirection.LabelName = "交易方向：";
             this.rbtlstEntrustDirection.Location = new System.Drawing.Point(37, 110);
             this.rbtlstEntrustDirection.MaximumSize = new System.Drawing.Size(500, 28);
             this.rbtlstEntrustDirection.MinimumSize = new System.Drawing.Size(200, 28);
             this.rbtlstEntrustDirection.Name = "rbtlstEntrustDirection";
-            this.rbtlstEntrustDirection.RadioButtonName1 = "";
-            this.rbtlstEntrustDirection.RadioButtonName2 = "";
+            this.rbtlstEntrustDirection.RadioButtonName1 = "付";
+            this.rbtlstEntrustDirection.RadioButtonName2 = "收";
             this.rbtlstEntrustDirection.Size = new System.Drawing.Size(292, 28);
             this.rbtlstEntrustDirection.TabIndex = 4;
             this.rbtlstEntrustDirection.UsableRange = O.BizControl.BaseControl.OUsableRange.First;
@@ -162,7 +162,7 @@ namespace O.BizControl.Bank
             this.cbdLimitTime.Enabled = false;
             this.cbdLimitTime.EnableLockMode = true;
             this.cbdLimitTime.Font = new System.Drawing.Font("", 10F);
-            this.cbdLimitTime.LabelText = "";
+            this.cbdLimitTime.LabelText = "起息期限：";
             this.cbdLimitTime.Location = new System.Drawing.Point(34, 174);
             this.cbdLimitTime.Name = "cbdLimitTime";
             this.cbdLimitTime.Size = new System.Drawing.Size(295, 28);
@@ -174,7 +174,7 @@ namespace O.BizControl.Bank
             this.cbdPayDayType.Enabled = false;
             this.cbdPayDayType.EnableLockMode = true;
             this.cbdPayDayType.Font = new System.Drawing.Font("", 10F);
-            this.cbdPayDayType.LabelText = "";
+            this.cbdPayDayType.LabelText = "天数计息规则：";
             this.cbdPayDayType.LabelWidth = 95;
             this.cbdPayDayType.Location = new System.Drawing.Point(360, 110);
             this.cbdPayDayType.Name = "cbdPayDayType";
@@ -184,11 +184,11 @@ namespace O.BizControl.Bank
             // dtpFirstRateDate
             // 
             this.dtpFirstRateDate.BackColor = System.Drawing.Color.Transparent;
-            this.dtpFirstRateDate.CustomFormat = "";
+            this.dtpFirstRateDate.CustomFormat = "yyyy/MM/dd";
             this.dtpFirstRateDate.Enabled = false;
             this.dtpFirstRateDate.Font = new System.Drawing.Font("", 10F);
             this.dtpFirstRateDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpFirstRateDate.LabelText = "";
+            this.dtpFirstRateDate.LabelText = "收息起始日：";
             this.dtpFirstRateDate.LabelWidth = 80;
             this.dtpFirstRateDate.Location = new System.Drawing.Point(375, 78);
             this.dtpFirstRateDate.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
@@ -203,11 +203,11 @@ namespace O.BizControl.Bank
             // dtpEndDate
             // 
             this.dtpEndDate.BackColor = System.Drawing.Color.Transparent;
-            this.dtpEndDate.CustomFormat = "";
+            this.dtpEndDate.CustomFormat = "yyyy/MM/dd";
             this.dtpEndDate.Enabled = false;
             this.dtpEndDate.Font = new System.Drawing.Font("", 10F);
             this.dtpEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpEndDate.LabelText = "";
+            this.dtpEndDate.LabelText = "截止日：";
             this.dtpEndDate.Location = new System.Drawing.Point(385, 46);
             this.dtpEndDate.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
             this.dtpEndDate.Name = "dtpEndDate";
@@ -222,10 +222,10 @@ namespace O.BizControl.Bank
             // 
             this.dtpBeginDate.AllowEmpty = false;
             this.dtpBeginDate.BackColor = System.Drawing.Color.Transparent;
-            this.dtpBeginDate.CustomFormat = "";
+            this.dtpBeginDate.CustomFormat = "yyyy/MM/dd";
             this.dtpBeginDate.Font = new System.Drawing.Font("", 10F);
             this.dtpBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpBeginDate.LabelText = "";
+            this.dtpBeginDate.LabelText = "起始日：";
             this.dtpBeginDate.Location = new System.Drawing.Point(385, 14);
             this.dtpBeginDate.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
             this.dtpBeginDate.Name = "dtpBeginDate";
@@ -261,7 +261,7 @@ namespace O.BizControl.Bank
             this.oTradeRival.ItemHeight = 10;
             this.oTradeRival.KeyName = "CodeLNameCLN";
             this.oTradeRival.KeyPressInterval = 100;
-            this.oTradeRival.LabelText = "";
+            this.oTradeRival.LabelText = "交易对手：";
             this.oTradeRival.Location = new System.Drawing.Point(34, 78);
             this.oTradeRival.Name = "oTradeRival";
             this.oTradeRival.Size = new System.Drawing.Size(228, 28);
@@ -275,9 +275,9 @@ namespace O.BizControl.Bank
             // cboInsAsset
             // 
             this.cboInsAsset.AllowEmpty = false;
-            this.cboInsAsset.AssetLabelText = "";
+            this.cboInsAsset.AssetLabelText = "资产账户：";
             this.cboInsAsset.ComboFund = null;
-            this.cboInsAsset.ComboLabelText = "";
+            this.cboInsAsset.ComboLabelText = "组合：";
             this.cboInsAsset.Enabled = false;
             this.cboInsAsset.EnableLockMode = true;
             this.cboInsAsset.Font = new System.Drawing.Font("", 10F);
@@ -298,7 +298,7 @@ namespace O.BizControl.Bank
             this.cboInsFund.EnableLockMode = true;
             this.cboInsFund.ErrorMessage = "";
             this.cboInsFund.Font = new System.Drawing.Font("", 10F);
-            this.cboInsFund.LabelText = "";
+            this.cboInsFund.LabelText = "基金：";
             this.cboInsFund.Location = new System.Drawing.Point(34, 14);
             this.cboInsFund.MarketLimit = "";
             this.cboInsFund.Name = "cboInsFund";
@@ -338,7 +338,7 @@ namespace O.BizControl.Bank
             this.btnConfirm.Name = "btnConfirm";
             this.btnConfirm.Size = new System.Drawing.Size(76, 30);
             this.btnConfirm.TabIndex = 2;
-            this.btnConfirm.Text = "";
+            this.btnConfirm.Text = "确认";
             this.btnConfirm.ValidateGroup = "";
             this.btnConfirm.Click += new System.EventHandler(this.btnConfirm_Click);
             // 
@@ -349,7 +349,7 @@ namespace O.BizControl.Bank
             this.txtOutDealNo.ErrorMessage = "";
             this.txtOutDealNo.Font = new System.Drawing.Font("", 10F);
             this.txtOutDealNo.FontSizeType = O.BizControl.BaseControl.FontSizeType.Normal;
-            this.txtOutDealNo.LabelText = "";
+            this.txtOutDealNo.LabelText = "成交编号：";
             this.txtOutDealNo.LabelWidth = 95;
             this.txtOutDealNo.Location = new System.Drawing.Point(8, 43);
             this.txtOutDealNo.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -370,7 +370,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.lnumFixRate.LabelText = "";
+            this.lnumFixRate.LabelText = "固定利率(%)：";
             this.lnumFixRate.LabelUnitWidth = 24;
             this.lnumFixRate.Location = new System.Drawing.Point(33, 12);
             this.lnumFixRate.Maximum = new decimal(new int[] {
@@ -379,7 +379,7 @@ namespace O.BizControl.Bank
             0,
             0});
             this.lnumFixRate.Name = "lnumFixRate";
-            this.lnumFixRate.NumericUpDownUnit = "";
+            this.lnumFixRate.NumericUpDownUnit = "%";
             this.lnumFixRate.Size = new System.Drawing.Size(295, 28);
             this.lnumFixRate.TabIndex = 1;
             this.btnConfirm.SetValidateGroup(this.lnumFixRate, "");
@@ -395,7 +395,7 @@ namespace O.BizControl.Bank
             this.btnEsc.Name = "btnEsc";
             this.btnEsc.Size = new System.Drawing.Size(76, 30);
             this.btnEsc.TabIndex = 1;
-            this.btnEsc.Text = "";
+            this.btnEsc.Text = "取消";
             this.btnEsc.Click += new System.EventHandler(this.btnEsc_Click);
             // 
             // PnlFloat
@@ -425,7 +425,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.lbnumRateDiff.LabelText = "";
+            this.lbnumRateDiff.LabelText = "收付息差值(BP)：";
             this.lbnumRateDiff.LabelUnitWidth = 35;
             this.lbnumRateDiff.Location = new System.Drawing.Point(34, 46);
             this.lbnumRateDiff.MaxAllow = true;
@@ -447,7 +447,7 @@ namespace O.BizControl.Bank
             this.lbsFloatRate.Font = new System.Drawing.Font("", 9F);
             this.lbsFloatRate.IsLineVisible = true;
             this.lbsFloatRate.LabelInterval = 0;
-            this.lbsFloatRate.LabelText = "";
+            this.lbsFloatRate.LabelText = "浮动利率";
             this.lbsFloatRate.LineInterval = 0;
             this.lbsFloatRate.LineLabelInterval = 0;
             this.lbsFloatRate.LineSize = new System.Drawing.Size(1, 5);
@@ -468,7 +468,7 @@ namespace O.BizControl.Bank
             this.cbdRateType.Enabled = false;
             this.cbdRateType.EnableLockMode = true;
             this.cbdRateType.Font = new System.Drawing.Font("", 10F);
-            this.cbdRateType.LabelText = "";
+            this.cbdRateType.LabelText = "浮动利率类型：";
             this.cbdRateType.Location = new System.Drawing.Point(34, 14);
             this.cbdRateType.Name = "cbdRateType";
             this.cbdRateType.Size = new System.Drawing.Size(295, 28);
@@ -480,7 +480,7 @@ namespace O.BizControl.Bank
             this.cbdCalMethod.Enabled = false;
             this.cbdCalMethod.EnableLockMode = true;
             this.cbdCalMethod.Font = new System.Drawing.Font("", 10F);
-            this.cbdCalMethod.LabelText = "";
+            this.cbdCalMethod.LabelText = "浮动利率计算方式：";
             this.cbdCalMethod.Location = new System.Drawing.Point(385, 14);
             this.cbdCalMethod.Name = "cbdCalMethod";
             this.cbdCalMethod.Size = new System.Drawing.Size(295, 28);
@@ -489,11 +489,11 @@ namespace O.BizControl.Bank
             // dtpFloatFirstRateDate
             // 
             this.dtpFloatFirstRateDate.BackColor = System.Drawing.Color.Transparent;
-            this.dtpFloatFirstRateDate.CustomFormat = "";
+            this.dtpFloatFirstRateDate.CustomFormat = "yyyy/MM/dd";
             this.dtpFloatFirstRateDate.Enabled = false;
             this.dtpFloatFirstRateDate.Font = new System.Drawing.Font("", 10F);
             this.dtpFloatFirstRateDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpFloatFirstRateDate.LabelText = "";
+            this.dtpFloatFirstRateDate.LabelText = "浮动利率确定日：";
             this.dtpFloatFirstRateDate.LabelWidth = 120;
             this.dtpFloatFirstRateDate.Location = new System.Drawing.Point(335, 110);
             this.dtpFloatFirstRateDate.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
@@ -511,7 +511,7 @@ namespace O.BizControl.Bank
             this.cbdRatePeriod.Enabled = false;
             this.cbdRatePeriod.EnableLockMode = true;
             this.cbdRatePeriod.Font = new System.Drawing.Font("", 10F);
-            this.cbdRatePeriod.LabelText = "";
+            this.cbdRatePeriod.LabelText = "利率重置频率：";
             this.cbdRatePeriod.Location = new System.Drawing.Point(34, 110);
             this.cbdRatePeriod.Name = "cbdRatePeriod";
             this.cbdRatePeriod.Size = new System.Drawing.Size(295, 28);
@@ -523,7 +523,7 @@ namespace O.BizControl.Bank
             this.cbdPayPeriodFloat.Enabled = false;
             this.cbdPayPeriodFloat.EnableLockMode = true;
             this.cbdPayPeriodFloat.Font = new System.Drawing.Font("", 10F);
-            this.cbdPayPeriodFloat.LabelText = "";
+            this.cbdPayPeriodFloat.LabelText = "收息频率：";
             this.cbdPayPeriodFloat.Location = new System.Drawing.Point(34, 78);
             this.cbdPayPeriodFloat.Name = "cbdPayPeriodFloat";
             this.cbdPayPeriodFloat.Size = new System.Drawing.Size(295, 28);
@@ -532,11 +532,11 @@ namespace O.BizControl.Bank
             // dtpFisrtPayDateFloat
             // 
             this.dtpFisrtPayDateFloat.BackColor = System.Drawing.Color.Transparent;
-            this.dtpFisrtPayDateFloat.CustomFormat = "";
+            this.dtpFisrtPayDateFloat.CustomFormat = "yyyy/MM/dd";
             this.dtpFisrtPayDateFloat.Enabled = false;
             this.dtpFisrtPayDateFloat.Font = new System.Drawing.Font("", 10F);
             this.dtpFisrtPayDateFloat.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpFisrtPayDateFloat.LabelText = "";
+            this.dtpFisrtPayDateFloat.LabelText = "首次支付日期：";
             this.dtpFisrtPayDateFloat.LabelWidth = 120;
             this.dtpFisrtPayDateFloat.Location = new System.Drawing.Point(335, 78);
             this.dtpFisrtPayDateFloat.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
@@ -554,7 +554,7 @@ namespace O.BizControl.Bank
             this.cbdDayTypeFloat.Enabled = false;
             this.cbdDayTypeFloat.EnableLockMode = true;
             this.cbdDayTypeFloat.Font = new System.Drawing.Font("", 10F);
-            this.cbdDayTypeFloat.LabelText = "";
+            this.cbdDayTypeFloat.LabelText = "浮动利率基准：";
             this.cbdDayTypeFloat.Location = new System.Drawing.Point(385, 46);
             this.cbdDayTypeFloat.Name = "cbdDayTypeFloat";
             this.cbdDayTypeFloat.Size = new System.Drawing.Size(295, 28);
@@ -579,7 +579,7 @@ namespace O.BizControl.Bank
             this.lbsFixRate.Font = new System.Drawing.Font("", 9F);
             this.lbsFixRate.IsLineVisible = true;
             this.lbsFixRate.LabelInterval = 0;
-            this.lbsFixRate.LabelText = "";
+            this.lbsFixRate.LabelText = "固定利率";
             this.lbsFixRate.LineInterval = 0;
             this.lbsFixRate.LineLabelInterval = 0;
             this.lbsFixRate.LineSize = new System.Drawing.Size(1, 5);
@@ -597,11 +597,11 @@ namespace O.BizControl.Bank
             // dtpFisrtPayDateFix
             // 
             this.dtpFisrtPayDateFix.BackColor = System.Drawing.Color.Transparent;
-            this.dtpFisrtPayDateFix.CustomFormat = "";
+            this.dtpFisrtPayDateFix.CustomFormat = "yyyy/MM/dd";
             this.dtpFisrtPayDateFix.Enabled = false;
             this.dtpFisrtPayDateFix.Font = new System.Drawing.Font("", 10F);
             this.dtpFisrtPayDateFix.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpFisrtPayDateFix.LabelText = "";
+            this.dtpFisrtPayDateFix.LabelText = "首次支付日期：";
             this.dtpFisrtPayDateFix.LabelWidth = 120;
             this.dtpFisrtPayDateFix.Location = new System.Drawing.Point(335, 44);
             this.dtpFisrtPayDateFix.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
@@ -619,7 +619,7 @@ namespace O.BizControl.Bank
             this.cbdPayPeriodFix.Enabled = false;
             this.cbdPayPeriodFix.EnableLockMode = true;
             this.cbdPayPeriodFix.Font = new System.Drawing.Font("", 10F);
-            this.cbdPayPeriodFix.LabelText = "";
+            this.cbdPayPeriodFix.LabelText = "收息频率：";
             this.cbdPayPeriodFix.Location = new System.Drawing.Point(34, 44);
             this.cbdPayPeriodFix.Name = "cbdPayPeriodFix";
             this.cbdPayPeriodFix.Size = new System.Drawing.Size(295, 28);
@@ -631,7 +631,7 @@ namespace O.BizControl.Bank
             this.cbdDayTypeFix.Enabled = false;
             this.cbdDayTypeFix.EnableLockMode = true;
             this.cbdDayTypeFix.Font = new System.Drawing.Font("", 10F);
-            this.cbdDayTypeFix.LabelText = "";
+            this.cbdDayTypeFix.LabelText = "固定利率基准：";
             this.cbdDayTypeFix.Location = new System.Drawing.Point(385, 12);
             this.cbdDayTypeFix.Name = "cbdDayTypeFix";
             this.cbdDayTypeFix.Size = new System.Drawing.Size(295, 28);
@@ -656,7 +656,7 @@ namespace O.BizControl.Bank
             this.txtInsRemark.Enabled = false;
             this.txtInsRemark.Font = new System.Drawing.Font("", 10F);
             this.txtInsRemark.FontSizeType = O.BizControl.BaseControl.FontSizeType.Normal;
-            this.txtInsRemark.LabelText = "";
+            this.txtInsRemark.LabelText = "指令备注：";
             this.txtInsRemark.Location = new System.Drawing.Point(385, 9);
             this.txtInsRemark.Name = "txtInsRemark";
             this.txtInsRemark.Size = new System.Drawing.Size(295, 28);
@@ -666,7 +666,7 @@ namespace O.BizControl.Bank
             // 
             this.cboTradeRemark.EnableLockMode = true;
             this.cboTradeRemark.Font = new System.Drawing.Font("", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.cboTradeRemark.LabelText = "";
+            this.cboTradeRemark.LabelText = "交易备注：";
             this.cboTradeRemark.Location = new System.Drawing.Point(385, 43);
             this.cboTradeRemark.Name = "cboTradeRemark";
             this.cboTradeRemark.Size = new System.Drawing.Size(295, 28);
@@ -702,12 +702,12 @@ namespace O.BizControl.Bank
             0,
             0,
             131072});
-            this.nudTotalFee.LabelText = "";
+            this.nudTotalFee.LabelText = "总费用(元)：";
             this.nudTotalFee.LabelUnitWidth = 24;
             this.nudTotalFee.Location = new System.Drawing.Point(34, 11);
             this.nudTotalFee.Margin = new System.Windows.Forms.Padding(0);
             this.nudTotalFee.Name = "nudTotalFee";
-            this.nudTotalFee.NumericUpDownUnit = "";
+            this.nudTotalFee.NumericUpDownUnit = "元";
             this.nudTotalFee.Size = new System.Drawing.Size(295, 28);
             this.nudTotalFee.TabIndex = 0;
             this.nudTotalFee.ThousandsSeparator = true;

@@ -568,6 +568,9 @@ namespace O.BizControl.Bank
         #region 保存模板
         private void btnTemplateSave_Click(object sender, EventArgs e)
         {
+            // Each save fills a template of its own, so one saved under a new name joins the list
+            // beside the others (the shared one would be renamed in the list).
+            RateExchangeTemplate.Instance = null;
             // The template takes the first character of each code combo, with '\0' standing for
             // empty, plus the full frequency codes. InitTemplate reverses this with ToString.
             RateExchangeTemplate.Instance.TemplateName = this.cbxTemplateName.Value;
