@@ -64,6 +64,38 @@ namespace O.Client
                 split.Layout += (s, e) => { if (split.Height > 300) split.SplitterDistance = Math.Min(order.Height, split.Height - 150); };
                 return split;
             });
+            main.AddScreen("银行间", "债券撮合指令", () =>
+            {
+                // The order (one bond at a time, 添加 to the list) beside the bonds of the match
+                // (MatchOrderGrid, whose buttons try and place them together), over the holdings.
+                var order = new MatchOrderPanel();
+                var grid = new MatchOrderGrid();
+                var position = new BondPositionPanel();
+                order.BtnAddEvent += grid.AddNewRow;
+                order.ResetGridEvent += grid.ResetGrid;
+                order.GetBtnDeleteEvent += () => grid.btnDelete;
+                order.GetBtnOrderEvent += () => grid.btnOrder;
+                order.GetBtnRiskEvent += () => grid.btnRisk;
+                grid.MatchDoubleClickEvent += (s, e) => order.SetControlText(e.ObjEntity);
+                grid.MatchBtnSetClickEvent += order.btnSetting_Click;
+                grid.MatchBtnRiskEvent += (s, e) => order.btnRisk_Click(s, e.ListObjEntity);
+                grid.MatchBtnOrderEvent += (s, e) => order.btnOrder_Click(s, e.ListObjEntity);
+                grid.MatchRowListChangedEvent += (s, enable) => order.SetControlEnable(enable);
+                order.AssetChanged += (s, e) =>
+                {
+                    position.AssetId = e.AssetId;
+                    position.CombiId = e.CombiId;
+                    position.RefreshNow();
+                };
+                position.DoubleClick += order.PositionDoubleClick;
+                var top = new SplitContainer { Orientation = Orientation.Vertical };
+                top.Layout += (s, e) => { if (top.Width > 1000) top.SplitterDistance = 730; };
+                order.Dock = DockStyle.Fill;
+                grid.Dock = DockStyle.Fill;
+                top.Panel1.Controls.Add(order);
+                top.Panel2.Controls.Add(grid);
+                return Split(top, position);
+            });
             main.AddScreen("银行间", "利率互换指令", () => new RateExchangeOrderPanel());
             main.AddScreen("银行间", "全部成交", () =>
             {

@@ -80,7 +80,7 @@ namespace O.BizControl.Bank
             this.txtOutDealNo.ErrorMessage = "";
             this.txtOutDealNo.Font = new System.Drawing.Font("", 10F);
             this.txtOutDealNo.FontSizeType = O.BizControl.BaseControl.FontSizeType.Normal;
-            this.txtOutDealNo.LabelText = "";
+            this.txtOutDealNo.LabelText = "成交编号";
             this.txtOutDealNo.LabelWidth = 95;
             this.txtOutDealNo.Location = new System.Drawing.Point(294, 173);
             this.txtOutDealNo.MaxLength = 63;
@@ -101,7 +101,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudFaceBalance.LabelText = "";
+            this.nudFaceBalance.LabelText = "券面总额";
             this.nudFaceBalance.LabelUnitWidth = 35;
             this.nudFaceBalance.Location = new System.Drawing.Point(319, 13);
             this.nudFaceBalance.MaxAllow = true;
@@ -129,7 +129,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudFullPrice.LabelText = "";
+            this.nudFullPrice.LabelText = "推荐全价";
             this.nudFullPrice.LabelUnitWidth = 24;
             this.nudFullPrice.Location = new System.Drawing.Point(19, 309);
             this.nudFullPrice.MaxAllow = true;
@@ -156,7 +156,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudNetPrice.LabelText = "";
+            this.nudNetPrice.LabelText = "交易价格";
             this.nudNetPrice.LabelUnitWidth = 24;
             this.nudNetPrice.LabelWidth = 85;
             this.nudNetPrice.Location = new System.Drawing.Point(4, 244);
@@ -200,9 +200,9 @@ namespace O.BizControl.Bank
             // cboInsAsset
             // 
             this.cboInsAsset.AllowEmpty = false;
-            this.cboInsAsset.AssetLabelText = "";
+            this.cboInsAsset.AssetLabelText = "组        合";
             this.cboInsAsset.ComboFund = null;
-            this.cboInsAsset.ComboLabelText = "";
+            this.cboInsAsset.ComboLabelText = "资产管理产品";
             this.cboInsAsset.Enabled = false;
             this.cboInsAsset.Font = new System.Drawing.Font("", 10F);
             this.cboInsAsset.FundID = null;
@@ -224,7 +224,7 @@ namespace O.BizControl.Bank
             this.cboInsFund.CompanyID = null;
             this.cboInsFund.Enabled = false;
             this.cboInsFund.Font = new System.Drawing.Font("", 10F);
-            this.cboInsFund.LabelText = "";
+            this.cboInsFund.LabelText = "资 金 账 户";
             this.cboInsFund.Location = new System.Drawing.Point(19, 13);
             this.cboInsFund.MarketLimit = "";
             this.cboInsFund.Name = "cboInsFund";
@@ -247,7 +247,7 @@ namespace O.BizControl.Bank
             this.oTradeRival.ItemHeight = 10;
             this.oTradeRival.KeyName = "RivalCode";
             this.oTradeRival.KeyPressInterval = 100;
-            this.oTradeRival.LabelText = "";
+            this.oTradeRival.LabelText = "交易对手";
             this.oTradeRival.Location = new System.Drawing.Point(19, 79);
             this.oTradeRival.Name = "oTradeRival";
             this.oTradeRival.Size = new System.Drawing.Size(196, 28);
@@ -311,7 +311,7 @@ namespace O.BizControl.Bank
             0,
             0,
             131072});
-            this.nudTotalFee.LabelText = "";
+            this.nudTotalFee.LabelText = "手续费";
             this.nudTotalFee.LabelUnitWidth = 24;
             this.nudTotalFee.Location = new System.Drawing.Point(319, 245);
             this.nudTotalFee.Name = "nudTotalFee";
@@ -340,7 +340,7 @@ namespace O.BizControl.Bank
             0,
             0,
             131072});
-            this.nudSettleBalance.LabelText = "";
+            this.nudSettleBalance.LabelText = "结算金额";
             this.nudSettleBalance.LabelUnitWidth = 24;
             this.nudSettleBalance.Location = new System.Drawing.Point(319, 112);
             this.nudSettleBalance.Name = "nudSettleBalance";
@@ -355,7 +355,7 @@ namespace O.BizControl.Bank
             // 
             this.cboTradeRemark.EnableLockMode = true;
             this.cboTradeRemark.Font = new System.Drawing.Font("", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.cboTradeRemark.LabelText = "";
+            this.cboTradeRemark.LabelText = "交易备注";
             this.cboTradeRemark.Location = new System.Drawing.Point(320, 279);
             this.cboTradeRemark.Name = "cboTradeRemark";
             this.cboTradeRemark.Size = new System.Drawing.Size(263, 28);
@@ -367,7 +367,7 @@ namespace O.BizControl.Bank
             this.txtInsRemark.Enabled = false;
             this.txtInsRemark.Font = new System.Drawing.Font("", 10F);
             this.txtInsRemark.FontSizeType = O.BizControl.BaseControl.FontSizeType.Normal;
-            this.txtInsRemark.LabelText = "";
+            this.txtInsRemark.LabelText = "指令备注";
             this.txtInsRemark.Location = new System.Drawing.Point(319, 206);
             this.txtInsRemark.Name = "txtInsRemark";
             this.txtInsRemark.ReadOnly = true;
@@ -379,13 +379,13 @@ namespace O.BizControl.Bank
             // 
             this.rblstClearSpeed.Enabled = false;
             this.rblstClearSpeed.Font = new System.Drawing.Font("", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.rblstClearSpeed.LabelName = "";
+            this.rblstClearSpeed.LabelName = "清算速度";
             this.rblstClearSpeed.Location = new System.Drawing.Point(23, 178);
             this.rblstClearSpeed.MaximumSize = new System.Drawing.Size(500, 28);
             this.rblstClearSpeed.MinimumSize = new System.Drawing.Size(200, 28);
             this.rblstClearSpeed.Name = "rblstClearSpeed";
-            this.rblstClearSpeed.RadioButtonName1 = "";
-            this.rblstClearSpeed.RadioButtonName2 = "";
+            this.rblstClearSpeed.RadioButtonName1 = "T+0";
+            this.rblstClearSpeed.RadioButtonName2 = "T+1";
             this.rblstClearSpeed.Size = new System.Drawing.Size(259, 28);
             this.rblstClearSpeed.TabIndex = 7;
             this.rblstClearSpeed.TabStop = false;
@@ -403,7 +403,7 @@ namespace O.BizControl.Bank
             this.lblSettleBalanceChinese.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblSettleBalanceChinese.Size = new System.Drawing.Size(193, 28);
             this.lblSettleBalanceChinese.TabIndex = 17;
-            this.lblSettleBalanceChinese.Text = "";
+            this.lblSettleBalanceChinese.Text = "￥0.00";
             this.lblSettleBalanceChinese.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // nudTotalInterest
@@ -411,7 +411,7 @@ namespace O.BizControl.Bank
             this.nudTotalInterest.DecimalPlaces = 2;
             this.nudTotalInterest.Enabled = false;
             this.nudTotalInterest.Font = new System.Drawing.Font("", 10F);
-            this.nudTotalInterest.LabelText = "";
+            this.nudTotalInterest.LabelText = "应计利息";
             this.nudTotalInterest.LabelUnitWidth = 24;
             this.nudTotalInterest.LabelWidth = 80;
             this.nudTotalInterest.Location = new System.Drawing.Point(309, 79);
@@ -428,7 +428,7 @@ namespace O.BizControl.Bank
             this.cboSettleType.DictionaryNo = 470023;
             this.cboSettleType.Enabled = false;
             this.cboSettleType.Font = new System.Drawing.Font("", 10F);
-            this.cboSettleType.LabelText = "";
+            this.cboSettleType.LabelText = "券款对付";
             this.cboSettleType.Location = new System.Drawing.Point(319, 46);
             this.cboSettleType.Name = "cboSettleType";
             this.cboSettleType.Size = new System.Drawing.Size(263, 28);
@@ -445,7 +445,7 @@ namespace O.BizControl.Bank
             0,
             0,
             262144});
-            this.nudYield.LabelText = "";
+            this.nudYield.LabelText = "参考收益";
             this.nudYield.LabelUnitWidth = 24;
             this.nudYield.LabelWidth = 95;
             this.nudYield.Location = new System.Drawing.Point(-6, 277);
@@ -456,7 +456,7 @@ namespace O.BizControl.Bank
             0,
             0});
             this.nudYield.Name = "nudYield";
-            this.nudYield.NumericUpDownUnit = "";
+            this.nudYield.NumericUpDownUnit = "%";
             this.nudYield.Size = new System.Drawing.Size(287, 28);
             this.nudYield.TabIndex = 11;
             this.nudYield.HSValidating += new System.EventHandler<HSUCF.Controls.HSValidatingEventArgs>(this.nudYield_HSValidating);
@@ -469,7 +469,7 @@ namespace O.BizControl.Bank
             this.nudNetDrift.DecimalPlaces = 2;
             this.nudNetDrift.Enabled = false;
             this.nudNetDrift.Font = new System.Drawing.Font("", 10F);
-            this.nudNetDrift.LabelText = "";
+            this.nudNetDrift.LabelText = "偏离度";
             this.nudNetDrift.LabelUnitWidth = 24;
             this.nudNetDrift.LabelWidth = 0;
             this.nudNetDrift.Location = new System.Drawing.Point(200, 244);
@@ -484,7 +484,7 @@ namespace O.BizControl.Bank
             0,
             -2147483648});
             this.nudNetDrift.Name = "nudNetDrift";
-            this.nudNetDrift.NumericEditorUnit = "";
+            this.nudNetDrift.NumericEditorUnit = "%";
             this.nudNetDrift.Size = new System.Drawing.Size(82, 28);
             this.nudNetDrift.TabIndex = 10;
             this.nudNetDrift.TabStop = false;
@@ -493,11 +493,11 @@ namespace O.BizControl.Bank
             // dtpSettleDate
             // 
             this.dtpSettleDate.BackColor = System.Drawing.Color.Transparent;
-            this.dtpSettleDate.CustomFormat = "";
+            this.dtpSettleDate.CustomFormat = "yyyy-MM-dd";
             this.dtpSettleDate.Enabled = false;
             this.dtpSettleDate.Font = new System.Drawing.Font("", 10F);
             this.dtpSettleDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpSettleDate.LabelText = "";
+            this.dtpSettleDate.LabelText = "结算日期";
             this.dtpSettleDate.Location = new System.Drawing.Point(19, 211);
             this.dtpSettleDate.MinDate = new System.DateTime(2012, 1, 1, 0, 0, 0, 0);
             this.dtpSettleDate.Name = "dtpSettleDate";
@@ -515,7 +515,7 @@ namespace O.BizControl.Bank
             this.cboInsEntDirection.AllowEmpty = false;
             this.cboInsEntDirection.Enabled = false;
             this.cboInsEntDirection.Font = new System.Drawing.Font("", 10F);
-            this.cboInsEntDirection.LabelText = "";
+            this.cboInsEntDirection.LabelText = "方       向";
             this.cboInsEntDirection.Location = new System.Drawing.Point(19, 145);
             this.cboInsEntDirection.MarketNo = "";
             this.cboInsEntDirection.Name = "cboInsEntDirection";

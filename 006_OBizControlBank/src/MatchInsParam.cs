@@ -67,9 +67,10 @@ namespace O.BizControl.Bank
                     {
                         //默认值
                         instance.NeedUnion = true;
-                        // Defaults used only when the file cannot be loaded: merge on, and the
-                        // three focus settings as fixed strings.
-                        instance.ClearSpeedFocus = "T";
+                        // Defaults used only when the file cannot be loaded: merge on, the
+                        // clearing speed's index (T+1, as MatchOrderPanel and MatchInsParamForm
+                        // read it) and the two focus settings.
+                        instance.ClearSpeedFocus = "1";
                         instance.NextFocus = "1";
                         instance.RiskFocus = "1";
                     }

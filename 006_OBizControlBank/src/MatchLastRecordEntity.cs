@@ -188,7 +188,9 @@ namespace O.BizControl.Bank
                         _instance.AssetIsLocked = false;
                         _instance.LastTradeRival = string.Empty;
                         _instance.LastRivalTrader = string.Empty;
-                        _instance.LastEntDirection = string.Empty;
+                        // The direction falls back to "manual", which MatchOrderPanel takes as
+                        // no choice saved and picks the first direction.
+                        _instance.LastEntDirection = "manual";
                         _instance.LastClearSpeed = string.Empty;
                         _instance.LastSettleType = string.Empty;
                     }

@@ -200,11 +200,12 @@ namespace O.BizControl.Bank
             ((HSUCF.Controls.hsLabelComboBox) this.oTradeRival).KeyName = "Short_Name";
             ((HSUCF.Controls.hsLabelComboBox) this.oTradeRival).VisibleColumnNames = "Trader_Id,Trader_Code,Short_Name";
             // The bond list and entrust directions are limited to market 5. Directions 3 and 4 are
-            // the only ones used in the match checks.
+            // the only ones used in the match checks, listed with the ',' the confirm panels put
+            // between them.
             this.cboInsStock.MarketLimit = 5.ToString();
             this.cboInsStock.StockTypeLimit = 0x2761c.ToString();
             this.cboInsEntDirection.MarketNo = 5.ToString();
-            ((HSUCF.Controls.hsLabelComboBox) this.cboInsEntDirection).Includes = string.Format("{0}{1}{2}", 3, 0x3f76c, 4);
+            ((HSUCF.Controls.hsLabelComboBox) this.cboInsEntDirection).Includes = string.Format("{0}{1}{2}", 3, ",", 4);
             this.cboInsEntDirection.RefreshData();
             this.cboSettleType.RefreshData();
             ((HSUCF.Controls.hsLabelComboBox) this.cboSettleType).SelectedIndex = 0;

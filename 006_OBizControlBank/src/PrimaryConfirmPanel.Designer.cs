@@ -89,7 +89,7 @@ namespace O.BizControl.Bank
             this.btnConfirm.Name = "btnConfirm";
             this.btnConfirm.Size = new System.Drawing.Size(90, 30);
             this.btnConfirm.TabIndex = 1;
-            this.btnConfirm.Text = "";
+            this.btnConfirm.Text = "确认";
             this.btnConfirm.ValidateGroup = "";
             this.btnConfirm.Click += new System.EventHandler(this.btnConfirm_Click);
             // 
@@ -99,7 +99,7 @@ namespace O.BizControl.Bank
             this.cboInsFund.CompanyID = null;
             this.cboInsFund.Enabled = false;
             this.cboInsFund.Font = new System.Drawing.Font("", 10F);
-            this.cboInsFund.LabelText = "";
+            this.cboInsFund.LabelText = "资金账户";
             this.cboInsFund.Location = new System.Drawing.Point(34, 11);
             this.cboInsFund.MarketLimit = "";
             this.cboInsFund.Name = "cboInsFund";
@@ -114,9 +114,9 @@ namespace O.BizControl.Bank
             // cboInsAsset
             // 
             this.cboInsAsset.AllowEmpty = false;
-            this.cboInsAsset.AssetLabelText = "";
+            this.cboInsAsset.AssetLabelText = "资产账户";
             this.cboInsAsset.ComboFund = null;
-            this.cboInsAsset.ComboLabelText = "";
+            this.cboInsAsset.ComboLabelText = "组合代码";
             this.cboInsAsset.Enabled = false;
             this.cboInsAsset.Font = new System.Drawing.Font("", 10F);
             this.cboInsAsset.FundID = null;
@@ -141,7 +141,7 @@ namespace O.BizControl.Bank
             this.oTradeRival.ItemHeight = 10;
             this.oTradeRival.KeyName = "RivalName";
             this.oTradeRival.KeyPressInterval = 100;
-            this.oTradeRival.LabelText = "";
+            this.oTradeRival.LabelText = "交易对手";
             this.oTradeRival.Location = new System.Drawing.Point(34, 79);
             this.oTradeRival.Name = "oTradeRival";
             this.oTradeRival.Size = new System.Drawing.Size(196, 28);
@@ -155,7 +155,7 @@ namespace O.BizControl.Bank
             // 
             this.cboInsStock.AllowEmpty = false;
             this.cboInsStock.AssetTypeLimit = "";
-            this.cboInsStock.CaptionCode = "";
+            this.cboInsStock.CaptionCode = "债券";
             this.cboInsStock.EmptyTextTip = null;
             this.cboInsStock.EmptyTextTipColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(221)))), ((int)(((byte)(221)))));
             this.cboInsStock.Enabled = false;
@@ -183,7 +183,7 @@ namespace O.BizControl.Bank
             this.btnEsc.Size = new System.Drawing.Size(90, 30);
             this.btnEsc.TabIndex = 2;
             this.btnEsc.TabStop = false;
-            this.btnEsc.Text = "";
+            this.btnEsc.Text = "取消";
             this.btnEsc.Click += new System.EventHandler(this.btnEsc_Click);
             // 
             // oPanel1
@@ -241,7 +241,7 @@ namespace O.BizControl.Bank
             this.txtPrimaryInsRemark.Enabled = false;
             this.txtPrimaryInsRemark.Font = new System.Drawing.Font("", 10F);
             this.txtPrimaryInsRemark.FontSizeType = O.BizControl.BaseControl.FontSizeType.Normal;
-            this.txtPrimaryInsRemark.LabelText = "";
+            this.txtPrimaryInsRemark.LabelText = "交易备注";
             this.txtPrimaryInsRemark.LabelWidth = 95;
             this.txtPrimaryInsRemark.Location = new System.Drawing.Point(592, 80);
             this.txtPrimaryInsRemark.Name = "txtPrimaryInsRemark";
@@ -254,11 +254,11 @@ namespace O.BizControl.Bank
             // 
             this.dtpPaymentDate.AllowEmpty = false;
             this.dtpPaymentDate.BackColor = System.Drawing.Color.Transparent;
-            this.dtpPaymentDate.CustomFormat = "";
+            this.dtpPaymentDate.CustomFormat = "yyyy-MM-dd";
             this.dtpPaymentDate.EnableLockMode = true;
             this.dtpPaymentDate.Font = new System.Drawing.Font("", 10F);
             this.dtpPaymentDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpPaymentDate.LabelText = "";
+            this.dtpPaymentDate.LabelText = "缴款日期";
             this.dtpPaymentDate.LabelWidth = 95;
             this.dtpPaymentDate.Location = new System.Drawing.Point(592, 45);
             this.dtpPaymentDate.MaxDate = new System.DateTime(9998, 12, 31, 23, 59, 0, 0);
@@ -282,7 +282,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudTotalFee.LabelText = "";
+            this.nudTotalFee.LabelText = "总费用";
             this.nudTotalFee.LabelUnitWidth = 24;
             this.nudTotalFee.LabelWidth = 95;
             this.nudTotalFee.Location = new System.Drawing.Point(592, 11);
@@ -309,7 +309,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudFeeSx.LabelText = "";
+            this.nudFeeSx.LabelText = "手续费";
             this.nudFeeSx.LabelUnitWidth = 24;
             this.nudFeeSx.LabelWidth = 80;
             this.nudFeeSx.Location = new System.Drawing.Point(314, 174);
@@ -330,7 +330,7 @@ namespace O.BizControl.Bank
             this.cboFeeDealType.DictionaryNo = 60117;
             this.cboFeeDealType.EnableLockMode = true;
             this.cboFeeDealType.Font = new System.Drawing.Font("", 10F);
-            this.cboFeeDealType.LabelText = "";
+            this.cboFeeDealType.LabelText = "手续费方式";
             this.cboFeeDealType.LabelWidth = 80;
             this.cboFeeDealType.Location = new System.Drawing.Point(314, 140);
             this.cboFeeDealType.Name = "cboFeeDealType";
@@ -363,7 +363,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudInsBalance.LabelText = "";
+            this.nudInsBalance.LabelText = "分销金额";
             this.nudInsBalance.LabelUnitWidth = 24;
             this.nudInsBalance.LabelWidth = 80;
             this.nudInsBalance.Location = new System.Drawing.Point(314, 79);
@@ -388,7 +388,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudInsFaceBalance.LabelText = "";
+            this.nudInsFaceBalance.LabelText = "券面总额";
             this.nudInsFaceBalance.LabelUnitWidth = 35;
             this.nudInsFaceBalance.LabelWidth = 80;
             this.nudInsFaceBalance.Location = new System.Drawing.Point(314, 45);
@@ -415,7 +415,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudInsPrice.LabelText = "";
+            this.nudInsPrice.LabelText = "分销价格";
             this.nudInsPrice.LabelUnitWidth = 24;
             this.nudInsPrice.LabelWidth = 80;
             this.nudInsPrice.Location = new System.Drawing.Point(314, 11);
@@ -438,7 +438,7 @@ namespace O.BizControl.Bank
             this.cboSettleType.DictionaryNo = 470023;
             this.cboSettleType.Enabled = false;
             this.cboSettleType.Font = new System.Drawing.Font("", 10F);
-            this.cboSettleType.LabelText = "";
+            this.cboSettleType.LabelText = "结算方式";
             this.cboSettleType.Location = new System.Drawing.Point(34, 181);
             this.cboSettleType.Name = "cboSettleType";
             this.cboSettleType.Size = new System.Drawing.Size(263, 28);
@@ -449,7 +449,7 @@ namespace O.BizControl.Bank
             this.cboInsEntDirection.AllowEmpty = false;
             this.cboInsEntDirection.Enabled = false;
             this.cboInsEntDirection.Font = new System.Drawing.Font("", 10F);
-            this.cboInsEntDirection.LabelText = "";
+            this.cboInsEntDirection.LabelText = "委托方向";
             this.cboInsEntDirection.Location = new System.Drawing.Point(34, 147);
             this.cboInsEntDirection.MarketNo = "";
             this.cboInsEntDirection.Name = "cboInsEntDirection";

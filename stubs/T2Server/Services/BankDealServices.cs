@@ -80,7 +80,7 @@ namespace T2Server.Services
                 { d.Error = "成交数量超过指令未成交数量：" + insId; return d; }
                 if (d.Direction == 0) d.Direction = d.Ins.Field<int>("entrust_direction");
             }
-            if (kind == BankStore.KindPrimary) d.Direction = BankStore.Buy;
+            if (kind == BankStore.KindPrimary && d.Direction == 0) d.Direction = BankStore.Buy;
             if (f.GetInt("fund_id") <= 0) d.Error = "未指定基金";
             else if (d.Face <= 0) d.Error = "成交数量必须大于0";
             else if (kind != BankStore.KindIrs && f.GetStr("report_code").Length == 0) d.Error = "未指定证券代码";
@@ -147,6 +147,10 @@ namespace T2Server.Services
                 if (kind == BankStore.KindPrimary) row["total_fee"] = d.Fields.GetDouble("fee_sx");
                 if (d.Fields.GetInt("operator_no") == 0) row["operator_no"] = request.SessionOperatorNo;
                 row["business_date"] = request.SessionBusinessDate;
+                // A bond deal names its settlement type settle_type and gives no date: it settles at its clearing speed.
+                if (!d.Fields.Has("first_settle_type") && d.Fields.Has("settle_type")) row["first_settle_type"] = d.Fields.GetStr("settle_type");
+                if (kind != BankStore.KindIrs && row.Field<int>("first_settle_date") == 0)
+                    row["first_settle_date"] = BankStore.SettleDate(request, request.SessionBusinessDate, row.Field<int>("clear_speed"));
                 row["deal_status"] = BankStore.DealDone;
                 table.Rows.Add(row);
                 Apply(store, row, d.Ins, 1);

@@ -138,6 +138,9 @@ namespace T2Server.Services
                     row["owner_rate"] = Price(o.Fields, kind);
                     row["rival_rate"] = o.Fields.GetDouble("rival_rate") * 100;
                 }
+                // An order that gives no first settlement date settles at its clearing speed from its trade date.
+                if (kind != BankStore.KindIrs && row.Field<int>("first_settle_date") == 0 && row.Field<int>("ins_begin_date") != 0)
+                    row["first_settle_date"] = BankStore.SettleDate(request, row.Field<int>("ins_begin_date"), row.Field<int>("clear_speed"));
                 row["ins_status"] = BankStore.InsOpen;
                 row["newins_flag"] = "1";
                 row["deal_face_balance"] = 0d;

@@ -185,6 +185,19 @@ namespace T2Server.Services
             }
         }
 
+        /// <summary>The day a trade of the date settles at its clearing speed: T+0 the trade day, T+1 the next trade day (market 5's calendar).</summary>
+        public static int SettleDate(T2Request request, int date, int clearSpeed)
+        {
+            var holidays = T2Date.Holidays(request, 5);
+            var day = T2Date.ToDate(date, "ins_begin_date");
+            for (int found = 0; found < clearSpeed; )
+            {
+                day = day.AddDays(1);
+                if (T2Date.IsTradeDay(day, holidays)) found++;
+            }
+            return T2Date.ToInt(day);
+        }
+
         public static bool IsBusinessDay(DateTime date)
         {
             return date.DayOfWeek != DayOfWeek.Saturday && date.DayOfWeek != DayOfWeek.Sunday;
