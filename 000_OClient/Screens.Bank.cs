@@ -61,7 +61,13 @@ namespace O.Client
                 var scroll = new Panel { AutoScroll = true };
                 scroll.Controls.Add(order);
                 var split = (SplitContainer)Split(scroll, position);
-                split.Layout += (s, e) => { if (split.Height > 300) split.SplitterDistance = Math.Min(order.Height, split.Height - 150); };
+                bool placed = false;
+                split.Layout += (s, e) =>
+                {
+                    if (placed || split.Height < 400) return;
+                    placed = true;
+                    split.SplitterDistance = Math.Min(order.Height, split.Height - 150);
+                };
                 return split;
             });
             main.AddScreen("银行间", "债券撮合指令", () =>
@@ -89,7 +95,13 @@ namespace O.Client
                 };
                 position.DoubleClick += order.PositionDoubleClick;
                 var top = new SplitContainer { Orientation = Orientation.Vertical };
-                top.Layout += (s, e) => { if (top.Width > 1000) top.SplitterDistance = 730; };
+                bool placed = false;
+                top.Layout += (s, e) =>
+                {
+                    if (placed || top.Width < 1000) return;
+                    placed = true;
+                    top.SplitterDistance = 730;
+                };
                 order.Dock = DockStyle.Fill;
                 grid.Dock = DockStyle.Fill;
                 top.Panel1.Controls.Add(order);
@@ -181,6 +193,14 @@ namespace O.Client
                 Hub = new BankConfirmInsPanel { Dock = DockStyle.Fill };
                 Panel1.Controls.Add(Hub);
                 Hub.SelectedRowChanged += (s, e) => ShowDeals(e);
+                // Once shown, the deals take the lower three fifths (a repo's deals carry their pledged bonds below).
+                bool placed = false;
+                Layout += (s, e) =>
+                {
+                    if (placed || Height < 400) return;
+                    placed = true;
+                    SplitterDistance = Height * 2 / 5;
+                };
             }
 
             public BankConfirmInsPanel Hub { get; private set; }

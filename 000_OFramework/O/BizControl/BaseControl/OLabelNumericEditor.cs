@@ -12,7 +12,7 @@ namespace O.BizControl.BaseControl
     public class OLabelNumericEditor : UserControl, IHSValidatingControl
     {
         private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 67, TextAlign = ContentAlignment.MiddleRight };
-        private readonly NumericUpDown _number = new NumericUpDown { Dock = DockStyle.Fill, Maximum = decimal.MaxValue, Minimum = decimal.MinValue, TextAlign = HorizontalAlignment.Right };
+        private readonly NumericUpDown _number = new NumericBox { Dock = DockStyle.Fill, Maximum = decimal.MaxValue, Minimum = decimal.MinValue, TextAlign = HorizontalAlignment.Right };
         private readonly Label _unit = new Label { Dock = DockStyle.Right, Width = 24, TextAlign = ContentAlignment.MiddleLeft };
 
         public OLabelNumericEditor()

@@ -10,7 +10,7 @@ namespace O.BizControl.BaseControl
         private readonly Label _label = new Label { Dock = DockStyle.Left, Width = 67, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly Label _unit = new Label { Dock = DockStyle.Right, Width = 30, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
         // Up to 15 digits unless the designer sets a Maximum (amounts in yuan run past the box's own 100).
-        private readonly NumericUpDown _numeric = new NumericUpDown { Dock = DockStyle.Fill, TextAlign = HorizontalAlignment.Right, Maximum = 999999999999999m };
+        private readonly NumericUpDown _numeric = new NumericBox { Dock = DockStyle.Fill, TextAlign = HorizontalAlignment.Right, Maximum = 999999999999999m };
 
         public OLabelNumericUpDown()
         {
