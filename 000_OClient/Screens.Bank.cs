@@ -36,10 +36,20 @@ namespace O.Client
             });
             main.AddScreen("银行间", "质押式回购指令", () =>
             {
+                // The order over the bonds it pledges and the holdings of its unit: a double-clicked
+                // holding is pledged with what of it is free at the order's clearing speed, whole;
+                // the pledged bonds' total is the order's amount.
                 var order = new RepoOrderPanel();
+                var pledges = new RepoOrderStock();
                 var position = new RepoPisitionPanel();
                 order.AssetChanged += (s, e) => position.ChangeAsset(e.FundId, e.AssetId, e.CombiId);
-                return Split(order, position);
+                position.InsDoubleClick += (s, p) => pledges.AddMortgageStock(new RepoPreviewEntity(new MortgageStockInfo
+                {
+                    FundId = p.FundId, AssetId = p.AssetId, CombiId = p.ComboId, StockCode = p.StockCode, MarketNo = p.MarketNo,
+                    StockName = p.StockName, FaceAmount = order.GetClearSpeed() == 0 ? p.T0Avail : p.T1Avail, Rate = 100
+                }));
+                pledges.PosAmountChange += (s, total, list) => order.AddMortgageStock(total, list);
+                return Split(order, Split(pledges, position));
             });
             main.AddScreen("银行间", "买断式回购指令", () =>
             {
@@ -47,7 +57,56 @@ namespace O.Client
                 var position = new OutRightPositionPanel();
                 order.FundAssetCombiChange += (s, e) => position.SetFilterCondition(e);
                 position.InsDoubleClick += (s, e) => order.PositionDoubleClick(e);
-                return Split(order, position);
+                // The order panel is taller than the others: it keeps its size, scrolled over the holdings.
+                var scroll = new Panel { AutoScroll = true };
+                scroll.Controls.Add(order);
+                var split = (SplitContainer)Split(scroll, position);
+                bool placed = false;
+                split.Layout += (s, e) =>
+                {
+                    if (placed || split.Height < 400) return;
+                    placed = true;
+                    split.SplitterDistance = Math.Min(order.Height, split.Height - 150);
+                };
+                return split;
+            });
+            main.AddScreen("银行间", "债券撮合指令", () =>
+            {
+                // The order (one bond at a time, 添加 to the list) beside the bonds of the match
+                // (MatchOrderGrid, whose buttons try and place them together), over the holdings.
+                var order = new MatchOrderPanel();
+                var grid = new MatchOrderGrid();
+                var position = new BondPositionPanel();
+                order.BtnAddEvent += grid.AddNewRow;
+                order.ResetGridEvent += grid.ResetGrid;
+                order.GetBtnDeleteEvent += () => grid.btnDelete;
+                order.GetBtnOrderEvent += () => grid.btnOrder;
+                order.GetBtnRiskEvent += () => grid.btnRisk;
+                grid.MatchDoubleClickEvent += (s, e) => order.SetControlText(e.ObjEntity);
+                grid.MatchBtnSetClickEvent += order.btnSetting_Click;
+                grid.MatchBtnRiskEvent += (s, e) => order.btnRisk_Click(s, e.ListObjEntity);
+                grid.MatchBtnOrderEvent += (s, e) => order.btnOrder_Click(s, e.ListObjEntity);
+                grid.MatchRowListChangedEvent += (s, enable) => order.SetControlEnable(enable);
+                order.AssetChanged += (s, e) =>
+                {
+                    position.AssetId = e.AssetId;
+                    position.CombiId = e.CombiId;
+                    position.RefreshNow();
+                };
+                position.DoubleClick += order.PositionDoubleClick;
+                var top = new SplitContainer { Orientation = Orientation.Vertical };
+                bool placed = false;
+                top.Layout += (s, e) =>
+                {
+                    if (placed || top.Width < 1000) return;
+                    placed = true;
+                    top.SplitterDistance = 730;
+                };
+                order.Dock = DockStyle.Fill;
+                grid.Dock = DockStyle.Fill;
+                top.Panel1.Controls.Add(order);
+                top.Panel2.Controls.Add(grid);
+                return Split(top, position);
             });
             main.AddScreen("银行间", "利率互换指令", () => new RateExchangeOrderPanel());
             main.AddScreen("银行间", "全部成交", () =>
@@ -142,6 +201,14 @@ namespace O.Client
                 Hub = new BankConfirmInsPanel { Dock = DockStyle.Fill };
                 Panel1.Controls.Add(Hub);
                 Hub.SelectedRowChanged += (s, e) => ShowDeals(e);
+                // Once shown, the deals take the lower three fifths (a repo's deals carry their pledged bonds below).
+                bool placed = false;
+                Layout += (s, e) =>
+                {
+                    if (placed || Height < 400) return;
+                    placed = true;
+                    SplitterDistance = Height * 2 / 5;
+                };
             }
 
             public BankConfirmInsPanel Hub { get; private set; }

@@ -65,7 +65,7 @@ namespace T2Server.Services
                 : kind == BankStore.KindRepo ? f.GetDouble("deal_balance") : f.GetDouble("face_balance");
             d.Balance = kind == BankStore.KindOutright ? f.GetDouble("first_settle_balance")
                 : kind == BankStore.KindIrs ? d.Face : f.GetDouble("deal_balance");
-            d.Price = kind == BankStore.KindIrs ? f.GetDouble("owner_rate")
+            d.Price = kind == BankStore.KindIrs ? f.GetDouble("owner_rate") * 100
                 : kind == BankStore.KindRepo || kind == BankStore.KindOutright ? f.GetDouble("hg_rate")
                 : kind == BankStore.KindPrimary ? f.GetDouble("ins_price") : f.GetDouble("net_price");
             d.Direction = f.GetInt("entrust_direction");
@@ -80,7 +80,7 @@ namespace T2Server.Services
                 { d.Error = "成交数量超过指令未成交数量：" + insId; return d; }
                 if (d.Direction == 0) d.Direction = d.Ins.Field<int>("entrust_direction");
             }
-            if (kind == BankStore.KindPrimary) d.Direction = BankStore.Buy;
+            if (kind == BankStore.KindPrimary && d.Direction == 0) d.Direction = BankStore.Buy;
             if (f.GetInt("fund_id") <= 0) d.Error = "未指定基金";
             else if (d.Face <= 0) d.Error = "成交数量必须大于0";
             else if (kind != BankStore.KindIrs && f.GetStr("report_code").Length == 0) d.Error = "未指定证券代码";
@@ -95,7 +95,7 @@ namespace T2Server.Services
             }
             foreach (var p in f.GetRows("jy_ointerbank_pledgedbonddetail"))
             {
-                if (d.Error == null && p.GetDouble("mortgage_amount") > BankStore.EnableAmount(store, p.GetInt("fund_id"), p.GetInt("asset_id"),
+                if (d.Error == null && BankStore.PledgeFace(p) > BankStore.EnableAmount(store, p.GetInt("fund_id"), p.GetInt("asset_id"),
                         p.GetInt("combi_id"), p.GetInt("market_no"), p.GetStr("report_code")) + Eps)
                     d.Error = "质押券可用数量不足：" + p.GetStr("report_code");
             }
@@ -147,6 +147,10 @@ namespace T2Server.Services
                 if (kind == BankStore.KindPrimary) row["total_fee"] = d.Fields.GetDouble("fee_sx");
                 if (d.Fields.GetInt("operator_no") == 0) row["operator_no"] = request.SessionOperatorNo;
                 row["business_date"] = request.SessionBusinessDate;
+                // A bond deal names its settlement type settle_type and gives no date: it settles at its clearing speed.
+                if (!d.Fields.Has("first_settle_type") && d.Fields.Has("settle_type")) row["first_settle_type"] = d.Fields.GetStr("settle_type");
+                if (kind != BankStore.KindIrs && row.Field<int>("first_settle_date") == 0)
+                    row["first_settle_date"] = BankStore.SettleDate(request, request.SessionBusinessDate, row.Field<int>("clear_speed"));
                 row["deal_status"] = BankStore.DealDone;
                 table.Rows.Add(row);
                 Apply(store, row, d.Ins, 1);
@@ -154,6 +158,7 @@ namespace T2Server.Services
                 {
                     var pledge = BankStore.NewRowFrom(request.Table("fix_deal_pledges"), p);
                     pledge["realdeal_serial_no"] = serial;
+                    pledge["mortgage_amount"] = BankStore.PledgeFace(p);
                     request.Table("fix_deal_pledges").Rows.Add(pledge);
                 }
                 if (kind == BankStore.KindIrs) AddIrsDeal(request, serial, d.Fields);
@@ -176,6 +181,9 @@ namespace T2Server.Services
             row["owner_pay_period"] = f.GetStr("irs_owner_pay_period");
             row["owner_rate_period"] = f.GetStr("irs_owner_rate_period");
             row["rival_pay_period"] = f.GetStr("irs_rival_pay_period");
+            // Rates come as fractions; the store keeps them in percent.
+            row["owner_rate"] = f.GetDouble("owner_rate") * 100;
+            row["rival_rate"] = f.GetDouble("rival_rate") * 100;
             row["rival_rate_period"] = f.GetStr("irs_rival_rate_period");
             int begin = f.GetInt("irs_first_begin_date");
             row["last_settle_date"] = begin != 0 ? begin : request.SessionBusinessDate;

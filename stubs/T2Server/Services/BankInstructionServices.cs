@@ -47,9 +47,10 @@ namespace T2Server.Services
             return kind == BankStore.KindIrs ? f.GetDouble("notional_principal_balance") : f.GetDouble("face_balance");
         }
 
+        /// <summary>The instruction's price: a swap's own rate in percent (it comes as a fraction), else ins_price.</summary>
         private static double Price(T2Row f, string kind)
         {
-            return kind == BankStore.KindIrs ? f.GetDouble("owner_rate") : f.GetDouble("ins_price");
+            return kind == BankStore.KindIrs ? f.GetDouble("owner_rate") * 100 : f.GetDouble("ins_price");
         }
 
         /// <summary>
@@ -72,7 +73,7 @@ namespace T2Server.Services
             {
                 foreach (var p in order.Pledges)
                 {
-                    if (p.GetDouble("mortgage_amount") > BankStore.EnableAmount(store, p.GetInt("fund_id"), p.GetInt("asset_id"),
+                    if (BankStore.PledgeFace(p) > BankStore.EnableAmount(store, p.GetInt("fund_id"), p.GetInt("asset_id"),
                             p.GetInt("combi_id"), p.GetInt("market_no"), p.GetStr("report_code")))
                     {
                         order.Error = "质押券可用数量不足：" + p.GetStr("report_code");
@@ -131,7 +132,15 @@ namespace T2Server.Services
                 row["company_id"] = request.SessionCompanyId;
                 row["face_balance"] = Face(o.Fields, kind);
                 row["ins_price"] = Price(o.Fields, kind);
-                if (kind == BankStore.KindIrs) row["ins_balance"] = Face(o.Fields, kind);
+                if (kind == BankStore.KindIrs)
+                {
+                    row["ins_balance"] = Face(o.Fields, kind);
+                    row["owner_rate"] = Price(o.Fields, kind);
+                    row["rival_rate"] = o.Fields.GetDouble("rival_rate") * 100;
+                }
+                // An order that gives no first settlement date settles at its clearing speed from its trade date.
+                if (kind != BankStore.KindIrs && row.Field<int>("first_settle_date") == 0 && row.Field<int>("ins_begin_date") != 0)
+                    row["first_settle_date"] = BankStore.SettleDate(request, row.Field<int>("ins_begin_date"), row.Field<int>("clear_speed"));
                 row["ins_status"] = BankStore.InsOpen;
                 row["newins_flag"] = "1";
                 row["deal_face_balance"] = 0d;
@@ -143,7 +152,24 @@ namespace T2Server.Services
                 {
                     var pledge = BankStore.NewRowFrom(request.Table("fix_bank_ins_pledges"), p);
                     pledge["ins_id"] = insId;
+                    pledge["mortgage_amount"] = BankStore.PledgeFace(p);
                     request.Table("fix_bank_ins_pledges").Rows.Add(pledge);
+                }
+                if (kind == BankStore.KindOutright)
+                {
+                    // The bond an outright repo sells and buys back, held for the instruction (mortgage_type 2).
+                    var bond = request.Table("fix_bank_ins_pledges").NewRow();
+                    bond["ins_id"] = insId;
+                    bond["fund_id"] = row["fund_id"];
+                    bond["asset_id"] = row["asset_id"];
+                    bond["combi_id"] = row["combi_id"];
+                    bond["market_no"] = o.Fields.GetInt("underlying_market_no");
+                    bond["report_code"] = o.Fields.GetStr("underlying_report_code");
+                    bond["invest_type"] = row["invest_type"];
+                    bond["mortgage_amount"] = Face(o.Fields, kind);
+                    bond["mortgage_ratio"] = 100d;
+                    bond["mortgage_type"] = "2";
+                    request.Table("fix_bank_ins_pledges").Rows.Add(bond);
                 }
                 detail.With("ins_batch_serial_no", batch).With("ins_status", BankStore.InsOpen[0]);
                 details.Add(detail);

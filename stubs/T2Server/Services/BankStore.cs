@@ -59,6 +59,12 @@ namespace T2Server.Services
             return table.AsEnumerable().FirstOrDefault(r => Equals(r[column], key));
         }
 
+        /// <summary>A pledged bond's face as a request gives it (mortgage_amount in 张 of 100 yuan) in yuan, as the store keeps it.</summary>
+        public static double PledgeFace(T2Row pledge)
+        {
+            return pledge.GetDouble("mortgage_amount") * 100;
+        }
+
         /// <summary>A new row of the table, each column set from the request field of the same name where the request has it.</summary>
         public static DataRow NewRowFrom(DataTable table, T2Row source)
         {
@@ -177,6 +183,19 @@ namespace T2Server.Services
                 case 'Y': return date.AddYears(n);
                 default: throw new T2ServerException(ErrorNoBadInput, "期限格式不正确：" + tenor);
             }
+        }
+
+        /// <summary>The day a trade of the date settles at its clearing speed: T+0 the trade day, T+1 the next trade day (market 5's calendar).</summary>
+        public static int SettleDate(T2Request request, int date, int clearSpeed)
+        {
+            var holidays = T2Date.Holidays(request, 5);
+            var day = T2Date.ToDate(date, "ins_begin_date");
+            for (int found = 0; found < clearSpeed; )
+            {
+                day = day.AddDays(1);
+                if (T2Date.IsTradeDay(day, holidays)) found++;
+            }
+            return T2Date.ToInt(day);
         }
 
         public static bool IsBusinessDay(DateTime date)
