@@ -79,7 +79,7 @@ namespace O.Client
                 o.TradeInterfaceType = Int(r["deal_kind"]);
                 o.InsBatchSerialNo = Int(Lookup("fix_bank_ins", "ins_id", r["ins_id"], "ins_batch_serial_no"));
             });
-            Keep(cache.PledgedBondTrade, "fix_deal_pledges", (r, o) => o.MortgageType = '1');
+            Keep(cache.PledgedBondTrade, "fix_deal_pledges", (r, o) => o.MortgageType = Str(r["mortgage_type"]) == "2" ? '2' : '1');
             Keep(cache.OutBankPosition, "fix_positions", (r, o) =>
             {
                 o.InvestType = '1';

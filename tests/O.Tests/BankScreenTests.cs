@@ -51,10 +51,10 @@ namespace O.Tests
         [Fact]
         public void B2_APledgedRepoOrderPledgesADoubleClickedHolding()
         {
+            // What of each holding is free as the server has it now (other tests sold and pledged some).
+            Cache.BankOutInsSellEnable.RefreshFromServer();
             Screen("质押式回购指令", (main, screen) =>
             {
-                // What of each holding is free as the server has it now (other tests sold and pledged some).
-                Cache.BankOutInsSellEnable.RefreshFromServer();
                 var order = Find<RepoOrderPanel>(screen);
                 F<ComboFund>(order, "cmbFund").Value = "1";
                 var holdings = Find<RepoPisitionPanel>(screen);
@@ -155,6 +155,199 @@ namespace O.Tests
                 var ins = HubRow(main, insId);
                 Assert.Equal(new object[] { 140, "付", 2.6 }, new object[] { ins.EntrustDirectID, Cache.EntrustDirectionDefine.GetPK(ins.EntrustDirectID, false).EntrustDirectionName, Math.Round(ins.OwnerRate, 4) });
             });
+        }
+
+        [Fact]
+        public void B6_TheHubOpensTheConfirmFormOfEachKindAndMarksItRead()
+        {
+            // The seeded bond sale (4), repo (2), primary subscription (7) and match (8), and an outright repo and a swap placed now.
+            var ids = new[] { 4, 2, 7, 8, OutrightIns(), SwapIns() };
+            Screen("指令确认", (main, screen) =>
+            {
+                var hub = Find<BankConfirmInsPanel>(screen);
+                var opened = new List<string>();
+                foreach (int insId in ids)
+                {
+                    Pump(() => hub.SourceList.Any(i => i.InsId == insId));
+                    var ins = hub.SourceList.Single(i => i.InsId == insId);
+                    Dialogs(() => hub.InsDataDoubleClick(ins), () => opened.Count == Array.IndexOf(ids, insId) + 1, form =>
+                    {
+                        opened.Add(form.GetType().Name);
+                        form.BeginInvoke((Action)(() => form.DialogResult = DialogResult.Cancel));
+                        return true;
+                    });
+                    Assert.False(ins.IsNewIns);
+                }
+                Assert.Equal(new[] { "BondConfirmForm", "RepoConfirmForm", "PrimaryConfirmForm", "MatchConfirmForm", "OutRightRepoConfirmForm", "RateExchangeConfirmForm" }, opened);
+            });
+        }
+
+        [Fact]
+        public void B7_ABondDealIsConfirmedAtItsSettleSpeedAndTheInstructionShowsWhatIsLeft()
+        {
+            int insId = BondIns();
+            var deal = Confirm(insId, panel => Enter(panel, "nudFaceBalance", 400m), 1);
+            Assert.Equal(new object[] { 3, 20261216, '0' }, new object[] { deal.EntrustDirection, deal.FirstSettleDate, deal.FirstSettleType });
+            Assert.True(deal.FullPrice > 100 && deal.DealBalance > 4000000, deal.FullPrice + " " + deal.DealBalance);
+            Assert.Equal(100d, Hub(insId).UnDealAmount, 4);
+        }
+
+        [Fact]
+        public void B7_APledgedRepoDealIsConfirmedWithItsPledgeAtTheInstructionsSpeed()
+        {
+            int insId = RepoIns();
+            var deal = Confirm(insId, panel => { }, 1);
+            Assert.Equal(new object[] { 10000000d, 20261216, 20261223 }, new object[] { deal.DealBalance, deal.FirstSettleDate, deal.ExpireSettleDate });
+            Assert.Equal("200205", Cache.PledgedBondTrade.GetAll().Single(p => p.RealdealSerialNo == deal.RealdealSerialNo).ReportCode);
+            Assert.Equal(0d, Hub(insId).UnDealAmount, 4);
+        }
+
+        [Fact]
+        public void B7_AnOutrightRepoDealIsConfirmedWithItsBondPricesAndDates()
+        {
+            int insId = OutrightIns();
+            var deal = Confirm(insId, panel => { }, 1);
+            Assert.Equal(new object[] { "131810", 20261216, 20261223 }, new object[] { deal.ReportCode, deal.FirstSettleDate, deal.ExpireSettleDate });
+            Assert.Equal(0d, Hub(insId).UnDealAmount, 4);
+        }
+
+        [Fact]
+        public void B7_ASwapDealIsConfirmedWithTheTermsOfItsInstruction()
+        {
+            int insId = SwapIns();
+            var deal = Confirm(insId, panel => { }, 1);
+            var swap = Cache.RateExchangeDealDetail.GetAll().Single(d => d.DealNo == deal.RealdealSerialNo);
+            Assert.Equal(new object[] { 20261216, 20271216, "3M" }, new object[] { swap.IrsFirstBeginDate, swap.ExpireDate, swap.IrsOwnerPayPeriod });
+            Assert.Equal(140, deal.EntrustDirection);
+        }
+
+        [Fact]
+        public void B7_APrimaryDealIsConfirmedWithItsAmountPaymentDateAndFee()
+        {
+            var deal = Confirm(7, panel => { }, 1);
+            Assert.Equal(new object[] { 10000000d, 20261217, 500d, 21 }, new object[] { deal.DealBalance, deal.PaymentDate, deal.FeeSx, deal.EntrustDirection });
+            Assert.Equal(0d, Hub(7).UnDealAmount, 4);
+        }
+
+        [Fact]
+        public void B7_AMatchIsConfirmedForBothLegsWithTheirInterest()
+        {
+            var deals = ConfirmAll(8, form => Call(Find<MatchConfirmGrid>(form), "btnConfirm_Click", null, EventArgs.Empty), 2);
+            Assert.All(deals, d => Assert.Equal(20261216, d.FirstSettleDate));
+            Assert.Equal(new[] { 8, 9 }, deals.Select(d => d.InsId).OrderBy(i => i));
+            Assert.Equal(0d, Hub(8).UnDealAmount + Hub(9).UnDealAmount, 4);
+        }
+
+        /// <summary>
+        /// Opens the instruction's confirm form from the hub, fills it (deal number; fill for the
+        /// rest), confirms it, answers its question and closes its result, then presses 刷新; the
+        /// deal it stored.
+        /// </summary>
+        private static O.BizCommon.FixCache.IBankDealConfirmCache Confirm(int insId, Action<Control> fill, int deals)
+        {
+            return ConfirmAll(insId, form =>
+            {
+                var panel = All(form).First(c => c.GetType().Name.EndsWith("ConfirmPanel") && c.GetType().GetMethod("btnConfirm_Click", BindingFlags.Instance | BindingFlags.NonPublic) != null);
+                var dealNo = panel.GetType().GetField("txtOutDealNo", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (dealNo != null) ((OLabelTextBox)dealNo.GetValue(panel)).Value = "CBT-B7-" + insId;
+                fill(panel);
+                Call(panel, "btnConfirm_Click", null, EventArgs.Empty);
+            }, deals).Single();
+        }
+
+        private static List<O.BizCommon.FixCache.IBankDealConfirmCache> ConfirmAll(int insId, Action<Form> confirm, int deals)
+        {
+            var known = Deals().Select(d => d.RealdealSerialNo).ToList();
+            Screen("指令确认", (main, screen) =>
+            {
+                var hub = Find<BankConfirmInsPanel>(screen);
+                Pump(() => hub.SourceList.Any(i => i.InsId == insId));
+                var ins = hub.SourceList.Single(i => i.InsId == insId);
+                bool driven = false;
+                Dialogs(() => hub.InsDataDoubleClick(ins), () => driven && Deals().Count(d => !known.Contains(d.RealdealSerialNo)) >= deals, form =>
+                {
+                    if (driven || !form.GetType().Name.EndsWith("ConfirmForm")) return false;
+                    driven = true;
+                    form.BeginInvoke((Action)(() => confirm(form)));
+                    return true;
+                });
+                main.RefreshCurrent();
+                Pump(() => false, 2);
+            });
+            return Deals().Where(d => !known.Contains(d.RealdealSerialNo)).ToList();
+        }
+
+        /// <summary>The instruction as the hub lists it now (after 刷新).</summary>
+        private static BankInsEntity Hub(int insId)
+        {
+            var ins = new BankInsEntity { CacheItem = Cache.BankIns.GetPK(insId) };
+            ins.SetValue();
+            return ins;
+        }
+
+        private static List<O.BizCommon.FixCache.IBankDealConfirmCache> Deals()
+        {
+            Cache.BankDealConfirm.RefreshFromServer();
+            ((ICacheInfo)Cache.PledgedBondTrade).RefreshFromServer();
+            Cache.RateExchangeDealDetail.RefreshFromServer();
+            return Cache.BankDealConfirm.GetAll().Cast<O.BizCommon.FixCache.IBankDealConfirmCache>().ToList();
+        }
+
+        /// <summary>An instruction placed as its order panel sends it, into the caches as the panel's presenter takes it.</summary>
+        private static int Placed(int insId)
+        {
+            InsCacheOperation.BankInsCacheAdd(null);
+            InsCacheOperation.BankInsStockCacheAdd(null);
+            return insId;
+        }
+
+        private static int BondIns()
+        {
+            return Placed(new DataBaseService().InsOrder(new BondOrderIn
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = "220205", EntrustDirection = 3, FaceNumber = 500, InsPrice = 100.9,
+                FullPrice = 103.3, SettleBalance = 500 * 100 * 103.3, ClearSpeed = 1, FirstSettleType = '0', YieldType = '1', RivalNo = 1, RivalCode = "B001",
+                LinkManNo = 1, TradeOperator = 1001, InsBeginDate = 20261215, InsEndDate = 20261215, InsPriority = 1, RiskWarnFlag = '0'
+            }, null).LstOrderOut[0].InsId);
+        }
+
+        private static int RepoIns()
+        {
+            // 1000万 for 7 days at 1.9% against 1200万 of 20国开05.
+            var pledge = new RepoPreviewEntity(new MortgageStockInfo { FundId = 1, AssetId = 1, CombiId = 1, StockCode = "200205", MarketNo = 5, StockName = "20国开05", FaceAmount = 1200, Rate = 100 });
+            return Placed(new DataBaseService().RepoInsOrder(new RepoOrderParam
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, ReportCode = "GC007", EntrustDirection = 1, RepoBalance = 1000, RepoRate = 1.9, RepoDays = 7,
+                Useday = 7, ClearSpeed = 1, FirstSettleType = '0', ExpireSettleType = '0', TradeRivalNo = 2, TradeRivalCode = "B002", LinkManNo = 2,
+                TradeOperator = 1001, InsBeginDate = 20261215, InsEndDate = 20261215, InsPriority = 1, RiskWarnFlag = '0'
+            }, new List<RepoPreviewEntity> { pledge }, null).LstOrderOut[0].InsId);
+        }
+
+        private static int OutrightIns()
+        {
+            // 买断式正回购: 500万 of 20国开05 sold at 101.0 and bought back in 7 days at 101.05.
+            return Placed(new OutRightRepoService().Order(new OutRightRepoInputParamEntity
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, RepoReportCode = "131810", PledgeReportCode = "200205", EntrustDirection = 1, ClearSpeed = 1,
+                InsBeginDate = 20261215, InsEndDate = 20261215, FirstSettleDate = 20261216, ExpireSettleDate = 20261223, RepoDays = 7, RepoRate = 0.0185,
+                InsAmount = 500, FaceBalance = 500 * 10000, FirstNetPrice = 101.0, ExpireNetPrice = 101.05, FirstFullPrice = 102.0, ExpireFullPrice = 102.1,
+                FirstSettleBalance = 500 * 100 * 102.0, ExpireSettleBalance = 500 * 100 * 102.1, FirstSettleType = '0', ExpireSettleType = '0', RivalNo = 1,
+                RivalCode = "B001", LinkManNo = 1, TradeOperator = 1001, InsPriority = 1, RiskWarnFlag = '0'
+            }, null).LstOrderOut[0].InsId);
+        }
+
+        private static int SwapIns()
+        {
+            // 付 2.6% fixed quarterly against the counterparty's floating quarterly, 5000万 for a year from 2026-12-16.
+            return Placed(new RateExchangeService().InsOrder(new RateExchangeOrderIn
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, EntrustDirection = 140, InsBeginDate = 20261215, InsEndDate = 20261215,
+                TradeOperator = 1001, InsPriority = 1, RivalNo = 1, RivalCode = "B001", ContactId = 1, IrsLimitTime = "1Y", NoPrincipalBalance = 5000,
+                IrsFirstBeginDate = 20261216, ExpireDate = 20271216, NextCalDate = 20261216, OwnerRate = 0.026, OwnerRateType = '0', IrsOwnerPayPeriod = "3M",
+                OwnerCalcDaysType = '1', OwnerCalcMethod = '0', OwnerDayType = '1', OwnerPayDateType = '1', OwnerFirstPayDate = 20270316,
+                RivalRate = 0, RivalRateType = '1', IrsRivalPayPeriod = "3M", IrsRivalRatePeriod = "1D", RivalCalcDaysType = '1', RivalCalcMethod = '1',
+                RivalDayType = '1', RivalPayDateType = '1', RivalFirstPayDate = 20270316, RivalFirstRateDate = 20261215
+            }).LstOrderOut[0].InsId);
         }
 
         /// <summary>

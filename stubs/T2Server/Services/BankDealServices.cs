@@ -161,6 +161,22 @@ namespace T2Server.Services
                     pledge["mortgage_amount"] = BankStore.PledgeFace(p);
                     request.Table("fix_deal_pledges").Rows.Add(pledge);
                 }
+                if (kind == BankStore.KindOutright && d.Fields.GetStr("underlying_report_code").Length > 0)
+                {
+                    // The bond an outright repo deal sells and buys back (mortgage_type 2).
+                    var bond = request.Table("fix_deal_pledges").NewRow();
+                    bond["realdeal_serial_no"] = serial;
+                    bond["fund_id"] = row["fund_id"];
+                    bond["asset_id"] = row["asset_id"];
+                    bond["combi_id"] = row["combi_id"];
+                    bond["market_no"] = d.Fields.GetInt("underlying_market_no");
+                    bond["report_code"] = d.Fields.GetStr("underlying_report_code");
+                    bond["invest_type"] = d.Fields.GetStr("invest_type");
+                    bond["mortgage_amount"] = d.Fields.GetDouble("underlying_face_balance");
+                    bond["mortgage_ratio"] = 100d;
+                    bond["mortgage_type"] = "2";
+                    request.Table("fix_deal_pledges").Rows.Add(bond);
+                }
                 if (kind == BankStore.KindIrs) AddIrsDeal(request, serial, d.Fields);
                 foreach (var h in d.Hits) h.InsId = d.Fields.GetInt("ins_id");
                 rows.Add(new T2Row().With("error_no", 0).With("error_info", "").With("error_pathinfo", "")
