@@ -92,7 +92,7 @@ namespace O.Client
             {
                 // Face pledged in 张 (100 yuan a 张), as TradePledgeModel reads it.
                 o.MortgageAmount = Dbl(r["mortgage_amount"]) / 100;
-                o.MortgageType = '1';
+                o.MortgageType = Str(r["mortgage_type"]) == "2" ? '2' : '1';
             });
             Keep(cache.OutBankPosition, "fix_positions", (r, o) =>
             {
