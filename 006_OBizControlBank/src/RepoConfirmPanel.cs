@@ -31,8 +31,8 @@ namespace O.BizControl.Bank
         private readonly OLabelNumericUpDown nudRepoRate = new OLabelNumericUpDown { LabelText = "回购利率", NumericUpDownUnit = "%", DecimalPlaces = 4, Maximum = 100, Left = 8, Top = 94, Width = 260, Height = 26 };
         private readonly OLabelNumericUpDown nudDays = new OLabelNumericUpDown { LabelText = "回购天数", NumericUpDownUnit = "天", Maximum = 3650, Left = 8, Top = 124, Width = 260, Height = 26 };
         private readonly OLabelNumericUpDown nudTotalFee = new OLabelNumericUpDown { LabelText = "费用", NumericUpDownUnit = "元", DecimalPlaces = 2, Maximum = 99999999, Left = 280, Top = 34, Width = 260, Height = 26 };
-        private readonly DateTimePicker dtpFirstSettle = new DateTimePicker { Left = 356, Top = 66, Width = 184 };
-        private readonly DateTimePicker dtpDueSettle = new DateTimePicker { Left = 356, Top = 96, Width = 184 };
+        private readonly DateTimePicker dtpFirstSettle = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd", Left = 356, Top = 66, Width = 184 };
+        private readonly DateTimePicker dtpDueSettle = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd", Left = 356, Top = 96, Width = 184 };
         private readonly Label lblDueBalance = new Label { AutoSize = true, Left = 280, Top = 128 };
         private readonly Label lblPledge = new Label { AutoSize = true, Left = 8, Top = 156 };
         private readonly OFlatButtonH30 btnConfirm = new OFlatButtonH30 { Text = "确认", EButtonType = EButtonTypeH30.Confirm, Left = 380, Top = 180, Width = 75 };

@@ -140,7 +140,7 @@ namespace O.BizControl.Bank
         {
             get
             {
-                return this._overDays.ToString("yyyy-MM-dd");
+                return this._overDays.IntToDate().ToString("yyyy-MM-dd");
             }
         }
 

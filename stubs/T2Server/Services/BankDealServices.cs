@@ -145,6 +145,8 @@ namespace T2Server.Services
                 row["deal_balance"] = d.Balance;
                 row["net_price"] = d.Price;
                 if (kind == BankStore.KindPrimary) row["total_fee"] = d.Fields.GetDouble("fee_sx");
+                // A pledged repo pays back its amount with the interest the confirmation gives.
+                if (kind == BankStore.KindRepo) row["expire_settle_balance"] = d.Balance + d.Fields.GetDouble("hg_interest");
                 if (d.Fields.GetInt("operator_no") == 0) row["operator_no"] = request.SessionOperatorNo;
                 row["business_date"] = request.SessionBusinessDate;
                 // A bond deal names its settlement type settle_type and gives no date: it settles at its clearing speed.
