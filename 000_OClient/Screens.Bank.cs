@@ -49,7 +49,16 @@ namespace O.Client
                     StockName = p.StockName, FaceAmount = order.GetClearSpeed() == 0 ? p.T0Avail : p.T1Avail, Rate = 100
                 }));
                 pledges.PosAmountChange += (s, total, list) => order.AddMortgageStock(total, list);
-                return Split(order, Split(pledges, position));
+                // Once shown, the pledged bonds and the holdings share the room under the order.
+                var lower = (SplitContainer)Split(pledges, position);
+                bool placed = false;
+                lower.Layout += (s, e) =>
+                {
+                    if (placed || lower.Height < 150) return;
+                    placed = true;
+                    lower.SplitterDistance = lower.Height / 2;
+                };
+                return Split(order, lower);
             });
             main.AddScreen("银行间", "买断式回购指令", () =>
             {

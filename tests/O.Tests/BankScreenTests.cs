@@ -196,8 +196,11 @@ namespace O.Tests
         public void B7_APledgedRepoDealIsConfirmedWithItsPledgeAtTheInstructionsSpeed()
         {
             int insId = RepoIns();
-            var deal = Confirm(insId, panel => { }, 1);
-            Assert.Equal(new object[] { 10000000d, 20261216, 20261223 }, new object[] { deal.DealBalance, deal.FirstSettleDate, deal.ExpireSettleDate });
+            string shown = null;
+            var deal = Confirm(insId, panel => shown = F<DateTimePicker>(panel, "dtpFirstSettle").Text + " " + Find<RepoOrderStock>(panel.FindForm()).RepoConfirmPreEntityList.Single().OverDaysText, 1);
+            // The form's first settlement and its pledged bond's maturity as dates; what is paid back at expiry kept with the deal.
+            Assert.Equal("2026-12-16 2030-06-05", shown);
+            Assert.Equal(new object[] { 10000000d, 20261216, 20261223, 10003643.84 }, new object[] { deal.DealBalance, deal.FirstSettleDate, deal.ExpireSettleDate, Math.Round(deal.ExpireSettleBalance, 2) });
             Assert.Equal("200205", Cache.PledgedBondTrade.GetAll().Single(p => p.RealdealSerialNo == deal.RealdealSerialNo).ReportCode);
             Assert.Equal(0d, Hub(insId).UnDealAmount, 4);
         }
