@@ -789,7 +789,7 @@ namespace O.BizControl.Bank
             backReslult.RepoRate = args.RepoRate * 100;
             backReslult.RepoDays = args.RepoDays;
             backReslult.ConfirmNo = param.ConfirmNo;
-            backReslult.DealBalance = args.FirstSettleBalance;
+            backReslult.DealBalance = args.FirstSettleBalance / 10000;
             return backReslult;
         }
         #endregion

@@ -208,6 +208,10 @@ namespace O.Tests
             int insId = OutrightIns();
             var deal = Confirm(insId, panel => { }, 1);
             Assert.Equal(new object[] { "131810", 20261216, 20261223 }, new object[] { deal.ReportCode, deal.FirstSettleDate, deal.ExpireSettleDate });
+            Assert.Equal(new[] { 101.0, 101.05, 1.85 }, new[] { deal.NetPrice, deal.ExpireNetPrice, Math.Round(deal.HgRate, 4) });
+            Assert.True(deal.ExpireSettleBalance > deal.DealBalance, deal.ExpireSettleBalance + " " + deal.DealBalance);
+            // The result list's 回购金额(万元): 510 for 5,100,000 yuan.
+            Assert.Contains(_shown, t => t.Contains(" 510 "));
             Assert.Equal(0d, Hub(insId).UnDealAmount, 4);
         }
 
@@ -255,6 +259,9 @@ namespace O.Tests
             }, deals).Single();
         }
 
+        /// <summary>The texts of the dialogs the last confirm showed (its question and result list).</summary>
+        private static List<string> _shown;
+
         private static List<O.BizCommon.FixCache.IBankDealConfirmCache> ConfirmAll(int insId, Action<Form> confirm, int deals)
         {
             var known = Deals().Select(d => d.RealdealSerialNo).ToList();
@@ -264,7 +271,7 @@ namespace O.Tests
                 Pump(() => hub.SourceList.Any(i => i.InsId == insId));
                 var ins = hub.SourceList.Single(i => i.InsId == insId);
                 bool driven = false;
-                Dialogs(() => hub.InsDataDoubleClick(ins), () => driven && Deals().Count(d => !known.Contains(d.RealdealSerialNo)) >= deals, form =>
+                _shown = Dialogs(() => hub.InsDataDoubleClick(ins), () => driven && Deals().Count(d => !known.Contains(d.RealdealSerialNo)) >= deals, form =>
                 {
                     if (driven || !form.GetType().Name.EndsWith("ConfirmForm")) return false;
                     driven = true;

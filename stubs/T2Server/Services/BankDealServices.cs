@@ -143,7 +143,7 @@ namespace T2Server.Services
                 row["entrust_direction"] = d.Direction;
                 row["face_balance"] = d.Face;
                 row["deal_balance"] = d.Balance;
-                row["net_price"] = d.Price;
+                if (kind != BankStore.KindOutright) row["net_price"] = d.Price;
                 if (kind == BankStore.KindPrimary) row["total_fee"] = d.Fields.GetDouble("fee_sx");
                 if (d.Fields.GetInt("operator_no") == 0) row["operator_no"] = request.SessionOperatorNo;
                 row["business_date"] = request.SessionBusinessDate;
