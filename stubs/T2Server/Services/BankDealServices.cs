@@ -143,7 +143,7 @@ namespace T2Server.Services
                 row["entrust_direction"] = d.Direction;
                 row["face_balance"] = d.Face;
                 row["deal_balance"] = d.Balance;
-                row["net_price"] = d.Price;
+                if (kind != BankStore.KindOutright) row["net_price"] = d.Price;
                 if (kind == BankStore.KindPrimary) row["total_fee"] = d.Fields.GetDouble("fee_sx");
                 // A pledged repo pays back its amount with the interest the confirmation gives.
                 if (kind == BankStore.KindRepo) row["expire_settle_balance"] = d.Balance + d.Fields.GetDouble("hg_interest");
