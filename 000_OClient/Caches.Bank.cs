@@ -157,9 +157,13 @@ namespace O.Client
                 o.RivalRate = Dbl(r["rival_rate"]) / 100;
                 o.IrsOwnerPayPeriod = Str(r["owner_pay_period"]);
                 o.IrsRivalPayPeriod = Str(r["rival_pay_period"]);
+                o.IrsOwnerRatePeriod = Str(r["owner_rate_period"]);
                 o.IrsRivalRatePeriod = Str(r["rival_rate_period"]);
                 o.NextCalDate = Int(r["last_settle_date"]);
             });
+            // A swap deal's terms come with the deal: when deals come in (a confirm, a deal list's
+            // refresh), the terms are taken again too, so the swap deal lists show them.
+            cache.BankDealConfirm.DataChanged += (s, e) => cache.RateExchangeDealDetail.RefreshFromServer();
             Keep(cache.RateExchangeInsDetail, "fix_bank_ins", (r, o) =>
             {
                 o.NotionalPrincipalBalance = Dbl(r["face_balance"]);

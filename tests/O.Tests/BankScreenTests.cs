@@ -217,8 +217,10 @@ namespace O.Tests
             int insId = SwapIns();
             var deal = Confirm(insId, panel => { }, 1);
             var swap = Cache.RateExchangeDealDetail.GetAll().Single(d => d.DealNo == deal.RealdealSerialNo);
-            Assert.Equal(new object[] { 20261216, 20271216, "3M" }, new object[] { swap.IrsFirstBeginDate, swap.ExpireDate, swap.IrsOwnerPayPeriod });
-            Assert.Equal(140, deal.EntrustDirection);
+            Assert.Equal(new object[] { 20261216, 20271216, "3M", 50000000d, '1', 20270316 },
+                new object[] { swap.IrsFirstBeginDate, swap.ExpireDate, swap.IrsOwnerPayPeriod, swap.NotionalPrincipalBalance, swap.OwnerDaytype, swap.OwnerFirstPayDate });
+            // With the counterparty the form shows (the instruction's).
+            Assert.Equal(new[] { 140, 1 }, new[] { deal.EntrustDirection, deal.TradeRivalNo });
         }
 
         [Fact]
@@ -289,7 +291,6 @@ namespace O.Tests
         {
             Cache.BankDealConfirm.RefreshFromServer();
             ((ICacheInfo)Cache.PledgedBondTrade).RefreshFromServer();
-            Cache.RateExchangeDealDetail.RefreshFromServer();
             return Cache.BankDealConfirm.GetAll().Cast<O.BizCommon.FixCache.IBankDealConfirmCache>().ToList();
         }
 

@@ -125,15 +125,23 @@ namespace HSUCF.Controls
             }
         }
 
-        /// <summary>The chosen row's index; one set before the rows come is chosen when they do.</summary>
+        /// <summary>
+        /// The chosen row's index among the data source's rows (the empty row of InsertNullItem not
+        /// counted; -1 for none); one set before the rows come is chosen when they do.
+        /// </summary>
         public int ItemIndex
         {
-            get { return _combo.SelectedIndex; }
+            get { return Math.Max(-1, _combo.SelectedIndex - NullRows); }
             set
             {
                 _itemIndex = value;
-                if (value < _combo.Items.Count) _combo.SelectedIndex = value;
+                if (value + NullRows < _combo.Items.Count) _combo.SelectedIndex = value < 0 ? -1 : value + NullRows;
             }
+        }
+
+        private int NullRows
+        {
+            get { return InsertNullItem ? 1 : 0; }
         }
 
         public int SelectedIndex
@@ -220,7 +228,7 @@ namespace HSUCF.Controls
                 _combo.SelectedItem = again;
                 _pendingValue = null;
             }
-            else if (_itemIndex >= 0 && _itemIndex < _combo.Items.Count) _combo.SelectedIndex = _itemIndex;
+            else if (_itemIndex >= 0 && _itemIndex + NullRows < _combo.Items.Count) _combo.SelectedIndex = _itemIndex + NullRows;
         }
 
         private static PropertyDescriptor Field(PropertyDescriptorCollection properties, string name)
