@@ -105,7 +105,7 @@ namespace O.BizControl.Bank
             this.btnRollBack.Name = "btnRollBack";
             this.btnRollBack.Size = new System.Drawing.Size(76, 28);
             this.btnRollBack.TabIndex = 0;
-            this.btnRollBack.Text = "";
+            this.btnRollBack.Text = "回溯";
             this.btnRollBack.Click += new System.EventHandler(this.btnRollBack_Click);
             // 
             // oSeparateLabel1

@@ -127,6 +127,13 @@ namespace O.BizControl.Bank
             set
             {
                 var item = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Id.ToString() == value);
+                if (item == null && _fundId.Length == 0 && FundOf(value) > 0)
+                {
+                    // A unit chosen before its fund (a confirm panel loading its instruction): its fund's units are listed.
+                    _pendingValue = value;
+                    FundID = FundOf(value).ToString();
+                    return;
+                }
                 _pendingValue = item == null ? value : null;
                 _combo.SelectedItem = item;
                 if (item == null) _combo.SelectedIndex = -1;
@@ -188,6 +195,15 @@ namespace O.BizControl.Bank
         private static bool CombiEnable
         {
             get { return GContext.Get<IAppSession>().OperatorInfo.CombiEnable; }
+        }
+
+        /// <summary>The fund of the unit (or combination) whose id is given; 0 where there is none.</summary>
+        private static int FundOf(string id)
+        {
+            var cache = GContext.Get<IClientCacheReader>();
+            return CombiEnable
+                ? cache.Combi.GetAll().Where(c => c.CombiId.ToString() == id).Select(c => c.FundId).FirstOrDefault()
+                : cache.Asset.GetAll().Where(a => a.AssetId.ToString() == id).Select(a => a.FundId).FirstOrDefault();
         }
 
         /// <summary>A unit's first combination (the one its orders go to when combinations are not chosen).</summary>

@@ -113,7 +113,7 @@ namespace O.Tests
                 var order = Find<MatchOrderPanel>(screen);
                 var legs = Find<MatchOrderGrid>(screen);
                 F<ComboFund>(order, "cboInsFund").Value = "1";
-                foreach (var leg in new[] { new { Rival = "1", Direction = "3", Price = 100.2m }, new { Rival = "2", Direction = "4", Price = 100.3m } })
+                foreach (var leg in new[] { new { Rival = "B001", Direction = "3", Price = 100.2m }, new { Rival = "B002", Direction = "4", Price = 100.3m } })
                 {
                     F<OTradeRival>(order, "oTradeRival").Value = leg.Rival;
                     F<ComboStockHorizontal>(order, "cboInsStock").StockCode = "200205";
@@ -128,6 +128,7 @@ namespace O.Tests
 
                 var placed = new[] { HubRow(main, before + 1), HubRow(main, before + 2) };
                 Assert.Equal(new[] { 3, 4 }, placed.Select(i => i.EntrustDirectID));
+                Assert.Equal(new[] { 1, 2 }, placed.Select(i => i.TradeRivalNo));
                 Assert.Single(placed.Select(i => i.CacheItem.InsBatchSerialNo).Distinct());
             });
         }
@@ -227,12 +228,20 @@ namespace O.Tests
             var deal = Confirm(7, panel => { }, 1);
             Assert.Equal(new object[] { 10000000d, 20261217, 500d, 21 }, new object[] { deal.DealBalance, deal.PaymentDate, deal.FeeSx, deal.EntrustDirection });
             Assert.Equal(0d, Hub(7).UnDealAmount, 4);
+            Assert.Subset(new HashSet<string>(Shown("一级市场成交", 7)), new HashSet<string> { "2026/12/15", "2026/12/17", "10,000,000.00", "500.00" });
         }
 
         [Fact]
         public void B7_AMatchIsConfirmedForBothLegsWithTheirInterest()
         {
-            var deals = ConfirmAll(8, form => Call(Find<MatchConfirmGrid>(form), "btnConfirm_Click", null, EventArgs.Empty), 2);
+            string unit = null;
+            var deals = ConfirmAll(8, form =>
+            {
+                unit = F<OComboAsset>(Find<MatchConfirmPanel>(form), "cboInsAsset").Value;
+                Call(Find<MatchConfirmGrid>(form), "btnConfirm_Click", null, EventArgs.Empty);
+            }, 2);
+            Assert.Equal("1", unit);
+            Assert.Contains("2026/12/16", Shown("债券撮合成交", 8));
             Assert.All(deals, d => Assert.Equal(20261216, d.FirstSettleDate));
             Assert.Equal(new[] { 8, 9 }, deals.Select(d => d.InsId).OrderBy(i => i));
             Assert.Equal(0d, Hub(8).UnDealAmount + Hub(9).UnDealAmount, 4);
@@ -275,6 +284,20 @@ namespace O.Tests
                 Pump(() => false, 2);
             });
             return Deals().Where(d => !known.Contains(d.RealdealSerialNo)).ToList();
+        }
+
+        /// <summary>The cells of the deal list the menu item opens, for the instruction chosen in it, as its grid shows them.</summary>
+        private static List<string> Shown(string item, int insId)
+        {
+            var cells = new List<string>();
+            Screen(item, (main, screen) =>
+            {
+                var ins = All(screen).OfType<ComboBox>().SelectMany(c => c.Items.Cast<object>().Select(i => new { c, i })).Single(o => o.i.ToString().StartsWith(insId + " "));
+                ins.c.SelectedItem = ins.i;
+                Pump(() => false, 2);
+                cells.AddRange(Find<DataGridView>(screen).Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.FormattedValue)));
+            });
+            return cells;
         }
 
         /// <summary>The instruction as the hub lists it now (after 刷新).</summary>

@@ -35,6 +35,15 @@ namespace O.FixBizCommon
         {
             base.OnHandleCreated(e);
             if (FormHelper.IsDesignMode() || DataSource != null) return;
+            // A screen that names none of the list's fields (MatchOrderPanel's designer names
+            // Trader_Id, Trader_Code, Short_Name) keeps the list's own: keyed and shown by code.
+            var fields = typeof(TradeRival).GetProperties().Select(p => p.Name.ToUpperInvariant()).ToList();
+            Func<string, bool> named = n => fields.Contains((n ?? "").Replace("_", "").Trim().ToUpperInvariant());
+            if (!named(KeyName) && !(VisibleColumnNames ?? "").Split(',', '#', '|').Any(named))
+            {
+                KeyName = "RivalCode";
+                VisibleColumnNames = "RivalCode,RivalName";
+            }
             DataSource = GContext.Get<IClientCacheReader>().TradeRival.GetAll()
                 .OrderBy(r => r.RivalCode)
                 .Select(r => new TradeRival { RivalId = r.RivalId, RivalCode = r.RivalCode, RivalName = r.TraderivalName })

@@ -24,6 +24,17 @@ namespace O.BizControl.BaseControl
 
         public TabControlStyle TabControlStyle { get; set; }
 
+        /// <summary>
+        /// The pages take the background of the screen around them: the designers give them the dark
+        /// skin's (15,15,15), under which the light skin's text of a page's controls could not be read.
+        /// </summary>
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            foreach (TabPage page in TabPages)
+                if (page.BackColor == Color.FromArgb(15, 15, 15)) page.ResetBackColor();
+        }
+
         public void BeginInit()
         {
         }

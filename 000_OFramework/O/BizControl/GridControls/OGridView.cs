@@ -84,11 +84,12 @@ namespace O.BizControl.GridControls
             }
 
             var format = property.Attributes[typeof(CellNumberDisplayFormatAttribute)] as CellNumberDisplayFormatAttribute;
-            if (format != null && !string.IsNullOrEmpty(format.FormatString) && !IsTime(format.Format))
+            if (format != null && (!string.IsNullOrEmpty(format.FormatString) || format.Format == NumberDisplayFormat.IntDate) && !IsTime(format, property.PropertyType))
             {
                 column.DisplayFormat.FormatType = FormatType.Numeric;
-                // A date number (yyyymmdd) shows as 2026-12-15.
-                column.DisplayFormat.FormatString = format.Format == NumberDisplayFormat.DateNumber ? "{0:0000-00-00}" : format.FormatString;
+                // A date number (yyyymmdd) shows as 2026-12-15, an IntDate as 2026/12/15.
+                column.DisplayFormat.FormatString = format.Format == NumberDisplayFormat.DateNumber ? "{0:0000-00-00}"
+                    : format.Format == NumberDisplayFormat.IntDate ? "0000/00/00" : format.FormatString;
             }
 
             var appearance = property.Attributes.OfType<ColumnAppearanceAttribute>().FirstOrDefault();
@@ -186,7 +187,7 @@ namespace O.BizControl.GridControls
             }
 
             var format = Attribute<CellNumberDisplayFormatAttribute>(column);
-            if (format != null && IsTime(format.Format) && value is int)
+            if (format != null && value is int && IsTime(format, typeof(int)))
             {
                 var time = (int)value;
                 return string.Format("{0:00}:{1:00}:{2:00}", time / 10000, time / 100 % 100, time % 100);
@@ -248,9 +249,14 @@ namespace O.BizControl.GridControls
             return GContext.Get<IClientCacheReader>();
         }
 
-        private static bool IsTime(NumberDisplayFormat format)
+        /// <summary>
+        /// Whether the column shows a whole number as a time of day (HHmmss): a time kind on a whole
+        /// number not given a date's picture (PrimaryDealEntity's dates are of kind Time, "0000/00/00").
+        /// </summary>
+        private static bool IsTime(CellNumberDisplayFormatAttribute format, Type type)
         {
-            return format == NumberDisplayFormat.Time || format == NumberDisplayFormat.DateTime || format == NumberDisplayFormat.f14;
+            return (format.Format == NumberDisplayFormat.Time || format.Format == NumberDisplayFormat.DateTime || format.Format == NumberDisplayFormat.f14)
+                && type == typeof(int) && format.FormatString != "0000/00/00";
         }
 
         private static bool IsNumber(object value)
