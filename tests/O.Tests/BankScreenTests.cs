@@ -414,7 +414,7 @@ namespace O.Tests
             main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "银行间")
                 .DropDownItems.OfType<ToolStripItem>().Single(m => m.Text == item).PerformClick();
             var screen = main.Controls.OfType<TabControl>().Single().SelectedTab.Controls[0];
-            Pump(() => false, 10);
+            Pump(() => false, 2);
             return screen;
         }
 

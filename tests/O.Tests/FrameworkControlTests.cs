@@ -34,13 +34,13 @@ namespace O.Tests
                 Func<TradeInfo> entry = () => Entries().SingleOrDefault(t => t.Remark == remark);
 
                 // 新增 申购款到账 (type 1, no bond): the code box stays disabled and empty.
-                var tips = Driving(Get<Button>(panel, "btnAdd").PerformClick, form => Fill(form, "1", 12, remark), () => entry() != null);
+                var tips = Driving(Get<Button>(panel, "btnAdd").PerformClick, form => Fill(form, "1", 12, remark), () => entry() != null, 1);
                 Assert.DoesNotContain(tips, t => t.Contains("不能为空"));
 
                 var grid = Get<OGridView>(panel, "gvInfo");
                 Pump(() => Rows<TradeInfo>(grid).Any(t => t.Remark == remark));
                 grid.FocusedRowHandle = Rows<TradeInfo>(grid).FindIndex(t => t.Remark == remark);
-                tips = Driving(Get<Button>(panel, "btnModify").PerformClick, form => Fill(form, null, 15, remark), () => entry().Balance == 15);
+                tips = Driving(Get<Button>(panel, "btnModify").PerformClick, form => Fill(form, null, 15, remark), () => entry().Balance == 15, 1);
                 Assert.DoesNotContain(tips, t => t.Contains("不能为空"));
             }
         }
@@ -198,10 +198,11 @@ namespace O.Tests
         /// <summary>
         /// Runs open while the windows it leads to are answered as a user would: a message box's text
         /// is kept and the box closed (a question answered yes), any other new window is handed once
-        /// to fill. Returns the texts once done holds and the message boxes are closed (after 30 s the
+        /// to fill. Returns the texts once done holds, at least boxes message boxes (a tip the screen posts
+        /// after its work) were seen and they are closed (after 30 s the
         /// windows are closed and the test fails).
         /// </summary>
-        private static List<string> Driving(Action open, Action<Form> fill, Func<bool> done)
+        private static List<string> Driving(Action open, Action<Form> fill, Func<bool> done, int boxes = 0)
         {
             var before = Application.OpenForms.Cast<Form>().ToList();
             var seen = new List<Form>();
@@ -225,7 +226,7 @@ namespace O.Tests
                 };
                 timer.Start();
                 open();
-                Pump(() => done() && seen.All(f => f.GetType().Name != "MessageBoxForm" || !f.Visible));
+                Pump(() => done() && texts.Count >= boxes && seen.All(f => f.GetType().Name != "MessageBoxForm" || !f.Visible));
             }
             return texts;
         }
