@@ -51,13 +51,7 @@ namespace O.Client
                 pledges.PosAmountChange += (s, total, list) => order.AddMortgageStock(total, list);
                 // Once shown, the pledged bonds and the holdings share the room under the order.
                 var lower = (SplitContainer)Split(pledges, position);
-                bool placed = false;
-                lower.Layout += (s, e) =>
-                {
-                    if (placed || lower.Height < 150) return;
-                    placed = true;
-                    lower.SplitterDistance = lower.Height / 2;
-                };
+                PlaceOnce(lower, 150, height => height / 2);
                 return Split(order, lower);
             });
             main.AddScreen("银行间", "买断式回购指令", () =>
@@ -70,13 +64,7 @@ namespace O.Client
                 var scroll = new Panel { AutoScroll = true };
                 scroll.Controls.Add(order);
                 var split = (SplitContainer)Split(scroll, position);
-                bool placed = false;
-                split.Layout += (s, e) =>
-                {
-                    if (placed || split.Height < 400) return;
-                    placed = true;
-                    split.SplitterDistance = Math.Min(order.Height, split.Height - 150);
-                };
+                PlaceOnce(split, 400, height => Math.Min(order.Height, height - 150));
                 return split;
             });
             main.AddScreen("银行间", "债券撮合指令", () =>
@@ -104,13 +92,7 @@ namespace O.Client
                 };
                 position.DoubleClick += order.PositionDoubleClick;
                 var top = new SplitContainer { Orientation = Orientation.Vertical };
-                bool placed = false;
-                top.Layout += (s, e) =>
-                {
-                    if (placed || top.Width < 1000) return;
-                    placed = true;
-                    top.SplitterDistance = 730;
-                };
+                PlaceOnce(top, 1000, width => 730);
                 order.Dock = DockStyle.Fill;
                 grid.Dock = DockStyle.Fill;
                 top.Panel1.Controls.Add(order);
@@ -211,13 +193,7 @@ namespace O.Client
                 Panel1.Controls.Add(Hub);
                 Hub.SelectedRowChanged += (s, e) => ShowDeals(e);
                 // Once shown, the deals take the lower three fifths (a repo's deals carry their pledged bonds below).
-                bool placed = false;
-                Layout += (s, e) =>
-                {
-                    if (placed || Height < 400) return;
-                    placed = true;
-                    SplitterDistance = Height * 2 / 5;
-                };
+                PlaceOnce(this, 400, height => height * 2 / 5);
             }
 
             public BankConfirmInsPanel Hub { get; private set; }
@@ -263,6 +239,22 @@ namespace O.Client
                     default: return null;
                 }
             }
+        }
+
+        /// <summary>
+        /// Places the splitter once, when the container has first grown to min along its split (its
+        /// height, or its width when side by side): distance answers the splitter's place for that size.
+        /// </summary>
+        private static void PlaceOnce(SplitContainer split, int min, Func<int, int> distance)
+        {
+            bool placed = false;
+            split.Layout += (s, e) =>
+            {
+                int size = split.Orientation == Orientation.Horizontal ? split.Height : split.Width;
+                if (placed || size < min) return;
+                placed = true;
+                split.SplitterDistance = distance(size);
+            };
         }
 
         /// <summary>Two panels one over the other (or one panel alone).</summary>

@@ -127,11 +127,12 @@ namespace O.BizControl.Bank
             set
             {
                 var item = _combo.Items.Cast<Item>().FirstOrDefault(o => o.Id.ToString() == value);
-                if (item == null && _fundId.Length == 0 && FundOf(value) > 0)
+                int fund = item == null && _fundId.Length == 0 ? FundOf(value) : 0;
+                if (fund > 0)
                 {
                     // A unit chosen before its fund (a confirm panel loading its instruction): its fund's units are listed.
                     _pendingValue = value;
-                    FundID = FundOf(value).ToString();
+                    FundID = fund.ToString();
                     return;
                 }
                 _pendingValue = item == null ? value : null;
