@@ -106,6 +106,16 @@ namespace T2Server.Services
             return new[] { new T2Row().With("ms_maturity", bond.Duration(date, bond.ValuationYield)) };
         }
 
+        /// <summary>
+        /// The interest accrued per 100 face on <paramref name="date"/>, as 基础信息_债券应计利息获取 answers
+        /// it; 0 for a security that is no bond of the store (it is quoted at its full price).
+        /// </summary>
+        public static double AccruedInterest(T2Request request, int marketNo, string reportCode, int date)
+        {
+            var bond = Bond.Find(request, marketNo, reportCode);
+            return bond == null ? 0d : bond.Accrued(T2Date.ToDate(date, "liquidate_date"));
+        }
+
         private static DateTime Date(T2Request request, string field)
         {
             return T2Date.ToDate(request.Row.GetInt(field), field);
@@ -127,10 +137,19 @@ namespace T2Server.Services
             {
                 string code = request.Row.GetStr("report_code");
                 int market = request.Row.GetInt("market_no");
+                var bond = Find(request, market, code);
+                if (bond == null)
+                    throw new T2ServerException(ErrorNoNoSuchBond, "债券不存在：" + code + "（市场" + market + "）");
+                return bond;
+            }
+
+            /// <summary>The bond of <paramref name="code"/> on <paramref name="market"/>; null when the store has none.</summary>
+            public static Bond Find(T2Request request, int market, string code)
+            {
                 var row = request.Table("bonds").AsEnumerable()
                     .FirstOrDefault(b => b.Field<int>("market_no") == market && b.Field<string>("report_code") == code);
                 if (row == null)
-                    throw new T2ServerException(ErrorNoNoSuchBond, "债券不存在：" + code + "（市场" + market + "）");
+                    return null;
 
                 var bond = new Bond
                 {

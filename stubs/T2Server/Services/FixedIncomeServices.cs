@@ -42,7 +42,8 @@ namespace T2Server.Services
         /// <summary>
         /// 固定收益_固收交易成交确认: each deal of the list is stored as a dealt order and a deal
         /// (REALDEAL_SERIAL_NO answers the first), moving the holding, its cost and the asset unit's
-        /// cash by the deal's balance, and the instruction stock's entrusted, dealt amount and balance. With JUDGE_AVAILABLE '1' a sale beyond the holding
+        /// cash by the deal's full amount (its balance and the interest accrued on the business date,
+        /// as the order form works it out), and the instruction stock's entrusted, dealt amount and balance. With JUDGE_AVAILABLE '1' a sale beyond the holding
         /// is refused in its entrust row (799999) and stores nothing. An unknown instruction stock
         /// is the reply's error.
         /// </summary>
@@ -81,8 +82,9 @@ namespace T2Server.Services
                 deal["deal_balance"] = item.GetDouble("entrust_balance");
                 if (realdealSerialNo == 0) realdealSerialNo = deal.Field<int>("realdeal_serial_no");
 
+                double interest = BondServices.AccruedInterest(request, item.GetInt("market_no"), item.GetStr("report_code"), request.SessionBusinessDate) * amount;
                 EquityStore.Add(Position(request, item, true), "current_amount", sell ? -amount : amount);
-                MoveBalance(request, item, sell ? -item.GetDouble("entrust_balance") : item.GetDouble("entrust_balance"));
+                MoveBalance(request, item, sell ? -item.GetDouble("entrust_balance") : item.GetDouble("entrust_balance"), sell ? -interest : interest);
                 if (stock != null)
                 {
                     EquityStore.Add(stock, "entrust_amount", amount);
@@ -118,8 +120,9 @@ namespace T2Server.Services
                 .With("combi_id", deal.Field<int>("combi_id")).With("fund_id", deal.Field<int>("fund_id"))
                 .With("asset_id", deal.Field<int>("asset_id")).With("market_no", deal.Field<int>("market_no"))
                 .With("report_code", deal.Field<string>("report_code"));
+            double interest = BondServices.AccruedInterest(request, key.GetInt("market_no"), key.GetStr("report_code"), deal.Field<int>("business_date")) * amount;
             EquityStore.Add(Position(request, key, true), "current_amount", sell ? amount : -amount);
-            MoveBalance(request, key, sell ? deal.Field<double>("deal_balance") : -deal.Field<double>("deal_balance"));
+            MoveBalance(request, key, sell ? deal.Field<double>("deal_balance") : -deal.Field<double>("deal_balance"), sell ? interest : -interest);
             var stock = EquityStore.InstructionStock(request, deal.Field<int>("ins_id"), deal.Field<int>("ins_stock_id"));
             if (stock != null)
             {
@@ -330,11 +333,11 @@ namespace T2Server.Services
         }
 
         /// <summary>
-        /// Moves a deal's balance (positive for a buy, negative for a sale): out of the asset unit's
-        /// free cash (asset_cash) and into the holding's real cost (position_costs), each row
-        /// created empty where the store has none.
+        /// Moves a deal's balance and its accrued interest (positive for a buy, negative for a
+        /// sale): both out of the asset unit's free cash (asset_cash), into the holding's real and
+        /// interest cost (position_costs), each row created empty where the store has none.
         /// </summary>
-        private static void MoveBalance(T2Request request, T2Row item, double balance)
+        private static void MoveBalance(T2Request request, T2Row item, double balance, double interest)
         {
             var cashes = request.Table("asset_cash");
             var cash = cashes.AsEnumerable().FirstOrDefault(c => c.Field<int>("fund_id") == item.GetInt("fund_id") && c.Field<int>("asset_id") == item.GetInt("asset_id"));
@@ -345,7 +348,7 @@ namespace T2Server.Services
                 cash["asset_id"] = item.GetInt("asset_id");
                 cashes.Rows.Add(cash);
             }
-            EquityStore.Add(cash, "t1_cash_available_value", -balance);
+            EquityStore.Add(cash, "t1_cash_available_value", -balance - interest);
 
             var costs = request.Table("position_costs");
             var cost = costs.AsEnumerable().FirstOrDefault(c => c.Field<int>("combi_id") == item.GetInt("combi_id")
@@ -359,6 +362,7 @@ namespace T2Server.Services
                 costs.Rows.Add(cost);
             }
             EquityStore.Add(cost, "original_real_cost", balance);
+            EquityStore.Add(cost, "original_interest_cost", interest);
         }
 
         /// <summary>The deal of the class with this serial number that is not rolled back, or null.</summary>
