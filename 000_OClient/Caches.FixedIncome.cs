@@ -237,7 +237,7 @@ namespace O.Client
                 IsNetPriceTrade = true,
                 BondInterest = b.Interest,
             });
-            // The company's holdings (as 012 loads them), with their cost.
+            // The company's holdings (as 012 loads them), with their cost; what a repo pledges is not sellable.
             equity.SpotPosition.Loader = () =>
             {
                 var companyId = GContext.Get<IAppSession>().CompanyId;
@@ -257,7 +257,7 @@ namespace O.Client
                         PositionType = '0',
                         AssetType = "",
                         CurrentAmount = r.Field<double>("current_amount"),
-                        EnableAmount = r.Field<double>("current_amount"),
+                        EnableAmount = r.Field<double>("current_amount") - r.Field<double>("pledged_amount"),
                         OriginalRealCost = cost == null ? 0 : cost.Field<double>("original_real_cost"),
                         OriginalInterestCost = cost == null ? 0 : cost.Field<double>("original_interest_cost"),
                     };

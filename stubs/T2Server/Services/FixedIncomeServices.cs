@@ -3,7 +3,8 @@
 // rollback 1991015, 质押式协议回购_协议回购成交确认 1991016 and its rollback 1991017), over the
 // store's tables instruction_stocks, positions, position_costs, asset_cash, entrusts
 // (business_class "fixed" or "zzg"), realdeals (business_class "fixed" or "repo"; a rolled-back
-// deal stays, valid_flag '0') and realdeal_pledged_bonds.
+// deal stays, valid_flag '0'), realdeal_pledged_bonds and xyhg_registers.
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -43,7 +44,7 @@ namespace T2Server.Services
         /// 固定收益_固收交易成交确认: each deal of the list is stored as a dealt order and a deal
         /// (REALDEAL_SERIAL_NO answers the first), moving the holding, its cost and the asset unit's
         /// cash by the deal's full amount (its balance and the interest accrued on the business date,
-        /// as the order form works it out), and the instruction stock's entrusted, dealt amount and balance. With JUDGE_AVAILABLE '1' a sale beyond the holding
+        /// as the order form works it out), and the instruction stock's entrusted, dealt amount and balance. With JUDGE_AVAILABLE '1' a sale beyond the holding's unpledged part
         /// is refused in its entrust row (799999) and stores nothing. An unknown instruction stock
         /// is the reply's error.
         /// </summary>
@@ -66,10 +67,10 @@ namespace T2Server.Services
                 double amount = item.GetDouble("entrust_amount");
                 bool sell = SellDirections.Contains(item.GetInt("entrust_direction"));
                 var position = Position(request, item, false);
-                double held = position == null ? 0d : position.Field<double>("current_amount");
+                double held = position == null ? 0d : position.Field<double>("current_amount") - position.Field<double>("pledged_amount");
                 if (judgeAvailable && sell && amount > held)
                 {
-                    details.Add(EntrustDetail(0, batch, amount, order, ErrorNoNotAvailable, "可用数量不足，持仓：" + held));
+                    details.Add(EntrustDetail(0, batch, amount, order, ErrorNoNotAvailable, "可用数量不足，可用：" + held));
                     continue;
                 }
 
@@ -198,9 +199,9 @@ namespace T2Server.Services
 
         /// <summary>
         /// 质押式协议回购_协议回购成交确认: stores the repo deal (a new REALDEAL_SERIAL_NO; a first leg,
-        /// HG_SERIAL_NO 0, opens the repo under its own number) with its pledged bonds, and adds its
-        /// balance to the instruction stock's dealt balance. An unknown instruction stock is the
-        /// reply's error.
+        /// HG_SERIAL_NO 0, opens the repo under its own number) with its pledged bonds, settles it
+        /// (SettleRepo) and adds its balance to the instruction stock's dealt balance. An unknown
+        /// instruction stock is the reply's error.
         /// </summary>
         private static IList<T2Row> ConfirmRepo(T2Request request)
         {
@@ -219,6 +220,7 @@ namespace T2Server.Services
             deal["remark"] = row.GetStr("REMARK");
 
             var bonds = request.Table("realdeal_pledged_bonds");
+            var pledgedBonds = new List<DataRow>();
             foreach (var bond in row.GetRows("JY_OINSXYHG_PLEDGEDBONDDETAIL"))
             {
                 var pledged = bonds.NewRow();
@@ -229,7 +231,9 @@ namespace T2Server.Services
                 pledged["mortgage_amount"] = bond.GetDouble("mortgage_amount");
                 pledged["mortgage_ratio"] = bond.GetDouble("mortgage_ratio");
                 bonds.Rows.Add(pledged);
+                pledgedBonds.Add(pledged);
             }
+            SettleRepo(request, deal, pledgedBonds, 1);
             if (stock != null) EquityStore.Add(stock, "deal_balance", row.GetDouble("DEAL_BALANCE"));
             request.Store.AcceptChanges();
             return new[]
@@ -241,8 +245,8 @@ namespace T2Server.Services
         }
 
         /// <summary>
-        /// 质押式协议回购_协议回购成交确认回溯: each listed repo deal is marked rolled back, its pledged
-        /// bonds go, and its balance leaves its instruction stock; one reply row per deal, an
+        /// 质押式协议回购_协议回购成交确认回溯: each listed repo deal is marked rolled back, what it settled
+        /// is undone, its pledged bonds go, and its balance leaves its instruction stock; one reply row per deal, an
         /// unknown or rolled-back deal reported in its row.
         /// </summary>
         private static IList<T2Row> RollbackRepo(T2Request request)
@@ -258,7 +262,9 @@ namespace T2Server.Services
                     replies.Add(new T2Row().With("ERROR_NO", ErrorNoNoSuchDeal).With("ERROR_INFO", "成交不存在：" + serialNo));
                     continue;
                 }
-                foreach (var pledged in bonds.AsEnumerable().Where(b => b.RowState != DataRowState.Deleted && b.Field<int>("realdeal_serial_no") == serialNo).ToList())
+                var pledgedBonds = bonds.AsEnumerable().Where(b => b.RowState != DataRowState.Deleted && b.Field<int>("realdeal_serial_no") == serialNo).ToList();
+                SettleRepo(request, deal, pledgedBonds, -1);
+                foreach (var pledged in pledgedBonds)
                     pledged.Delete();
                 var stock = EquityStore.InstructionStock(request, deal.Field<int>("ins_id"), deal.Field<int>("ins_stock_id"));
                 if (stock != null) EquityStore.Add(stock, "deal_balance", -deal.Field<double>("deal_balance"));
@@ -339,16 +345,7 @@ namespace T2Server.Services
         /// </summary>
         private static void MoveBalance(T2Request request, T2Row item, double balance, double interest)
         {
-            var cashes = request.Table("asset_cash");
-            var cash = cashes.AsEnumerable().FirstOrDefault(c => c.Field<int>("fund_id") == item.GetInt("fund_id") && c.Field<int>("asset_id") == item.GetInt("asset_id"));
-            if (cash == null)
-            {
-                cash = cashes.NewRow();
-                cash["fund_id"] = item.GetInt("fund_id");
-                cash["asset_id"] = item.GetInt("asset_id");
-                cashes.Rows.Add(cash);
-            }
-            EquityStore.Add(cash, "t1_cash_available_value", -balance - interest);
+            MoveCash(request, item.GetInt("fund_id"), item.GetInt("asset_id"), -balance - interest);
 
             var costs = request.Table("position_costs");
             var cost = costs.AsEnumerable().FirstOrDefault(c => c.Field<int>("combi_id") == item.GetInt("combi_id")
@@ -363,6 +360,70 @@ namespace T2Server.Services
             }
             EquityStore.Add(cost, "original_real_cost", balance);
             EquityStore.Add(cost, "original_interest_cost", interest);
+        }
+
+        /// <summary>Moves the asset unit's free cash (asset_cash) by the amount, its row created empty where the store has none.</summary>
+        private static void MoveCash(T2Request request, int fundId, int assetId, double amount)
+        {
+            var cashes = request.Table("asset_cash");
+            var cash = cashes.AsEnumerable().FirstOrDefault(c => c.Field<int>("fund_id") == fundId && c.Field<int>("asset_id") == assetId);
+            if (cash == null)
+            {
+                cash = cashes.NewRow();
+                cash["fund_id"] = fundId;
+                cash["asset_id"] = assetId;
+                cashes.Rows.Add(cash);
+            }
+            EquityStore.Add(cash, "t1_cash_available_value", amount);
+        }
+
+        /// <summary>
+        /// Settles a repo deal (<paramref name="sign"/> 1) or undoes it (-1, its rollback) on the
+        /// asset unit's free cash and the pledged part of the combi's holdings. An odd direction is
+        /// the 正回购 side, which takes the cash in first and pledges its own bonds; an even one the
+        /// 逆回购 side: the cash the other way, no bonds of its own. A first leg (107, 108) moves its
+        /// balance and pledges its bonds; a rollover (续作 109, 110) moves its balance less what ends
+        /// the term it continues (its contract's balance with the interest), the bonds staying
+        /// pledged; a re-pledge (续押 115, 116) moves nothing before the repo ends; the rest end the
+        /// repo (到期 101, 102, 解押 111, 112, 购回 113, 114): they pay the balance back with its
+        /// interest and free the bonds. The interest is the rate on actual/365 over the days from the
+        /// first settlement to the settle date of the deal's instruction, as the order forms count
+        /// them (over hg_days where the deal names no instruction, as an expiry order).
+        /// </summary>
+        private static void SettleRepo(T2Request request, DataRow deal, IEnumerable<DataRow> pledgedBonds, int sign)
+        {
+            int direction = deal.Field<int>("entrust_direction");
+            double balance = deal.Field<double>("deal_balance");
+            double cash = balance;
+            int pledge = 1;
+            if (direction == 115 || direction == 116)
+                return;
+            if (direction == 109 || direction == 110)
+            {
+                var contract = EquityStore.Find(request.Table("xyhg_registers"), "hg_serial_no", deal.Field<int>("hg_serial_no"));
+                if (contract != null) cash -= contract.Field<double>("deal_balance") + contract.Field<double>("hg_interest");
+                pledge = 0;
+            }
+            else if (direction != 107 && direction != 108)
+            {
+                var terms = request.Table("instruction_stock_terms").AsEnumerable().FirstOrDefault(t => t.Field<int>("ins_id") == deal.Field<int>("ins_id")
+                    && t.Field<int>("ins_stock_id") == deal.Field<int>("ins_stock_id") && t.Field<int>("expire_settle_date") != 0);
+                double days = terms == null || deal.Field<int>("first_settle_date") == 0 ? deal.Field<double>("hg_days")
+                    : (T2Date.ToDate(terms.Field<int>("expire_settle_date"), "expire_settle_date") - T2Date.ToDate(deal.Field<int>("first_settle_date"), "first_settle_date")).Days;
+                cash = -balance - Math.Round(balance * deal.Field<double>("hg_rate") / 100 * days / 365, 2);
+                pledge = -1;
+            }
+            bool financing = direction % 2 == 1;
+            MoveCash(request, deal.Field<int>("fund_id"), deal.Field<int>("asset_id"), sign * (financing ? cash : -cash));
+            if (!financing) return;
+            foreach (var bond in pledgedBonds)
+            {
+                var key = new T2Row()
+                    .With("combi_id", deal.Field<int>("combi_id")).With("fund_id", deal.Field<int>("fund_id"))
+                    .With("asset_id", deal.Field<int>("asset_id")).With("market_no", bond.Field<int>("market_no"))
+                    .With("report_code", bond.Field<string>("report_code"));
+                EquityStore.Add(Position(request, key, true), "pledged_amount", sign * pledge * bond.Field<double>("mortgage_amount"));
+            }
         }
 
         /// <summary>The deal of the class with this serial number that is not rolled back, or null.</summary>
