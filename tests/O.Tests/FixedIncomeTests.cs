@@ -127,13 +127,14 @@ namespace O.Tests
                 Focus(combine, 6002);
                 var strip = Get<FixedIncomeShow>(combine, "fixedIncomeShow1");
                 Pump(() => Get<OLabelTextBox>(strip, "lblCurrentAmount").Value == "80,000张");
-                Assert.Equal("80,000张", Get<OLabelTextBox>(strip, "lblSellAmount").Value);
-                Assert.Contains("50,000,000", Get<OLabelTextBox>(strip, "lblUsedAmount").Value);
+                // The holding less what repos pledge (12,000 under XY0001 until a test's buy-back frees it), and the cash the repo legs left.
+                Assert.Equal(Cache.SpotPosition.Get2(21, "019740", 1).Single().EnableAmount.ToString("n0") + "张", Get<OLabelTextBox>(strip, "lblSellAmount").Value);
+                Assert.Contains(Cache.ShszTradeAvail.GetPK(2, 21, false).T1CashAvailableValue.ToString("n0"), Get<OLabelTextBox>(strip, "lblUsedAmount").Value);
             });
         }
 
         [Fact]
-        public void X11_ABondBuyMovesTheStripsCashAndCostAndItsRollbackMovesThemBack()
+        public void X11_ABondBuyAtFullPriceAndARepoFirstLegMoveTheStripAndTheirRollbacksMoveItBack()
         {
             Screen(combine =>
             {
@@ -141,17 +142,31 @@ namespace O.Tests
                 Func<string, string> shown = label => Get<OLabelTextBox>(strip, label).Value;
                 // 刷新 (F5) until the list shows the instruction undealt (another test may have dealt and rolled it back).
                 Refresh(combine, 6001, 0);
+                // The cash and sellable amount as the other tests' repo legs left them.
+                double cash = Cache.ShszTradeAvail.GetPK(2, 21, false).T1CashAvailableValue;
+                string sellable = shown("lblSellAmount");
                 var deal = Confirm(combine, 6001);
                 Refresh(combine, 6001, 50000);
                 Pump(() => shown("lblCurrentAmount") == "130,000张");
-                Assert.Contains("44,940,000", shown("lblUsedAmount"));
-                Assert.Equal("101.077元", shown("lblCostPrice"));
+                // 50,000 at 101.2 with 193 days of the 2.11 coupon accrued (1.115699): 5,115,784.93, as the confirm box shows.
+                Assert.Contains((cash - 5115784.93).ToString("n0"), shown("lblUsedAmount"));
+                Assert.Equal("101.506元", shown("lblCostPrice"));
 
                 RollBack(combine, deal);
                 Refresh(combine, 6001, 0);
                 Pump(() => shown("lblCurrentAmount") == "80,000张");
-                Assert.Contains("50,000,000", shown("lblUsedAmount"));
+                Assert.Contains(cash.ToString("n0"), shown("lblUsedAmount"));
                 Assert.Equal("101.000元", shown("lblCostPrice"));
+
+                // A 正回购 first leg brings its 1,000,000 in and pledges 12,000 of the bond; its rollback puts both back.
+                var repo = Confirm(combine, 6003);
+                Refresh(combine, 6001, 0);
+                Assert.Contains((cash + 1000000).ToString("n0"), shown("lblUsedAmount"));
+                Assert.Equal((double.Parse(sellable.TrimEnd('张'), System.Globalization.NumberStyles.Number) - 12000).ToString("n0") + "张", shown("lblSellAmount"));
+                RollBack(combine, repo);
+                Refresh(combine, 6001, 0);
+                Assert.Contains(cash.ToString("n0"), shown("lblUsedAmount"));
+                Assert.Equal(sellable, shown("lblSellAmount"));
             });
         }
 
