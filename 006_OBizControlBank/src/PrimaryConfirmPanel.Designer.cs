@@ -282,7 +282,7 @@ namespace O.BizControl.Bank
             0,
             0,
             0});
-            this.nudTotalFee.LabelText = "总费用";
+            this.nudTotalFee.LabelText = "总价款";
             this.nudTotalFee.LabelUnitWidth = 24;
             this.nudTotalFee.LabelWidth = 95;
             this.nudTotalFee.Location = new System.Drawing.Point(592, 11);
