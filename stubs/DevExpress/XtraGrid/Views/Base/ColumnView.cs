@@ -520,6 +520,13 @@ namespace DevExpress.XtraGrid.Views.Base
             return displayText;
         }
 
+        /// <summary>The cell's text as the grid shows it (for the printed grid).</summary>
+        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            var value = GetRowCellValue(rowHandle, column);
+            return OnCellDisplayText(column, rowHandle, value, GetDisplayText(rowHandle, column, value, GetCellDisplayText(column, rowHandle, value)));
+        }
+
         /// <summary>Sets the view's options on the grid.</summary>
         internal virtual void ApplyOptions(DataGridView grid)
         {
