@@ -28,10 +28,13 @@ namespace O.Client
             { "1", 10 }, { "2", 11 }, { "3", 12 }, { "4", 15 }, { "5", 17 }, { "6", 13 }
         };
 
-        /// <summary>A repo deal's kind in the store (deal_kind) as BankAllDeal tells it (TradeInterfaceType, BankTradeForm); other deals 0.</summary>
+        /// <summary>
+        /// A deal's kind in the store (deal_kind) as the deal lists tell it (TradeInterfaceType, dictionary 460010): a repo's
+        /// as BankAllDeal's BankTradeForm, a match's and a swap's as their confirms set it; other deals 0.
+        /// </summary>
         private static readonly Dictionary<string, int> TradeForms = new Dictionary<string, int>
         {
-            { "2", (int)O.BizControl.Bank.BankTradeForm.质押式回购 }, { "3", (int)O.BizControl.Bank.BankTradeForm.买断式回购 }
+            { "2", (int)O.BizControl.Bank.BankTradeForm.质押式回购 }, { "3", (int)O.BizControl.Bank.BankTradeForm.买断式回购 }, { "4", 48 }, { "5", 54 }
         };
 
         static partial void LoadBank(ClientCacheReader cache)
@@ -193,6 +196,8 @@ namespace O.Client
                 o.IrsContrabalance = Dbl(r["irs_contrabalance"]);
                 o.IrsOriginalBalance = Dbl(r["notional_before"]);
                 o.IrsContraRemainBalance = o.IrsOriginalBalance - o.IrsContrabalance;
+                // 已全部冲销 when it left nothing of the notional, else 已部分冲销 (dictionary 60132).
+                o.IrsContraStatus = o.IrsContraRemainBalance <= 1e-6 ? '2' : '0';
                 o.IrsContraRivalid = Int(r["irs_contra_rivalid"]);
                 o.MortgageDate = o.BusinessDate;
                 FromDeal(r["realdeal_serial_no"], d =>
