@@ -256,6 +256,38 @@ namespace O.Tests
             Assert.Equal(0d, Hub(8).UnDealAmount + Hub(9).UnDealAmount, 4);
         }
 
+        [Fact]
+        public void B7_B14_DealKindsAndABondsTermsAndCouponPeriodShowByName()
+        {
+            // 全部成交 names the kind of the seeded bond deal (1), pledged repo (2) and swap (3).
+            var kinds = new List<string>();
+            Screen("全部成交", (main, screen) =>
+            {
+                var grid = Find<DataGridView>(screen);
+                Func<string, int> column = header => grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index;
+                Pump(() => grid.Rows.Count >= 3);
+                kinds.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column("成交编号")].FormattedValue + " " + r.Cells[column("交易类型")].FormattedValue));
+            });
+            Assert.Subset(new HashSet<string>(kinds), new HashSet<string> { "1 现券交易", "2 质押式回购", "3 利率互换" });
+
+            // A bond's confirm form: 22国开05's base rate type, custodian, coupon type and the coupon period of 2026-12-15.
+            int insId = BondIns();
+            string shown = null;
+            Screen("指令确认", (main, screen) =>
+            {
+                var hub = Find<BankConfirmInsPanel>(screen);
+                Pump(() => hub.SourceList.Any(i => i.InsId == insId));
+                Dialogs(() => hub.InsDataDoubleClick(hub.SourceList.Single(i => i.InsId == insId)), () => shown != null, form => Drive<BondConfirmForm>(form, confirm =>
+                {
+                    var info = Find<BondInfo>(confirm);
+                    Pump(() => F<Control>(info, "lblNextIntDateValue").Text != "—");
+                    shown = string.Join(" ", new[] { "lblBasicRateTypeValue", "lblTrusteeValue", "lblInterestTypeValue", "lblLatestIntDateValue", "lblNextIntDateValue" }.Select(l => F<Control>(info, l).Text));
+                    confirm.DialogResult = DialogResult.Cancel;
+                }));
+            });
+            Assert.Equal("无 中债登 附息 2026年04月15日 2027年04月15日", shown);
+        }
+
         /// <summary>
         /// Opens the instruction's confirm form from the hub, fills it (deal number; fill for the
         /// rest), confirms it, answers its question and closes its result, then presses 刷新; the
