@@ -117,10 +117,7 @@ namespace T2Server.Services
 
             double amount = deal.Field<double>("deal_amount");
             bool sell = SellDirections.Contains(deal.Field<int>("entrust_direction"));
-            var key = new T2Row()
-                .With("combi_id", deal.Field<int>("combi_id")).With("fund_id", deal.Field<int>("fund_id"))
-                .With("asset_id", deal.Field<int>("asset_id")).With("market_no", deal.Field<int>("market_no"))
-                .With("report_code", deal.Field<string>("report_code"));
+            var key = PositionKey(deal, deal.Field<int>("market_no"), deal.Field<string>("report_code"));
             double interest = BondServices.AccruedInterest(request, key.GetInt("market_no"), key.GetStr("report_code"), deal.Field<int>("business_date")) * amount;
             EquityStore.Add(Position(request, key, true), "current_amount", sell ? amount : -amount);
             MoveBalance(request, key, sell ? deal.Field<double>("deal_balance") : -deal.Field<double>("deal_balance"), sell ? interest : -interest);
@@ -417,13 +414,17 @@ namespace T2Server.Services
             MoveCash(request, deal.Field<int>("fund_id"), deal.Field<int>("asset_id"), sign * (financing ? cash : -cash));
             if (!financing) return;
             foreach (var bond in pledgedBonds)
-            {
-                var key = new T2Row()
-                    .With("combi_id", deal.Field<int>("combi_id")).With("fund_id", deal.Field<int>("fund_id"))
-                    .With("asset_id", deal.Field<int>("asset_id")).With("market_no", bond.Field<int>("market_no"))
-                    .With("report_code", bond.Field<string>("report_code"));
-                EquityStore.Add(Position(request, key, true), "pledged_amount", sign * pledge * bond.Field<double>("mortgage_amount"));
-            }
+                EquityStore.Add(Position(request, PositionKey(deal, bond.Field<int>("market_no"), bond.Field<string>("report_code")), true),
+                    "pledged_amount", sign * pledge * bond.Field<double>("mortgage_amount"));
+        }
+
+        /// <summary>The key of the deal's combi's holding (Position) in a security.</summary>
+        private static T2Row PositionKey(DataRow deal, int marketNo, string reportCode)
+        {
+            return new T2Row()
+                .With("combi_id", deal.Field<int>("combi_id")).With("fund_id", deal.Field<int>("fund_id"))
+                .With("asset_id", deal.Field<int>("asset_id")).With("market_no", marketNo)
+                .With("report_code", reportCode);
         }
 
         /// <summary>The deal of the class with this serial number that is not rolled back, or null.</summary>

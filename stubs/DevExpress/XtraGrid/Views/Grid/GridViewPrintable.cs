@@ -25,25 +25,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             float scale = (PageLayout.PageWidth - 2 * PageLayout.Margin) / Math.Max(1, columns.Sum(c => c.Width));
             font = new Font(font.FontFamily, font.SizeInPoints * Math.Min(1f, scale / 0.75f), font.Style, GraphicsUnit.Point);
             var content = new PrintContent();
-            content.Paragraphs.Add(Line(columns.Select(c => c.Caption), new Font(font, FontStyle.Bold), columns, scale));
-            for (int row = 0; row < _view.RowCount; row++)
+            using (var bitmap = new Bitmap(1, 1))
+            using (var g = Graphics.FromImage(bitmap))
             {
-                int handle = row;
-                content.Paragraphs.Add(Line(columns.Select(c => _view.GetRowCellDisplayText(handle, c)), font, columns, scale));
+                g.PageUnit = GraphicsUnit.Pixel;
+                content.Paragraphs.Add(Line(g, columns.Select(c => c.Caption), new Font(font, FontStyle.Bold), columns, scale));
+                for (int row = 0; row < _view.RowCount; row++)
+                {
+                    int handle = row;
+                    content.Paragraphs.Add(Line(g, columns.Select(c => _view.GetRowCellDisplayText(handle, c)), font, columns, scale));
+                }
             }
             return content;
         }
 
-        private static PrintParagraph Line(System.Collections.Generic.IEnumerable<string> cells, Font font, System.Collections.Generic.List<DevExpress.XtraGrid.Columns.GridColumn> columns, float scale)
+        private static PrintParagraph Line(Graphics g, System.Collections.Generic.IEnumerable<string> cells, Font font, System.Collections.Generic.List<DevExpress.XtraGrid.Columns.GridColumn> columns, float scale)
         {
             var paragraph = new PrintParagraph { Font = font };
             var texts = cells.ToList();
             float stop = 0;
-            using (var bitmap = new Bitmap(1, 1))
-            using (var g = Graphics.FromImage(bitmap))
             using (var measured = PageLayout.InPoints(font))
             {
-                g.PageUnit = GraphicsUnit.Pixel;
                 for (int i = 0; i < columns.Count; i++)
                 {
                     float width = columns[i].Width * scale;
