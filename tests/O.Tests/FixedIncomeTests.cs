@@ -63,22 +63,43 @@ namespace O.Tests
         }
 
         [Fact]
-        public void X5_ARepoIsBoughtBack()
+        public void X5_ARepoIsBoughtBackAndItsContractTakesNoOtherEndingUntilTheBuyBackIsRolledBack()
         {
-            Screen(combine => Assert.Equal(new[] { 6005, 113 }, Ins(Confirm(combine, 6005))));
+            Screen(combine =>
+            {
+                var buyBack = Confirm(combine, 6005);
+                Assert.Equal(new[] { 6005, 113 }, Ins(buyBack));
+                // XY0001 is ended: its release is refused (the result window shows the server's error, no deal is stored).
+                int deals = Deals().Count;
+                Answering(() => Order(combine, 6006), n => n >= 2);
+                Assert.Equal(deals, Deals().Count);
+                RollBack(combine, buyBack);
+                RollBack(combine, Confirm(combine, 6006));
+            });
         }
 
         [Fact]
         public void X6_APledgeIsReleased()
         {
-            Screen(combine => Assert.Equal(new[] { 6006, 111 }, Ins(Confirm(combine, 6006))));
+            Screen(combine =>
+            {
+                var deal = Confirm(combine, 6006);
+                Assert.Equal(new[] { 6006, 111 }, Ins(deal));
+                RollBack(combine, deal);
+            });
         }
 
         [Fact]
         public void X7_ARepoIsSettledAtExpiry()
         {
             // A 到期购回 instruction becomes an expiry order (101), recorded against the repo without its instruction (the service sends none).
-            Screen(combine => Assert.Equal(new[] { 0, 101 }, Ins(Confirm(combine, 6007))));
+            Screen(combine =>
+            {
+                var deal = Confirm(combine, 6007);
+                Assert.Equal(new[] { 0, 101 }, Ins(deal));
+                // No instruction's deal list shows it: rolled back through the service that 成交回溯 calls, so XY0001 stays open for the other tests.
+                Assert.Equal(0, new Service().BackDateForRepo(deal.RealdealSerialNo).ErrorNo);
+            });
         }
 
         [Fact]

@@ -27,6 +27,12 @@ namespace T2Server.Services
         /// <summary>Entrust error of a sale beyond the holding, which the screen lets the trader force.</summary>
         public const int ErrorNoNotAvailable = 799999;
 
+        /// <summary>Error of a repo deal on a contract that a buy-back, release or expiry has ended.</summary>
+        public const int ErrorNoRepoEnded = 2;
+
+        /// <summary>The repo deals that end their contract (到期 101, 102, 解押 111, 112, 购回 113, 114).</summary>
+        private static readonly int[] EndingDirections = { 101, 102, 111, 112, 113, 114 };
+
         /// <summary>The sale directions (卖出 2, 债券卖出 4, 现券卖出 104): they take from the holding.</summary>
         private static readonly int[] SellDirections = { 2, 4, 104 };
 
@@ -198,7 +204,7 @@ namespace T2Server.Services
         /// 质押式协议回购_协议回购成交确认: stores the repo deal (a new REALDEAL_SERIAL_NO; a first leg,
         /// HG_SERIAL_NO 0, opens the repo under its own number) with its pledged bonds, settles it
         /// (SettleRepo) and adds its balance to the instruction stock's dealt balance. An unknown
-        /// instruction stock is the reply's error.
+        /// instruction stock, or a contract that a deal not rolled back has ended, is the reply's error.
         /// </summary>
         private static IList<T2Row> ConfirmRepo(T2Request request)
         {
@@ -207,13 +213,21 @@ namespace T2Server.Services
             if (!FindInstructionStock(request, row, out stock))
                 return ErrorReply(request, ErrorNoNoSuchInstruction, "指令证券不存在：" + row.GetInt("INS_ID") + "/" + row.GetInt("INS_STOCK_ID"));
 
+            int hgSerialNo = Contract(request, row);
+            if (hgSerialNo != 0 && request.Table("realdeals").AsEnumerable().Any(d => d.Field<string>("business_class") == ClassRepo
+                    && d.Field<string>("valid_flag") != RolledBack && d.Field<int>("hg_serial_no") == hgSerialNo && EndingDirections.Contains(d.Field<int>("entrust_direction"))))
+            {
+                var register = EquityStore.Find(request.Table("xyhg_registers"), "hg_serial_no", hgSerialNo);
+                return ErrorReply(request, ErrorNoRepoEnded, "回购合同已了结：" + (register != null ? register.Field<string>("contract_no") : hgSerialNo.ToString()));
+            }
+
             var deal = AddRealdeal(request, ClassRepo, row);
             int serialNo = deal.Field<int>("realdeal_serial_no");
             deal["deal_balance"] = row.GetDouble("DEAL_BALANCE");
             deal["hg_rate"] = row.GetDouble("HG_RATE");
             deal["hg_days"] = row.GetDouble("HG_DAYS");
             deal["first_settle_date"] = row.GetInt("FIRST_SETTLE_DATE");
-            deal["hg_serial_no"] = row.GetInt("HG_SERIAL_NO") != 0 ? row.GetInt("HG_SERIAL_NO") : serialNo;
+            deal["hg_serial_no"] = hgSerialNo != 0 ? hgSerialNo : serialNo;
             deal["remark"] = row.GetStr("REMARK");
 
             var bonds = request.Table("realdeal_pledged_bonds");
@@ -270,6 +284,19 @@ namespace T2Server.Services
             }
             request.Store.AcceptChanges();
             return replies;
+        }
+
+        /// <summary>
+        /// The repo contract (hg_serial_no) a deal continues or ends: HG_SERIAL_NO, or where the form
+        /// sends none, the registered contract (xyhg_registers) its instruction names; 0 for a first leg.
+        /// </summary>
+        private static int Contract(T2Request request, T2Row row)
+        {
+            if (row.GetInt("HG_SERIAL_NO") != 0) return row.GetInt("HG_SERIAL_NO");
+            var terms = request.Table("instruction_stock_terms").AsEnumerable().FirstOrDefault(t => t.Field<int>("ins_id") == row.GetInt("INS_ID")
+                && t.Field<int>("ins_stock_id") == row.GetInt("INS_STOCK_ID"));
+            var register = terms == null ? null : request.Table("xyhg_registers").AsEnumerable().FirstOrDefault(r => r.Field<string>("contract_no") == terms.Field<string>("contract_no"));
+            return register == null ? 0 : register.Field<int>("hg_serial_no");
         }
 
         /// <summary>
