@@ -312,7 +312,7 @@ namespace O.Menu.Manage.TradeCalendar
             }
             using (SaveFileDialog sfd = new SaveFileDialog())
             {
-                var tmp = GContext.Get<IClientCacheReader>().Fund.GetPK(cmbFund.FundID);
+                var tmp = GContext.Get<IClientCacheReader>().Fund.GetPK(_queryEntity.FundId);
                 string date = "";
                 // Example: start 20180816 and end 20180816 give "20180816"; start 20180801 and end
                 // 20180816 give "20180801-20180816".
