@@ -28,6 +28,11 @@ namespace O.Menu.Manage.TradeCalendar
         private DataService _service;
 
         /// <summary>
+        /// 列表同步锁
+        /// </summary>
+        private readonly object _listLock = new object();
+
+        /// <summary>
         /// 构造函数
         /// </summary>
         /// <param name="view"></param>
@@ -78,17 +83,20 @@ namespace O.Menu.Manage.TradeCalendar
                 return;
             }
 
-            // Summary rows are removed before the merge. They all share SerialNo 0 as their Key,
-            // so they would collide and could never match a server row.
-            list.RemoveAll(o => o.IsDetail == false);
+            lock (_listLock)
+            {
+                // Summary rows are removed before the merge. They all share SerialNo 0 as their Key,
+                // so they would collide and could never match a server row.
+                list.RemoveAll(o => o.IsDetail == false);
 
-            // After the merge the list is ordered by Compare (date first), so each day's entries
-            // sit together. RefreshDetail depends on that order.
-            RefreshGridHelper.Merge(result, Compare, ref list);
+                // After the merge the list is ordered by Compare (date first), so each day's entries
+                // sit together. RefreshDetail depends on that order.
+                RefreshGridHelper.Merge(result, Compare, ref list);
 
-            // Summary rows are rebuilt only after the merge, so running balances always reflect
-            // the merged data.
-            RefreshDetail(list);
+                // Summary rows are rebuilt only after the merge, so running balances always reflect
+                // the merged data.
+                RefreshDetail(list);
+            }
 
             _view.RefreshView();
         }
@@ -215,11 +223,14 @@ namespace O.Menu.Manage.TradeCalendar
                 return;
             }
 
-            list.RemoveAll(o => o.IsDetail == false);
+            lock (_listLock)
+            {
+                list.RemoveAll(o => o.IsDetail == false);
 
-            RefreshGridHelper.Merge(result, Compare, ref list);
+                RefreshGridHelper.Merge(result, Compare, ref list);
 
-            RefreshDetail(list);
+                RefreshDetail(list);
+            }
 
             _view.RefreshView();
 
