@@ -232,7 +232,7 @@ namespace O.BizControl.Print {
   public void ShowPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel) { 
     // Without a printing system nothing is shown.
     if (PrintingSystem != null) 
-            ShowPreview(PreviewForm, lookAndFeel);
+            ShowPreviewDialog(PreviewForm, lookAndFeel);
    }
   /// <summary>重写方法BeforeShowPreview，ShowPreviewDialog(XtraForm,UserLookAndFeel)</summary> /// <param name="form"></param> 
   /// <param name="lookAndFeel"></param> 
