@@ -150,9 +150,9 @@ namespace O.BizControl.Print
                         int maxPrintLine = GetMaxPrintLine();
                         // Detail rows are split into pages of maxPrintLine rows. For example, 7
                         // rows with PRINTLINE_3 gives pages starting at rows 0, 3 and 6, the last
-                        // holding one row. With no detail rows the loop never runs, so the
-                        // template is added but its bookmarks are not filled.
-                        for (int i = 0; maxPrintLine * i < dataSet.Tables[1].Rows.Count; i++)
+                        // holding one row. With no detail rows the loop still runs once, so the
+                        // header bookmarks are filled and the template's bookmarks are cleared.
+                        for (int i = 0; i == 0 || maxPrintLine * i < dataSet.Tables[1].Rows.Count; i++)
                         {
                             Dictionary<string, string> printDic = CreatePrintDic(dataSet.Tables[1], maxPrintLine * i, maxPrintLine);
                             ReplaceBookMarkOfBatchPrint(dataSet.Tables[0], printDic, maxPrintLine);
