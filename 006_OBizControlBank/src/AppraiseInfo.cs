@@ -189,13 +189,19 @@ namespace O.BizControl.Bank
 
                 organization = GContext.Get<IClientCacheReader>().Organization.GetPK(bankStock.IssuerId, false);
             }
+            else
+            {
+                organAppraiseInner = null;
+                organAppraiseOut = null;
+                organization = null;
+            }
 
             // Row Id is assigned from 1 in the order the cache returns the external ratings, e.g.
             // three ratings get Ids 1, 2 and 3.
             int nCount = 1;
-            // datasource is rebuilt here on the background thread. The grid only receives it
+            // A new list is built here on the background thread. The grid only receives it
             // through GetAllList, which runs on the UI thread.
-            datasource.Clear();
+            List<BondOutAppraiseEntity> list = new List<BondOutAppraiseEntity>();
             foreach (IBondAppraiseOutCache item in bondAppraiseOut)
             {
                 IOrganizationCache org = GContext.Get<IClientCacheReader>().Organization.GetPK(item.AppraiseOrgId, false);
@@ -205,9 +211,11 @@ namespace O.BizControl.Bank
                 entity.MarketNo = _stockInfo.MarketNo;
                 entity.Id = nCount;
                 nCount++;
-                datasource.Add(entity);
+                list.Add(entity);
                 
             }
+
+            datasource = list;
 
             // Labels and grid are controls, so both updates go through CallView rather than being
             // called directly from this thread.
@@ -267,12 +275,21 @@ namespace O.BizControl.Bank
                 // keyed by the cached OverallAppraise value.
                 lblIssueInnerAppraiseValue.Text = GContext.Get<IClientCacheReader>().Dictionary.GetPK(610302, organAppraiseInner.OverallAppraise, false).SubDicName;
             }
+            else
+            {
+                lblIssueInnerAppraiseValue.Text = String.Empty;
+            }
             if (organAppraiseOut != null)
             {
                 // The agency name is looked up by the OrgId stored on the issuer's external
                 // rating.
                 lblIssueAppraiseOrganValue.Text = GContext.Get<IClientCacheReader>().Organization.GetPK(organAppraiseOut.OrgId, false).OrgName;
                 lblIssueOuterAppraiseValue.Text = GContext.Get<IClientCacheReader>().Dictionary.GetPK(610302, organAppraiseOut.OverallAppraise, false).SubDicName;
+            }
+            else
+            {
+                lblIssueAppraiseOrganValue.Text = String.Empty;
+                lblIssueOuterAppraiseValue.Text = String.Empty;
             }
             if (bondAppraiseInner != null)
             {
