@@ -163,7 +163,7 @@ namespace O.BizControl.Bank
                    }
                    else if (data1.InsBatchSerialNo > data2.InsBatchSerialNo)
                    {
-                       sortResult = SortResult.GreaterThan;
+                       sortResult = SortResult.LessThan;
                    }
                    else if (data1.InsBatchSerialNo == data2.InsBatchSerialNo)
                    {
