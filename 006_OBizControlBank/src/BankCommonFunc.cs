@@ -34,15 +34,13 @@ namespace O.BizControl.Bank
             // reported as lower.
             bool ReturnValue = false;
 
-            // Walks to the longer length so a shorter rating is compared against the empty string,
-            // which ranks 5, at its missing positions. A null argument throws here.
+            // The loop runs at least once when either rating is non-empty. A null argument throws here.
             int intMaxLength = appraise1.Length > appraise2.Length ? appraise1.Length : appraise2.Length;
             for (int i = 0; i < intMaxLength; i++)
             {
-                // Only one character per position is compared. The first position whose ranks
-                // differ decides the result, and later positions are ignored.
-                string strItemValue1 = GetStrAtIndex(appraise1, i);
-                string strItemValue2 = GetStrAtIndex(appraise2, i);
+                // The whole ratings are ranked and compared, so the first pass decides the result.
+                string strItemValue1 = appraise1;
+                string strItemValue2 = appraise2;
                 int intItemValue1 = GetNumFromStr(strItemValue1);
                 int intItemValue2 = GetNumFromStr(strItemValue2);
                 if (intItemValue1 != intItemValue2)
@@ -116,7 +114,7 @@ namespace O.BizControl.Bank
                 case "AA-":
                     result = 4;
                     break;
-                // A position missing from the shorter rating lands here, between "AA-" and "A-1".
+                // An empty rating lands here, between "AA-" and "A-1".
                 case "":
                     result = 5;
                     break;
@@ -248,9 +246,9 @@ namespace O.BizControl.Bank
                 }
                 else
                 {
-                    // The cast drops the fractional part without rounding. For example, 1234.99
+                    // Truncation drops the fractional part without rounding. For example, 1234.99
                     // becomes 1234 and 10.5 becomes 10.
-                    dblBalance = (int)balance;
+                    dblBalance = Math.Truncate(balance);
                 }
             }
             return dblBalance;
