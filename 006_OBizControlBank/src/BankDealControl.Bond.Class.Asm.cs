@@ -109,12 +109,15 @@ namespace O.BizControl.Bank
                 }
 
                 // The cache view is only re-filtered when the number actually changes, so setting
-                // the same instruction again costs nothing. This setter dereferences
-                // _dealCacheView, so it has to run after OnLoad has created it.
+                // the same instruction again costs nothing. Before OnLoad has created
+                // _dealCacheView only the number is stored, and the view filters by it when built.
                 if (this._insId != value)
                 {
                     this._insId = value;
-                    _dealCacheView.RefreshFromCache();
+                    if (_dealCacheView != null)
+                    {
+                        _dealCacheView.RefreshFromCache();
+                    }
                 }
             }
         }
