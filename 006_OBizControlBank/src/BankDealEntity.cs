@@ -112,7 +112,7 @@ namespace O.BizControl.Bank
                 // grid. The second settle date column below applies the same rule to
                 // ExpireSettleDate, and both columns show "-" the same way.
                 if (this.CacheItem.FirstSettleDate > 0)
-                    return this.CacheItem.FirstSettleDate.ToString("yyyyMMdd");
+                    return this.CacheItem.FirstSettleDate.ToString();
                 else
                     return "-";
             }
@@ -122,7 +122,7 @@ namespace O.BizControl.Bank
         /// </summary>
         [Browsable(true), ColumnWidth(100), DisplayName("到期交割日期")]
         public string SecondSettleDate
-        { get { if (this.CacheItem.ExpireSettleDate > 0) return this.CacheItem.ExpireSettleDate.ToString("yyyyMMdd"); else return "-"; } }
+        { get { if (this.CacheItem.ExpireSettleDate > 0) return this.CacheItem.ExpireSettleDate.ToString(); else return "-"; } }
 
         /// <summary>
         /// 清算速度
