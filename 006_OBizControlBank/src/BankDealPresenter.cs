@@ -62,16 +62,18 @@ namespace O.BizControl.Bank
 
         /// <summary>
         /// Every path that has called BeginUpdate also calls EndUpdate when stopping, so the view
-        /// is never left suspended; an exception after BeginUpdate goes to OnError without
-        /// EndUpdate.
+        /// is never left suspended; an exception after BeginUpdate also calls EndUpdate before
+        /// going to OnError.
         /// </summary>
         private void DoReload(AsyncContext context)
         {
+            bool updateBegun = false;
             try
             {
                 if (context.NeedStop)
                     return;
                 _asyncManager.CallView(_view.BeginUpdate);
+                updateBegun = true;
                 if (context.NeedStop)
                 {
                     _asyncManager.CallView(_view.EndUpdate);
@@ -94,6 +96,8 @@ namespace O.BizControl.Bank
             }
             catch (Exception ex)
             {
+                if (updateBegun)
+                    _asyncManager.CallView(_view.EndUpdate);
                 _asyncManager.CallView<Exception>(_view.OnError, new OException(Properties.Resources.ErrorDealConfirmRefresh, ex, false));
             }
         }
