@@ -315,8 +315,8 @@ namespace O.BizControl.Bank
             }
             // With no InsId of its own, a deal in the "inquiry succeeded" state, or a pledge-type
             // ('1') deal that was inserted in preprocessing, borrows the InsId of the
-            // latest-DealTime row that shares its DealConfirmNo. The condition checks DealtrType
-            // on the entity passed in, not on p, so a '1' entity can never match here and gets 0.
+            // latest-DealTime row that shares its DealConfirmNo. Only dark-pool ('0') rows with
+            // an InsId of their own are taken.
             // The result is 0 when the grid has no rows or no row qualifies.
             if (entity.BankdownDealStatus == BankDealStatus.询价成功或无券直接合成 || (entity.DealtrType == '1' && entity.BankdownDealStatus == BankDealStatus.预处理插入成功))
             {
@@ -326,7 +326,7 @@ namespace O.BizControl.Bank
                     return 0;
                 }
                 var query = from p in list
-                            where p.DealConfirmNo == entity.DealConfirmNo && entity.DealtrType == '0' && p.InsId > 0
+                            where p.DealConfirmNo == entity.DealConfirmNo && p.DealtrType == '0' && p.InsId > 0
                             orderby p.DealTime descending
                             select p.InsId;
                 return query.FirstOrDefault();
@@ -469,10 +469,11 @@ namespace O.BizControl.Bank
             {
                 BankDownPledgeParam.Instance.BankDownDealPledgeVisible = false;
             }
-            // Unlike the other callers, this raises _pledgeVisibleChanged with no null check, so
-            // it throws if nothing has subscribed. The stored visibility is saved before the event
+            // Like the other callers, this raises _pledgeVisibleChanged only when a handler is
+            // subscribed. The stored visibility is saved before the event
             // so SetPledgePanelVisible reads the same value later.
-            this._pledgeVisibleChanged(sender, BankDownPledgeParam.Instance.BankDownDealPledgeVisible, SpliterContainer.SplitterDistance);
+            if (this._pledgeVisibleChanged != null)
+                this._pledgeVisibleChanged(sender, BankDownPledgeParam.Instance.BankDownDealPledgeVisible, SpliterContainer.SplitterDistance);
         }
 
         private void btnRollbackMatch_Click(object sender, EventArgs e)
