@@ -111,6 +111,7 @@ namespace O.BizControl.Bank
         /// </summary>
         private void Reload(AsyncContext context)
         {
+            bool updateBegun = false;
             try
             {
                 if (context.NeedStop)
@@ -119,6 +120,7 @@ namespace O.BizControl.Bank
                 // BeginUpdate is paired with EndUpdate on every exit that follows the paired
                 // checks below.
                 _localAsync.CallView(_localView.BeginUpdate);
+                updateBegun = true;
 
                 if (context.NeedStop)
                 {
@@ -129,9 +131,12 @@ namespace O.BizControl.Bank
                 GContext.Get<O.BizCommon.FixCache.IClientCacheReader>().BankSelfDeal.RefreshFromServer();
 
 
-                // This early return skips EndUpdate, unlike the checks before and after it.
+                // This early return also ends the update, like the checks before and after it.
                 if (context.NeedStop)
+                {
+                    _localAsync.CallView(_localView.EndUpdate);
                     return;
+                }
 
                 GContext.Get<O.BizCommon.FixCache.IClientCacheReader>().BankAffiliatesDeal.RefreshFromServer();
 
@@ -149,6 +154,8 @@ namespace O.BizControl.Bank
                 // Any refresh failure is wrapped with the deal-confirm refresh message before
                 // reaching the view.
                 _localAsync.CallView<Exception>(_localView.OnError, new OException(O.BizControl.Bank.Properties.Resources.ErrorDealConfirmRefresh, ex, false));
+                if (updateBegun)
+                    _localAsync.CallView(_localView.EndUpdate);
             }
         }
 
