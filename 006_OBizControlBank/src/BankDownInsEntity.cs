@@ -199,8 +199,11 @@ namespace O.BizControl.Bank
                 {
                     return _stockName;
                 }
-                // No null check on InsStock, so this column throws for an instruction without a
-                // security row once the cached name is not usable.
+                // An instruction without a security row shows the placeholder, as StockCode does.
+                if (InsStock == null)
+                {
+                    return "-";
+                }
                 _stockName = GContext.Get<O.BizCommon.Cache.IClientCacheReader>().Stock.GetPK(InsStock.ReportCode, InsStock.MarketNo, false).StockName;
                 return _stockName;
             }
