@@ -430,9 +430,8 @@ namespace O.BizControl.Bank
         }
 
         /// <summary>
-        /// Saves the new open or closed state of the splitter so it lasts beyond this panel. Unlike
-        /// SetPledgePanelVisible, this raises pledgeVisibleChanged without checking that anyone is
-        /// listening.
+        /// Saves the new open or closed state of the splitter so it lasts beyond this panel. Like
+        /// SetPledgePanelVisible, this raises pledgeVisibleChanged only when someone is listening.
         /// </summary>
         private void oSplitContainer1_CollapseClick(object sender, EventArgs e)
         {
@@ -444,7 +443,8 @@ namespace O.BizControl.Bank
             {//隐藏
                 BankDownPledgeParam.Instance.BankDownInsPledgeVisible = false;
             }
-            pledgeVisibleChanged(sender, BankDownPledgeParam.Instance.BankDownInsPledgeVisible, SpliterContainer.SplitterDistance);
+            if (pledgeVisibleChanged != null)
+                pledgeVisibleChanged(sender, BankDownPledgeParam.Instance.BankDownInsPledgeVisible, SpliterContainer.SplitterDistance);
         }
 
         private void btnHandMatch_Click(object sender, EventArgs e)
@@ -763,8 +763,8 @@ namespace O.BizControl.Bank
 
         /// <summary>
         /// Runs on the UI thread and shows the single result. HandMatchFinishedEvent is raised only
-        /// when ErrorNo is 0, but dealFocusRowChange is raised on every result and is not checked
-        /// for null.
+        /// when ErrorNo is 0, but dealFocusRowChange is raised on every result when it has a
+        /// handler.
         /// </summary>
         public void ShowResult(BankDownInsHandMatchResult rollBackMatchOut)
         {
@@ -784,7 +784,8 @@ namespace O.BizControl.Bank
             {
                 this.HandMatchFinishedEvent.Invoke(this, null);
             }
-            dealFocusRowChange(new object());
+            if (dealFocusRowChange != null)
+                dealFocusRowChange(new object());
         }
     }
 }
