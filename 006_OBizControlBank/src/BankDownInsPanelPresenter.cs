@@ -137,9 +137,12 @@ namespace O.BizControl.Bank
                 GContext.Get<O.BizCommon.FixCache.IClientCacheReader>().BankIns.RefreshFromServer();
 
 
-                // This return leaves the view without EndUpdate.
+                // This return also ends the view update.
                 if (context.NeedStop)
+                {
+                    _localAsync.CallView(_localView.EndUpdate);
                     return;
+                }
 
                 GContext.Get<O.BizCommon.FixCache.IClientCacheReader>().BankInsStock.RefreshFromServer();
 
@@ -154,6 +157,7 @@ namespace O.BizControl.Bank
             }
             catch (Exception ex)
             {
+                _localAsync.CallView(_localView.EndUpdate);
                 _localAsync.CallView<Exception>(_localView.OnError, new OException(O.BizControl.Bank.Properties.Resources.ErrorDealConfirmRefresh, ex, false));
             }
         }
