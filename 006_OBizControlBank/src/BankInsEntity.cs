@@ -1311,7 +1311,11 @@ namespace O.BizControl.Bank
         [Browsable(true)]
         public int PaymentDate
         {
-            get { return this.InsStock.PaymentDate; }
+            get
+            {
+                if (this.InsStock == null) { return 0; }
+                return this.InsStock.PaymentDate;
+            }
         }
 
         /// <summary>
