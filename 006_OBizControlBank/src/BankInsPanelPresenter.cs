@@ -152,9 +152,12 @@ namespace O.BizControl.Bank
                 GContext.Get<IClientCacheReader>().BankIns.RefreshFromServer();
 
 
-                // Returning here skips EndUpdate on the view.
+                // Stopping here still ends the update on the view.
                 if (context.NeedStop)
+                {
+                    _localAsync.CallView(_localView.EndUpdate);
                     return;
+                }
 
                 GContext.Get<IClientCacheReader>().BankInsStock.RefreshFromServer();
 
