@@ -56,6 +56,7 @@ namespace O.BizControl.Bank
         {
             // BeginUpdate and EndUpdate must stay paired: every return after BeginUpdate also
             // calls EndUpdate, so drawing is not left suspended.
+            bool updating = false;
             try
             {
                 //上下文检查
@@ -67,6 +68,7 @@ namespace O.BizControl.Bank
                 }
                 //暂停绘制
                 this._localAsync.CallView(this._localView.BeginUpdate);
+                updating = true;
                 //上下文检查
                 if (context.NeedStop)
                 {
@@ -88,8 +90,12 @@ namespace O.BizControl.Bank
             }
             catch (Exception ex)
             {
-                // If the refresh throws after BeginUpdate, EndUpdate is not called here; the error
+                // If the refresh throws after BeginUpdate, EndUpdate is called here; the error
                 // goes to the view wrapped with a resource message.
+                if (updating)
+                {
+                    this._localAsync.CallView(this._localView.EndUpdate);
+                }
                 this._localAsync.CallView<Exception>(this._localView.OnError, new OException(Resources.ErrorDealConfirmRefresh, ex, false));
             }
         }
