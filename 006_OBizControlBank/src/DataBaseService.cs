@@ -587,7 +587,7 @@ namespace O.BizControl.Bank
                 FullPrice = args.FullPrice,
                 TradeOperator = args.TradeOperator,
                 InsBeginDate = args.InsBeginDate,
-                InsEndDate = args.InsBeginDate,
+                InsEndDate = args.InsEndDate,
                 RiskWarningInteractive = args.RiskWarnFlag,
                 Remark = args.Remark,
                 FirstSettleType = args.FirstSettleType,
@@ -1434,8 +1434,8 @@ namespace O.BizControl.Bank
             try
             {
                 // A null martgageList throws inside the try and is rethrown as TestRiskFail.
-                // Unlike RepoInsOrder, every item is sent whether Selected or not.
-                foreach (RepoPreviewEntity item in martgageList)
+                // As in RepoInsOrder, only Selected items are sent.
+                foreach (RepoPreviewEntity item in martgageList.Where(p => p.Selected))
                 {
                     riskArgs.InsbankPledgedbonddetailIn.Add(new zl_oinsbank_pledgedbonddetail
                     {
@@ -1445,7 +1445,7 @@ namespace O.BizControl.Bank
                         MarketNo = item.MarketNo,
                         FundId = item.FundId,
                         InvestType = (char)FixCommon.InvestType.银行间,
-                        MortgageAmount = item.PositionAmount
+                        MortgageAmount = item.PositionAmount * 100
                     });
                 }
                 riskArgs.AssetId = args.AssetId;
