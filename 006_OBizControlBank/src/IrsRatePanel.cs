@@ -311,9 +311,9 @@ namespace O.BizControl.Bank
 
         private void gvIrsRate_CustomRowFilter(object sender, RowFilterEventArgs e)
         {
-            // The list-source index is mapped to a handle before GetRow, because the event gives a
-            // source row rather than a view handle.
-            IrsRateEntity entity = gvIrsRate.GetRow(gvIrsRate.GetRowHandle(e.ListSourceRow)) as IrsRateEntity;
+            // The entity is read by list-source index, because the event gives a source row rather
+            // than a view handle.
+            IrsRateEntity entity = gvIrsRate.DataController.GetListSourceRow(e.ListSourceRow) as IrsRateEntity;
 
             if (entity == null) return;
 
@@ -394,6 +394,10 @@ namespace O.BizControl.Bank
                 foreach (int row in rows)
                 {
                     IrsRateEntity irsRate = gvIrsRate.GetRow(row) as IrsRateEntity;
+                    if (irsRate == null)
+                    {
+                        continue;
+                    }
                     if (irsRate.IrsCashFlowCaches.Exists(p => p.DeliverStatus == '0' && p.SettleDate <= businessDate))
                     {
                         btnRate.Enabled = true;

@@ -15,5 +15,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             return _view.GetListSourceRow(listSourceIndex);
         }
+
+        public object GetListSourceRow(int listSourceRow)
+        {
+            return _view.GetListSourceRow(listSourceRow);
+        }
     }
 }
