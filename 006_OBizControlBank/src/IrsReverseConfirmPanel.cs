@@ -189,14 +189,20 @@ namespace O.BizControl.Bank
             IrsReverseEntity irsReverseEntity = gvIrsReverseDetail.GetFocusedRow() as IrsReverseEntity;
             if (irsReverseEntity == null)
             {
-                // Unlike the branch above, this one raises the event without a null check, so at
-                // least one subscriber must be attached before rows appear.
-                _selectedRowChanged(this, null);
+                // As in the branch above, subscribers are told with null.
+                if (_selectedRowChanged != null)
+                {
+                    _selectedRowChanged(this, null);
+                }
+
                 return;
             }
 
             SetBtnStatus(irsReverseEntity);
-            _selectedRowChanged(this, irsReverseEntity);
+            if (_selectedRowChanged != null)
+            {
+                _selectedRowChanged(this, irsReverseEntity);
+            }
         }
 
         /// <summary>
@@ -666,6 +672,11 @@ namespace O.BizControl.Bank
                 foreach (var index in indexes)
                 {
                     IrsReverseEntity data = this.gvIrsReverseDetail.GetRow(index) as IrsReverseEntity;
+                    if (data == null)
+                    {
+                        continue;
+                    }
+
                     if (data.ContraStatus == '0'
                         || data.ContraStatus == '2')
                     {
