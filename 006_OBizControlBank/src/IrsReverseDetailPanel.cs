@@ -137,9 +137,10 @@ namespace O.BizControl.Bank
                 {
                     _dealNo = value;
                     // Re-runs the filter over the cache with the new deal number; _cacheView is
-                    // created only in OnLoad when the control is visible, so setting a deal before
-                    // that throws a null reference.
-                    _cacheView.RefreshFromCache();
+                    // created only in OnLoad when the control is visible, so a deal set before
+                    // that is only stored and applied when the view is built.
+                    if (_cacheView != null)
+                        _cacheView.RefreshFromCache();
                 }
             }
         }
