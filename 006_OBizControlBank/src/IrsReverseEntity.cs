@@ -157,7 +157,7 @@ namespace O.BizControl.Bank
                 }
                 else
                 {
-                    return this.CacheItem.IrsOwnerPayPeriod;
+                    return this.CacheItem.IrsRivalPayPeriod;
                 }
             }
         }
