@@ -263,10 +263,8 @@ namespace O.BizControl.Bank
         {
             if (!this._isSetting)
             {
-                // Instruction start, end and settle dates always move together with the picker.
-                localMatchIns.InsBeginDate = dtpSettleDate.Value.DateToInt();
-                localMatchIns.InsEndDate = localMatchIns.InsBeginDate;
-                localMatchIns.SettleDate = localMatchIns.InsBeginDate;
+                // The settle date follows the picker; instruction start and end dates stay as loaded.
+                localMatchIns.SettleDate = dtpSettleDate.Value.DateToInt();
             }
         }
 
@@ -1098,6 +1096,7 @@ namespace O.BizControl.Bank
             IStockCache stock = GContext.Get<IClientCacheReader>().Stock.GetPK(localMatchIns.StockCode, localMatchIns.MarketNo);
             if (stock == null || stock.IsNull())
             {
+                this._isSetting = false;
                 return;
             }
             cboInsStock.SelectedStockCache = stock;
