@@ -188,7 +188,7 @@ namespace O.BizControl.Bank
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Size = new System.Drawing.Size(378, 367);
             this.tabPage1.TabIndex = 0;
-            this.tabPage1.Text = "风控快捷键";
+            this.tabPage1.Text = "风控参数";
             // 
             // oPanel1
             // 
@@ -351,7 +351,7 @@ namespace O.BizControl.Bank
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Size = new System.Drawing.Size(378, 367);
             this.tabPage2.TabIndex = 1;
-            this.tabPage2.Text = "风控参数";
+            this.tabPage2.Text = "风控快捷键";
             // 
             // oPanel2
             // 
