@@ -84,13 +84,23 @@ namespace O.BizControl.Bank
 
         private void GetBondInfo(AsyncContext context)
         {
-            stockInfo = GContext.Get<IClientCacheReader>().Stock.GetPK(_reportCode, _marketNo);
-            bondInfo = GContext.Get<IClientCacheReader>().BondQuery.GetPK(_marketNo, _reportCode);
-            bankStockInfo = GContext.Get<IClientCacheReader>().StockQuery.GetPK(_marketNo, _reportCode);
+            IStockCache stock = GContext.Get<IClientCacheReader>().Stock.GetPK(_reportCode, _marketNo);
+            IBondQueryCache bond = GContext.Get<IClientCacheReader>().BondQuery.GetPK(_marketNo, _reportCode);
+            IStockQueryCache bankStock = GContext.Get<IClientCacheReader>().StockQuery.GetPK(_marketNo, _reportCode);
+            IOrganizationCache org = null;
             // An issuer id of zero or less means no issuer record is looked up.
-            if (bankStockInfo != null && bankStockInfo.IssuerId > 0)
+            if (bankStock != null && bankStock.IssuerId > 0)
             {
-                organization = GContext.Get<IClientCacheReader>().Organization.GetPK(bankStockInfo.IssuerId);
+                org = GContext.Get<IClientCacheReader>().Organization.GetPK(bankStock.IssuerId);
+            }
+            if (context.NeedStop)
+                return;
+            stockInfo = stock;
+            bondInfo = bond;
+            bankStockInfo = bankStock;
+            if (bankStock != null && bankStock.IssuerId > 0)
+            {
+                organization = org;
             }
             // CallView runs Refresh for the view, because the lookups above happen off the UI
             // thread.
@@ -139,6 +149,8 @@ namespace O.BizControl.Bank
 
         private void UpdateLatestAIDate(LSOUTPUT_基础信息_债券付息周期表最近起息日获取 result)
         {
+            if (bondInfo == null)
+                return;
             if (result.ValueDate > 0)
             {
                 lblLatestIntDateValue.Text = result.ValueDate.IntToDate().ToString(CommonConstants.DateFormate);
@@ -166,6 +178,8 @@ namespace O.BizControl.Bank
             try
             {
                 double msMaturity = _service.GetMsMaturity(reportCode, marketNo);
+                if (context.NeedStop)
+                    return;
                 _async.CallView(UpdateMsMaturity, msMaturity);
             }
             catch(Exception ex)
