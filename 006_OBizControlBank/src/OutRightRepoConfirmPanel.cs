@@ -1652,7 +1652,7 @@ namespace O.BizControl.Bank
 	        // submission is not resent.
 	        _inputParam.RiskWarnFlag = '0';
             //质押券到期日早于到期结算日提示
-            if (_bankBond.MaturityDate < _inputParam.ExpireSettleDate)
+            if (_bankBond != null && _bankBond.MaturityDate < _inputParam.ExpireSettleDate)
             {
                 if (!OMsgBoxUtility.ShowConfirmYesNo(FindForm(), string.Format(Resources.BondExpired, 
                     _bankBond.MaturityDate.ToString("yyyy年M月d日"))))
