@@ -163,6 +163,7 @@ namespace O.BizControl.Bank
             {
                 // The service gets a callback into the view so it can ask the user to confirm risk
                 // warnings while this runs in the background.
+                if (context.NeedStop) return;
                 var detailOut = _service.Confirm(args, c => _view.OrderRiskConfirm(c));
                 // An empty or missing confirm list ends the work silently; neither the cache nor
                 // the view is updated.
