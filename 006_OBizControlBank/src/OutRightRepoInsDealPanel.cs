@@ -80,9 +80,10 @@ namespace O.BizControl.Bank
                 if (_insId != value)
                 {
                     _insId = value;
-                    // Reads localDealCacheView, which exists only after OnLoad, so setting a new
-                    // non-zero InsId before load throws. Setting the same value does not reload.
-                    localDealCacheView.RefreshFromCache();
+                    // localDealCacheView exists only after OnLoad; before load the value is kept and
+                    // applied when the view loads. Setting the same value does not reload.
+                    if (localDealCacheView != null)
+                        localDealCacheView.RefreshFromCache();
                 }
             }
         }
