@@ -188,9 +188,9 @@ namespace O.BizControl.Bank
         [ColumnFont(true)]
         public double T0EnableAmount
         {
-            // Throws when SellEnableCache returns null because the security record is missing.
+            // Shows 0 when SellEnableCache returns null because the security record is missing.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return this.SellEnableCache.T0StockEnableAmount/100d; }
+            get { var sellEnable = this.SellEnableCache; return sellEnable == null ? 0d : sellEnable.T0StockEnableAmount/100d; }
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace O.BizControl.Bank
         public double T1EnableAmount
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return this.SellEnableCache.T1StockEnableAmount/100d; }
+            get { var sellEnable = this.SellEnableCache; return sellEnable == null ? 0d : sellEnable.T1StockEnableAmount/100d; }
         }
 
 
@@ -451,7 +451,7 @@ namespace O.BizControl.Bank
         public IBankOutInsSellEnableCache SellEnableCache
         {
             // Returns null when no security record exists for the code and market; T0EnableAmount
-            // and T1EnableAmount dereference this result unchecked, so they throw for such a row.
+            // and T1EnableAmount then show 0 for such a row.
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
