@@ -160,7 +160,7 @@ namespace O.BizControl.Bank
 
         private void cmbAsset_HSValidating(object sender, HSUCF.Controls.HSValidatingEventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(cmbFund.Value))
+            if (string.IsNullOrWhiteSpace(cmbAsset.Value))
             {
                 e.Result = false;
                 e.ErrorMessage = (GContext.Get<IAppSession>().OperatorInfo.CombiEnable ? cmbAsset.ComboLabelText : cmbAsset.AssetLabelText) + Resources.NotChosen;
