@@ -748,7 +748,7 @@ namespace O.BizControl.Bank
                     CompareDirection = result.CompareDirection.ToString(),
                     EntrustAmount = orderIn.FaceBalance / SysConstants.ONE_W, //委托数量金额，修改为交易所页面的显示以万元显示
                     EntrustDirection = orderIn.EntrustDirection,
-                    EntrustPrice = orderIn.RepoRate,
+                    EntrustPrice = orderIn.RepoRate * 100,
                     FundID = orderIn.FundId,
                     MarketNo = orderIn.MarketNo,
                     Remark = result.RemarkShort,
