@@ -289,7 +289,8 @@ namespace O.BizControl.Bank
             {
                 // Reads through SellEnableCache, which returns null when no security record
                 // exists. The same division by 100 applies, so 80000 shows as 800.
-                return SellEnableCache.T0StockEnableAmount / 100d;
+                IBankTradeSellEnableCache sellEnable = SellEnableCache;
+                return sellEnable != null ? sellEnable.T0StockEnableAmount / 100d : 0d;
             }
         }
 
@@ -305,7 +306,8 @@ namespace O.BizControl.Bank
         {
             get
             {
-                return SellEnableCache.T1StockEnableAmount / 100d;
+                IBankTradeSellEnableCache sellEnable = SellEnableCache;
+                return sellEnable != null ? sellEnable.T1StockEnableAmount / 100d : 0d;
             }
         }
 
