@@ -50,8 +50,8 @@ namespace O.BizControl.Bank
         {
             get
             {
-                if (_linkMan != null)
-                    _linkMan.IsNull();
+                if (_linkMan == null || _linkMan.IsNull())
+                    _linkMan = GContext.Get<IClientCacheReader>().TradeRivalLinkman.GetPK(LinkManNo, false);
                 return _linkMan;
             }
         }
