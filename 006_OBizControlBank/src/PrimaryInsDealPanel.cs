@@ -188,7 +188,10 @@ namespace O.BizControl.Bank
                 if (_insId != value)
                 {
                     _insId = value;
-                    _dealCacheView.RefreshFromCache();
+                    if (_dealCacheView != null)
+                    {
+                        _dealCacheView.RefreshFromCache();
+                    }
                 }
             }
         }
