@@ -918,7 +918,7 @@ namespace O.BizControl.Bank
             RateExchangeOrderIn.InsPriority = entity.InsPriority;
             RateExchangeOrderIn.TradeOperator = entity.DirectOperator;
 
-            RateExchangeOrderIn.ContactId = entity.TradeRivalNo;
+            RateExchangeOrderIn.RivalNo = entity.TradeRivalNo;
             RateExchangeOrderIn.EntrustDirection = entity.EntrustDirectID;
 
             RateExchangeOrderIn.NoPrincipalBalance = entity.NotionalPrincipalBalance;
