@@ -106,7 +106,9 @@ namespace O.BizControl.Bank
             this.InitLocation();
             this.InitDate();
             this.InitView();
+            this.isInited = true;
             this.InitLastRecord();
+            this.isInited = false;
             this.LoadTemplate();
             this.SetColor();
         }
@@ -701,7 +703,7 @@ namespace O.BizControl.Bank
 
         private void cbdPayPeriodFix_HSValidating(object sender, HSUCF.Controls.HSValidatingEventArgs e)
         {
-            bool rtn = ValidateLimitAndPeriod(ValidType.FixRatePeriod);
+            bool rtn = ValidateLimitAndPeriod(ValidType.Limit);
             if (!rtn)
             {
                 e.ErrorMessage = Resources.FixRatePeriodLimitTimeUnMatch;
