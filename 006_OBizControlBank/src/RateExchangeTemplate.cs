@@ -31,8 +31,8 @@ namespace O.BizControl.Bank
                 // changes to the file on disk are not seen.
                 if (templateInstance == null)
                 {
-                    // Assigned before the read so that a missing, unreadable or malformed file
-                    // leaves an empty list instead of null.
+                    // Assigned before the read so that a missing file leaves an empty list
+                    // instead of null.
                     templateInstance = new List<RateExchangeTemplate>();
                     string templatePath = System.IO.Path.Combine(O.Common.GlobalContext.GContext.Get<O.Common.GlobalContext.IAppPath>().ConfigPath, templateFileName);
                     try
@@ -43,7 +43,15 @@ namespace O.BizControl.Bank
                         // retries the load.
                         templateInstance = O.Common.Public.FormHelper.XmlDeserializeObject<List<RateExchangeTemplate>>(System.IO.File.ReadAllText(templatePath));
                     }
-                    catch { }
+                    catch
+                    {
+                        if (System.IO.File.Exists(templatePath))
+                        {
+                            // Not cached, so the next access reads the file again.
+                            templateInstance = null;
+                            return new List<RateExchangeTemplate>();
+                        }
+                    }
                 }
                 return templateInstance;
             }
@@ -133,11 +141,17 @@ namespace O.BizControl.Bank
             try
             {
                 string templateFile = System.IO.Path.Combine(O.Common.GlobalContext.GContext.Get<O.Common.GlobalContext.IAppPath>().ConfigPath, templateFileName);
+                List<RateExchangeTemplate> templates = TemplatesInstance;
+                // An existing file that could not be read is kept rather than replaced.
+                if (templateInstance == null && System.IO.File.Exists(templateFile))
+                {
+                    return;
+                }
                 // CreateText overwrites the existing file; if serialization throws mid-way the
                 // file may be left empty or partial.
                 using (System.IO.StreamWriter sw = System.IO.File.CreateText(templateFile))
                 {
-                    sw.Write(O.Common.Public.FormHelper.ObjectSerializeXml(TemplatesInstance));
+                    sw.Write(O.Common.Public.FormHelper.ObjectSerializeXml(templates));
                 }
             }
             catch (Exception ex)
