@@ -116,7 +116,8 @@ namespace O.BizControl.Bank
                 if (_insId != value)
                 {
                     _insId = value;
-                    localDealCacheView.RefreshFromCache();
+                    if (localDealCacheView != null)
+                        localDealCacheView.RefreshFromCache();
                 }
             }
         }
