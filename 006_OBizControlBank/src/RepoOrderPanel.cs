@@ -197,13 +197,13 @@ namespace O.BizControl.Bank
             else
                 cmbFund.Value = RepoLastRecordEntity.Instance.LastFund;
 
-            if (BondLastRecordEntity.Instance.LastAsset == "0")
+            if (RepoLastRecordEntity.Instance.LastAsset == "0")
             {
                 cmbAsset.ItemIndex = 0;
-                BondLastRecordEntity.Instance.LastAsset = cmbAsset.Value;
+                RepoLastRecordEntity.Instance.LastAsset = cmbAsset.Value;
             }
             else
-                cmbAsset.Value = BondLastRecordEntity.Instance.LastAsset;
+                cmbAsset.Value = RepoLastRecordEntity.Instance.LastAsset;
 
             cmbFund.IsLocked = RepoLastRecordEntity.Instance.FundIsLocked;
             cmbAsset.IsLocked = RepoLastRecordEntity.Instance.AssetIsLocked;
