@@ -258,9 +258,9 @@ namespace O.BizControl.Bank
         {
             if (this.IsConfirm)
             {
-                // The filter event gives a list-source index, so it is mapped to a row handle
-                // before the view model is read.
-                RepoTradePositionViewModel positionEntity = this.gvRepoPosition.GetRow(gvRepoPosition.GetRowHandle(e.ListSourceRow)) as RepoTradePositionViewModel;
+                // The filter event gives a list-source index, so the view model is read straight
+                // from the data source by that index.
+                RepoTradePositionViewModel positionEntity = this.gvRepoPosition.DataController.GetListSourceRow(e.ListSourceRow) as RepoTradePositionViewModel;
                 if (positionEntity == null)
                 {
                     // Until ChangeAsset has been called, _fundAssetid is empty and every Find
@@ -290,7 +290,7 @@ namespace O.BizControl.Bank
             }
             else
             {
-                RepoInsPositionViewModel positionEntity = this.gvRepoPosition.GetRow(gvRepoPosition.GetRowHandle(e.ListSourceRow)) as RepoInsPositionViewModel;
+                RepoInsPositionViewModel positionEntity = this.gvRepoPosition.DataController.GetListSourceRow(e.ListSourceRow) as RepoInsPositionViewModel;
                 if (positionEntity == null)
                 {
                     e.Visible = false; e.Handled = true; return;
