@@ -126,6 +126,8 @@ namespace O.BizControl.Bank
         {
             try
             {
+                if (context.NeedStop)
+                    return;
                 BankOrderDetailOut result = localService.RepoInsOrder(args, list, order =>
                 {
                     return localView.OrderRiskConfirm(order);
