@@ -95,15 +95,20 @@ namespace O.BizControl.Bank
             // List<T> raises no change events, so SetDataSource has to refresh the grid
             // explicitly.
             List<ITradeRivalLinkmanCache> list = GContext.Get<IClientCacheReader>().TradeRivalLinkman.FindAll((ITradeRivalLinkmanCache p) => p.RivalCode == this._rivalCode);
-            this.datasource.Clear();
+            List<RivalTraderEntity> rows = new List<RivalTraderEntity>();
             foreach (ITradeRivalLinkmanCache current in list)
             {
                 RivalTraderEntity item = new RivalTraderEntity(current);
-                this.datasource.Add(item);
+                rows.Add(item);
             }
             // The cache read above may run off the UI thread, so binding to the grid is handed to
             // the view thread.
-            this._asyncManager.CallView(new Action(this.SetDataSource));
+            this._asyncManager.CallView(new Action(() =>
+            {
+                this.datasource.Clear();
+                this.datasource.AddRange(rows);
+                this.SetDataSource();
+            }));
         }
 
         private void SetDataSource()
