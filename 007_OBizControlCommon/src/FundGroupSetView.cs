@@ -191,14 +191,14 @@ namespace O.BizControl.Common
                 {
                     throw new Exception("您导入的文件中没有数据！");
                 }
-                var count = row.Cells.Count();
+                var count = row.LastCellNum;
 
                 for (int j = 0; j < count; j++)
                 {
                     // Maps each header position to its trimmed text. The data loop below reads
                     // only the first count columns, so a value under a column without a header is
                     // never read.
-                    dataColumNameDic.Add(j, row.Cells[j].ToString().Trim());
+                    dataColumNameDic.Add(j, row.GetCell(j) == null ? string.Empty : row.GetCell(j).ToString().Trim());
                 }
 
                 // All five headers must be present. When one is missing the method shows a tip and
