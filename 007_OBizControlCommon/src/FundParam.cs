@@ -147,9 +147,8 @@ namespace O.BizControl.Common
         /// <returns></returns>
         public static bool SupportOutInsTrade()
         {
-            // This checks FundParamValue but then reads SysParamValue, so the null check does not
-            // cover the table that is actually used.
-            if (GContext.Get<IClientCacheReader>().FundParamValue == null)
+            // This checks SysParamValue, the table that is actually read, before reading it.
+            if (GContext.Get<IClientCacheReader>().SysParamValue == null)
             { return false; }
 
             string value = GContext.Get<IClientCacheReader>().SysParamValue.GetPK(900106, false).ParamValue;
