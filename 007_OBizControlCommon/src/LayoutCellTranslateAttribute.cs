@@ -317,13 +317,18 @@ namespace O.BizControl.Common
             {
                 var methodType = this._cacheProviderType;
                 var methodParams = paramNames.ToString("|");
+                if (_setParamTypes && paramTypes != null && paramTypes.Length < paramNames.Length)
+                {
+                    Array.Resize(ref paramTypes, paramNames.Length);
+                }
+                var cacheKey = _getRecordMethodName + ":" + methodParams + (_setParamTypes ? ":" + string.Join("|", paramTypes.Select(t => t == null ? string.Empty : t.FullName).ToArray()) : string.Empty);
                 paramInputs = new List<PropertyInfo>();
                 if (_getRecordCache.ContainsKey(methodType))
                 {
                     var dictionary = _getRecordCache[methodType];
-                    if (dictionary.ContainsKey(methodParams))
+                    if (dictionary.ContainsKey(cacheKey))
                     {
-                        return dictionary[methodParams];
+                        return dictionary[cacheKey];
                     }
                 }
                 var names = new List<string>(paramNames);
@@ -362,7 +367,7 @@ namespace O.BizControl.Common
                             int i = 0;
                             for (i = 0; i < parameters.Length; i++)
                             {
-                                if (_setParamTypes && parameters[i].ParameterType != paramTypes[i])
+                                if (_setParamTypes && paramTypes[i] != null && parameters[i].ParameterType != paramTypes[i])
                                 {
                                     break;
                                 }
@@ -386,7 +391,7 @@ namespace O.BizControl.Common
                 }
                 // Add throws if the key already exists; the lock keeps the check above and this
                 // write consistent.
-                _getRecordCache[methodType].Add(methodParams, returnInfo);
+                _getRecordCache[methodType].Add(cacheKey, returnInfo);
                 return returnInfo;
             }
         }
