@@ -69,6 +69,7 @@ namespace O.BizControl.Common
 
 		private StrategyRemarkTool()
 		{
+			if (_instance != null) return;
 			_asyncManager = new AsyncManager(exception => { throw new AMF.Common.OException("StrategyRemarkTool add err!", exception, false); });
 			_service = new StrategyRemarkService();
 
