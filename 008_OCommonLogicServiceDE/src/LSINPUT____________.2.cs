@@ -15,7 +15,7 @@ public class LSINPUT_期现套利_套利组合删除 : LSParamBase {
 	{
 		// All rows to delete travel in one raw field, declared with a size of 16000000. An empty
 		// list still sends the field.
-		pack.AddFieldRaw("rows",16000000);
+		pack.AddFieldRaw("yh_oarbicombi",16000000);
 	}
 	/// <see cref="LSINPUT_期现套利_套利组合删除()"/>
 	public override void PackRow(IT2Packer pack)
