@@ -62,7 +62,7 @@ namespace O.Common.LogicServiceDE
             this._error_pathinfo = unpack.GetStr("error_pathinfo");
             // The raw field name in the reply must match exactly. Results are added to the
             // readonly list created in the constructor.
-            this.UnpackBizObjectList<jy_ooptionsparamcancelout>((byte[])unpack.GetRaw("jy_oEXCHANGEBIZ_SPARAM_CANCELOUT"), _jy_oexchangebiz_sparam_cancelout);
+            this.UnpackBizObjectList<jy_ooptionsparamcancelout>((byte[])unpack.GetRaw("jy_oexchangebiz_sparam_cancelout"), _jy_oexchangebiz_sparam_cancelout);
         }
 
         public LSOUTPUT_期权交易_股票期权按委托序号撤单()
