@@ -42,7 +42,7 @@ namespace O.Common.LogicServiceDE
 			_error_no = unpack.GetInt("error_no");
 			_error_info = unpack.GetStr("error_info");
 			_error_pathinfo = unpack.GetStr("error_pathinfo");
-			UnpackBizObjectList<jy_odetail_errorinfo>(unpack.GetRaw("lsgroup1"), _jy_odetail_errorinfo);
+			UnpackBizObjectList<jy_odetail_errorinfo>(unpack.GetRaw("jy_odetail_errorinfo"), _jy_odetail_errorinfo);
 		}
 		public LSOUTPUT_期货交易_本地套利单期货埋单方案修改()
 		{
