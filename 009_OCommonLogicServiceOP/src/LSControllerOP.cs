@@ -1125,6 +1125,7 @@ namespace O.Common.LogicServiceOP
             LogicServiceInfoList.Add(LS_自定义基准_规则查询.Info);
             LogicServiceInfoList.Add(LS_自定义基准_规则更新.Info);
             LogicServiceInfoList.Add(LS_自定义基准_利率信息查询.Info);
+            LogicServiceInfoList.Add(LS_资产管理_银行存款活期利息计提.Info);
             LogicServiceInfoList.Add(LS_组合管理_产品模版关系查询.Info);
             LogicServiceInfoList.Add(LS_组合管理_产品模版关系删除.Info);
             LogicServiceInfoList.Add(LS_组合管理_产品模版关系数据来源修改.Info);
