@@ -68,13 +68,13 @@ namespace O.Common.LogicServiceOP
 		/// </summary>
 		public override void PackRowHeader(HSUCF.Communication.IT2Packer pack)
 		{
-			pack.AddFieldInt("1");
-			pack.AddFieldInt("1");
+			pack.AddFieldInt("begin_date");
+			pack.AddFieldInt("end_date");
 			pack.AddFieldInt("fund_id");
 			// The width of 32 here matches the CheckString limit on ReportCode, so the two must
 			// change together.
 			pack.AddFieldStr("report_code", 32);
-			pack.AddFieldInt("1");
+			pack.AddFieldInt("entrust_direction");
 		}
 		
 		/// <summary>
