@@ -44,7 +44,7 @@ namespace O.Common.LogicServiceOP
 		public override void PackRowHeader(IT2Packer pack)
 		{
 			pack.AddFieldInt( "f_1001" );
-			pack.AddFieldInt( "adjustlist_count" );
+			pack.AddFieldInt( "operate_enable_date" );
 			// The header declares three columns in the order PackRow writes them, so adding or
 			// moving a field means changing both methods together.
 			pack.AddFieldRaw( "adjustlist", 16000000 );
