@@ -84,9 +84,9 @@ namespace O.Common.LogicServiceOP
         /// <inheritdoc />
         public override void UnpackRow(IT2UnPacker unpack)
         {
-            // The field name read here is "oiocashoccupyinfo_out", not the "_mod_in" name used on
+            // The field name read here is "oiocashoccupyinfo_mod_out", not the "_mod_in" name used on
             // the request side.
-            this.UnpackBizObjectList(unpack.GetRaw("oiocashoccupyinfo_out"), _rows_out);
+            this.UnpackBizObjectList(unpack.GetRaw("oiocashoccupyinfo_mod_out"), _rows_out);
         }
 
         /// <inheritdoc />
