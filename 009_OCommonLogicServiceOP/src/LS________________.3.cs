@@ -126,7 +126,7 @@ namespace O.Common.LogicServiceOP
         public override void UnpackRow(IT2UnPacker unpack)
         {
 			// The raw "rows" field is unpacked into the object that Rows currently references. The
-			// constructor does not assign one.
+			// constructor assigns a new one.
 			UnpackBizObject((unpack as IT2ResultSet).GetRaw("rows"), _rows);
 		}
 	
@@ -135,6 +135,7 @@ namespace O.Common.LogicServiceOP
 		/// </summary>
 		public LSOUTPUT_组合管理_数据导入模版参数查询()
 		{
+			_rows = new yh_odataimport();
 		}
     }
 }
