@@ -102,7 +102,7 @@ namespace O.Common.LogicServiceOP
 
 		public override void UnpackRow(HSUCF.Communication.IT2UnPacker unpack)
 		{
-			_row_count = unpack.GetInt("exchange_type");
+			_row_count = unpack.GetInt("row_count");
 			// The nested "result" dataset is decoded into the list, which was created in the
 			// constructor.
 			UnpackBizObjectList(unpack.GetRaw("result"), this._rows);
