@@ -787,7 +787,7 @@ namespace O.Common.LogicServiceOP
             pack.AddFieldDouble("end_aggressive_balance", 18, 2);
             pack.AddFieldDouble("end_net_value", 18, 2);
             pack.AddFieldDouble("end_total_value", 18, 2);
-            pack.AddFieldDouble("end_nav", 18, 2);
+            pack.AddFieldDouble("end_nav", 18, 4);
             pack.AddFieldDouble("end_lending_balance_cost", 18, 2);
             pack.AddFieldDouble("end_aggressive_balance_cost", 18, 2);
             pack.AddFieldDouble("end_enhance_balance_cost", 18, 2);
