@@ -531,7 +531,7 @@ namespace O.Common.LogicServiceOP
             pack.AddFieldDouble(Packer.Entity.expire_interestrate, 15, 8);
             pack.AddFieldDouble(Packer.Entity.management_fee_ratio, 15, 8);
             pack.AddFieldDouble(Packer.Entity.custodian_fee_ratio, 15, 8);
-            pack.AddFieldDouble(Packer.Entity.commission_rate, 18, 2);
+            pack.AddFieldDouble(Packer.Entity.commission_rate, 15, 8);
             pack.AddFieldStr(Packer.Entity.stock_name, 128);
             pack.AddFieldInt(Packer.Entity.stock_type);
             pack.AddFieldStr(Packer.Entity.report_code, 32);
