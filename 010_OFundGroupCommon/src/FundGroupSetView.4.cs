@@ -105,17 +105,18 @@ namespace O.FundGroupCommon
                 return;
             }
 
-            // Moved rows are matched by AssetID alone. Every row sharing a moved AssetID is
-            // removed from the source list and selected afterwards, even rows that were not
-            // picked.
+            // Only the picked rows (by fund, asset and combi) leave the source list; every row
+            // sharing a moved AssetID is selected afterwards.
             List<string> dataIndex = new List<string>();
             int[] columns = waitingGroupView.GetSelectedRows();
             WaitingFundAsset temp = null;
+            List<WaitingFundAsset> movedRows = new List<WaitingFundAsset>();
             // Each insert goes at index 0, so the picked rows end up in reverse of their selection
             // order.
             foreach (int item in columns)
             {
                 temp = waitingGroupView.GetRow(item) as WaitingFundAsset;
+                movedRows.Add(temp);
                 (bo as FundGroupSetData).FundAssetList.Insert(0,
                     new FundAssetPairMix
                     {
@@ -130,9 +131,9 @@ namespace O.FundGroupCommon
                 dataIndex.Add(temp.AssetID.ToString());
             }
 
-            foreach (string item in dataIndex)
+            foreach (WaitingFundAsset item in movedRows)
             {
-                (bo as FundGroupSetData).WaitFundAssetList.RemoveAll(it => it.AssetID.ToString() == item);
+                (bo as FundGroupSetData).WaitFundAssetList.RemoveAll(it => object.Equals(it.FundID, item.FundID) && object.Equals(it.AssetID, item.AssetID) && object.Equals(it.CombiID, item.CombiID));
             }
             // The lists must be refreshed before reselecting, because row handles only match the
             // new data after the refresh.
@@ -231,9 +232,11 @@ namespace O.FundGroupCommon
             int[] columns = waitingGroupView.GetSelectedRows();
             temp = null;
             int tempRow = 0;
+            List<WaitingFundAsset> movedRows = new List<WaitingFundAsset>();
             foreach (int item in columns)
             {
                 temp = waitingGroupView.GetRow(item) as WaitingFundAsset;
+                movedRows.Add(temp);
                 (bo as FundGroupSetData).FundAssetList.Insert(tempRow,
                     new FundAssetPairMix
                     {
@@ -248,9 +251,9 @@ namespace O.FundGroupCommon
                 tempRow++;
             }
 
-            foreach (string item in tempDataSource)
+            foreach (WaitingFundAsset item in movedRows)
             {
-                (bo as FundGroupSetData).WaitFundAssetList.RemoveAll(it => it.AssetID.ToString() == item);
+                (bo as FundGroupSetData).WaitFundAssetList.RemoveAll(it => object.Equals(it.FundID, item.FundID) && object.Equals(it.AssetID, item.AssetID) && object.Equals(it.CombiID, item.CombiID));
             }
             RefreshSelectedList();
             RefreshWaitingList();
@@ -290,11 +293,13 @@ namespace O.FundGroupCommon
             List<string> dataIndex = new List<string>();
             int[] columns = selectedGroupView.GetSelectedRows();
             FundAssetPairMix temp;
+            List<FundAssetPairMix> movedRows = new List<FundAssetPairMix>();
             foreach (int item in columns)
             {
                 // The new waiting entry copies only IDs, unit nets and shares. Names, initial net
                 // and the multiples are not carried over.
                 temp = selectedGroupView.GetRow(item) as FundAssetPairMix;
+                movedRows.Add(temp);
                 (bo as FundGroupSetData).WaitFundAssetList.Insert(0,
                      new WaitingFundAsset
                      {
@@ -309,9 +314,9 @@ namespace O.FundGroupCommon
                 dataIndex.Add(temp.AssetID.ToString());
             }
 
-            foreach (string item in dataIndex)
+            foreach (FundAssetPairMix item in movedRows)
             {
-                (bo as FundGroupSetData).FundAssetList.RemoveAll(it => it.AssetID.ToString() == item);
+                (bo as FundGroupSetData).FundAssetList.RemoveAll(it => object.Equals(it.FundID, item.FundID) && object.Equals(it.AssetID, item.AssetID) && object.Equals(it.CombiID, item.CombiID));
             }
             RefreshSelectedList();
             RefreshWaitingList();
