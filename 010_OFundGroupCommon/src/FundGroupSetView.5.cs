@@ -58,18 +58,23 @@ namespace O.FundGroupCommon
                                 return;
 
                             //对读取的数据进行查询类型为券的资产信息和类型为基金的基金信息
+                            List<FundAssetPairMix> unresolved = new List<FundAssetPairMix>();
                             for (int j = 0; j < readList.Count; ++j)
                             {
                                 // Names are matched exactly against the whole client cache.
-                                // Unmatched rows keep their default FundID/AssetID and are only
-                                // counted if a detail row happens to share that value.
+                                // Rows whose names are not found keep their default FundID/AssetID
+                                // and are recorded in unresolved.
                                 IFundCache fundCache = fundCaches.Find(f => f.FundName == readList[j].FundNameXls);
                                 if (fundCache != null)
                                     readList[j].FundID = fundCache.FundId;
+                                else
+                                    unresolved.Add(readList[j]);
 
                                 IAssetCache assetCache = assetCaches.Find(f => f.AssetName == readList[j].AssetNameXls);
                                 if (assetCache != null)
                                     readList[j].AssetID = assetCache.AssetId;
+                                else
+                                    unresolved.Add(readList[j]);
                             }
                             if (readList.Count != 0)
                             {
@@ -98,10 +103,9 @@ namespace O.FundGroupCommon
                                     }
                                     else
                                     {
-                                        // A name that was not found in the cache leaves AssetID at
-                                        // its default value. Such a row can still match a detail
-                                        // row whose AssetID has that same default.
-                                        var fund = dataSource.Find(o => o.AssetID == item.AssetID);
+                                        // A row whose names were not found in the cache is skipped,
+                                        // and a match needs both the fund and the asset.
+                                        var fund = unresolved.Exists(u => ReferenceEquals(u, item)) ? null : dataSource.Find(o => o.FundID == item.FundID && o.AssetID == item.AssetID);
                                         if (fund != null)
                                         {
                                             fund.Multiple = item.Multiple;
@@ -365,9 +369,8 @@ namespace O.FundGroupCommon
                 Microsoft.Office.Interop.Excel.Workbook workBook = null;
                 Microsoft.Office.Interop.Excel.Worksheet workSheet = null;
                 object missingType = Type.Missing;
-                // An existing file is opened and its first sheet is overwritten starting at A1, so
-                // rows beyond the new data remain. A new file is created only when the path does
-                // not exist.
+                // An existing file is opened and its first sheet is cleared and then written
+                // starting at A1. A new file is created only when the path does not exist.
                 if (!File.Exists(xlsPath))
                 {
                     excelApp.Workbooks.Add(true);
@@ -380,6 +383,7 @@ namespace O.FundGroupCommon
                                                    missingType, missingType, missingType, missingType,
                                                    missingType, missingType, missingType, missingType, missingType, missingType);
                     workSheet = (Worksheet)workBook.Worksheets.get_Item(1);//取得第一个工作薄
+                    workSheet.UsedRange.ClearContents();
                 }
                 //将数据导出到指定的sheet表格中开始
                 //取字段

@@ -3,6 +3,7 @@
 // small and used only together, so they stand in one file.
 using System;
 using System.IO;
+using System.Linq;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
@@ -142,6 +143,12 @@ namespace Microsoft.Office.Interop.Excel
         {
             return new Range(_sheet, new CellReference((string)cell1));
         }
+
+        /// <summary>The sheet's used cells: a range from A1 that reaches the sheet's last row and column.</summary>
+        public Range UsedRange
+        {
+            get { return new Range(_sheet, new CellReference(0, 0)); }
+        }
     }
 
     public class Range
@@ -170,6 +177,18 @@ namespace Microsoft.Office.Interop.Excel
                     if (v is double || v is int || v is decimal) cell.SetCellValue(Convert.ToDouble(v));
                     else cell.SetCellValue(v == null ? "" : v.ToString());
                 }
+            }
+        }
+
+        /// <summary>Empties the cells from the range's top-left cell to the sheet's last row and column; a row left without cells goes.</summary>
+        public void ClearContents()
+        {
+            for (int r = _sheet.LastRowNum; r >= _topLeft.Row; r--)
+            {
+                var row = _sheet.GetRow(r);
+                if (row == null) continue;
+                foreach (var cell in row.Cells.Where(c => c.ColumnIndex >= _topLeft.Col).ToList()) row.RemoveCell(cell);
+                if (row.Cells.Count == 0) _sheet.RemoveRow(row);
             }
         }
     }
