@@ -239,6 +239,9 @@ namespace O.FundGroupCommon
                 this.Invoke(new Action<Exception>(OnError), exception);
                 return;
             }
+            this.tlstGroup.HideLoadingPanel();
+            this.waitingGroupView.HideLoadingPanel();
+            this.selectedGroupView.HideLoadingPanel();
             OMsgBoxUtility.ShowException(this.FindForm(), exception);
         }
 
@@ -257,6 +260,9 @@ namespace O.FundGroupCommon
                 this.BeginInvoke(new Action<List<FundGroupSetData>, List<FundAssetPairMix>>(this.LoadDataLsBack), fundGroupList, fundAssetData);
                 return;
             }
+            this.tlstGroup.HideLoadingPanel();
+            this.waitingGroupView.HideLoadingPanel();
+            this.selectedGroupView.HideLoadingPanel();
             // fundAssetAll is refilled before the empty check, so the pair list is updated even
             // when no groups are returned.
             this.fundAssetAll.Clear();
