@@ -25,6 +25,7 @@ namespace O.FundGroupCommon
         private OSkinManager.ColorSetEnum _moreThanColorSet;
         private OSkinManager.ColorSetEnum _lessThanColorSet;
         private OSkinManager.ColorSetEnum _equalColorSet;
+        private bool _invalidated;
 
         private OSkinManager.ColorSetEnum _moreThanColorEnum
         {
@@ -209,8 +210,12 @@ namespace O.FundGroupCommon
                 // colour instead of breaking painting.
                 e.Column.AppearanceCell.ForeColor = fontgeneral;
             }
-            // Appearance is column-wide, so the view is redrawn to show the colour just set.
-            Column.View.Invalidate();
+            // Appearance is column-wide, so the view is redrawn once to show the colour just set.
+            if (!_invalidated)
+            {
+                _invalidated = true;
+                Column.View.Invalidate();
+            }
         }
 
         private void RowCellDefaultAlignment(int rowHandle, GridColumn column, HorzAlignment currentAlignment)
