@@ -32,8 +32,8 @@ namespace O.FundGroupCommon
         /// </summary>
         private static Dictionary<Type, object> _providerCache = new Dictionary<Type, object>();
         /// <summary>
-        /// Keyed by provider type, then by the joined parameter names, so columns with the same key
-        /// shape reuse one resolved method.
+        /// Keyed by provider type, then by the method name, the joined parameter names and any
+        /// declared types, so columns with the same lookup reuse one resolved method.
         /// </summary>
         private static Dictionary<Type, Dictionary<string, MethodInfo>> _getRecordCache = new Dictionary<Type, Dictionary<string, MethodInfo>>();
         #endregion
@@ -188,7 +188,7 @@ namespace O.FundGroupCommon
                     // which returns no inputs, so they are rebuilt from the entity's properties.
                     if (_paramInputs.Count < 1)
                     {
-                        _paramTypes = _paramTypes == null || _paramTypes.Length != _paramNames.Length ? new Type[_paramNames.Length] : _paramTypes;
+                        _paramTypes = ResizeTypes(_paramTypes, _paramNames.Length);
                         if (EntityType == null)
                             return;
                         PropertyInfo[] pi = EntityType.GetProperties();
@@ -303,20 +303,22 @@ namespace O.FundGroupCommon
         private MethodInfo GetRecordMethodInfo(string[] paramNames, ref Type[] paramTypes, out List<PropertyInfo> paramInputs)
         {
             Type cacheProviderType = _cacheProviderType;
-            // Cache key, e.g. names Code,FieldId give the key "Code|FieldId".
+            // Parameter list, e.g. names Code,FieldId give "Code|FieldId"; the cache key adds the
+            // method name and any declared types.
             string paramString = paramNames.ToString("|");
+            string cacheKey = _getRecordMethodName + "|" + paramString + (_setParamTypes && paramTypes != null ? "|" + string.Join(",", paramTypes.Select(t => t == null ? string.Empty : t.FullName)) : string.Empty);
             // Inputs are only filled on a cache miss; a cache hit returns an empty list.
             paramInputs = new List<PropertyInfo>();
-            if (_getRecordCache.ContainsKey(cacheProviderType) && _getRecordCache[cacheProviderType].ContainsKey(paramString))
-                return _getRecordCache[cacheProviderType][paramString];
+            if (_getRecordCache.ContainsKey(cacheProviderType) && _getRecordCache[cacheProviderType].ContainsKey(cacheKey))
+                return _getRecordCache[cacheProviderType][cacheKey];
             lock (_getRecordCache)
             {
-                if (_getRecordCache.ContainsKey(cacheProviderType) && _getRecordCache[cacheProviderType].ContainsKey(paramString))
-                    return _getRecordCache[cacheProviderType][paramString];
+                if (_getRecordCache.ContainsKey(cacheProviderType) && _getRecordCache[cacheProviderType].ContainsKey(cacheKey))
+                    return _getRecordCache[cacheProviderType][cacheKey];
                 List<string> nameList = new List<string>(paramNames);
-                // Types are reallocated unless one exists for every name; gaps are then filled
-                // from the entity's property types.
-                paramTypes = paramTypes == null || paramTypes.Length != paramNames.Length ? new Type[paramNames.Length] : paramTypes;
+                // Declared types are kept in place and the array is extended to one per name; gaps
+                // are then filled from the entity's property types.
+                paramTypes = ResizeTypes(paramTypes, paramNames.Length);
                 if (EntityType == null)
                     return null;
                 PropertyInfo[] pi = EntityType.GetProperties();
@@ -347,7 +349,7 @@ namespace O.FundGroupCommon
                             int index = 0;
                             for (index = 0; index < paramInfos_temp.Length; index++)
                             {
-                                if (_setParamTypes && paramInfos_temp[index].ParameterType != paramTypes[index])
+                                if (_setParamTypes && paramTypes[index] != null && paramInfos_temp[index].ParameterType != paramTypes[index])
                                     break;
                             }
                             if (index == paramInfos_temp.Length) { tempMethod = m; break; }
@@ -365,7 +367,7 @@ namespace O.FundGroupCommon
                 // above prevents.
                 if (!_getRecordCache.ContainsKey(cacheProviderType))
                     _getRecordCache.Add(cacheProviderType, new Dictionary<string, MethodInfo>());
-                _getRecordCache[cacheProviderType].Add(paramString, tempMethod);
+                _getRecordCache[cacheProviderType].Add(cacheKey, tempMethod);
                 return tempMethod;
             }
         }
@@ -382,6 +384,18 @@ namespace O.FundGroupCommon
                 return list.ToArray();
             }
             catch (Exception ex) { throw ex; }
+        }
+        /// <summary>
+        /// Returns the types with one slot per name, keeping any types already given.
+        /// </summary>
+        private static Type[] ResizeTypes(Type[] types, int length)
+        {
+            if (types != null && types.Length == length)
+                return types;
+            Type[] resized = new Type[length];
+            if (types != null)
+                Array.Copy(types, resized, Math.Min(types.Length, length));
+            return resized;
         }
         #endregion
 
