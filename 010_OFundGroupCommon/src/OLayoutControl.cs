@@ -250,9 +250,9 @@ namespace O.FundGroupCommon
             }
             catch (Exception ex)
             {
-                // An exception with an inner exception, or with this message, is rethrown as its
-                // inner exception; any other is rethrown as it is.
-                if (ex.Message == "ERROR_UK_CF401_QUOTA_BEYOND_LIMIT" || ex.InnerException != null)
+                // An exception with an inner exception is rethrown as its inner exception; any
+                // other, including one with this message alone, is rethrown as it is.
+                if ((ex.Message == "ERROR_UK_CF401_QUOTA_BEYOND_LIMIT" || ex.InnerException != null) && ex.InnerException != null)
                 {
                     throw ex.InnerException;
                 }
