@@ -97,9 +97,8 @@ namespace O.FundGroupCommon
                 base.Assign(item);
                 ORepositoryItemSpinEdit ce = item as ORepositoryItemSpinEdit;
 
-                // Clears the edit format type on the source item, not on this one, before copying
-                // the mode.
-                item.EditFormat.FormatType = DevExpress.Utils.FormatType.None;
+                // Clears the edit format type on this item before copying the mode.
+                this.EditFormat.FormatType = DevExpress.Utils.FormatType.None;
                 if (ce == null) return;
                 // Set straight into the field so no extra change notification is raised; EndUpdate
                 // raises a single one.
