@@ -93,8 +93,9 @@ namespace O.Menu.Manage.InsTradeScreen
             if (_raw.TargetCombiName != this.TargetCombiName) return true;
 
             string newValue;
-            // Only keys in the original are checked. A key added only to this entity does not
-            // count as a change.
+            // A differing number of keys, or any original key missing or changed, counts as a
+            // change.
+            if (_raw.Params.Count != this.Params.Count) return true;
             foreach (KeyValuePair<string, string> p in _raw.Params)
             {
                 if (!this.Params.TryGetValue(p.Key, out newValue)) return true;
