@@ -292,7 +292,7 @@ namespace O.Menu.Manage.InsTradeScreen
 		/// </summary>
 		public char InsType
 		{
-			get { return Ins.InsType; }
+			get { return Ins == null ? (char)0 : Ins.InsType; }
 		}
 
 		/// <summary>
@@ -973,9 +973,9 @@ namespace O.Menu.Manage.InsTradeScreen
 		{
 			get
 			{
-				// DirectOperatorCache returns null when there is no instruction, and this read
-				// does not guard against that.
-				if (String.IsNullOrWhiteSpace(DirectOperatorCache.OperatorName))
+				// DirectOperatorCache returns null when there is no instruction, and such rows
+				// show the placeholder.
+				if (DirectOperatorCache == null || String.IsNullOrWhiteSpace(DirectOperatorCache.OperatorName))
 					return LangSCHS.O25955;
 				return DirectOperatorCache.OperatorName;
 			}
