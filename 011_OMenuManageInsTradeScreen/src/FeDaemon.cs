@@ -138,11 +138,11 @@ namespace O.Menu.Manage.InsTradeScreen
 			// The tick count is the reply key. Two Send calls in the same tick share an id, and
 			// the second TryAdd on the send thread fails, so that caller can only time out.
 			uint id = GetTickCount();
-			// _params is one shared dictionary, so concurrent Send or Post calls on the string
-			// overloads can mix each other's fields.
-			FeMake.DataToParams(data, _params);
-			FeMake.CoverAdd(_params, CfgColKey.PROTO_ID, id.ToString());
-			FeMake.ParamsToData(_params, out data);
+			// Each call parses into its own dictionary, so calls do not share fields.
+			Dictionary<string, string> sendParams = new Dictionary<string, string>();
+			FeMake.DataToParams(data, sendParams);
+			FeMake.CoverAdd(sendParams, CfgColKey.PROTO_ID, id.ToString());
+			FeMake.ParamsToData(sendParams, out data);
 
 			SendObject so = new SendObject();
 			so.Client = client;
@@ -212,9 +212,10 @@ namespace O.Menu.Manage.InsTradeScreen
 			// Id 0 marks fire-and-forget: the send thread never registers it, and DoReceive treats
 			// a reply with id 0 as unsolicited.
 			uint id = 0;
-			FeMake.DataToParams(data, _params);
-			FeMake.CoverAdd(_params, CfgColKey.PROTO_ID, id.ToString());
-			FeMake.ParamsToData(_params, out data);
+			Dictionary<string, string> sendParams = new Dictionary<string, string>();
+			FeMake.DataToParams(data, sendParams);
+			FeMake.CoverAdd(sendParams, CfgColKey.PROTO_ID, id.ToString());
+			FeMake.ParamsToData(sendParams, out data);
 
 			SendObject so = new SendObject();
 			so.Client = client;
