@@ -26,6 +26,9 @@ namespace O.Menu.Manage.InsTradeScreen
         // 私有變數 - 接收的資料，因為有可能一次收不完，所以需要字串的加工
         private string _recvData = null;
 
+        // 私有變數 - 解碼器，保留跨次接收被切開的位元組
+        private Decoder _decoder = Encoding.Unicode.GetDecoder();
+
         // 私有變數 - 公告- 連線成功
         private DoConnectDelegate _doConnect = null;
 
@@ -282,7 +285,7 @@ namespace O.Menu.Manage.InsTradeScreen
                 ProcClose(socket);
 
                 //先關閉send及receive其中一者，執行到此_socket狀態為DefaultParse的關閉方式，若此時接收或寫入則會產生錯誤的例外
-                socket.Shutdown(SocketShutdown.Both);
+                try { socket.Shutdown(SocketShutdown.Both); } catch (SocketException) { } catch (ObjectDisposedException) { }
 
                 //socket關閉，此時_socket的狀態為ConnectFailed
                 socket.Close();
@@ -312,7 +315,9 @@ namespace O.Menu.Manage.InsTradeScreen
                 return;
             }
             // 資料轉換
-            string recvStr = Encoding.Unicode.GetString(_state.Buffer, 0, recv);
+            char[] recvChars = new char[_decoder.GetCharCount(_state.Buffer, 0, recv)];
+            int charCount = _decoder.GetChars(_state.Buffer, 0, recv, recvChars, 0);
+            string recvStr = new string(recvChars, 0, charCount);
 
             // 列印
             ProcDebugShow("MSG", "AsyncCallbackReceive", socket.Handle.ToString() + "送資料成功：" + recvStr);
@@ -344,7 +349,7 @@ namespace O.Menu.Manage.InsTradeScreen
                 ProcClose(socket);
 
                 //先關閉send及receive其中一者，執行到此_socket狀態為DefaultParse的關閉方式，若此時接收或寫入則會產生錯誤的例外
-                socket.Shutdown(SocketShutdown.Both);
+                try { socket.Shutdown(SocketShutdown.Both); } catch (SocketException) { } catch (ObjectDisposedException) { }
 
                 //socket關閉，此時_socket的狀態為ConnectFailed
                 socket.Close();
@@ -402,7 +407,7 @@ namespace O.Menu.Manage.InsTradeScreen
         {
             // TCP can split or join messages, so partial text is kept until a '|' arrives. For
             // example, "a=1|b=" raises one message "a=1" and keeps "b=" for the next read. A
-            // UTF-16 character split across two reads will decode incorrectly.
+            // UTF-16 character split across two reads is completed by the decoder on the next read.
             _recvData += data;
             String stickData;
             int cutStart = _recvData.IndexOf('|');
