@@ -373,10 +373,10 @@ namespace O.Menu.Manage.InsTradeScreen
             // 交易优先级启用
             if (PubSysParamHelper.InsPriorityEnabled)
             {
-                // With priority enabled, a higher InsPriority value sorts first. This takes
+                // With priority enabled, a lower InsPriority value (1 = high) sorts first. This takes
                 // precedence over the batch number and InsId.
-                if (data1.InsPriority > data2.InsPriority) return SortResult.Less;
-                if (data1.InsPriority < data2.InsPriority) return SortResult.More;
+                if (data1.InsPriority < data2.InsPriority) return SortResult.Less;
+                if (data1.InsPriority > data2.InsPriority) return SortResult.More;
             }
 
             // 交易发起日期
