@@ -100,12 +100,11 @@ namespace O.Menu.Manage.InsTradeScreen
                     catch 
                     {
                         procesName1 = "获取失败";
-                        break;
+                        handle = IntPtr.Zero;
                     }
 
                     // After a name match, a second candidate or a failure to read MainModule falls
-                    // back to the shared-memory lookup; the catch breaks out of the loop first, so
-                    // that branch only runs for count > 1 here.
+                    // back to the shared-memory lookup.
                     if (count > 1 || procesName1 == "获取失败")
                     {
                         int n = Get64BitMainHandle(path);
