@@ -15,6 +15,11 @@ namespace O.Menu.Manage.InsTradeScreen
 #if DUPLICATE_COPY // Dispose(bool) is built from InsExportPanel.3.cs
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 #endif
 
