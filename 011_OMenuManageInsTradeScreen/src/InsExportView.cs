@@ -33,11 +33,12 @@ namespace O.Menu.Manage.InsTradeScreen
         private ODevTabControl devTab;
 
         /// <summary>
-        /// Neither tab panel is built here; each is created the first time its tab is selected.
+        /// Only the initially selected tab's panel is built here; the other is created the first time its tab is selected.
         /// </summary>
         public InsExportView()
         {
             InitializeComponent();
+            devTabPreContract_SelectedPageChanged(devTab, null);
         }
 
         /// <summary>
