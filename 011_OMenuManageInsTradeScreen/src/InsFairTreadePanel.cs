@@ -1038,7 +1038,7 @@ namespace O.Menu.Manage.InsTradeScreen {
             // Calculation sets the price and the amount controls. Their ValueChanged handlers then
             // filter the list and allocate quantities, so the list must be filled first.
             this.Calculation(_InsOrderEntityList);
-            this._result = this._InsOrderEntityList;
+            this._result = this.InsPriceFilter();
             if (currentFocusedNode != null) {
                 this.tlstInsOrder.FocusedNode = currentFocusedNode;
             }
