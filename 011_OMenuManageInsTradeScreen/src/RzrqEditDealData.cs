@@ -92,6 +92,7 @@ namespace O.Menu.Manage.InsTradeScreen
             // still recalculated from the preset price whenever the quantity changes.
             if (entity.EntrustDirectID == 70)
             {
+                this.dealPrice = entity.InsPrice;
                 this.txtDealPrice.Enabled = false;
                 this.txtDealAmount.Enabled = false;
                 this.txtDealNum.LabelText = "成交数";
