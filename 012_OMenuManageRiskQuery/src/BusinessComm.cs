@@ -86,11 +86,10 @@ namespace O.Menu.Manage.RiskQuery
                             StrategyCombiStrategyList = GContext.Get<BizCommon.EquityCache.IClientCacheReader>().SpotCommBusiness.GetPK(item.MarketNo, item.TradePlatform, item.StockType, item.EntrustDirection).StrategyCombiStrategyList
                         }).ToList();
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        // The original exception and its stack are dropped; callers only see this
-                        // message.
-                        throw new Exception("获取交易业务失败!");
+                        // The original exception is kept as the inner exception.
+                        throw new Exception("获取交易业务失败!", ex);
                     }
                 }
                 return _insIntance; 
