@@ -626,11 +626,11 @@ namespace O.Menu.Manage.RiskQuery
                 #region 到期时市值
                 if (optionPro.StockType == 61)
                 {
-                    currentUnit = (optionPro.WarrantPrice) - (underlierNewPrice);
+                    currentUnit = Math.Max(0d, (optionPro.WarrantPrice) - (underlierNewPrice));
                 }
                 else
                 {
-                    currentUnit = (underlierNewPrice) - (optionPro.WarrantPrice);
+                    currentUnit = Math.Max(0d, (underlierNewPrice) - (optionPro.WarrantPrice));
                 }
                 // Position type '1' keeps the sign and any other type negates it. Example: strike
                 // 3.0, underlier 3.2, non-61 type, 10 contracts, unit 10000, type '1' gives 20000.
@@ -643,10 +643,10 @@ namespace O.Menu.Manage.RiskQuery
             {
                 #region 行权期之前
                 var stockCache = GContext.Get<IClientCacheReader>().Stock.GetPK(reportCode, marketNo);
-                IQuotationCache stockSnapshot = GContext.Get<IH5Service>().GetSnapShot(stockInfo.ReportCode, stockInfo.MarketNo, false, ProxyQuotationType.QUOTATION_HQ_H5__010, true);
+                IQuotationCache stockSnapshot = GContext.Get<IH5Service>().GetSnapShot(reportCode, marketNo, false, ProxyQuotationType.QUOTATION_HQ_H5__010, true);
                 double price = 0;
                 // Before exercise, the settle price is used when non-zero, otherwise the last
-                // price. This snapshot is of the underlying, not the option.
+                // price. This snapshot is of the option itself.
                 if (Get().DoubleEqualZero(stockSnapshot.SettlePrice))
                 {
                     price = stockSnapshot.LastPrice;
