@@ -405,7 +405,7 @@ namespace O.Menu.Manage.RiskQuery
                     {
                         if (item.Success)
                         {
-                            FutureEntrustCache entrustCache = GContext.Get<DerCacheReader>().FutureEntrust.GetPK(item.EntrustSerialNo) as FutureEntrustCache;
+                            SpotEntrustCache entrustCache = GContext.Get<EquityCacheReader>().SpotEntrust.GetPK(item.EntrustSerialNo) as SpotEntrustCache;
                             if (entrustCache != null)
                             {
                                 entrustCache.EntrustStatus = 'a'; //更新委托状态
