@@ -1323,9 +1323,10 @@ namespace O.Menu.Manage.RiskQuery
 
                 this._asynManager.CallView(ShowCancelResults, spotRecvList);
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-                // A failure here only re-enables the buttons, with no message.
+                // A failure here shows an error message and re-enables the buttons.
+                this._asynManager.CallView(ShowErrorInfo, string.Format(Resources.Fail, ex));
                 this._asynManager.CallView(this.RecoverBtnStatus);
             }
         }
