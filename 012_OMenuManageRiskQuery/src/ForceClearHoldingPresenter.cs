@@ -342,9 +342,9 @@ namespace O.Menu.Manage.RiskQuery
                     entrust_Entity.InsId = 0;
                     entrust_Entity.ThirdRemark = formType;
                     entrust_Entity.ExternalOrdid = comId++;
-                    // Immediately overwrites the counter value, so every order in this batch is
-                    // sent with ExternalOrdid 0.
-                    entrust_Entity.ExternalOrdid = 0;
+                    // Overwrites the counter value with the one-based position in the input list,
+                    // so ConvertNEEQResult can map each reply row back to its entrust.
+                    entrust_Entity.ExternalOrdid = i + 1;
                     input.RiskWarningInteractive = '0';
                     input.JyOexchangebizNeeqEntrust.Add(entrust_Entity);
                 }
@@ -384,7 +384,7 @@ namespace O.Menu.Manage.RiskQuery
             for (int i = 0; i < details.Count; i++)
             {
                 FutureSpotPositionModel result = new FutureSpotPositionModel();
-                // With every request sent as id 0, an echoed 0 would give index -1 here.
+                // Requests are sent with one-based ids, so the echoed id minus one is the index.
                 int order = details[i].ExternalOrdid - 1;
                 result.EntrustSerialNo = details[i].EntrustSerialNo;
                 result.BatchSerialNo = details[i].BatchSerialNo;
