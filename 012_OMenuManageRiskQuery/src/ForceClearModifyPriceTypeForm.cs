@@ -20,7 +20,7 @@ namespace O.Menu.Manage.RiskQuery
 
         public PriceType ModifyPriceType
         {
-            set { _modifyPriceType = value; }
+            set { _modifyPriceType = value; this.modifyPriceType.ItemIndex = value == PriceType.涨跌停价 ? 1 : 0; }
             // The getter reads the combo box selection, not the stored field; any text other than
             // the two listed items maps to 盘口价.
             get { return this.getPriceType(this.modifyPriceType.Value); }
