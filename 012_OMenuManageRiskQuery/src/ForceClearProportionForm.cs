@@ -76,7 +76,7 @@ namespace O.Menu.Manage.RiskQuery
             // froceClearProportion
             // 
             this.froceClearProportion.AllowEmpty = false;
-            this.froceClearProportion.CustomRegExp = "^(0*(([1-9]{1,2})?(\\.\\d{0,2})?))$";
+            this.froceClearProportion.CustomRegExp = "^(0*(([1-9]\\d?)?(\\.\\d{0,2})?))$";
             this.froceClearProportion.ErrorMessage = "强平调整比例必须为数字且两位小数!";
             this.froceClearProportion.Font = new System.Drawing.Font("宋体", 10F);
             this.froceClearProportion.IsFocusErrorControl = true;
