@@ -23,6 +23,8 @@ namespace O.Menu.Manage.RiskQuery
 
 		private int _scale;
 
+		private double _canCloseAmount;
+
 		[Browsable(false)]
 		private IFuturePositionCache Model
 		{
@@ -99,7 +101,7 @@ namespace O.Menu.Manage.RiskQuery
 			}
 			set
 			{
-				this.CanCloseAmount = value;
+				this._canCloseAmount = value;
 			}
 		}
 
