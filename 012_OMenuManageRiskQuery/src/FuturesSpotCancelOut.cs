@@ -446,7 +446,26 @@ namespace O.Menu.Manage.RiskQuery
         [Browsable(false)]
         public int ErrorNo
         {
-            set { _errorNo = value; }
+            set
+            {
+                _errorNo = value;
+                if (resultType == 0)
+                {
+                    ModelSpot.ErrorNo = value;
+                }
+                else if (resultType == 3)
+                {
+                    ModelNEEQ.ErrorNo = value;
+                }
+                else if (resultType == 2)
+                {
+                    ModelOption.ErrorNo = value;
+                }
+                else
+                {
+                    ModelFuture.ErrorNo = value;
+                }
+            }
             // The value comes from the active entity's ErrorNo, chosen by resultType. ResultStr,
             // Remark and Success all depend on it.
             get
