@@ -25,6 +25,7 @@ namespace O.Menu.Manage.RiskQuery
         private char _priceType;
         private int _errorNo;
         private string _errorInfo;
+        private string _remark;
 
         [Browsable(false)]
         public ModifyModel Modify
@@ -124,10 +125,10 @@ namespace O.Menu.Manage.RiskQuery
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                // This setter assigns to the property itself, so calling it recurses until the
-                // stack overflows. The grid must treat the column as read-only, which the computed
+                // This setter only keeps the written value in a field; the shown text stays computed
+                // by the getter. The grid must treat the column as read-only, which the computed
                 // getter already implies.
-                this.Remark = value;
+                this._remark = value;
             }
         }
 
