@@ -78,8 +78,7 @@ namespace O.Menu.Manage.RiskQuery
             get
             {
                 // Looks up the unit name for DisplayUnit in dictionary 410013 and trims it. The "
-                // 万" test below still matches after trimming only when the name has text before
-                // the space.
+                // 万" test below matches the trimmed name wherever that character appears.
                 String unitName = GContext.Get<IClientCacheReader>().Dictionary.GetPK(410013,
                     DisplayUnit.ToString(), false).SubDicName.Trim();
 
@@ -87,7 +86,7 @@ namespace O.Menu.Manage.RiskQuery
                 // Values are stored in base units and scaled only for display. A unit containing "
                 // 万" divides by 10000, so 1234567 shows as 123.4567 before formatting. "%"
                 // multiplies by 100, so 0.0523 shows as 5.23.
-                if (unitName.Contains(" 万"))
+                if (unitName.Contains("万"))
                 {
                     rs = Convert.ToDecimal(CalcValue / 10000).DisplayFormat(RiskRuleRptFormat.Price_AmountFormat) + unitName;
                 }
@@ -146,7 +145,7 @@ namespace O.Menu.Manage.RiskQuery
                     DisplayUnit.ToString(), false).SubDicName.Trim();
 
                 string rs = String.Empty;
-                if (unitName.Contains(" 万"))
+                if (unitName.Contains("万"))
                 {
                     rs = Convert.ToDecimal(SetValue / 10000).DisplayFormat(RiskRuleRptFormat.Price_AmountFormat) + unitName;
                 }
