@@ -144,7 +144,7 @@ namespace O.Menu.Manage.RiskQuery
                 // Pending = ordered - cancelled - filled, e.g. 10 - 2 - 5 = 3 contracts.
                 return EntrustAmount - CancelAmount - TotalDealAmount;
             }
-            set { NotDealAmount = value; }
+            set { }
         }
 
         [DisplayName("成交数量")]
@@ -269,7 +269,7 @@ namespace O.Menu.Manage.RiskQuery
         public int AssetId 
         {
             get { return Model.AssetId; }
-            set { AssetId = value; } 
+            set { } 
         }
 
         
