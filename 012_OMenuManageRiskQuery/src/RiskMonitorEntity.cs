@@ -428,13 +428,12 @@ namespace O.Menu.Manage.RiskQuery
         /// <summary>
         /// Formats with thousands separators and exactly `precision` decimals. Extra digits are cut
         /// off, not rounded. For example, 12345.678912 with precision 4 gives "12,345.6789", and 7
-        /// gives "7.0000". The decimal part is taken from double.ToString, so a value printed in
-        /// exponent form or with a comma decimal separator under the current culture would not
-        /// split as expected.
+        /// gives "7.0000". The decimal part is taken from double.ToString, so a value printed
+        /// with a comma decimal separator under the current culture would not split as expected.
         /// </summary>
         private string formatThousnadSymbol(double num, int precision)
         {
-            string displayNum = num.ToString();
+            string displayNum = num.ToString("0.###############");
             string rightString = displayNum.IndexOf('.') < 0 ? string.Empty : displayNum.Split('.')[1];
             if (rightString.Length <= precision)
             {
@@ -446,10 +445,15 @@ namespace O.Menu.Manage.RiskQuery
             }
 
             displayNum = displayNum.Split('.')[0];
+            bool isNegative = displayNum.StartsWith("-");
 
             // Only the integer part goes through the N0 formatter. It is already whole, so
             // AwayFromZero rounding never changes it.
             displayNum = NumberHelper.DisplayFormat(Convert.ToDecimal(displayNum), NumberDisplayFormat.Standard, "N0", RoundMode.AwayFromZero);
+            if (isNegative && !displayNum.StartsWith("-"))
+            {
+                displayNum = "-" + displayNum;
+            }
             if (rightString != string.Empty)
             {
                 return displayNum + "." + rightString;
