@@ -710,7 +710,7 @@ namespace O.Menu.Manage.RiskQuery
 
         private void gvRiskMonitor_CustomRowFilter(object sender, DevExpress.XtraGrid.Views.Base.RowFilterEventArgs e)
         {
-            var cache = this.gvRiskMonitor.GetRow(this.gvRiskMonitor.GetRowHandle(e.ListSourceRow)) as RiskMonitorEntity;
+            var cache = this.gvRiskMonitor.DataController.GetListSourceRow(e.ListSourceRow) as RiskMonitorEntity;
             if (cache == null)
             {
                 // Handled is always set, so only warnLevelCacheFilter decides visibility and the
