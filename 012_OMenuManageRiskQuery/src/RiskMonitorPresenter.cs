@@ -229,8 +229,9 @@ namespace O.Menu.Manage.RiskQuery
 
                     RiskMonitorEntity item = _sourceList.Find(o => o.RuleId == ent.RuleId && o.LayerId == ent.LayerId);
                     // LayerId is matched against FundId here; if a fund has no status row, or the
-                    // status query failed and left the list null, this line throws.
-                    char FundTradeStatus = _fundStatusList.Find(o => o.FundId == ent.LayerId).FundTradeStatus;
+                    // status query failed and left the list null, the default char value is used.
+                    var fundStatus = _fundStatusList == null ? null : _fundStatusList.Find(o => o.FundId == ent.LayerId);
+                    char FundTradeStatus = fundStatus == null ? default(char) : fundStatus.FundTradeStatus;
                     List<ofkclientusemonitorcontacts> ot = null;
                     if (_contactList != null)
                         ot = _contactList.Fkclientusecontacts.FindAll(o => o.FundId == ent.LayerId);
