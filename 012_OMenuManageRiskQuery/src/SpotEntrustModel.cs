@@ -140,9 +140,11 @@ namespace O.Menu.Manage.RiskQuery
             }
             set
             {
-                NotDealAmount = value;
+                _notDealAmount = value;
             }
         }
+
+        private double _notDealAmount;
 
         ///<overloads>设置成交数量。</overloads>
         ///<returns>返回值：成交数量。</returns>
@@ -291,8 +293,10 @@ namespace O.Menu.Manage.RiskQuery
         public int AssetId
         {
             get { return Model.AssetId; }
-            set { this.AssetId = value; }
+            set { this._assetId = value; }
         }
+
+        private int _assetId;
 
         #region add combiId
 
