@@ -25,6 +25,7 @@ namespace O.Menu.Manage.RiskQuery
         private string _suspend;
         private IQuotationCache _h5Quote;
         private int _scale;
+        private double _canCloseAmount;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SpotPositionModel()
@@ -115,9 +116,8 @@ namespace O.Menu.Manage.RiskQuery
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                // This setter assigns to the property itself and would recurse until the stack
-                // overflows, so the column must never be written.
-                this.CanCloseAmount = value;
+                // The written value is kept in a field. The getter still reads the cache entity.
+                this._canCloseAmount = value;
             }
         }
 
