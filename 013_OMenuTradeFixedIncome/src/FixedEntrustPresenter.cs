@@ -47,6 +47,7 @@ namespace O.Menu.Trade.FixedIncome
 
         private void DoReload(AsyncContext context)
         {
+            bool updateBegun = false;
             try
             {
                 // Stop is checked before each step; once BeginUpdate has run, every early return
@@ -56,6 +57,7 @@ namespace O.Menu.Trade.FixedIncome
                     return;
                 }
                 _asyncManager.CallView(_entrustPanelView.BeginUpdate);
+                updateBegun = true;
                 if (context.NeedStop)
                 {
                     _asyncManager.CallView(_entrustPanelView.EndUpdate);
@@ -75,7 +77,11 @@ namespace O.Menu.Trade.FixedIncome
             }
             catch (Exception ex)
             {
-                // If the refresh throws after BeginUpdate, EndUpdate is not called on this path.
+                // If the refresh throws after BeginUpdate, EndUpdate is called here as well.
+                if (updateBegun)
+                {
+                    _asyncManager.CallView(_entrustPanelView.EndUpdate);
+                }
                 _asyncManager.CallView<Exception>(_entrustPanelView.OnError, new OException(Resources.AsyncReloadCacheFail, ex, false));
             }
         }
