@@ -680,6 +680,10 @@ namespace O.Menu.Trade.FixedIncome
 
 
                 //交易完成后刷新背景窗体数据
+                if (args.ErrorNo != 0)
+                {
+                    return;
+                }
                 if (CloseAfterFreshHandler != null)
                 {
                     CloseAfterFreshHandler();
