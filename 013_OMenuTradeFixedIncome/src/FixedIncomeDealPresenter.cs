@@ -154,7 +154,8 @@ namespace O.Menu.Trade.FixedIncome
             }
             catch (Exception ex)
             {
-                // If the refresh throws after BeginUpdate, EndUpdate is not called on this path.
+                // If the refresh throws after BeginUpdate, EndUpdate is still called on this path.
+                _asyncManager.CallView(_dealPanelView.EndUpdate);
                 _asyncManager.CallView<Exception>(_dealPanelView.OnError, new OException(Resources.AsyncReloadCacheFail, ex, false));
             }
         }
