@@ -53,6 +53,8 @@ namespace O.Menu.Trade.FixedIncome
             // comparer puts higher EntrustNo first, so the newest entrust number is at the top.
             // This runs again on every instance change or rejected-toggle, so the controller is
             // rebuilt each time.
+            if (this._EntrustCacheView != null)
+                this._EntrustCacheView.Dispose();
             this._EntrustCacheView = new OCacheViewController<FixedEntrustEntity, IFixedEntrustCache>(
                 this.gcEntrust,
                 GContext.Get<O.BizCommon.EquityCache.IClientCacheReader>().FixedEntrust,
@@ -269,9 +271,9 @@ namespace O.Menu.Trade.FixedIncome
 
         private void gvEntrust_CustomRowFilter(object sender, DevExpress.XtraGrid.Views.Base.RowFilterEventArgs e)
         {
-            // The list-source row is mapped to a view handle before fetching the entity. Rows that
+            // The entity is fetched directly from the list source row. Rows that
             // are not FixedEntrustEntity are hidden.
-            FixedEntrustEntity entity = gvEntrust.GetRow(this.gvEntrust.GetRowHandle(e.ListSourceRow)) as FixedEntrustEntity;
+            FixedEntrustEntity entity = gvEntrust.DataController.GetListSourceRow(e.ListSourceRow) as FixedEntrustEntity;
             if (entity == null)
             {
                 e.Visible = false;
