@@ -363,12 +363,12 @@ namespace O.Menu.Trade.FixedIncome
         {
             if (this._insId != 0)
             {
-                // This loop blocks the calling thread in 100 ms steps until both caches report
-                // Inited. If either cache never reaches Inited, the loop never ends.
-                while (GContext.Get<IClientCacheReader>().EquityIns.Status != CacheInitStatus.Inited
+                // While either cache has not reported Inited, the handler stays subscribed and
+                // the order is attempted again on the next refresh.
+                if (GContext.Get<IClientCacheReader>().EquityIns.Status != CacheInitStatus.Inited
                     || GContext.Get<IClientCacheReader>().EquityInsStock.Status != CacheInitStatus.Inited)
                 {
-                    System.Threading.Thread.Sleep(100);
+                    return;
                 }
                 DoOrderFromMessage();
             }
@@ -382,10 +382,9 @@ namespace O.Menu.Trade.FixedIncome
         /// </summary>
         private void DoOrderFromMessage()
         {
-            // The loop bound comes from InsList, which drops rows without InsStock, while GetRow
-            // indexes the grid's visible handles. Rows are matched by InsId rather than by
-            // position.
-            var count = this.InsList.Count;
+            // The loop bound is the grid's row count, matching the handles GetRow indexes.
+            // Rows are matched by InsId rather than by position.
+            var count = this.gvIns.RowCount;
             for (int i = 0; i < count; i++)
             {
                 var insEntity = this.gvIns.GetRow(i) as FixedIncomeInsEntity;
@@ -422,7 +421,7 @@ namespace O.Menu.Trade.FixedIncome
             // the id is found in the data source.
             if (this._insId != 0)
             {
-                var count = this.InsList.Count;
+                var count = this.gvIns.RowCount;
                 for (int i = 0; i < count; i++)
                 {
                     var insEntity = this.gvIns.GetRow(i) as FixedIncomeInsEntity;
