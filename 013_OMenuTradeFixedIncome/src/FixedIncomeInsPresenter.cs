@@ -107,6 +107,7 @@ namespace O.Menu.Trade.FixedIncome
         /// </summary>
         private void DoReload(AsyncContext context)
         {
+            bool updating = false;
             try
             {
                 // 通知界面准备
@@ -114,6 +115,7 @@ namespace O.Menu.Trade.FixedIncome
                 // BeginUpdate must always be paired with EndUpdate. The stop checks taken after it
                 // call EndUpdate before returning.
                 _async.CallView(_view.BeginUpdate);
+                updating = true;
 
                 // 从服务器拉取交易指令
                 if (context.NeedStop)
@@ -121,13 +123,12 @@ namespace O.Menu.Trade.FixedIncome
                     _async.CallView(_view.EndUpdate);
                     return;
                 }
-                // Stopping here, or between the two refreshes, returns without EndUpdate, which
-                // leaves the view in update mode.
-                if (context.NeedStop) { return; }
+                // Stopping here, or between the two refreshes, calls EndUpdate before returning.
+                if (context.NeedStop) { _async.CallView(_view.EndUpdate); return; }
                 // Instructions are refreshed before their stock lines, so the view is repainted
                 // only after both are loaded.
                 GContext.Get<O.BizCommon.EquityCache.IClientCacheReader>().EquityIns.RefreshFromServer();
-                if (context.NeedStop) { return; }
+                if (context.NeedStop) { _async.CallView(_view.EndUpdate); return; }
                 GContext.Get<O.BizCommon.EquityCache.IClientCacheReader>().EquityInsStock.RefreshFromServer();
 
                 // 通知界面更新
@@ -141,7 +142,8 @@ namespace O.Menu.Trade.FixedIncome
             }
             catch (Exception ex)
             {
-                // Errors do not call EndUpdate either.
+                // Errors after BeginUpdate also call EndUpdate.
+                if (updating) { _async.CallView(_view.EndUpdate); }
                 _async.CallView(_view.OnError,
                     new OException(Properties.Resources.AsyncReloadCacheFail,
                         ex));
