@@ -864,8 +864,9 @@ namespace O.Menu.Trade.FixedIncome
                 e.Result = false;
                 e.ErrorMessage = Resources.DealNumCannotBeZero;
             }
-            IEquityInsStockCache equityInsStockCache = GContext.Get<O.BizCommon.EquityCache.IClientCacheReader>().EquityInsStock.Get1(insId)[0];
-            if (nudnum.Value > Convert.ToDecimal(equityInsStockCache.InsAmount - equityInsStockCache.DealAmount))
+            IEquityInsStockCache equityInsStockCache = GContext.Get<O.BizCommon.EquityCache.IClientCacheReader>().EquityInsStock.Get1(insId).FirstOrDefault();
+            if (equityInsStockCache == null
+                || nudnum.Value > Convert.ToDecimal(equityInsStockCache.InsAmount - equityInsStockCache.DealAmount))
             {
                 e.Result = false;
                 e.ErrorMessage = Resources.EntrustAmountUpRemainAmount;
