@@ -114,7 +114,7 @@ namespace O.Menu.Trade.FixedIncome
         {
             if (controlChangedType == "OrgRepoRate")
             {
-                if (this.txtOrgRepoRate.Value < 0)
+                if (this.txtRepoRate.Value < 0)
                 {
                     return;
                 }
@@ -167,7 +167,7 @@ namespace O.Menu.Trade.FixedIncome
                 this.dtpEndDeal.Value = this.dtpFirstDeal.Value.AddDays(Convert.ToDouble(this.txtOccupiedDays.Value));
             }
             //无论发生什么改变，首期结算时需要计算的值：购回利息，到期结算金额
-            decimal firstRepoInterest = Math.Round(this.txtFirstBalance.Value * this.txtOrgRepoRate.Value * this.txtOccupiedDays.Value / 365 / 100, 2);
+            decimal firstRepoInterest = Math.Round(this.txtFirstBalance.Value * this.txtRepoRate.Value * this.txtOccupiedDays.Value / 365 / 100, 2);
             this.txtRepoInterest.Value = firstRepoInterest;
             this.txtEndBalance.Value = this.txtFirstBalance.Value + this.txtRepoInterest.Value;
         }
