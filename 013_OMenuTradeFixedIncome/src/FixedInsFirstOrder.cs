@@ -543,6 +543,11 @@ namespace O.Menu.Trade.FixedIncome
 
         public void OrderResult(RepoInsOrderOut result)
         {
+            if (IsDisposed || this.Disposing)
+            {
+                return;
+            }
+
             if (InvokeRequired)
             {
                 Invoke(new Action<RepoInsOrderOut>(OrderResult), new object[] { result });
