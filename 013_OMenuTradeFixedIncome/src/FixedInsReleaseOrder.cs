@@ -580,7 +580,7 @@ namespace O.Menu.Trade.FixedIncome
         private void ResetInsInfo()
         {
             // Restores the fields from localFixedInsReleaseOrderEntityCZ. LoadDoubleClickData
-            // assigns that field the same object as localFixedInsReleaseOrderEntity.
+            // assigns that field a separate copy of the loaded values.
             cmbFund.Value = localFixedInsReleaseOrderEntityCZ.FundId.ToString();
 
             if (GContext.Get<IAppSession>().OperatorInfo.CombiEnable)
@@ -948,8 +948,38 @@ namespace O.Menu.Trade.FixedIncome
             // date, with 0 used when the result is not positive.
             fixedInsReleaseOrderEntity.OldOccupiedDays = timeSpan.Days > 0 ? timeSpan.Days : 0;
 
-            // Both the working entity and the reset source point to this one object.
-            localFixedInsReleaseOrderEntityCZ = localFixedInsReleaseOrderEntity = fixedInsReleaseOrderEntity;
+            // The working entity is this object. The reset source is a separate copy of the loaded values.
+            localFixedInsReleaseOrderEntity = fixedInsReleaseOrderEntity;
+            localFixedInsReleaseOrderEntityCZ = new FixedInsReleaseOrderEntity()
+            {
+                FundId = fixedInsReleaseOrderEntity.FundId,
+                AssetId = fixedInsReleaseOrderEntity.AssetId,
+                Combid = fixedInsReleaseOrderEntity.Combid,
+                ReportCode = fixedInsReleaseOrderEntity.ReportCode,
+                StockName = fixedInsReleaseOrderEntity.StockName,
+                MarketNo = fixedInsReleaseOrderEntity.MarketNo,
+                EntrustDirection = fixedInsReleaseOrderEntity.EntrustDirection,
+                DownPayment = fixedInsReleaseOrderEntity.DownPayment,
+                RepoRate = fixedInsReleaseOrderEntity.RepoRate,
+                RepoInterest = fixedInsReleaseOrderEntity.RepoInterest,
+                PledgeNum = fixedInsReleaseOrderEntity.PledgeNum,
+                DownPayMentDate = fixedInsReleaseOrderEntity.DownPayMentDate,
+                OldPayMentDate = fixedInsReleaseOrderEntity.OldPayMentDate,
+                PaymentDate = fixedInsReleaseOrderEntity.PaymentDate,
+                OccupiedDays = fixedInsReleaseOrderEntity.OccupiedDays,
+                AmountDue = fixedInsReleaseOrderEntity.AmountDue,
+                RivalTradercode = fixedInsReleaseOrderEntity.RivalTradercode,
+                OpponentNo = fixedInsReleaseOrderEntity.OpponentNo,
+                OpponentSeat = fixedInsReleaseOrderEntity.OpponentSeat,
+                ContactId = fixedInsReleaseOrderEntity.ContactId,
+                HgDays = fixedInsReleaseOrderEntity.HgDays,
+                EngagedNo = fixedInsReleaseOrderEntity.EngagedNo,
+                InsId = fixedInsReleaseOrderEntity.InsId,
+                InsStockId = fixedInsReleaseOrderEntity.InsStockId,
+                HgSerialNo = fixedInsReleaseOrderEntity.HgSerialNo,
+                MortgageRatio = fixedInsReleaseOrderEntity.MortgageRatio,
+                OldOccupiedDays = fixedInsReleaseOrderEntity.OldOccupiedDays,
+            };
 
             //将实体赋值进控件里面
             SetControlValue();
