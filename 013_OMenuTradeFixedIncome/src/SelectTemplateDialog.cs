@@ -69,9 +69,9 @@ namespace O.Menu.Trade.FixedIncome
         private void btnBrowse_Click(object sender, EventArgs e)
         {
             OpenFileDialog theDialog = new OpenFileDialog();
-            theDialog.Filter = "JPG文件(*.jpg)|*.jpg|PNG文件(*.png)|*.png|BMP文件(*.bmp)|*.bmp";
-            // The filter index is 1-based, so 3 opens on the BMP entry.
-            theDialog.FilterIndex = 3;
+            theDialog.Filter = "RTF文件(*.rtf)|*.rtf";
+            // The template is printed as RTF (PrintService.PrintRtfDocument), so RTF files are offered.
+            theDialog.FilterIndex = 1;
             theDialog.InitialDirectory = TemplatePathConfig.GetTemplatePath(fundId, combiId, entDirectionId, rivalNo);
 
 
