@@ -95,6 +95,7 @@ namespace O.Menu.Trade.FixedIncome
             {
                 return;
             }
+            GetTemplatePath(args.FundId, args.CombiId, args.EntDirectionId, args.RivalNo);
             var template = lstTemplatePath.Find(x =>
                 x.FundId == args.FundId &&
                 x.CombiId == args.CombiId &&
