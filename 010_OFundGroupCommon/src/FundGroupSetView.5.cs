@@ -159,15 +159,14 @@ namespace O.FundGroupCommon
                 }
                 // The header width fixes how many cells are read from each data row. Cells to the
                 // right of the last header cell are ignored.
-                int cellCount = headerRow.Cells.Count();
+                int cellCount = headerRow.LastCellNum;
                 //用Cell的列数对array进行取值收集  header是一个Dictionary
                 Dictionary<int, string> header = new Dictionary<int, string>();
                 for (int j = 0; j < cellCount; j++)
                 {
-                    // Header.Cells only lists cells that exist, so a blank header cell shifts the
-                    // index of every later column name. Duplicate names are allowed here because
-                    // the keys are positions.
-                    header.Add(j, headerRow.Cells[j].ToString().Trim());
+                    // A blank header cell gives an empty name, so later names keep their column
+                    // index. Duplicate names are allowed here because the keys are positions.
+                    header.Add(j, headerRow.GetCell(j) == null ? string.Empty : headerRow.GetCell(j).ToString().Trim());
                 }
                 #region 判断必填列
                 // Each required column is checked by its exact header text after trimming. Showing
