@@ -167,10 +167,8 @@ namespace O.FundGroupCommon
         public static bool SupportOutInsTrade()
         {
             // 参数为空
-            if ((GContext.Get<IClientCacheReader>().FundParamValue == null))
+            if ((GContext.Get<IClientCacheReader>().SysParamValue == null))
             {
-                // Here the null check looks at FundParamValue while the value is read from
-                // SysParamValue.
                 return false;
             }
 
