@@ -326,6 +326,29 @@ namespace O.Tests
         }
 
         [Fact]
+        public void WeightsExportedOverAnOlderFileLeaveNoneOfItsRows()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "fundgroup-export-" + Guid.NewGuid().ToString("N") + ".xls");
+            var older = new HSSFWorkbook();
+            var oldSheet = older.CreateSheet("Sheet1");
+            for (int r = 0; r < 5; r++) oldSheet.CreateRow(r).CreateCell(0).SetCellValue(r == 0 ? "基金名称" : "\t成长精选三号");
+            using (var stream = File.Create(file)) older.Write(stream);
+
+            FundGroupSetDialog dialog;
+            var view = Open(out dialog);
+            Focus(view, "沪深核心组");
+            var table = (System.Data.DataTable)typeof(FundGroupSetView).GetMethod("GetDataTable", Private).Invoke(view, null);
+            view.SaveTableToXls(file, table);
+            dialog.Close();
+
+            ISheet sheet;
+            using (var stream = File.OpenRead(file)) sheet = WorkbookFactory.Create(stream).GetSheetAt(0);
+            Assert.Equal(2, sheet.LastRowNum);
+            Assert.Equal("\t稳健收益一号", sheet.GetRow(1).GetCell(0).StringCellValue);
+            Assert.Equal("\t债券增强二号", sheet.GetRow(2).GetCell(0).StringCellValue);
+        }
+
+        [Fact]
         public void TheRecorderTheStartMadeSendsAFailedStrategyRemarkAgainOnItsTimer()
         {
             // The start made the recorder, whose timer runs RestartFailOption.

@@ -82,6 +82,24 @@ namespace O.Tests
         }
 
         [Fact]
+        public void ATemplateWithoutRowsKeepsItsOwnHeaderAndTakesNoneOfTheNextOnesValues()
+        {
+            PrintService.PrintAllRtfDocument(new List<DataSet>
+            {
+                Batch(Template, "无明细基金"),
+                Batch(Template, "下一基金", new object[] { "PFYH", "300" }),
+            });
+
+            var pages = FaxedPages(out _);
+            Assert.Equal(2, pages.Length);
+            Assert.Contains("产品名称：无明细基金", pages[0]);
+            Assert.DoesNotContain("下一基金", pages[0]);
+            Assert.DoesNotContain("PFYH", pages[0]);
+            Assert.Contains("产品名称：下一基金", pages[1]);
+            Assert.Contains("证券名称：PFYH", pages[1]);
+        }
+
+        [Fact]
         public void AMissingSingleTemplateIsRefused()
         {
             var ex = Assert.Throws<OException>(() => PrintService.PrintRtfDocument("/nowhere/missing.rtf", new DataSet()));
