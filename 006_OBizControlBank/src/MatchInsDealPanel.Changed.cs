@@ -65,13 +65,14 @@ namespace O.BizControl.Bank
                     return;
                 }
                 // Refreshing only on a real change avoids reloading the cache view when the same
-                // instrument is set again. This setter assumes OnLoad has already built
-                // _dealCacheView; setting a new id before that would use a null view.
+                // instrument is set again. Before OnLoad has built _dealCacheView only the id is
+                // stored, and the view filters by it when built.
                 if (_insId != value)
                 {
                     _insId = value;
                     // 更新数据
-                    _dealCacheView.RefreshFromCache();
+                    if (_dealCacheView != null)
+                        _dealCacheView.RefreshFromCache();
                 }
             }
         }
