@@ -171,6 +171,7 @@ namespace O.BizControl.Bank
             }
             catch (Exception ex)
             {
+                _localAsync.CallView(_localView.EndUpdate);
                 _localAsync.CallView<Exception>(_localView.OnError, new OException(O.BizControl.Bank.Properties.Resources.ErrorDealConfirmRefresh, ex, false));
             }
         }
