@@ -335,8 +335,8 @@ namespace O.BizControl.Bank
         }
         private void gv_deal_CustomRowFilter(object sender, DevExpress.XtraGrid.Views.Base.RowFilterEventArgs e)
         {
-            // The ListSourceRow index is changed to a row handle so the typed model can be read.
-            IBankDownDealModel entity = this.gv_deal.GetRow((this.gv_deal as GridView).GetRowHandle(e.ListSourceRow)) as IBankDownDealModel;
+            // The typed model is read by its ListSourceRow index, shown or hidden.
+            IBankDownDealModel entity = this.gv_deal.DataController.GetListSourceRow(e.ListSourceRow) as IBankDownDealModel;
             if (entity == null)
             {
                 return;
@@ -363,7 +363,7 @@ namespace O.BizControl.Bank
 
         private void gv_mortgage_CustomRowFilter(object sender, DevExpress.XtraGrid.Views.Base.RowFilterEventArgs e)
         {
-            BankDownTradePledgeModel entity = this.gv_mortgage.GetRow((this.gv_mortgage as GridView).GetRowHandle(e.ListSourceRow)) as BankDownTradePledgeModel;
+            BankDownTradePledgeModel entity = this.gv_mortgage.DataController.GetListSourceRow(e.ListSourceRow) as BankDownTradePledgeModel;
             if (entity == null)
             {
                 return;
