@@ -328,7 +328,7 @@ namespace O.BizControl.Bank
         /// </summary>
         private void gv_mortgage_CustomRowFilter(object sender, RowFilterEventArgs e)
         {
-            BankDownInsPledgeModel entity = gv_mortgage.GetRow(gv_mortgage.GetRowHandle(e.ListSourceRow)) as BankDownInsPledgeModel;
+            BankDownInsPledgeModel entity = gv_mortgage.DataController.GetListSourceRow(e.ListSourceRow) as BankDownInsPledgeModel;
             if (entity == null)
             {
                 return;
@@ -357,7 +357,7 @@ namespace O.BizControl.Bank
 
         private void gv_ins_CustomRowFilter(object sender, RowFilterEventArgs e)
         {
-            BankDownInsEntity entity = gv_ins.GetRow(gv_ins.GetRowHandle(e.ListSourceRow)) as BankDownInsEntity;
+            BankDownInsEntity entity = gv_ins.DataController.GetListSourceRow(e.ListSourceRow) as BankDownInsEntity;
             // With no deal report selected, the instruction grid shows nothing at all.
             if (entity == null || filterCondition == null)
             {
