@@ -589,9 +589,9 @@ namespace O.BizControl.Bank
         /// <param name="e">e</param>
         private void gvIrsReverseDetail_CustomRowFilter(object sender, RowFilterEventArgs e)
         {
-            // The filter is given a list-source index, which is mapped to a row handle before the
-            // entity is read. If no entity is found, the row keeps the grid's default visibility.
-            IrsReverseEntity item = this.gvIrsReverseDetail.GetRow(this.gvIrsReverseDetail.GetRowHandle(e.ListSourceRow)) as IrsReverseEntity;
+            // The filter is given a list-source index, by which the entity is read. If no entity
+            // is found, the row keeps the grid's default visibility.
+            IrsReverseEntity item = this.gvIrsReverseDetail.DataController.GetListSourceRow(e.ListSourceRow) as IrsReverseEntity;
             if (item == null)
             {
                 return;
