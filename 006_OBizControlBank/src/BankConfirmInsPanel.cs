@@ -841,7 +841,7 @@ namespace O.BizControl.Bank
         /// </summary>
         private void gvIns_CustomRowFilter(object sender, RowFilterEventArgs e)
         {
-            var entity = gvIns.GetRow(gvIns.GetRowHandle(e.ListSourceRow)) as BankInsEntity;
+            var entity = gvIns.DataController.GetListSourceRow(e.ListSourceRow) as BankInsEntity;
             // Rows that do not resolve to a BankInsEntity return before Handled is set, and keep
             // the grid's default visibility.
             if (entity == null) return;
