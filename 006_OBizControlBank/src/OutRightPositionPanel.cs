@@ -275,7 +275,7 @@ namespace O.BizControl.Bank
             //成交确定界面
             if (IsConfirm)
             {
-                OutRightRepoTradePosisionEntity data = gv_position.GetRow(gv_position.GetRowHandle(e.ListSourceRow)) as OutRightRepoTradePosisionEntity;
+                OutRightRepoTradePosisionEntity data = gv_position.DataController.GetListSourceRow(e.ListSourceRow) as OutRightRepoTradePosisionEntity;
                 // Rows that are not of the expected entity type are left to the grid's own
                 // filtering, because Handled stays false.
                 if (data == null)
@@ -313,7 +313,7 @@ namespace O.BizControl.Bank
             //成交录入界面
             else
             {
-                OutRightRepoInsPosisionEntity data = gv_position.GetRow(gv_position.GetRowHandle(e.ListSourceRow)) as OutRightRepoInsPosisionEntity;
+                OutRightRepoInsPosisionEntity data = gv_position.DataController.GetListSourceRow(e.ListSourceRow) as OutRightRepoInsPosisionEntity;
                 if (data == null)
                     return;
 
