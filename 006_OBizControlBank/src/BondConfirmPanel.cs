@@ -233,9 +233,7 @@ namespace O.BizControl.Bank
 
         private void dtpSettleDate_ValueChanged(object sender, EventArgs e)
         {
-            localBondIns.InsBeginDate = dtpSettleDate.Value.DateToInt();
-            localBondIns.InsEndDate = localBondIns.InsBeginDate;
-            localBondIns.SettleDate = localBondIns.InsBeginDate;
+            localBondIns.SettleDate = dtpSettleDate.Value.DateToInt();
         }
         #endregion
 
@@ -1269,8 +1267,9 @@ namespace O.BizControl.Bank
             bondPropertyCache = GContext.Get<IClientCacheReader>().BondQuery.GetPK(BondMarketNo, entity.StockCode, true);
             bankStockCache = GContext.Get<IClientCacheReader>().StockQuery.GetPK(BondMarketNo, entity.StockCode, false);
             // The date is set before the interest lookup below, because that lookup reads
-            // dtpSettleDate. The date's own ValueChanged handler also copies it into InsBeginDate,
-            // InsEndDate and SettleDate.
+            // dtpSettleDate. The date's own ValueChanged handler also copies it into SettleDate.
+            localBondIns.InsBeginDate = entity.BeginDate;
+            localBondIns.InsEndDate = localBondIns.InsBeginDate;
             dtpSettleDate.Value = FormHelper.IntToDate(entity.BeginDate);
             localBondIns.InsId = entity.InsId;
             localBondIns.InsStockId = entity.InsStock.InsStockId;
