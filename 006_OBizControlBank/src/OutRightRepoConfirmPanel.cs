@@ -1451,7 +1451,7 @@ namespace O.BizControl.Bank
 
         private void cmbAsset_HSValidating(object sender, HSValidatingEventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(cmbFund.Value))
+            if (string.IsNullOrWhiteSpace(cmbAsset.Value))
             {
                 e.Result = false;
                 e.ErrorMessage = (GContext.Get<IAppSession>().OperatorInfo.CombiEnable ? cmbAsset.ComboLabelText : cmbAsset.AssetLabelText) + Resources.IsEmptyTip;
