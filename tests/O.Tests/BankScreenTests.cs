@@ -159,6 +159,29 @@ namespace O.Tests
         }
 
         [Fact]
+        public void B5_ASwapOrderOpensOnTheFundAndUnitOfTheLastSwapOrder()
+        {
+            // The last swap order went out from fund 1's 稳健一号债券单元 (12).
+            var last = IrsLastRecordEntity.Instance;
+            string fund = last.LastFund, unit = last.LastAsset;
+            last.LastFund = "1";
+            last.LastAsset = "12";
+            try
+            {
+                Screen("利率互换指令", (main, screen) =>
+                {
+                    var order = Find<RateExchangeOrderPanel>(screen);
+                    Assert.Equal(new[] { "1", "12" }, new[] { F<ComboFund>(order, "cmbFund").Value, F<OComboAsset>(order, "cmbAsset").Value });
+                });
+            }
+            finally
+            {
+                last.LastFund = fund;
+                last.LastAsset = unit;
+            }
+        }
+
+        [Fact]
         public void B6_TheHubOpensTheConfirmFormOfEachKindAndMarksItRead()
         {
             // The seeded bond sale (4), repo (2), primary subscription (7) and match (8), and an outright repo and a swap placed now.
