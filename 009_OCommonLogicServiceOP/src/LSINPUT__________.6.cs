@@ -79,12 +79,12 @@ namespace O.Common.LogicServiceOP
 		public override void PackRowHeader(HSUCF.Communication.IT2Packer pack)
 		{
 			pack.AddFieldInt("action_in");
-			pack.AddFieldInt("1");
+			pack.AddFieldInt("rate_no");
 			pack.AddFieldInt("fund_id");
-			pack.AddFieldChar("1");
-			pack.AddFieldInt("1");
-			pack.AddFieldInt("1");
-			pack.AddFieldDouble("1", 15, 8);
+			pack.AddFieldChar("owner_rate_type");
+			pack.AddFieldInt("effective_date");
+			pack.AddFieldInt("expire_date");
+			pack.AddFieldDouble("year_rate", 15, 8);
 		}
 		
 		public override void PackRow(HSUCF.Communication.IT2Packer pack)
