@@ -697,12 +697,12 @@ namespace O.Menu.Manage.InsTradeScreen {
         /// 排序方法
         /// </summary>
         SortResult sort(IComboInsEntity data1, IComboInsEntity data2) {
-            // When priority is enabled, higher priority sorts first. After that, ties are ordered
+            // When priority is enabled, higher priority (1) sorts first. After that, ties are ordered
             // by ascending batch serial number and then by ascending instruction id.
             if (PubSysParamHelper.InsPriorityEnabled) {
-                if (data1.InsPriority > data2.InsPriority) {
+                if (data1.InsPriority < data2.InsPriority) {
                     return SortResult.Minus;
-                } else if (data1.InsPriority < data2.InsPriority) {
+                } else if (data1.InsPriority > data2.InsPriority) {
                     return SortResult.Add;
                 }
             }
