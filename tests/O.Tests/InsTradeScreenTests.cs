@@ -168,6 +168,46 @@ namespace O.Tests
         }
 
         [Fact]
+        public void I5_AnInstructionWhoseLimitIsBelowTheOrderPriceIsNotSent()
+        {
+            // 600000 quoted above 1104's buy limit of 10.60: only 1105 (no limit) takes the order.
+            var quote = ((T2Server.TradingServer)HSUCF.Core.UcfContext.T2.Server).Store.Tables["quotations"].Select("market_no = 1 AND report_code = '600000'")[0];
+            var prices = new[] { "last_price", "bid_price1", "sale_price1" };
+            var was = prices.Select(c => quote[c]).ToArray();
+            var fills = PackageInsActive.Instance.PackageInsFillAmountList;
+            var filled = fills.Select(f => Tuple.Create(f, f.InsFillAmount)).ToList();
+            try
+            {
+                fills.Clear();
+                foreach (var c in prices) quote[c] = 10.7;
+                WaitFor(() => GContext.Get<O.BizCommon.H5Service.IH5Service>().GetSnapShot("600000", 1).LastPrice == 10.7);
+                OnView((view, panel) =>
+                {
+                    var fair = OpenFairTab(view);
+                    var tree = Find<OTreeList>(fair, "tlstInsOrder");
+                    tree.FocusedNode = tree.Nodes[0];
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { EventArgs.Empty });
+                    Assert.Equal(new[] { 1105 }, ((List<InsOrderEntity>)Find<OGridControl>(fair, "gv").DataSource).Select(o => o.InsId));
+
+                    var before = _assistant.Received.Count;
+                    Find<Button>(fair, "btnOrder").PerformClick();
+                    WaitFor(() => _tips.Any(t => t.StartsWith("已收到稳健收益一号的交易指令")));
+                    Find<Button>(fair, "btnOrder").PerformClick();
+                    var until = DateTime.Now.AddSeconds(2);
+                    while (DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(20); }
+                    var sent = _assistant.Received.Skip(before).Where(m => m.ContainsKey("Action") && m["Action"] == "SendIns").Select(m => m["InsId"]);
+                    Assert.Equal(new[] { "1105" }, sent);
+                });
+            }
+            finally
+            {
+                for (var i = 0; i < prices.Length; i++) quote[prices[i]] = was[i];
+                fills.Clear();
+                foreach (var f in filled) { f.Item1.InsFillAmount = f.Item2; fills.Add(f.Item1); }
+            }
+        }
+
+        [Fact]
         public void I6_TheSettingsDialogsSaveToTheirFiles()
         {
             var config = GContext.Get<IAppPath>();
