@@ -674,7 +674,7 @@ namespace O.Menu.Manage.RiskQuery
                     {
                         if (item.Success)
                         {
-                            FutureEntrustCache entrustCache = GContext.Get<DerCacheReader>().FutureEntrust.GetPK(item.EntrustSerialNo) as FutureEntrustCache;
+                            OptionEntrustCache entrustCache = GContext.Get<DerCacheReader>().OptionEntrust.GetPK(item.EntrustSerialNo) as OptionEntrustCache;
                             if (entrustCache != null)
                             {
                                 entrustCache.EntrustStatus = 'a'; //更新委托状态
