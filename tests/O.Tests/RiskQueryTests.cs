@@ -54,6 +54,39 @@ namespace O.Tests
         }
 
         [Fact]
+        public void R1_AMonitoredLossShowsInWanYuanWithItsSign()
+        {
+            var results = ((T2Server.TradingServer)HSUCF.Core.UcfContext.T2.Server).Store.Tables["risk_monitor_results"];
+            var added = new List<System.Data.DataRow>();
+            foreach (var value in new[] { 14, 15 })
+            {
+                var row = results.NewRow();
+                row["company_id"] = 1; row["rule_id"] = value; row["layer_id"] = 2; row["rule_summary"] = "当日亏损监控"; row["control_layer"] = 3;
+                row["rule_type"] = 2; row["rule_type_name"] = "当日亏损监控"; row["warn_level"] = 1; row["warn_operation"] = 0; row["set_value"] = 300000d;
+                row["calc_value"] = value == 14 ? -5000d : 0.5d; row["display_unit"] = 1; row["valve1"] = 200000d; row["valve2"] = 300000d; row["valve3"] = 500000d; row["inter_code"] = value;
+                results.Rows.Add(row);
+                added.Add(row);
+            }
+            try
+            {
+                var presenter = new RiskMonitorPresenter(new MonitorView());
+                ((IRiskMonitorPresenter)presenter).AsyncRefresh();
+                Pump(() => { lock (presenter.SourceList) return presenter.SourceList.Count(m => m.RuleId >= 14) == 2; });
+
+                lock (presenter.SourceList)
+                {
+                    Assert.Equal("-0.5000万元", presenter.SourceList.Single(m => m.RuleId == 14).CalcValueText);
+                    Assert.Equal("0.0000万元", presenter.SourceList.Single(m => m.RuleId == 15).CalcValueText);
+                    Assert.Equal("30.0000万元", presenter.SourceList.Single(m => m.RuleId == 15).SetValueText);
+                }
+            }
+            finally
+            {
+                foreach (var row in added) results.Rows.Remove(row);
+            }
+        }
+
+        [Fact]
         public void R2_TheManualSwitchSetsAFundsTradeStatus()
         {
             var view = new MonitorView();
