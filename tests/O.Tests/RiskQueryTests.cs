@@ -87,6 +87,32 @@ namespace O.Tests
         }
 
         [Fact]
+        public void R1_ARuleOnAnAssetUnitListsWithTheFundsRules()
+        {
+            var results = ((T2Server.TradingServer)HSUCF.Core.UcfContext.T2.Server).Store.Tables["risk_monitor_results"];
+            var row = results.NewRow();
+            row["company_id"] = 1; row["rule_id"] = 10; row["layer_id"] = 11; row["rule_summary"] = "单元持仓比例"; row["control_layer"] = 2;
+            row["rule_type"] = 3; row["rule_type_name"] = "持仓比例监控"; row["warn_level"] = 1; row["warn_operation"] = 0; row["set_value"] = 0.8d;
+            row["calc_value"] = 0.81d; row["display_unit"] = 2; row["valve1"] = 0.8d; row["valve2"] = 0.9d; row["valve3"] = 0.95d; row["inter_code"] = 10;
+            results.Rows.Add(row);
+            try
+            {
+                var view = new MonitorView();
+                var presenter = new RiskMonitorPresenter(view);
+                ((IRiskMonitorPresenter)presenter).AsyncRefresh();
+                Pump(() => { lock (presenter.SourceList) return view.Failed != null || presenter.SourceList.Count(m => m.RuleId >= 10 && m.RuleId <= 13) == 4; });
+
+                Assert.Null(view.Failed);
+                lock (presenter.SourceList)
+                    Assert.Equal(new[] { 10, 11, 12, 13 }, presenter.SourceList.Select(m => m.RuleId).Where(id => id >= 10 && id <= 13).OrderBy(id => id));
+            }
+            finally
+            {
+                results.Rows.Remove(row);
+            }
+        }
+
+        [Fact]
         public void R2_TheManualSwitchSetsAFundsTradeStatus()
         {
             var view = new MonitorView();
