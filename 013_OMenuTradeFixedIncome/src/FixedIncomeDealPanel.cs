@@ -298,6 +298,8 @@ namespace O.Menu.Trade.FixedIncome
                     && matchFunc("Match_successInfo", param));
             dictFilter.Add("Match_stopInfo", param => DealCacheFilter(param.CacheItem)
                     && matchFunc("Match_stopInfo", param));
+            if (_dealCacheView != null)
+                _dealCacheView.Dispose();
             _dealCacheView = new OCacheViewController<DetailEntity, IFixedRealDealCache>(gcDeal,
        GContext.Get<O.BizCommon.EquityCache.IClientCacheReader>().FixedRealDeal,
        dictFilter,
