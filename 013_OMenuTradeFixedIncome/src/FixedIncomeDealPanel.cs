@@ -431,9 +431,9 @@ namespace O.Menu.Trade.FixedIncome
         /// </summary>
         private void gvDeal_CustomRowFilter(object sender, RowFilterEventArgs e)
         {
-            // e.ListSourceRow is an index into the data source, so it must be converted to a row
-            // handle before GetRow.
-            DetailEntity row = gvDeal.GetRow(gvDeal.GetRowHandle(e.ListSourceRow)) as DetailEntity;
+            // e.ListSourceRow is an index into the data source, so the entity is fetched directly
+            // from the list source row.
+            DetailEntity row = gvDeal.DataController.GetListSourceRow(e.ListSourceRow) as DetailEntity;
             if (row == null)
             {
                 e.Visible = false;
