@@ -59,7 +59,25 @@ namespace O.Tests
         [Fact]
         public void X4_ARepoIsRolledOver()
         {
-            Screen(combine => Assert.Equal(new[] { 6004, 109 }, Ins(Confirm(combine, 6004))));
+            Screen(combine =>
+            {
+                // The form counts the new term's interest at the rate it sends (the instruction's 2.4 on 1,000,000 for the 7 days
+                // to 2026-12-22: 460.27, due 1,000,460.27 as the instruction says), not at the continued repo's 2.35.
+                decimal interest = 0, due = 0;
+                using (var watch = new Timer { Interval = 20 })
+                {
+                    watch.Tick += (s, e) =>
+                    {
+                        var form = Application.OpenForms.OfType<FixedInsContinueOrder>().FirstOrDefault(f => f.Visible);
+                        if (form == null) return;
+                        interest = Get<OLabelNumericUpDown>(form, "txtRepoInterest").Value;
+                        due = Get<OLabelNumericUpDown>(form, "txtEndBalance").Value;
+                    };
+                    watch.Start();
+                    Assert.Equal(new[] { 6004, 109 }, Ins(Confirm(combine, 6004)));
+                }
+                Assert.Equal(new[] { 460.27m, 1000460.27m }, new[] { interest, due });
+            });
         }
 
         [Fact]
