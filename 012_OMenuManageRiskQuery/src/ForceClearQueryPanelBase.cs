@@ -161,10 +161,10 @@ namespace O.Menu.Manage.RiskQuery
 
         private void CustomRowFilter(object sender, RowFilterEventArgs e)
         {
-            // The grid passes a list source index, which is turned into a row handle before the
-            // row is fetched. Subclasses choose what is shown by overriding RowVisible, and every
+            // The grid passes a list source index, by which the row is fetched (a hidden row has no
+            // row handle). Subclasses choose what is shown by overriding RowVisible, and every
             // row is shown by default.
-            e.Visible = RowVisible(grdViewData.GetRow(grdViewData.GetRowHandle(e.ListSourceRow)));
+            e.Visible = RowVisible(grdViewData.DataController.GetListSourceRow(e.ListSourceRow));
             e.Handled = true;
         }
 
