@@ -12,7 +12,7 @@ namespace O.Menu.Manage.InsTradeScreen
         /// 清理所有正在使用的资源。
         /// </summary>
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-#if DUPLICATE_COPY // Dispose(bool) is built from InsExportPanel.3.cs
+#if DUPLICATE_COPY // Dispose(bool) is built from InsExportPanel.DealImport.cs
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -1,473 +1,635 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraTreeList.Nodes;
+using O.BizCommon.Cache;
+using O.BizCommon.EquityCache;
+using O.BizControl.BaseControl;
+using O.BizControl.GridControls;
+using O.Common.GlobalContext;
+using O.Common.LogicServiceOP;
+using O.Common.Public;
+using O.Common.Thread;
+using ShareMemLib;
+using System.IO;
+using System.ComponentModel.Design;
+using HSUCF.Controls;
+using O.EquityCommon;
+using System.Runtime.InteropServices;
+using O.BizCommon.H5Service;
+using O.EquityCommon.Model;
+using System.Diagnostics;
+
 namespace O.Menu.Manage.InsTradeScreen
 {
-    using HSUCF.Controls;
-    using NPOI.HSSF.UserModel;
-    using NPOI.HSSF.Util;
-    using NPOI.SS.Formula.Functions;
-    using NPOI.SS.UserModel;
-    using O.BizCommon.Cache;
-    using O.BizCommon.EquityCache;
-    using O.BizControl.BaseControl;
-    using O.BizControl.GridControls;
-    using O.BizControl.Skin;
-    using O.Common.GlobalContext;
-    using O.Common.LogicService;
-    using O.Common.Public;
-    using O.Common.Skin;
-    using O.EquityCommon;
-    using System;
-    using System.Collections.Concurrent;
-    using System.Collections.Generic;
-    using System.IO;
-    using System.Linq;
-    using System.Runtime.CompilerServices;
-    using System.Windows.Forms;
-
+    [ToolboxItem(true)]
     public partial class InsExportPanel : OUserControl, IInsExportPanel
     {
-        #region 辅助方法
 
-        //接收worker返回的消息
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DoOtherReceive(FeTcpClient client)
+        /// <summary>
+        /// Size of the shared-memory mapping used to pass parameters to the trading assistant
+        /// process; both sides must agree on it.
+        /// </summary>
+        private const int m_memSize = 4096000;
+        private ShareMemLib.ShareMem MemDB = new ShareMemLib.ShareMem();
+        private string MemoryName = "Oplus_cwtView_InsProcessParam";//映射文件名称
+        private string ShareMemoryProcessParam = "InsTrade";//共享内存参数
+        private string ShareMemoryProcessName = "IBSPackageProcess.exe";//客户端进程名称
+        private string ShareMemoryProcessPath = "\\IBSPackageInApp\\IBSPackageProcess.exe";//客户端进程位置
+
+        private bool IsShareMemoryInit = false;//共享内存是否初始化
+        public bool IsHaveTradeAssist_2 = false;//是否安装了篮子交易辅助工具,根据是否有这个进程来判断
+        public bool IsHaveTradeAssist_1 = false;//是否安装了篮子交易辅助工具
+        public FeDaemon _daemon;//后台线程
+        private AsyncManager _asynManager;
+        private int _operator;//操作员
+        private int _companyId;//分公司
+        private string _rzrqSingleAllDirections = "2;5;26;27;35;36";//融资融券单笔买入，卖出，中签，强平
+        private string _rzrqRepayAllDirections = "38;39;40";//融资还款，证券罚没，平仓
+        private string _rzrqDepositAllDirections = "11;12;13";//存入保证金，提取保证金，授予担保品
+        private OEquityTradeInsStockCacheTreeController<IComboInsEntity, ComboInsEntity, ComboInsGroupEntity> _insCacheView;//详单缓存
+        private IInsExportPresenter _presenter;
+        private int _hWnd;//窗体句柄
+        private EventWaitHandle _hExit;//线程终中止信号量
+
+#if DUPLICATE_COPY // the control fields are declared again in InsExportPanel.Designer.cs, the copy built
+        private IContainer components;
+        private OPanel pnlBottom;
+        private OPanel pnlSelect;
+        private OFlatButton btnReverse;
+        private OFlatButton btnNone;
+        private OFlatButton btnAll;
+        private OPanel pnlState;
+        private ORadioButton rbtAll;
+        private ORadioButton rbtCancel;
+        private OPanel pnlTop;
+        private OFlatButton oFlatButton1;
+        private OFlatButton oFlatButton2;
+        private OFlatButton oFlatButton3;
+        private OFlatButton btnExport;
+        private OTreeList tlstIns;
+        private OTreeListColumn col_PrimaryKey;
+        private OTreeListColumn col_ParentKey;
+        private OTreeListColumn col_InsBatchSerialNo;
+        private OTreeListColumn col_InsId;
+        private OTreeListColumn col_FundName;
+        private OTreeListColumn col_AssetName;
+        private OTreeListColumn col_ReportCode;
+        private OTreeListColumn col_StockName;
+        private OTreeListColumn col_EntrustDirection;
+        private OTreeListColumn col_InsAmount;
+        private OTreeListColumn col_InsPrice;
+        private OTreeListColumn col_InsBalance;
+        private OTreeListColumn col_UnEntrustAmount;
+        private OTreeListColumn col_EntrustAmount;
+        private OTreeListColumn col_EntrustBalance;
+        private OTreeListColumn col_TodayDealAmount;
+        private OTreeListColumn col_DealBalance;
+        private OTreeListColumn col_DealAvgPrice;
+        private OTreeListColumn col_DealRatio;
+        private OTreeListColumn col_EntrustRatio;
+        private OTreeListColumn col_InsStatus;
+        private OTreeListColumn col_InsBeginDate;
+        private OTreeListColumn col_InsEndDate;
+        private OTreeListColumn col_DirectOperator;
+        private OTreeListColumn col_new;
+        private OTreeListColumn col_InsPriority;
+        private OTreeListColumn col_LastPrice;
+        private OTreeListColumn col_TradeStatus;
+        private OTreeListColumn col_UnEntrustBalance;
+        private OTreeListColumn col_Combi;
+        private OTreeListColumn col_Remark;
+        private RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private OTreeListColumn col_IsInsExportText;
+        private OLabelTextBox txtFilePath;
+        private OFlatButton btnPathSelect;
+        private OFlatButton btnOpenPath;
+        private OSeparateLabel oSeparateLabel1;
+        private OSeparateLabel oSeparateLabel2;
+        private ORadioButton rbtDealFinish;
+        private ORadioButton rbtEntrustFinish;
+        private ORadioButton rbtEntrustUnfinish;
+        private OButton btnSet;
+        private OPanel pnlselectbasket;
+        private ORadioButton rbPkgExported;
+        private ORadioButton rbPkgUnExport;
+        private ORadioButton rbPkgAll;
+        private OCheckBox cbPkgShow;
+        private OSeparateLabel oSeparateLabel3;
+        private OContextMenuStrip context;
+        private hsToolStripMenuItem selectItem;
+        private OTreeListColumn col_MarketName;
+        private ToolStripMenuItem UnselectItem;
+        private OTreeListColumn col_Selected;
+        private OSeparateLabel oSeparateLabel;
+        private OFlatButton btnDeal;
+        private OFlatButton btnDealBack;
+        private OTreeListColumn col_TargetAssetName;
+        private OTreeListColumn col_TargetCombiName;
+        private OTreeListColumn col_InsFillAmount;
+        private OFlatButton btnReSetFillAmount;
+        private OCheckBox cbNewShow;
+#endif
+
+        public InsExportPanel()
         {
-            // The indexer throws KeyNotFoundException if the helper's message has no Action key.
-            // Every other key in this method is read with TryGetValue, so a missing key only ends
-            // the handling.
-            string Action = client.State.Params["Action"];
-            //基金连接上后，设置参数
-            if (Action == "Connected")
-            {
-                // When a fund connects, the panel asks for the SetFund exchange. The helper's
-                // reply comes back with Action SetFund and is handled by the branch below.
-                client.AsyncSend(string.Format("Action={0};", "SetFund"));
-            }
-            //确认收到交易指令消息
-            else if (Action == "ReceiveIns")
-            {
-                StateObject state = client.State;
-                string BatchSerialNo;
-                if (!state.Params.TryGetValue("BatchSerialNo", out BatchSerialNo))
-                { return; }
-                // A batch serial number of "0" is ignored and no tip is shown.
-                if (BatchSerialNo == "0") return;
-                string FundName;
-                if (!state.Params.TryGetValue("FundName", out FundName))
-                { return; }
-                OMsgBoxUtility.ShowTips(base.FindForm(), string.Format("已收到{0}的交易指令[批次号：{1}]！", FundName, BatchSerialNo), true);
-            }
-            else if (Action == "SetFund")
-            {
-                // A single dictionary is cleared and refilled for each fund. It must be serialized
-                // to sendMsg before the next loop pass, because Add throws on duplicate keys.
-                Dictionary<string, string> fundParams = new Dictionary<string, string>();
-                ConcurrentDictionary<string, FeFund> dic = client.Funds;
-                foreach (KeyValuePair<string, FeFund> p in dic)
-                {
-                    fundParams.Clear();
-                    fundParams.Add("Action", "SetFund");
-                    fundParams.Add("FundName", p.Value.FundName);
-                    fundParams.Add("BrokerName", p.Value.BrokerName);
-                    fundParams.Add("SoftName", p.Value.SoftName);
-                    fundParams.Add("ExeName", p.Value.ExeName);
-                    // TimeOut is sent as the fixed value 3 for every fund.
-                    fundParams.Add("TimeOut", "3");
-                    fundParams.Add("TargetFundName", p.Value.TargetFundName);
-                    fundParams.Add("TargetAssetName", p.Value.TargetAssetName);
-                    fundParams.Add("TargetCombiName", p.Value.TargetCombiName);
-                    foreach (KeyValuePair<string, string> p1 in p.Value.Params)
-                    {
-                        // Each fund's extra settings are sent with a "Params." prefix so they
-                        // cannot clash with the fixed keys above.
-                        fundParams.Add("Params." + p1.Key, p1.Value);
-                    }
-                    string sendMsg;
-                    FeMake.ParamsToData(fundParams, out sendMsg, ";");
-                    client.AsyncSend(sendMsg);
-                }
-                // Finished is sent once, after every fund's settings, to mark the end of the
-                // batch.
-                client.AsyncSend(string.Format("Action={0};", "Finished"));
-            }
-            else if (Action == "FinishedSetFund")
-            {
-                string FundName;
-                if (!client.State.Params.TryGetValue("FundName", out FundName))
-                {
-                    return;
-                }
-                if (FundName == "") return;
-                string Host;
-                if (!client.State.Params.TryGetValue("Host", out Host))
-                {
-                    return;
-                }
-                // The format string has only two placeholders. Data fills {0}, Host fills {1}, and
-                // FundName is not shown.
-                O.Common.GlobalContext.GContext.Get<O.Common.GlobalContext.ILogManager>().LogMenu("自动委托AutoAssist日志：", ((string.Format("收到【{0}】设置基金参数完成的通知！", client.State.Data, Host, FundName))));
-            }
-            //收到自动委托关于交易指令的回复
-            else if (Action == "SendIns")
-            {
-                StateObject state = client.State;
-                O.Common.GlobalContext.GContext.Get<O.Common.GlobalContext.ILogManager>().LogMenu("自动委托AutoAssist日志：", "收到自动委托的回复：" + state.Data);
-                string FundName;
-                if (!state.Params.TryGetValue("FundName", out FundName))
-                {
-                    return;
-                }
-                if (FundName == "") return;
-                string Host;
-                if (!state.Params.TryGetValue("Host", out Host))
-                {
-                    return;
-                }
-                string InsId;
-                if (!state.Params.TryGetValue("InsId", out InsId))
-                {
-                    return;
-                }
-                string StockName;
-                if (!state.Params.TryGetValue("StockName", out StockName))
-                {
-                    return;
-                }
-                string StockCode;
-                if (!state.Params.TryGetValue("StockCode", out StockCode))
-                {
-                    return;
-                }
-                // The format uses {0}..{2}, so InsId, StockCode and StockName are shown. Host and
-                // FundName are passed but never displayed.
-                OMsgBoxUtility.ShowTips(base.FindForm(), string.Format("{0}的基金参数在{1}:{2}设置完成！", InsId, StockCode, StockName, Host, FundName), true);
-            }
+            InitializeComponent();
         }
 
-        //自动委托
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SendInsToAutoAssist(string host, InsExportEntity entity)
+        protected override void OnLoad(EventArgs e)
         {
-            // _daemon is only created by InitAutoAssist, and only when a fund uses mode (2).
-            // Otherwise every send ends here with a tip.
-            if (_daemon == null)
+            base.OnLoad(e);
+
+            if (FormHelper.IsDesignMode())
             {
-                OMsgBoxUtility.ShowTips(base.FindForm(), "基金" + entity.FundName + ".交易指令没有发送，自动委托客户端初始化失败！", true);
                 return;
             }
 
-            StateObject stateObj = new StateObject(1024);
-            stateObj.Params.Clear();
-            stateObj.Params.Add("Action", "SendIns");
-            stateObj.Params.Add("InsId", entity.InsId.ToString());
-            stateObj.Params.Add("InsStockId", entity.InsStockId.ToString());
-            stateObj.Params.Add("InsStatus", entity.InsStatus);
-            stateObj.Params.Add("BatchSerialNo", entity.BatchSerialNo.ToString());
-            stateObj.Params.Add("StockCode", entity.StockCode);
-            stateObj.Params.Add("StockName", entity.StockName);
-            stateObj.Params.Add("MarketNo", entity.MarketNo.ToString());
-            stateObj.Params.Add("MarketName", entity.MarketName);
-            stateObj.Params.Add("EntrustDirectId", entity.EntrustDirectId.ToString());
-            stateObj.Params.Add("EntrustDirectionName", entity.EntrustDirectionName);
-            stateObj.Params.Add("InsPrice", entity.InsPrice.ToString());
-            stateObj.Params.Add("InsAmount", entity.InsAmount.ToString());
-            stateObj.Params.Add("InsBalance", entity.InsBalance.ToString());
-            stateObj.Params.Add("LastPrice", entity.LastPrice.ToString());
-            stateObj.Params.Add("UnEntrustAmount", entity.UnEntrustAmount.ToString());
-            stateObj.Params.Add("InsType", entity.InsType);
-            stateObj.Params.Add("PriceType", entity.PriceType);
-            stateObj.Params.Add("InsDisplayType", entity.InsDisplayType.ToString());
-            stateObj.Params.Add("FundId", entity.FundId.ToString());
-            stateObj.Params.Add("FundName", entity.FundName);
-            stateObj.Params.Add("AssetId", entity.AssetId.ToString());
-            stateObj.Params.Add("AssetName", entity.AssetName);
-            stateObj.Params.Add("CombiId", entity.CombiId.ToString());
-            stateObj.Params.Add("CombiName", entity.CombiName);
-            stateObj.Params.Add("IsShake", entity.IsShake.ToString());
-            stateObj.Params.Add("OperatorNo", entity.OperatorNo.ToString());
-            stateObj.Params.Add("CompanyId", entity.CompanyId.ToString());
+            // The named, manual-reset handle is visible to other code in the process under the
+            // same name, so DaemonStop's Set stays signalled for every waiter until it is reset.
+            _hExit = new EventWaitHandle(false, EventResetMode.ManualReset, "Daemon.WaitHandle.Ins");
+            _operator = GContext.Get<IAppSession>().OperatorInfo.OperatorNo;
+            _companyId = GContext.Get<IAppSession>().CompanyId;
+            _asynManager = new AsyncManager(OnError);
+            _presenter = new InsExportPresenter(this);
 
-            try
+            // An empty export path is replaced with the desktop folder on first load, so the
+            // export button's empty-path check only triggers if the path is cleared later.
+            if (PackageInsExport.InstanceLocal.ExportPath == "")
             {
-                // The filled amount is recorded only after Post returns without throwing. If the
-                // post fails, the amount is not set and the exception is reported instead.
-                _daemon.Post(host, stateObj.Params);
-
-                InsFillAmountItem item = new InsFillAmountItem();
-                item.BizDate = GContext.Get<IAppSession>().BizDate.ShBizDate;
-                item.CombiId = entity.CombiId;
-                item.EntrustDirectId = entity.EntrustDirectId;
-                item.FundId = entity.FundId;
-                item.InsId = entity.InsId;
-                item.InsStockId = entity.InsStockId;
-                item.ReportCode = entity.StockCode;
-                // The whole instruction amount is stored as filled at the moment of sending, not
-                // any amount reported back by the helper.
-                item.InsFillAmount = entity.InsAmount;
-                PackageInsActive.Instance.SetFillAmount(item);
+                PackageInsExport.InstanceLocal.ExportPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
             }
-            catch (Exception ex)
-            {
-                GContext.Get<ILogManager>().LogException("自动委托AutoAssist日志： ", "发送Tcp消息发生异常： ", ex);
-                OMsgBoxUtility.ShowTips(base.FindForm(), "基金" + entity.FundName + "发送交易指令到自动委托时发生异常：" +
-                    ex.Message, true);
-            }
-        }
+            txtFilePath.Value = PackageInsExport.InstanceLocal.ExportPath;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void TcpDoException(string msg, Exception ex)
-        {
-            GContext.Get<ILogManager>().LogException("自动委托AutoAssist日志： ", "Tcp异常： " + msg, ex);
-        }
+            InitDataSource();
+            ArchiveExcel();
+            CheckAutoRight();
 
-        //检查模板中否有基金配置了  自动委托 是(1)还是(2) 的权限
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void CheckAutoRight()
-        {
-            O.BizCommon.Cache.IClientCacheReader clientCache = GContext.Get<O.BizCommon.Cache.IClientCacheReader>();
-            IFundCacheTable fundCache = clientCache.Fund;
-            // Only funds with trade right 100001 are considered. Both the check here and
-            // GetFeFundList use this same filter.
-            List<IFundCache> frfundcache = fundCache.FindAll(p => p.FundTradeRight == 100001);
-            foreach (IFundCache entity in frfundcache)
+            this.cbNewShow.Checked = PackageInsExport.Instance.IsNewShow1;
+
+            #region 是否显示组合篮子eams委托情况
+            this.cbPkgShow.Checked = PackageInsExport.Instance.IsPkgShow;
+            if (this.cbPkgShow.Checked)
             {
-                string AutoNoAssistValue = clientCache.FundParamValue.GetPK(100011, _companyId, entity.FundId).ParamValue;
-                // Mode (1) and mode (2) are looked at only for funds whose param 100011 is "不启用".
-                // Both modes are read from param 100025.
-                if (AutoNoAssistValue == "不启用")
+                rbPkgAll.Enabled = true;
+                rbPkgUnExport.Enabled = true;
+                rbPkgExported.Enabled = true;
+                // PkgOption 0 and 1 both select "all"; any value outside 0 to 3 leaves the radio
+                // buttons as the designer set them.
+                switch (PackageInsExport.Instance.PkgOption)
                 {
-                    if (!IsHaveTradeAssist_2)
-                    {
-                        string AutoNoAssistValue_2 = clientCache.FundParamValue.GetPK(100025, _companyId, entity.FundId).ParamValue;
-                        if (AutoNoAssistValue_2 == "使用(2)")
-                        {
-                            IsHaveTradeAssist_2 = true;
-                        }
-                    }
-                    if (!IsHaveTradeAssist_1)
-                    {
-                        string AutoNoAssistValue_1 = clientCache.FundParamValue.GetPK(100025, _companyId, entity.FundId).ParamValue;
-                        if (AutoNoAssistValue_1 == "使用(1)")
-                        {
-                            IsHaveTradeAssist_1 = true;
-                        }
-                    }
-                    // The scan stops early once both flags are set. Flags are only ever set to
-                    // true here and are never cleared.
-                    if (IsHaveTradeAssist_2 && IsHaveTradeAssist_1) break;
+                    case 0:
+                        this.rbPkgAll.Checked = true;
+                        break;
+                    case 1:
+                        this.rbPkgAll.Checked = true;
+                        break;
+                    case 2:
+                        this.rbPkgUnExport.Checked = true;
+                        break;
+                    case 3:
+                        this.rbPkgExported.Checked = true;
+                        break;
+                    default:
+                        break;
                 }
             }
-        }
-
-        //启动AutoAssist并初始化交易指令
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitAutoAssist()
-        {
-            // The helper process is started only if some fund uses mode (2). Having only mode (1)
-            // does not start it.
-            if (!IsHaveTradeAssist_2) return;
-            string appFile = GContext.Get<IAppPath>().WorkingPath + @"\AutoAssist\O.WinBizModule.TradeAssist.exe";
-            // Process.Start throws if the exe is missing. Nothing here catches that, so the daemon
-            // is never created and later sends show the init-failed tip.
-            System.Diagnostics.Process.Start(appFile, "CARD_SUCCESS");
-
-            #region 自动委托客户端初始化
-
-            _daemon = new FeDaemon();
-            _daemon.DoException = TcpDoException;
-            _daemon.DoOtherReceive = DoOtherReceive;
-
-            List<FeFund> fundList = GetFeFundList();
-            // Clients are set up from the fund list before Start, so the daemon has its
-            // connections when it begins running.
-            _daemon.Clients.ConnectInit(fundList);
-            _daemon.Start();
-            _hExit.Reset();
+            else
+            {
+                rbPkgAll.Enabled = false;
+                rbPkgUnExport.Enabled = false;
+                rbPkgExported.Enabled = false;
+                // With basket display off, all three basket radio buttons are unchecked, so none
+                // of them acts as a filter.
+                this.rbPkgAll.Checked = false;
+                this.rbPkgUnExport.Checked = false;
+                this.rbPkgExported.Checked = false;
+            }
 
             #endregion
+
+            // RefreshData runs after the filter controls are restored, so the first load already
+            // uses the saved filter.
+            RefreshData();
+            InitAutoAssist();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void PackageInsActiveItemToFeFund(PackageInsActiveItem item, FeFund fund)
+        /// <summary>
+        /// 刷新详单数据
+        /// </summary>
+        public void RefreshData()
         {
-            fund.FundId = item.FundId;
-            fund.FundName = item.FundName;
-            fund.ExeName = item.ExeName;
-            fund.Host = item.Host;
-            fund.Port = item.Port;
-            fund.BrokerName = item.BrokerName;
-            fund.SoftName = item.SoftName;
-            fund.TargetFundName = item.TargetFundName;
-            fund.TargetAssetName = item.TargetAssetName;
-            fund.TargetCombiName = item.TargetCombiName;
-            foreach (PackageInsActiveItemParam p in item.ParamList)
+            _insCacheView.RefreshFromCache();
+            tlstIns.RefreshDataSource();
+            // Check marks are cleared after every refresh, so a filter change or a refresh always
+            // drops the current selection before export.
+            tlstIns.ClearNodeDataChecked();
+            // Focus moves to the first node only when nothing is focused, so an existing focus
+            // survives a refresh.
+            if (tlstIns.FocusedNode == null && tlstIns.Nodes.Count > 0)
             {
-                // Params.Add throws on a duplicate key if the same FeFund is filled twice or
-                // ParamList repeats a key. GetFeFundList always passes a new FeFund.
-                fund.Params.Add(p.Key, p.Value);
+                tlstIns.FocusedNode = tlstIns.Nodes[0];
             }
         }
 
-        //针对自动委托系统获取基金列表
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private List<FeFund> GetFeFundList()
+        /// <summary>
+        /// 停止后台线程
+        /// </summary>
+        public void DaemonStop()
         {
-            List<FeFund> retList = new List<FeFund>();
-            FeFund fund;
-            O.BizCommon.Cache.IClientCacheReader clientCache = GContext.Get<O.BizCommon.Cache.IClientCacheReader>();
-            IFundCacheTable fundCache = clientCache.Fund;
-            List<IFundCache> frfundcache = fundCache.FindAll(p => p.FundTradeRight == 100001);
-
-            foreach (IFundCache entity in frfundcache)
+            // The exit handle is set only when a daemon exists; without one, threads waiting on
+            // the named handle are not released here.
+            if (_daemon != null)
             {
-                string AutoNoAssistValue = clientCache.FundParamValue.GetPK(100011, _companyId, entity.FundId).ParamValue;
-                if (AutoNoAssistValue == "不启用")
+                _daemon.Stop();
+                _hExit.Set();
+            }
+        }
+
+        /// <summary>
+        /// 错误处理
+        /// </summary>
+        public void OnError(Exception exception)
+        {
+            // Errors can come from the async manager's worker threads, so the message box is
+            // marshalled to the UI thread.
+            if (InvokeRequired)
+            {
+                Invoke(new Action<Exception>(OnError), exception);
+                return;
+            }
+            OMsgBoxUtility.ShowException(FindForm(), exception, true);
+        }
+
+        /// <summary>
+        /// 异步震动
+        /// </summary>
+        /// <param name="path">路径</param>
+        public void Shake(string path, int shake = 0)
+        {
+            // Runs ActiveShake in the background; shake defaults to 0.
+            _asynManager.BeginInvoke<string, int>(ActiveShake, path, shake);
+        }
+
+
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            if (PackageInsExport.InstanceLocal.ExportPath == "")
+            {
+                OMsgBoxUtility.ShowTips(FindForm(), "请输入导出路径！");
+                return;
+            }
+
+            List<TreeListNode> selectNodeList = tlstIns.GetAllCheckedNodes();
+            if (selectNodeList.Count <= 0)
+            {
+                OMsgBoxUtility.ShowTips(FindForm(), "请勾选要正在导出的批次！");
+                return;
+            }
+
+            // Only one export may run at a time; a second click while one is running is logged and
+            // ignored instead of queued.
+            if (_asynManager.IsRunning<List<TreeListNode>>(ExportInsProc))
+            {
+                GContext.Get<ILogManager>().LogMenu_Warn("批次导出执行中，策略加载不成功", "请稍等片刻再重新加载导出的批次！");
+                return;
+            }
+            // The checked node list is captured on the UI thread before the export starts in the
+            // background.
+            _asynManager.BeginInvoke<List<TreeListNode>>(ExportInsProc, selectNodeList);
+        }
+
+        private void btnPathSelect_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog openFileDlg = new FolderBrowserDialog();
+
+            if (openFileDlg.ShowDialog(FindForm()) == DialogResult.OK)
+            {
+                txtFilePath.Value = openFileDlg.SelectedPath;
+                // The chosen folder is saved at once, so later exports and reloads use it without
+                // another Leave event.
+                PackageInsExport.InstanceLocal.ExportPath = txtFilePath.Value;
+                PackageInsExport.InstanceLocal.Save();
+            }
+        }
+
+        private void btnOpenPath_Click(object sender, EventArgs e)
+        {
+            string path = txtFilePath.Value.Trim();
+            if (path == "")
+            {
+                return;
+            }
+
+            if (!Directory.Exists(path))
+            {
+                OMsgBoxUtility.ShowTips(FindForm(), "目录不存在:" + path + "，请重新选择目录！");
+                return;
+            }
+
+            ProcessStartInfo proc = new ProcessStartInfo("explorer.exe");
+            // The "/e," prefix opens the folder in Explorer's folder-tree view.
+            proc.Arguments = @"/e," + path;
+            Process.Start(proc);
+        }
+
+        private void txtFilePath_Leave(object sender, EventArgs e)
+        {
+            // Leave also fires while the panel is being hidden, and no prompt should appear then.
+            if (!Visible)
+            {
+                return;
+            }
+
+            string path = txtFilePath.Value.Trim();
+            if (path == "")
+            {
+                OMsgBoxUtility.ShowTips(FindForm(), "路径不能为空，请重新输入！");
+                // An empty or missing folder is rejected and the box is put back to the last saved
+                // path, so the stored path is only ever replaced by an existing directory.
+                txtFilePath.Value = PackageInsExport.InstanceLocal.ExportPath;
+                return;
+            }
+
+            if (!Directory.Exists(path))
+            {
+                OMsgBoxUtility.ShowTips(FindForm(), "目录不存在:" + path + "，请重新输入！");
+                txtFilePath.Value = PackageInsExport.InstanceLocal.ExportPath;
+                return;
+            }
+
+            PackageInsExport.InstanceLocal.ExportPath = path;
+            PackageInsExport.InstanceLocal.Save();
+        }
+
+        private void btnSet_Click(object sender, EventArgs e)
+        {
+            ActiveSetDialog dialog = new ActiveSetDialog(this);
+            dialog.Daemon = _daemon;
+            dialog.ShowDialog(FindForm());
+            // The dialog is modal, so it is disposed only after it closes.
+            dialog.Dispose();
+        }
+
+        /// <summary>
+        /// 重置已发指令累计成交量
+        /// </summary>
+        private void btnReSetFillAmount_Click(object sender, EventArgs e)
+        {
+            // No is the default button, so pressing Enter does not reset anything.
+            if (!OMsgBoxUtility.ShowConfirmYesNo(FindForm(), "确定重置选中批次的已发指令累计成交量？", FocusedMessageBoxButton.No, true))
+            {
+                return;
+            }
+
+            int businessDate = GContext.Get<IAppSession>().BizDate.ShBizDate;
+            var rows = new List<InsFillAmountItem>();
+
+            // This works on the highlighted rows (Selection), not the check boxes used by export.
+            foreach (TreeListNode node in tlstIns.Selection)
+            {
+                IComboInsEntity comboIns = tlstIns.GetDataRecordByNode(node) as IComboInsEntity;
+                if (comboIns == null) continue;
+
+                if (comboIns is ComboInsEntity)
                 {
-                    PackageInsActiveItem item = PackageInsActive.Instance.FindItemByFundId(entity.FundId);
-                    if (item != null)
+                    ComboInsEntity tITEntity = comboIns as ComboInsEntity;
+                    // Instructions whose InsFillAmount is already 0 are skipped, so nothing is
+                    // sent for them.
+                    if (tITEntity.InsFillAmount == 0)
                     {
-                        // Funds with no host are left out, so no client is created for them.
-                        if (item.Host != null && item.Host != "")
+                        continue;
+                    }
+                    InsFillAmountItem row = new InsFillAmountItem();
+                    row.InsId = tITEntity.InsId;
+                    row.InsStockId = tITEntity.InsStockID;
+                    row.BizDate = businessDate;
+                    // The value sent is the current EntrustAmount, not 0: the accumulated fill
+                    // amount is reset to what has been entrusted so far.
+                    row.InsFillAmount = tITEntity.EntrustAmount;
+                    rows.Add(row);
+                }
+                else if (comboIns is ComboInsGroupEntity)
+                {
+                    ComboInsGroupEntity comboInsGroup = comboIns as ComboInsGroupEntity;
+                    // The group's detail list is locked because the cache may change it on another
+                    // thread while it is walked.
+                    lock (comboInsGroup.Detail)
+                    {
+                        comboInsGroup.Detail.Cast<ComboInsEntity>().ToList().ForEach(detail =>
                         {
-                            if (item.Port <= 0)
+                            if (detail.InsFillAmount == 0)
                             {
-                                // A port of zero or less is replaced with 6001. This writes back
-                                // into the cached PackageInsActiveItem, not just into the FeFund.
-                                item.Port = 6001;
+                                // Return here skips only this detail item, the same as continue in
+                                // a loop.
+                                return;
                             }
-                            fund = new FeFund();
-                            PackageInsActiveItemToFeFund(item, fund);
-                            retList.Add(fund);
+                            InsFillAmountItem row = new InsFillAmountItem();
+                            row.InsId = detail.InsId;
+                            row.InsStockId = detail.InsStockID;
+                            row.BizDate = businessDate;
+                            row.InsFillAmount = detail.EntrustAmount;
+                            rows.Add(row);
+                        });
+                    }
+                }
+            }
+
+            // If every selected item already had a fill amount of 0, no request is sent.
+            if (rows.Count == 0)
+            {
+                return;
+            }
+            PackageInsActive.Instance.ReSetFillAmount(rows);
+        }
+
+        private void btnAll_Click(object sender, EventArgs e)
+        {
+            // The data source is locked so cache refreshes cannot change the nodes while check
+            // states are being set.
+            lock (tlstIns.DataSource)
+            {
+                // Only top-level nodes are visited; child nodes keep their own check state.
+                foreach (TreeListNode no in tlstIns.Nodes)
+                {
+                    TreeListNode node = no as TreeListNode;
+                    IComboInsEntity comboIns = tlstIns.GetDataRecordByNode(node) as IComboInsEntity;
+
+                    // Only InsType '2' rows can be checked; every other row is always unchecked by
+                    // Select All.
+                    if (comboIns.InsType != '2')
+                    {
+                        node.Checked = false;
+                        continue;
+                    }
+
+                    if (comboIns is ComboInsGroupEntity)
+                    {
+                        // A group with no child nodes (for example, all children filtered out) is
+                        // never checked, so an empty batch cannot be exported.
+                        if (node.Nodes == null || node.Nodes.Count == 0)
+                        {
+                            node.Checked = false;
+                            continue;
+                        }
+                        ComboInsGroupEntity matItem = comboIns as ComboInsGroupEntity;
+                        // Status '6' is excluded, both for groups (read from the group's
+                        // DefaultValue item) and for single instructions.
+                        if (matItem.DefaultValue.CacheItem.InsStatus == '6')
+                        {
+                            node.Checked = false;
+                            continue;
+                        }
+
+                        node.Checked = true;
+                    }
+
+                    if (comboIns is ComboInsEntity)
+                    {
+                        ComboInsEntity tITEntity = comboIns as ComboInsEntity;
+                        if (tITEntity.InsStatus == '6')
+                        {
+                            node.Checked = false;
+                        }
+                        else
+                        {
+                            node.Checked = true;
+                        }
+                    }
+
+                }
+            }
+        }
+
+        private void btnNone_Click(object sender, EventArgs e)
+        {
+            lock (tlstIns.DataSource)
+            {
+                tlstIns.UncheckAll();
+            }
+        }
+
+        private void btnReverse_Click(object sender, EventArgs e)
+        {
+            lock (tlstIns.DataSource)
+            {
+                // Applies the same rules as Select All; only rows that pass them have their check
+                // toggled, and the rest are forced unchecked.
+                foreach (TreeListNode no in tlstIns.Nodes)
+                {
+                    TreeListNode node = no as TreeListNode;
+                    IComboInsEntity comboIns = tlstIns.GetDataRecordByNode(node) as IComboInsEntity;
+
+                    if (comboIns.InsType != '2')
+                    {
+                        node.Checked = false;
+                        continue;
+                    }
+
+
+                    if (comboIns is ComboInsGroupEntity)
+                    {
+                        if (node.Nodes == null || node.Nodes.Count == 0)
+                        {
+                            node.Checked = false;
+                            continue;
+                        }
+
+                        ComboInsGroupEntity matItem = comboIns as ComboInsGroupEntity;
+                        if (matItem.DefaultValue.CacheItem.InsStatus == '6')
+                        {
+                            node.Checked = false;
+                            continue;
+                        }
+
+                        // This is the same filter as Select All, but the state is toggled instead
+                        // of set.
+                        node.Checked = !node.Checked;
+                    }
+
+                    if (comboIns is ComboInsEntity)
+                    {
+                        ComboInsEntity tITEntity = comboIns as ComboInsEntity;
+                        if (tITEntity.InsStatus == '6')
+                        {
+                            node.Checked = false;
+                        }
+                        else
+                        {
+                            node.Checked = !node.Checked;
                         }
                     }
                 }
             }
-            return retList;
         }
 
-        #endregion
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitDataSource()
+        private void cbNewShow_Click(object sender, EventArgs e)
         {
-            _insCacheView = new OEquityTradeInsStockCacheTreeController<IComboInsEntity, ComboInsEntity, ComboInsGroupEntity>(
-                this.tlstIns, //树表
-                p =>
-                {
-                    // The filter lets every row through.
-                    return true;
-                },
-                sort, 500, false);
-            _insCacheView.CacheViewLoad();
+            RefreshData();
+            SavePkgFilter();
         }
 
-        #region 内部方法.
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ArchiveExcel()
+        private void rbt_Click(object sender, EventArgs e)
         {
-            try
+            // Shared handler for all filter radio buttons. Clicking an already checked button
+            // still refreshes, but a button that is being unchecked does nothing.
+            RadioButton rb = sender as RadioButton;
+            if (rb == null)
             {
-                // Any I/O failure, such as a missing export path, is swallowed by the empty catch
-                // and archiving is silently skipped.
-                List<string> fileList = Directory.GetFiles(PackageInsExport.InstanceLocal.ExportPath).ToList();
-                //不是归档文件.
-                fileList = fileList.FindAll(p => { return p.IndexOf("ArchiveTradeIns") < 0; });
-                foreach (string file in fileList)
-                {
-                    string fileName = Path.GetFileName(file);
-                    int length = fileName.Length;
-                    if (length > 24)
-                    {
-                        // Export file names are expected to end with an 8-digit date followed by
-                        // 10 more characters, so the date starts 18 characters from the end. For
-                        // example, a name of length 30 takes characters 12 to 19. Names of 24
-                        // characters or fewer are never archived.
-                        string date = fileName.Substring(length - 18, 8);
-                        string tDate = DateTime.Now.ToString("yyyyMMdd");
-                        // Both strings are yyyyMMdd, so comparing them as ordinal text orders them
-                        // by date. Only files dated before today are moved, and today's exports
-                        // stay in place.
-                        if (date.CompareTo(tDate) < 0)
-                        {
-                            // The archive folder name contains "ArchiveTradeIns", which the filter
-                            // above uses to skip it. Files inside it are not listed anyway,
-                            // because GetFiles is not recursive.
-                            string folder = Path.Combine(PackageInsExport.InstanceLocal.ExportPath, "ArchiveTradeIns_" + date + "0");
-                            if (!Directory.Exists(folder))
-                            {
-                                Directory.CreateDirectory(folder);
-                            }
-                            // File.Move throws if the target already exists. The catch below then
-                            // ends the whole pass, so the files that remain are left for a later
-                            // run.
-                            File.Move(file, Path.Combine(folder, fileName));
-                        } 
-                    }
-                }
+                return;
             }
-            catch
+            if (!rb.Checked)
             {
-                //不做处理.
+                return;
             }
+            RefreshData();
+
+            // Only the basket filter choice is saved; the instruction status filter is not.
+            if ((rb.Name == "rbPkgAll") || (rb.Name == "rbPkgUnExport") || (rb.Name == "rbPkgExported"))
+            {
+                SavePkgFilter();
+            }
+
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowLoading()
+        private void cbPkgShow_Click(object sender, EventArgs e)
         {
-            // ShowLoading and HideLoading must list the same controls. Any control added to one
-            // must be added to the other, or it stays disabled after loading.
-            btnExport.Enabled = false;
-            btnPathSelect.Enabled = false;
-            btnOpenPath.Enabled = false;
-            btnAll.Enabled = false;
-            btnNone.Enabled = false;
-            btnReverse.Enabled = false;
-            rbtAll.Enabled = false;
-            rbtEntrustUnfinish.Enabled = false;
-            rbtEntrustFinish.Enabled = false;
-            rbtDealFinish.Enabled = false;
-            rbtCancel.Enabled = false;
-            cbPkgShow.Enabled = false;
-            rbPkgAll.Enabled = false;
-            rbPkgExported.Enabled = false;
-            rbPkgUnExport.Enabled = false;
-            tlstIns.ShowLoadingPanel();
+            if (this.cbPkgShow.Checked)
+            {
+                rbPkgAll.Enabled = true;
+                rbPkgUnExport.Enabled = true;
+                rbPkgExported.Enabled = true;
+                // Turning basket display on always goes back to "all" instead of the last saved
+                // option.
+                this.rbPkgAll.Checked = true;
+            }
+            else
+            {
+                rbPkgAll.Enabled = false;
+                rbPkgUnExport.Enabled = false;
+                rbPkgExported.Enabled = false;
+                this.rbPkgAll.Checked = false;
+                this.rbPkgUnExport.Checked = false;
+                this.rbPkgExported.Checked = false;
+            }
+            RefreshData();
+            SavePkgFilter();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void HideLoading()
-        {
-            btnExport.Enabled = true;
-            btnPathSelect.Enabled = true;
-            btnOpenPath.Enabled = true;
-            btnAll.Enabled = true;
-            btnNone.Enabled = true;
-            btnReverse.Enabled = true;
-            rbtAll.Enabled = true;
-            rbtEntrustUnfinish.Enabled = true;
-            rbtEntrustFinish.Enabled = true;
-            rbtDealFinish.Enabled = true;
-            rbtCancel.Enabled = true;
-            cbPkgShow.Enabled = true;
-            rbPkgAll.Enabled = true;
-            rbPkgExported.Enabled = true;
-            rbPkgUnExport.Enabled = true;
-            tlstIns.HideLoadingPanel();
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowDialog(List<InsResultItem> insResultList)
-        {
-            EntrustOrInsResult<InsResultItem> dialog = new EntrustOrInsResult<InsResultItem>(insResultList, "生成交易指令结果", false);
-            dialog.Noun = "交易指令";
-            dialog.Active = "生成";
-            dialog.Unit = "份";
-            dialog.CustomRow = 1;
-            dialog.CustomLableText1 = "生成路径为：" + txtFilePath.Value + "、场内套利总笔数等于A笔，其中佣金分拆F笔。";
-            dialog.Width = 1000;
-            dialog.ShowDialog(base.FindForm());
-            // ShowDialog is modal, so the dialog is disposed only after the user closes it.
-            dialog.Dispose();
-        }
-        #endregion
+        /// <summary>
+        /// Win32 window lookups, used to find the assistant process's windows by class name and
+        /// owning process id.
+        /// </summary>
+        [DllImport("user32.dll")]
+        private static extern int GetClassName(int hWnd, StringBuilder lpClassName, int nMaxCount);
+        [DllImport("user32.dll")]
+        public static extern int EnumWindows(EnumWindowsProc lpfn, int lParam);
+        [DllImport("user32.dll", CharSet = CharSet.Auto)]
+        public static extern int GetWindowThreadProcessId(IntPtr hwnd, out int id);
     }
 }
