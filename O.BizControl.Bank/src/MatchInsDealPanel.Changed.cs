@@ -629,8 +629,8 @@ namespace O.BizControl.Bank
         /// <param name="e"></param>
         private void gvDeal_ImageCellCustomImage(object sender, ImageCellCustomImageArgs e)
         {
-            var obj = gvDeal.GetRow(e.RowHandle) as MatchDealEntity;
-            if (obj == null)
+            var deal = gvDeal.GetRow(e.RowHandle) as MatchDealEntity;
+            if (deal == null)
             {
                 return;
             }
@@ -641,7 +641,7 @@ namespace O.BizControl.Bank
                 // CustomColumnDisplayText applies the same mapping for cells not drawn as images.
                 e.ImageIsNullShowDisplay = true;
 
-                switch (obj.RollbackStatus)
+                switch (deal.RollbackStatus)
                 {
                     case '0':     // 未回溯
                         e.DisplayText = "正常";
@@ -660,8 +660,8 @@ namespace O.BizControl.Bank
         /// <param name="e"></param>
         private void gvDeal_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            var obj = gvDeal.GetRow(e.RowHandle) as MatchDealEntity;
-            if (obj == null)
+            var deal = gvDeal.GetRow(e.RowHandle) as MatchDealEntity;
+            if (deal == null)
             {
                 return;
             }
@@ -672,11 +672,11 @@ namespace O.BizControl.Bank
                     break;
                 case "StatusView":
 
-                    if (obj.RollbackStatus == '0')     // 未回溯
+                    if (deal.RollbackStatus == '0')     // 未回溯
                     {
                         e.DisplayText = "正常";
                     }
-                    else if (obj.RollbackStatus == '1') // 完成回溯
+                    else if (deal.RollbackStatus == '1') // 完成回溯
                     {
                         e.DisplayText = "已回溯";
                     }
@@ -687,8 +687,8 @@ namespace O.BizControl.Bank
         // 成交确认交易状态与其他字段颜色处理
         private void gvDeal_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
-            var obj = gvDeal.GetRow(e.RowHandle) as MatchDealEntity;
-            if (obj == null)
+            var deal = gvDeal.GetRow(e.RowHandle) as MatchDealEntity;
+            if (deal == null)
                 return;
 
             // 交易状态字体颜色需要显示不通颜色
@@ -698,11 +698,11 @@ namespace O.BizControl.Bank
                 // but use the default color.
                 e.Appearance.Font = OSkinManager.FontPools.MicrosoftYaHei10;
 
-                if (obj.RollbackStatus == '0')     // 未回溯
+                if (deal.RollbackStatus == '0')     // 未回溯
                 {
                     e.Appearance.ForeColor = OSkinManager.ColorAdapter.交易状态文字_完成;
                 }
-                else if (obj.RollbackStatus == '1') // 完成回溯
+                else if (deal.RollbackStatus == '1') // 完成回溯
                 {
                     e.Appearance.ForeColor = OSkinManager.ColorAdapter.交易状态文字_停用拒绝;
                 }
@@ -711,7 +711,7 @@ namespace O.BizControl.Bank
             // 操作方向字段文字颜色显示
             if (e.Column.FieldName == "EntrustDirection")
             {
-                int direction = obj.EntrustDirection;
+                int direction = deal.EntrustDirection;
 
                 e.Appearance.ForeColor = EntrustDirectionHelper.GetEntrustDirectionColor(direction);
             }
