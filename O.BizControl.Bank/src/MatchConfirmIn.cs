@@ -676,13 +676,11 @@ namespace O.BizControl.Bank
 
         public object Clone()
         {
-            object obj2;
             // MemberwiseClone makes a shallow copy, so the clone shares the string fields with the
             // original, but every other field is a value type and is copied outright. Editing a
             // numeric, date or flag property on the clone never changes the source row, which lets
             // a grid edit work on a copy and leave the original untouched.
-            obj2 = this.MemberwiseClone() as MatchConfirmIn;
-            return obj2;
+            return this.MemberwiseClone() as MatchConfirmIn;
         }
 
         public void StockUpdate(IStockCache cache)
