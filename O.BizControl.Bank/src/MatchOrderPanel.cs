@@ -782,22 +782,22 @@ namespace O.BizControl.Bank
                 {
                     dictionary3.Add(stockCode, false);
                 }
-                string str3 = string.Format("AssemNo1:{0},entrustDirection:{1}", listData[i].StockCode, 3);
+                string direction3Key = string.Format("AssemNo1:{0},entrustDirection:{1}", listData[i].StockCode, 3);
                 string key = string.Format("AssemNo1:{0},entrustDirection:{1}", listData[i].StockCode, 4);
                 // The match flag is recomputed after each instruction, so only the state after the
                 // last instruction counts. Example: sell 10 then buy 10 leaves true, while sell
                 // 10, buy 10, sell 5 leaves false.
                 if (entrustDirection == 3)
                 {
-                    if (dictionary.ContainsKey(str3))
+                    if (dictionary.ContainsKey(direction3Key))
                     {
-                        dictionary[str3] = dictionary[str3] + listData[i].FaceNumber;
+                        dictionary[direction3Key] = dictionary[direction3Key] + listData[i].FaceNumber;
                     }
                     else
                     {
-                        dictionary.Add(str3, listData[i].FaceNumber);
+                        dictionary.Add(direction3Key, listData[i].FaceNumber);
                     }
-                    if (dictionary2.ContainsKey(key) && (dictionary2[key] == dictionary[str3]))
+                    if (dictionary2.ContainsKey(key) && (dictionary2[key] == dictionary[direction3Key]))
                     {
                         dictionary3[stockCode] = true;
                     }
@@ -822,7 +822,7 @@ namespace O.BizControl.Bank
                 {
                     dictionary2.Add(key, listData[i].FaceNumber);
                 }
-                if (dictionary.ContainsKey(str3) && (dictionary[str3] == dictionary2[key]))
+                if (dictionary.ContainsKey(direction3Key) && (dictionary[direction3Key] == dictionary2[key]))
                 {
                     dictionary3[stockCode] = true;
                     continue;
@@ -831,18 +831,18 @@ namespace O.BizControl.Bank
             }
             // The first unmatched bond stops the send. Its name comes from the stock cache, or the
             // raw code is shown if that cache has no entry.
-            foreach (string str6 in dictionary3.Keys)
+            foreach (string stockCode in dictionary3.Keys)
             {
-                if (!dictionary3[str6])
+                if (!dictionary3[stockCode])
                 {
-                    IStockCache cache2 = GContext.Get<IClientCacheReader>().Stock.GetPK(str6, 5, false);
-                    if ((cache2 != null) && !cache2.IsNull())
+                    IStockCache stockCache = GContext.Get<IClientCacheReader>().Stock.GetPK(stockCode, 5, false);
+                    if ((stockCache != null) && !stockCache.IsNull())
                     {
-                        OMsgBoxUtility.ShowTips(base.FindForm(), string.Format("债券【{0}】存在不匹配指令，无法发送", cache2.StockName), true);
+                        OMsgBoxUtility.ShowTips(base.FindForm(), string.Format("债券【{0}】存在不匹配指令，无法发送", stockCache.StockName), true);
                     }
                     else
                     {
-                        OMsgBoxUtility.ShowTips(base.FindForm(), string.Format("债券【{0}】存在不匹配指令，无法发送", str6), true);
+                        OMsgBoxUtility.ShowTips(base.FindForm(), string.Format("债券【{0}】存在不匹配指令，无法发送", stockCode), true);
                     }
                     return false;
                 }
@@ -1114,15 +1114,15 @@ namespace O.BizControl.Bank
         /// </summary>
         private void faceBalanceLeave()
         {
-            long num = 0L;
-            // num is the lot-rounded face amount in units of ten thousand.
-            num = NumberHelper.StockNumberFormat(Convert.ToInt64(this.nudFaceBalance.Value), StockNumberMode.LotNumber, 10);
-            if (num > this.nudFaceBalance.Maximum)
+            long faceNumber = 0L;
+            // faceNumber is the lot-rounded face amount in units of ten thousand.
+            faceNumber = NumberHelper.StockNumberFormat(Convert.ToInt64(this.nudFaceBalance.Value), StockNumberMode.LotNumber, 10);
+            if (faceNumber > this.nudFaceBalance.Maximum)
             {
-                num -= Convert.ToInt64(this.nudFaceBalance.Increment);
+                faceNumber -= Convert.ToInt64(this.nudFaceBalance.Increment);
             }
-            this.nudFaceBalance.Value = Convert.ToDecimal(num);
-            this.localMatchIns.FaceNumber = num;
+            this.nudFaceBalance.Value = Convert.ToDecimal(faceNumber);
+            this.localMatchIns.FaceNumber = faceNumber;
             this.CalcSettleBlance();
         }
 
@@ -1132,11 +1132,11 @@ namespace O.BizControl.Bank
             // FaceNumber * 100 scales it to money. Example: 50 (that is 500,000 face) * 100 *
             // 1.2345 = 6,172.50 accrued interest. The multiply is done in long before it becomes
             // double.
-            double num = (this.localMatchIns.FaceNumber * 100L) * this._interest;
-            this.nudTotalInterest.Value = (decimal) this.GetRoundValue(num, 2);
+            double totalInterest = (this.localMatchIns.FaceNumber * 100L) * this._interest;
+            this.nudTotalInterest.Value = (decimal) this.GetRoundValue(totalInterest, 2);
             // Settlement amount is face * 100 * net price plus the unrounded accrued interest,
             // rounded to 2 places. Example: 50 * 100 * 99.5 + 6,172.5 = 503,672.50.
-            this.nudSettleBalance.Value = (decimal) this.GetRoundValue(((this.localMatchIns.FaceNumber * 100L) * this.localMatchIns.InsPrice) + num, 2);
+            this.nudSettleBalance.Value = (decimal) this.GetRoundValue(((this.localMatchIns.FaceNumber * 100L) * this.localMatchIns.InsPrice) + totalInterest, 2);
             this.localMatchIns.TotalInterest = this.nudTotalInterest.ToDouble();
             this.localMatchIns.SettleBalance = this.nudSettleBalance.ToDouble();
         }
@@ -1205,10 +1205,10 @@ namespace O.BizControl.Bank
             this._isSetting = true;
             this.localMatchIns = new MatchOrderIn();
             this.localMatchIns = (MatchOrderIn) obj.Clone();
-            bool flag = true;
-            // flag is always true, so accrued interest is always fetched again for the stored
+            bool refetchInterest = true;
+            // refetchInterest is always true, so accrued interest is always fetched again for the stored
             // settlement date instead of using the saved Interest. The market is fixed at 5 here.
-            this._interest = flag ? BankCommonPresenter.GetAssureInterest(base.FindForm(), obj.StockCode, 5, obj.SettleDate) : this.localMatchIns.Interest;
+            this._interest = refetchInterest ? BankCommonPresenter.GetAssureInterest(base.FindForm(), obj.StockCode, 5, obj.SettleDate) : this.localMatchIns.Interest;
             if (this.localMatchIns.RivalNo > 0)
             {
                 ITradeRivalCache itraderivalcache = GContext.Get<IClientCacheReader>().TradeRival.GetPK(this.localMatchIns.RivalNo, true);
@@ -1249,10 +1249,10 @@ namespace O.BizControl.Bank
                 this.nudYield.Value = (decimal) this.localMatchIns.Yield;
                 this.nudFullPrice.Value = (decimal) this.localMatchIns.FullPrice;
                 this.nudFaceBalance.Value = this.localMatchIns.FaceNumber;
-                if (flag)
+                if (refetchInterest)
                 {
-                    double num = (this.localMatchIns.FaceNumber * 100L) * this._interest;
-                    this.nudTotalInterest.Value = (decimal) this.GetRoundValue(num, 2);
+                    double totalInterest = (this.localMatchIns.FaceNumber * 100L) * this._interest;
+                    this.nudTotalInterest.Value = (decimal) this.GetRoundValue(totalInterest, 2);
                 }
                 else
                 {
@@ -1344,10 +1344,10 @@ namespace O.BizControl.Bank
 
         private void AfterRiskSetFocus()
         {
-            OFlatButtonH30 local = this._getBtnRiskEvent();
-            if (local.TabStop)
+            OFlatButtonH30 riskButton = this._getBtnRiskEvent();
+            if (riskButton.TabStop)
             {
-                local.Focus();
+                riskButton.Focus();
             }
             else
             {
@@ -1447,19 +1447,19 @@ namespace O.BizControl.Bank
                 }
                 else
                 {
-                    OFlatButtonH30 local = this._getBtnRiskEvent();
-                    OFlatButtonH30 local2 = this._getBtnOrderEvent();
+                    OFlatButtonH30 riskButton = this._getBtnRiskEvent();
+                    OFlatButtonH30 orderButton = this._getBtnOrderEvent();
                     // Only one of the risk and order buttons keeps a tab stop, chosen by
                     // NextFocus. AfterRiskSetFocus relies on this.
                     if (MatchInsParam.Instance.NextFocus == "Order")
                     {
-                        local2.TabStop = true;
-                        local.TabStop = false;
+                        orderButton.TabStop = true;
+                        riskButton.TabStop = false;
                     }
                     else
                     {
-                        local.TabStop = true;
-                        local2.TabStop = false;
+                        riskButton.TabStop = true;
+                        orderButton.TabStop = false;
                     }
                 }
             }
