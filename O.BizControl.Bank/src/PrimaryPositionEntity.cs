@@ -119,9 +119,9 @@ namespace O.BizControl.Bank
                             // 610302 before comparing, because the comparison works on the names
                             // rather than the raw codes. When the result is true, the current item
                             // replaces the kept one, so on a tie the earlier item stays.
-                            bool flag = AppariseHelper.GetLowerAppraise(GContext.Get<IClientCacheReader>().Dictionary.GetPK(610302, item.OverallAppraise).SubDicName,
+                            bool isLower = AppariseHelper.GetLowerAppraise(GContext.Get<IClientCacheReader>().Dictionary.GetPK(610302, item.OverallAppraise).SubDicName,
                                 GContext.Get<IClientCacheReader>().Dictionary.GetPK(610302, _bondAppraiseOut.OverallAppraise).SubDicName);
-                            if (flag)
+                            if (isLower)
                             {
                                 _bondAppraiseOut = item;
                             }

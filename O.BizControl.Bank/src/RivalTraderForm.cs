@@ -221,8 +221,8 @@ namespace O.BizControl.Bank
             RivalTraderEntity rivalTraderEntity = this.gvRival.GetRow(this.gvRival.FocusedRowHandle) as RivalTraderEntity;
             if (rivalTraderEntity != null)
             {
-                bool flag = OMsgBoxUtility.ShowConfirmYesNo(base.FindForm(), Resources.ConfirmDeleteLinkMan, FocusedMessageBoxButton.Cancel, true, null, false, 0);
-                if (!flag)
+                bool confirmed = OMsgBoxUtility.ShowConfirmYesNo(base.FindForm(), Resources.ConfirmDeleteLinkMan, FocusedMessageBoxButton.Cancel, true, null, false, 0);
+                if (!confirmed)
                 {
                     return;
                 }

@@ -40,10 +40,10 @@ namespace O.BizControl.Bank
 			this.rivalNo = kgbOBx7BanbFa22Hp9.ol99ukmDA(1498);
 			this.insDisplayType = kgbOBx7BanbFa22Hp9.ol99ukmDA(1498);
 			this.InitializeComponent();
-			bool flag = FormHelper.IsDesignMode();
+			bool isDesignMode = FormHelper.IsDesignMode();
 			// Outside the designer, the five key fields are taken from the instruction as strings.
 			// They must match exactly on later lookups for the saved path to be found.
-			if (!flag)
+			if (!isDesignMode)
 			{
 				this.fundId = data.FundId.ToString();
 				this.combiId = data.CombiId.ToString();
@@ -59,8 +59,8 @@ namespace O.BizControl.Bank
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
-			bool flag = FormHelper.IsDesignMode();
-			if (!flag)
+			bool isDesignMode = FormHelper.IsDesignMode();
+			if (!isDesignMode)
 			{
 				this.txtFilePath.Value = TemplatePathConfig.GetTemplatePath(this.fundId, this.combiId, this.entDirectionId, this.rivalNo, this.insDisplayType);
 			}
@@ -68,15 +68,15 @@ namespace O.BizControl.Bank
 		private void btnBrowse_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
-			string text = kgbOBx7BanbFa22Hp9.ol99ukmDA(2704);
-			openFileDialog.Filter = text;
+			string filter = kgbOBx7BanbFa22Hp9.ol99ukmDA(2704);
+			openFileDialog.Filter = filter;
 			// FilterIndex is 1-based, so this selects the third pair in the filter string.
 			openFileDialog.FilterIndex = 3;
 			// The remembered template path is also used as the starting folder for the file
 			// dialog.
 			openFileDialog.InitialDirectory = TemplatePathConfig.GetTemplatePath(this.fundId, this.combiId, this.entDirectionId, this.rivalNo, this.insDisplayType);
-			bool flag = openFileDialog.ShowDialog(this) == DialogResult.OK;
-			if (flag)
+			bool fileChosen = openFileDialog.ShowDialog(this) == DialogResult.OK;
+			if (fileChosen)
 			{
 				this.browseFilePath = openFileDialog.FileName;
 				this.txtFilePath.Value = openFileDialog.FileName;
@@ -106,8 +106,8 @@ namespace O.BizControl.Bank
 		}
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			bool disposeComponents = disposing && this.components != null;
+			if (disposeComponents)
 			{
 				this.components.Dispose();
 			}
