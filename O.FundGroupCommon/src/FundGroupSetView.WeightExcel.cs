@@ -85,8 +85,8 @@ namespace O.FundGroupCommon
                                     // every other row by AssetID. The export writes "现金" as the
                                     // asset name for these funds, so their asset name cannot be
                                     // used for matching.
-                                    bool flag = FundParam.OutFund(item.FundID);
-                                    if (flag == true)
+                                    bool isOutFund = FundParam.OutFund(item.FundID);
+                                    if (isOutFund == true)
                                     {
                                         // Only the first detail row with a matching key is
                                         // updated. If the sheet has duplicate rows for the same

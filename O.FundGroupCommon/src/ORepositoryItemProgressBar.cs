@@ -179,15 +179,15 @@ namespace O.FundGroupCommon
             if (vi.Item.ShowTitle && vi.DisplayText.Length > 0)
             {
                 SolidBrush sb = new SolidBrush(Color.FromArgb(34, 34, 34));
-                Rectangle text = new Rectangle(0, 0, 0, 0);
+                Rectangle textRect = new Rectangle(0, 0, 0, 0);
                 // Text is skipped on bars narrower than 40 pixels; the width estimate allows 9
                 // pixels per character.
                 if (rectBack.Width < 40) return;
-                text.Width = vi.DisplayText.Length * 9;
-                text.Height = 9;
-                text.X = rectBack.X + (rectBack.Width - text.Width) / 2;
-                text.Y = rectBack.Y + (rectBack.Height - text.Height) / 2;
-                info.Cache.DrawVString(vi.DisplayText, OSkinManager.FontPools.Arail9, sb, text, vi.StrFormat, 0);
+                textRect.Width = vi.DisplayText.Length * 9;
+                textRect.Height = 9;
+                textRect.X = rectBack.X + (rectBack.Width - textRect.Width) / 2;
+                textRect.Y = rectBack.Y + (rectBack.Height - textRect.Height) / 2;
+                info.Cache.DrawVString(vi.DisplayText, OSkinManager.FontPools.Arail9, sb, textRect, vi.StrFormat, 0);
                 sb.Dispose();
             }
         }
