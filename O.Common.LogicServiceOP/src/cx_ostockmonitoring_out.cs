@@ -151,8 +151,7 @@ namespace O.Common.LogicServiceOP
 			_fund_id = unpack.GetInt("fund_id", 0);
 			// This assigns the backing field directly and skips the FundName setter, so the 256
 			// length check is not applied to received names.
-			string theT2Result = unpack.GetStr("fund_name", "");
-			_fund_name = theT2Result;
+			_fund_name = unpack.GetStr("fund_name", "");
 			_if_stock_asset = unpack.GetDouble("if_stock_asset", 0.0);
 			_if_futures_market_value = unpack.GetDouble("if_futures_market_value", 0.0);
 			_if_futures_amount = unpack.GetDouble("if_futures_amount", 0.0);
