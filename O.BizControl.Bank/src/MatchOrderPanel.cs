@@ -761,12 +761,12 @@ namespace O.BizControl.Bank
                 OMsgBoxUtility.ShowTips(base.FindForm(), "确认指令为空，请重新操作指令", true);
                 return false;
             }
-            // dictionary sums face amounts of direction 3 per bond, dictionary2 sums direction 4,
-            // and dictionary3 records per bond whether the two totals were equal after the last
+            // direction3Totals sums face amounts of direction 3 per bond, direction4Totals sums direction 4,
+            // and matchedByBond records per bond whether the two totals were equal after the last
             // instruction seen for it.
-            Dictionary<string, long> dictionary = new Dictionary<string, long>();
-            Dictionary<string, long> dictionary2 = new Dictionary<string, long>();
-            Dictionary<string, bool> dictionary3 = new Dictionary<string, bool>();
+            Dictionary<string, long> direction3Totals = new Dictionary<string, long>();
+            Dictionary<string, long> direction4Totals = new Dictionary<string, long>();
+            Dictionary<string, bool> matchedByBond = new Dictionary<string, bool>();
             for (int i = 0; i < listData.Count; i++)
             {
                 // Every instruction needs a counterparty, and RivalNo of zero or less counts as
@@ -778,9 +778,9 @@ namespace O.BizControl.Bank
                 }
                 string stockCode = listData[i].StockCode;
                 int entrustDirection = listData[i].EntrustDirection;
-                if (!dictionary3.ContainsKey(stockCode))
+                if (!matchedByBond.ContainsKey(stockCode))
                 {
-                    dictionary3.Add(stockCode, false);
+                    matchedByBond.Add(stockCode, false);
                 }
                 string direction3Key = string.Format("AssemNo1:{0},entrustDirection:{1}", listData[i].StockCode, 3);
                 string key = string.Format("AssemNo1:{0},entrustDirection:{1}", listData[i].StockCode, 4);
@@ -789,51 +789,51 @@ namespace O.BizControl.Bank
                 // 10, buy 10, sell 5 leaves false.
                 if (entrustDirection == 3)
                 {
-                    if (dictionary.ContainsKey(direction3Key))
+                    if (direction3Totals.ContainsKey(direction3Key))
                     {
-                        dictionary[direction3Key] = dictionary[direction3Key] + listData[i].FaceNumber;
+                        direction3Totals[direction3Key] = direction3Totals[direction3Key] + listData[i].FaceNumber;
                     }
                     else
                     {
-                        dictionary.Add(direction3Key, listData[i].FaceNumber);
+                        direction3Totals.Add(direction3Key, listData[i].FaceNumber);
                     }
-                    if (dictionary2.ContainsKey(key) && (dictionary2[key] == dictionary[direction3Key]))
+                    if (direction4Totals.ContainsKey(key) && (direction4Totals[key] == direction3Totals[direction3Key]))
                     {
-                        dictionary3[stockCode] = true;
+                        matchedByBond[stockCode] = true;
                     }
                     else
                     {
-                        dictionary3[stockCode] = false;
+                        matchedByBond[stockCode] = false;
                     }
                     continue;
                 }
                 // Directions other than 3 and 4 still register the bond as unmatched through
-                // dictionary3 but never change the totals, so that bond is rejected unless a later
+                // matchedByBond but never change the totals, so that bond is rejected unless a later
                 // 3 or 4 sets it true.
                 if (entrustDirection != 4)
                 {
                     continue;
                 }
-                if (dictionary2.ContainsKey(key))
+                if (direction4Totals.ContainsKey(key))
                 {
-                    dictionary2[key] = dictionary2[key] + listData[i].FaceNumber;
+                    direction4Totals[key] = direction4Totals[key] + listData[i].FaceNumber;
                 }
                 else
                 {
-                    dictionary2.Add(key, listData[i].FaceNumber);
+                    direction4Totals.Add(key, listData[i].FaceNumber);
                 }
-                if (dictionary.ContainsKey(direction3Key) && (dictionary[direction3Key] == dictionary2[key]))
+                if (direction3Totals.ContainsKey(direction3Key) && (direction3Totals[direction3Key] == direction4Totals[key]))
                 {
-                    dictionary3[stockCode] = true;
+                    matchedByBond[stockCode] = true;
                     continue;
                 }
-                dictionary3[stockCode] = false;
+                matchedByBond[stockCode] = false;
             }
             // The first unmatched bond stops the send. Its name comes from the stock cache, or the
             // raw code is shown if that cache has no entry.
-            foreach (string stockCode in dictionary3.Keys)
+            foreach (string stockCode in matchedByBond.Keys)
             {
-                if (!dictionary3[stockCode])
+                if (!matchedByBond[stockCode])
                 {
                     IStockCache stockCache = GContext.Get<IClientCacheReader>().Stock.GetPK(stockCode, 5, false);
                     if ((stockCache != null) && !stockCache.IsNull())
