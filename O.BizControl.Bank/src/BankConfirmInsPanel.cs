@@ -1252,13 +1252,13 @@ namespace O.BizControl.Bank
                         // Rows join the batch when they share the clicked row's InsBatchSerialNo
                         // and are Completed themselves. The clicked row is included, because it
                         // meets the same test.
-                        BankInsEntity entity2 = rows[i] as BankInsEntity;
-                        if (entity2 != null)
+                        BankInsEntity rowEntity = rows[i];
+                        if (rowEntity != null)
                         {
-                            if (entity2.InsBatchSerialNo == nBatchSerialNo && entity2.InsStatus == (char)EntrustInsSatusEnum.Completed)
+                            if (rowEntity.InsBatchSerialNo == nBatchSerialNo && rowEntity.InsStatus == (char)EntrustInsSatusEnum.Completed)
                             {
-                                entityList.Add(entity2);
-                                tempString += string.Format("选中记录：insId={0};", entity2.InsId);
+                                entityList.Add(rowEntity);
+                                tempString += string.Format("选中记录：insId={0};", rowEntity.InsId);
                             }
                         }
                     }
