@@ -600,13 +600,13 @@ namespace O.FundGroupCommon
             }
             // These are this operator's private groups of a non-common type. New-type groups are
             // exempt.
-            var list1 = Submithk.FindAll(item =>
+            var privateOtherTypeGroups = Submithk.FindAll(item =>
                         item.FundGroupType != ((int)GroupType.CommType).ToString()
                         && item.IsPublic == AMF.Common.YesOrNo.No
                         && item.OperatorName == HelperClass.GetOperatorInfo()
                         && !item.IsNewTypeGroup);
 
-            if (list1 != null && list1.Count > 0)
+            if (privateOtherTypeGroups != null && privateOtherTypeGroups.Count > 0)
             {
                 if (!OMsgBoxUtility.ShowConfirmYesNo(this, Properties.Resources.TipPrivateGroupTypeCononNotPublic, FocusedMessageBoxButton.No))
                 {
@@ -619,7 +619,7 @@ namespace O.FundGroupCommon
                     }
                     // IndexOf returns -1 if the group came from oriFundGroupData rather than
                     // _list.
-                    var index = _list.IndexOf(list1[0]);
+                    var index = _list.IndexOf(privateOtherTypeGroups[0]);
                     //设置焦点标志
                     tlstGroup.FocusedNode = tlstGroup.FindNodeByID(index);
                     RefreshTreeData();
@@ -636,11 +636,11 @@ namespace O.FundGroupCommon
 
             // This is the same check as above, for this operator's private groups of the common
             // type.
-            var list2 = Submithk.FindAll(item => item.FundGroupType == ((int)GroupType.CommType).ToString()
+            var privateCommonGroups = Submithk.FindAll(item => item.FundGroupType == ((int)GroupType.CommType).ToString()
                         && item.IsPublic == AMF.Common.YesOrNo.No
                         && item.OperatorName == HelperClass.GetOperatorInfo()
                         && !item.IsNewTypeGroup);
-            if (list2 != null && list2.Count > 0)
+            if (privateCommonGroups != null && privateCommonGroups.Count > 0)
             {
                 if (!OMsgBoxUtility.ShowConfirmYesNo(this, Properties.Resources.TipPrivateGroupTypeComCanNotPublic, FocusedMessageBoxButton.No))
                 {
@@ -649,7 +649,7 @@ namespace O.FundGroupCommon
                     {
                         accountMultiComb.Value = ((int)GroupType.CommType).ToString();
                     }
-                    var index = _list.IndexOf(list2[0]);
+                    var index = _list.IndexOf(privateCommonGroups[0]);
                     //设置焦点标志
                     tlstGroup.FocusedNode = tlstGroup.FindNodeByID(index);
                     RefreshTreeData();
@@ -662,14 +662,14 @@ namespace O.FundGroupCommon
             }
 
             //权限控制后，首基金发生变化，造成保存的首基金不对问题,1组ID改变，2新组的注入
-            var list3 = Submithk.FindAll(item => item.Changed
+            var changedGroups = Submithk.FindAll(item => item.Changed
                                                                     && (item.IsNewTypeGroup // 新版组
                                                                     || (item.OperatorName == HelperClass.GetOperatorInfo()
                                                                     || item.IsPublic == AMF.Common.YesOrNo.Yes)));// 非操作员组，则是公共组
-            if (list3 != null && list3.Count > 0)
+            if (changedGroups != null && changedGroups.Count > 0)
             {
                 //第一条数据设置为首基金
-                foreach (var item in list3)
+                foreach (var item in changedGroups)
                 {
                     if (item is FundGroupSetData)
                     {

@@ -88,7 +88,7 @@ namespace O.FundGroupCommon
 							("," + p.DataRight.Trim() + ",").Contains(",1,") &&
 							p.AssetStatus == '1' && JudgeAsset(p.AssetId, isCredit) && IsFundUseable(p.FundId));
 				bool exisitFund = false;
-                List<FundAssetPairMix> list1 = new List<FundAssetPairMix>();
+                List<FundAssetPairMix> assetPairs = new List<FundAssetPairMix>();
                 foreach (IAssetCache prod in commonAssetList)
                 {
                      // Funds flagged by OutFund yield a pair only under the three centralised
@@ -116,7 +116,7 @@ namespace O.FundGroupCommon
                             {
                                 continue;
                             }
-                            list1.Add(new FundAssetPairMix
+                            assetPairs.Add(new FundAssetPairMix
                             {
                                 FundID = prod.FundId,
                                 AssetID = prod.AssetId,
@@ -134,7 +134,7 @@ namespace O.FundGroupCommon
                         ICombiCache combi = GetFirstCombi(prod, isCredit, fundGroupType);
                         if (combi != null && !combi.IsNull())
                         {
-                            list1.Add(new FundAssetPairMix
+                            assetPairs.Add(new FundAssetPairMix
                             {
                                 FundID = prod.FundId,
                                 AssetID = prod.AssetId,
@@ -144,12 +144,12 @@ namespace O.FundGroupCommon
                     }
                 }
 
-		        List<FundAssetPairMix> list2 = new List<FundAssetPairMix>();
+		        List<FundAssetPairMix> filteredPairs = new List<FundAssetPairMix>();
                 // A further per-type market filter is applied before the results are added. Types
                 // not handled in GetOutFundAssetPairMix yield an empty list.
-                list2 = GetOutFundAssetPairMix(list1, fundGroupType);
+                filteredPairs = GetOutFundAssetPairMix(assetPairs, fundGroupType);
 
-                list.AddRange(list2);
+                list.AddRange(filteredPairs);
 			}
             // The same fund, asset and combi can come from several types. FundAssetPairMixCompare
             // decides which entries count as duplicates.
