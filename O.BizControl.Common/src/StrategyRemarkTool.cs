@@ -116,8 +116,8 @@ namespace O.BizControl.Common
 		[AutoRunGroupAttribute(AutoRunGroup.GroupA)]
 		private void RestartFailOption()
 		{
-			var var = _instance.List;
-			foreach (var item in var)
+			var remarks = _instance.List;
+			foreach (var item in remarks)
 			{
 				if (!item.SyncFlag)
 				{
