@@ -26,9 +26,9 @@ namespace O.Menu.Manage.InsTradeScreen
         IntPtr ProcessIsExit(String path) 
         {
             IntPtr handle = IntPtr.Zero;//根据该句柄可以判断是否存在
-            string procesName1 = "";
+            string runningName = "";
             path = path.ToLower();
-            string procesName2 = Path.GetFileNameWithoutExtension(path);
+            string targetName = Path.GetFileNameWithoutExtension(path);
             foreach (var p in Process.GetProcesses())
             {
                 // Processes without a main window cannot supply a handle, so they are skipped.
@@ -36,9 +36,9 @@ namespace O.Menu.Manage.InsTradeScreen
                 {
                     continue;
                 }
-                procesName1 = p.ProcessName.ToLower();
+                runningName = p.ProcessName.ToLower();
                 //在这里可以看出，我们只比对了进程名称，实际无法保证一定是该进程，可能存在进程名称是一样的
-                if (procesName2 == procesName1)
+                if (targetName == runningName)
                 {
                     handle = p.MainWindowHandle;
                     break;
@@ -51,8 +51,8 @@ namespace O.Menu.Manage.InsTradeScreen
         IntPtr GetMainHandle(String path) 
         {
             IntPtr handle = IntPtr.Zero;//根据该句柄可以判断是否存在
-            string procesName1 = "";
-            string procesName2 = "";
+            string modulePath = "";
+            string runningName = "";
             int count = 0; // 有多个，需要处理
             path = path.ToLower();
             foreach (var p in Process.GetProcesses())
@@ -61,17 +61,17 @@ namespace O.Menu.Manage.InsTradeScreen
                 {
                     continue;
                 }
-                procesName2 = p.ProcessName.ToLower();
+                runningName = p.ProcessName.ToLower();
                 //在这里可以看出，我们只比对了进程名称，实际无法保证一定是该进程，可能存在进程名称是一样的
-                if (path.Contains(procesName2))
+                if (path.Contains(runningName))
                 {
                     handle = p.MainWindowHandle;
                     count++;
                     try
                     {
-                        procesName1 = p.MainModule.FileName.ToString().ToLower();
+                        modulePath = p.MainModule.FileName.ToString().ToLower();
                         path = path.ToLower();
-                        if (String.Compare(path, procesName1) == 0)
+                        if (String.Compare(path, modulePath) == 0)
                         {
                             StringBuilder sb = new StringBuilder(256);
                             GetClassName((int)handle, sb, 256);
@@ -99,13 +99,13 @@ namespace O.Menu.Manage.InsTradeScreen
                     }
                     catch 
                     {
-                        procesName1 = "获取失败";
+                        modulePath = "获取失败";
                         handle = IntPtr.Zero;
                     }
 
                     // After a name match, a second candidate or a failure to read MainModule falls
                     // back to the shared-memory lookup.
-                    if (count > 1 || procesName1 == "获取失败")
+                    if (count > 1 || modulePath == "获取失败")
                     {
                         int n = Get64BitMainHandle(path);
                         handle = new IntPtr(n);
@@ -151,9 +151,9 @@ namespace O.Menu.Manage.InsTradeScreen
             string data = Encoding.Unicode.GetString(bb);
             // Records are separated by ":::" and fields by a backtick; field 0 is the handle and
             // field 2 the path compared against the lowered path.
-            string[] array = Regex.Split(data, ":::");
+            string[] records = Regex.Split(data, ":::");
             string[] processInfo = null;
-            foreach (string item in array)
+            foreach (string item in records)
             {
                 processInfo = item.Split('`');
                 // Records with fewer than three fields are skipped to avoid an index error.
@@ -214,7 +214,7 @@ namespace O.Menu.Manage.InsTradeScreen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private InsExportEntity FillInsStockToClient(ComboInsEntity entity)
         {
-            int flag = 0;
+            int dialogKind = 0;
             InsExportEntity insexEntity = new InsExportEntity();
             insexEntity.Copy(entity);
             //因为显示的是已下单价格，所以传从未下单数量
@@ -238,25 +238,25 @@ namespace O.Menu.Manage.InsTradeScreen
             }
             insexEntity.OperatorNo = _operator;
             insexEntity.CompanyId = _companyId;
-            // Markets 1 and 2 use flag 1, or flag 3 when InsDisplayType is 3; markets 35 and 36
-            // use flag 2; any other market leaves flag 0, so FillshowDialog shows no dialog and
+            // Markets 1 and 2 use dialogKind 1, or 3 when InsDisplayType is 3; markets 35 and 36
+            // use dialogKind 2; any other market leaves it 0, so FillshowDialog shows no dialog and
             // returns false.
             if (entity.MarketNo == 1 || entity.MarketNo == 2)
             {
                 insexEntity.IsMarket = 1;
-                flag = 1;
+                dialogKind = 1;
 
                 //特殊-根据特殊的标的，显示不一样的编辑框
                 if (entity.InsDisplayType == 3)
                 {
                     insexEntity.IsMarket = 3;
-                    flag = 3;
+                    dialogKind = 3;
                 }
             }
             else if (entity.MarketNo == 35 || entity.MarketNo == 36)
             {
                 insexEntity.IsMarket = 2;
-                flag = 2;
+                dialogKind = 2;
             }
 
             if (PackageInsActive.Instance.IsConfirm)
@@ -264,8 +264,8 @@ namespace O.Menu.Manage.InsTradeScreen
                 bool result = false;
                 // The dialog is marshalled through Invoke so it is shown on the UI thread; the
                 // boxed bool it returns decides whether the entity is kept.
-                var methord = (object)Invoke(new ShowConfirmDialog(FillshowDialog), entity, insexEntity, flag);
-                result = (bool)methord;
+                var boxedResult = Invoke(new ShowConfirmDialog(FillshowDialog), entity, insexEntity, dialogKind);
+                result = (bool)boxedResult;
                 if (!result)
                 {
                     return null;

@@ -352,10 +352,10 @@ namespace O.Menu.Manage.InsTradeScreen
             // 得到当前交易目标下，所有交易份额数据。
             for (int i = 0; i < node.Nodes.Count; i++)
             {
-                var node2 = node.Nodes[i];
+                var childNode = node.Nodes[i];
 
                 // 得到交易数据
-                var data = NodeToInsData(node2);
+                var data = NodeToInsData(childNode);
 
                 datas.Add(data);
             }
@@ -633,9 +633,7 @@ namespace O.Menu.Manage.InsTradeScreen
                         isPkgValid = FilterInsPkg(insStockCache, cache);
                     }
 
-                    var flag = isStatusValid && isPkgValid;
-
-                    return flag;
+                    return isStatusValid && isPkgValid;
                 default:
                     return false;
             }
