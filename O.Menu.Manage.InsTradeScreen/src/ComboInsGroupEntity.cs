@@ -830,16 +830,16 @@ namespace O.Menu.Manage.InsTradeScreen
             else
             {
                 {
-                    string lastInsPriceText1 = lastInsPriceText;
+                    string priceText = lastInsPriceText;
 
                     double outNumberIndex;
                     // Numeric text is redisplayed with three decimals, e.g. "10.5" gives "10.500".
                     // Non-numeric text such as a price type name is kept as is.
-                    if (Double.TryParse(lastInsPriceText1, out outNumberIndex))
+                    if (Double.TryParse(priceText, out outNumberIndex))
                     {
-                        lastInsPriceText1 = NumberHelper.DisplayFormat(outNumberIndex, NumberDisplayFormat.NoLarge, "0.000");
+                        priceText = NumberHelper.DisplayFormat(outNumberIndex, NumberDisplayFormat.NoLarge, "0.000");
                     }
-                    _insPriceText = lastInsPriceText1;
+                    _insPriceText = priceText;
                 }
             }
         }

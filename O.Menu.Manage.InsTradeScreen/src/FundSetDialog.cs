@@ -280,19 +280,19 @@ namespace O.Menu.Manage.InsTradeScreen
             FeIni ini = new FeIni(filename);
             // Only the ini values fill the lists; the keys are discarded, so the selected display
             // text is what gets stored.
-            Dictionary<string, string> dictionary = ini.ReadList("Broker", false);
-            Dictionary<string, string> dictionary2 = ini.ReadList("Soft", false);
+            Dictionary<string, string> brokers = ini.ReadList("Broker", false);
+            Dictionary<string, string> softs = ini.ReadList("Soft", false);
             this.cbBroker.Clear();
-            ((hsLabelComboBox)this.cbBroker).DataSource = dictionary.Values.ToList<string>();
+            ((hsLabelComboBox)this.cbBroker).DataSource = brokers.Values.ToList<string>();
             this.cbSoft.Clear();
-            ((hsLabelComboBox)this.cbSoft).DataSource = dictionary2.Values.ToList<string>();
+            ((hsLabelComboBox)this.cbSoft).DataSource = softs.Values.ToList<string>();
             this.cbHost.Clear();
             OLabelComboBox cbHost = this.cbHost;
-            List<string> list1 = new List<string>();
+            List<string> hosts = new List<string>();
             // The host list only ever offers the local machine, though the simple style still lets
             // the user type a name.
-            list1.Add("本机");
-            ((hsLabelComboBox)cbHost).DataSource = list1;
+            hosts.Add("本机");
+            ((hsLabelComboBox)cbHost).DataSource = hosts;
         }
 
         /// <summary>

@@ -57,10 +57,10 @@ namespace O.Menu.Manage.InsTradeScreen
             var lsOut = GContext.Get<LSControllerOP>().LS_离线导入_融资融券指令成交录入.Call(lsInput, -1);
             if (lsOut == null || lsOut.JyOimportRzrqinsdealinforesult == null)
             {
-                var flag = "";
+                var opName = "";
                 // Only flag 1 is reported as 委托. Any other value is reported as 成交.
-                flag = lsInput.InsOpFlag == 1 ? "委托" : "成交";
-                throw new OException("导入" + flag + "出错，返回数据为空", "导入" + flag + "出错，返回数据为空", true);
+                opName = lsInput.InsOpFlag == 1 ? "委托" : "成交";
+                throw new OException("导入" + opName + "出错，返回数据为空", "导入" + opName + "出错，返回数据为空", true);
             }
             List<DataImportOutEntity> lstEntity = new List<DataImportOutEntity>();
             foreach (var ls in lsOut.JyOimportRzrqinsdealinforesult)
@@ -110,9 +110,9 @@ namespace O.Menu.Manage.InsTradeScreen
             var lsOut = GContext.Get<LSControllerEQ>().LS_沪深交易_指令成交录入.Call(lsInput, -1);
             if (lsOut == null || lsOut.JyOimportInsdealinforesult == null)
             {
-                var flag = "";
-                flag = lsInput.InsOpFlag == 1 ? "委托" : "成交";
-                throw new OException(flag + "出错，返回数据为空", flag + "出错，返回数据为空", true);
+                var opName = "";
+                opName = lsInput.InsOpFlag == 1 ? "委托" : "成交";
+                throw new OException(opName + "出错，返回数据为空", opName + "出错，返回数据为空", true);
             }
             List<DataImportOutEntity> lstEntity = new List<DataImportOutEntity>();
             foreach (var ls in lsOut.JyOimportInsdealinforesult)
