@@ -380,8 +380,8 @@ namespace O.Menu.Manage.RiskQuery
                 return;
             }
 
-            object obj = gvConfirm.GetRow(e.RowHandle);
-            if (obj == null)
+            object row = gvConfirm.GetRow(e.RowHandle);
+            if (row == null)
             {
                 return;
             }
@@ -390,7 +390,7 @@ namespace O.Menu.Manage.RiskQuery
             {
                 DialogImageCellCustomImageArgs a = new DialogImageCellCustomImageArgs();
                 a.EventArgs = e;
-                a.RowData = obj;
+                a.RowData = row;
                 localImageCellCustomImage(sender, a);
             }
         }
@@ -401,12 +401,12 @@ namespace O.Menu.Manage.RiskQuery
             {
                 return;
             }
-            object obj = gvConfirm.GetRow(e.RowHandle);
+            object row = gvConfirm.GetRow(e.RowHandle);
             // Built-in styling is applied only when a row exists, but subscribers are still
             // called, possibly with RowData null.
-            if (obj != null)//obj可能为null
+            if (row != null)//row可能为null
             {
-                IConfirmModel o = obj as IConfirmModel;
+                IConfirmModel o = row as IConfirmModel;
                 // The outcome column is matched by field name or by a column whose text is the
                 // shown caption.
                 if (e.Column.FieldName == "ConfirmStr" || e.Column.ToString() == "请求结果")
@@ -431,7 +431,7 @@ namespace O.Menu.Manage.RiskQuery
             {
                 DialogRowCellStyleArgs a = new DialogRowCellStyleArgs();
                 a.EventArgs = e;
-                a.RowData = obj;
+                a.RowData = row;
                 localRowCellStyle(sender, a);
             }
         }
@@ -444,13 +444,13 @@ namespace O.Menu.Manage.RiskQuery
             }
             // Here RowData can be null, for example for rows without data, and subscribers receive
             // it as is.
-            object obj = gvConfirm.GetRow(e.RowHandle);
+            object row = gvConfirm.GetRow(e.RowHandle);
 
             if (localCustomColumnDisplayText != null)
             {
                 DialogCustomColumnDisplayTextArgs a = new DialogCustomColumnDisplayTextArgs();
                 a.EventArgs = e;
-                a.RowData = obj;
+                a.RowData = row;
                 localCustomColumnDisplayText(sender, a);
             }
         }

@@ -286,8 +286,8 @@ namespace O.Menu.Manage.RiskQuery
 				case 34:
 					if (this.StockInfo.StockType != 60 && this.StockInfo.StockType != 61)
 					{
-						IFutureCache pk2 = GContext.Get<IClientCacheReader>().Future.GetPK(this.StockInfo.MarketNo, this.StockInfo.ReportCode, false);
-						futureKindId = pk2.FutureKindId;
+						IFutureCache futureCache = GContext.Get<IClientCacheReader>().Future.GetPK(this.StockInfo.MarketNo, this.StockInfo.ReportCode, false);
+						futureKindId = futureCache.FutureKindId;
 						list = GContext.Get<IClientCacheReader>().PriceInterval.Get1(this.StockInfo.MarketNo, this.StockInfo.StockType, "", futureKindId, optionType);
 					}
 					break;
@@ -303,17 +303,17 @@ namespace O.Menu.Manage.RiskQuery
 				// The tick size's text form decides the scale: a tick of 0.05 splits into "0" and
 				// "05", so the scale is 2, and a whole tick such as 5 has no fraction part, so the
 				// scale is 0.
-				string[] array = list[0].PriceInterval.ToString().Split(new char[]
+				string[] tickParts = list[0].PriceInterval.ToString().Split(new char[]
 				{
 					'.'
 				});
-				if (array.Length <= 1)
+				if (tickParts.Length <= 1)
 				{
 					this._scale = 0;
 				}
 				else
 				{
-					this._scale = array[1].Length;
+					this._scale = tickParts[1].Length;
 				}
 			}
 			else

@@ -148,7 +148,7 @@ namespace O.Menu.Manage.RiskQuery
                     // floored at 0. Total 5 and execCount 3 give 2. Total 2 and execCount 3 give
                     // 0.
                     int cancelCount = instructOrEntrustTotalCount - execCount < 0 ? 0 : instructOrEntrustTotalCount - execCount;
-                    bool flag = false;
+                    bool hasDetailLine = false;
                     // This header is always followed by one line per non-zero count and, when
                     // cancelCount is above 0, the auto-cancel line.
                     string message = string.Format("{0} 笔{1}，触发风控规则情况如下：",   instructOrEntrustTotalCount,directionName);
@@ -156,13 +156,13 @@ namespace O.Menu.Manage.RiskQuery
                     if (forbidCount > 0)
                     {
                         sb.Append("\n" + "  " + forbidCount.ToString() + "笔" + directionName + "触发禁止访问规则，无法继续执行。");
-                        flag = true;
+                        hasDetailLine = true;
                     }
                     if (shenpiCount > 0)
                     {
-                        // flag records whether a detail line has already been appended, and it
+                        // hasDetailLine records whether a detail line has already been appended, and it
                         // picks the separator placed before the next line.
-                        if (flag)
+                        if (hasDetailLine)
                         {
                             sb.Append(System.Environment.NewLine + "  " + shenpiCount.ToString() + "笔" + directionName + "触发审批规则，继续执行需审批通过。");
                         }
@@ -170,11 +170,11 @@ namespace O.Menu.Manage.RiskQuery
                         {
                             sb.Append("\n" + "  " + shenpiCount.ToString() + "笔" + directionName + "触发审批规则，继续执行需审批通过。");
                         }
-                        flag = true;
+                        hasDetailLine = true;
                     }
                     if (yujingCount > 0) 
                     {
-                        if (flag)
+                        if (hasDetailLine)
                         {
                             sb.Append(System.Environment.NewLine + "  " + yujingCount.ToString() + "笔" + directionName + "触发预警规则，确认以上预警后继续执行。");
                         }
@@ -182,7 +182,7 @@ namespace O.Menu.Manage.RiskQuery
                         {
                             sb.Append("\n" + "  " + yujingCount.ToString() + "笔" + directionName + "触发预警规则，确认以上预警后继续执行。");
                         }
-                        flag = true;
+                        hasDetailLine = true;
                     }
                     if (cancelCount > 0)
                     {
@@ -337,17 +337,17 @@ namespace O.Menu.Manage.RiskQuery
                     int yujingCount = rules.FindAll(o => o.WarnOperation == 1).Select(o => o.RiskSerialNo).Distinct().Count();
                     int execCount = rules.FindAll(o => o.WarnOperation == 2 || o.WarnOperation == 3 || o.WarnOperation == 1).Select(o => o.RiskSerialNo).Distinct().Count();
                     int cancelCount = instructOrEntrustTotalCount - execCount < 0 ? 0 : instructOrEntrustTotalCount - execCount;
-                    bool flag = false;
+                    bool hasDetailLine = false;
                     string message = string.Format("{0} 笔{1}，触发风控规则情况如下：",   instructOrEntrustTotalCount,directionName);
                     StringBuilder sb = new StringBuilder(message);
                     if (forbidCount > 0)
                     {
                         sb.Append("\n" + "  " + forbidCount.ToString() + "笔" + directionName + "触发禁止访问规则，无法继续执行。");
-                        flag = true;
+                        hasDetailLine = true;
                     }
                     if (shenpiCount > 0)
                     {
-                        if (flag)
+                        if (hasDetailLine)
                         {
                             sb.Append(System.Environment.NewLine + "  " + shenpiCount.ToString() + "笔" + directionName + "触发审批规则，继续执行需审批通过。");
                         }
@@ -355,11 +355,11 @@ namespace O.Menu.Manage.RiskQuery
                         {
                             sb.Append("\n" + "  " + shenpiCount.ToString() + "笔" + directionName + "触发审批规则，继续执行需审批通过。");
                         }
-                        flag = true;
+                        hasDetailLine = true;
                     }
                     if (yujingCount > 0)
                     {
-                        if (flag)
+                        if (hasDetailLine)
                         {
                             sb.Append(System.Environment.NewLine + "  " + yujingCount.ToString() + "笔" + directionName + "触发预警规则，确认以上预警后继续执行。");
                         }
@@ -367,7 +367,7 @@ namespace O.Menu.Manage.RiskQuery
                         {
                             sb.Append("\n" + "  " + yujingCount.ToString() + "笔" + directionName + "触发预警规则，确认以上预警后继续执行。");
                         }
-                        flag = true;
+                        hasDetailLine = true;
                     }
                     if (cancelCount > 0)
                     {
