@@ -320,8 +320,8 @@ namespace O.Menu.Manage.RiskQuery
                 entrust_Entity.CombiId = entrusts[i].CombiId;
                 entrust_Entity.MarketNo = entrusts[i].MarketNo;
                 entrust_Entity.ReportCode = entrusts[i].ReportCode;
-                IStockCache stockCache1 = GContext.Get<O.BizCommon.Cache.IClientCacheReader>().Stock.GetPK(entrust_Entity.ReportCode, entrust_Entity.MarketNo, false);
-                var neeqcach=NEEQStockCacheList.Find(p => p.ReportCode == stockCache1.ReportCode && p.MarketNo == stockCache1.MarketNo);
+                IStockCache stockCache = GContext.Get<O.BizCommon.Cache.IClientCacheReader>().Stock.GetPK(entrust_Entity.ReportCode, entrust_Entity.MarketNo, false);
+                var neeqcach=NEEQStockCacheList.Find(p => p.ReportCode == stockCache.ReportCode && p.MarketNo == stockCache.MarketNo);
                 if (neeqcach != null)
                 {
                     // Transfer mode 'T' maps to price type '6'; any other mode maps to '0'.

@@ -381,11 +381,11 @@ namespace O.Menu.Manage.RiskQuery
                     var arbiCode = GContext.Get<IClientCacheReader>().FutureArbiCode.GetPK(pkStock.MarketNo, pkStock.ReportCode);
                     var firstLeg = GContext.Get<IClientCacheReader>().Stock.GetPK(arbiCode.FirstlegReportcode, arbiCode.FirstlegMarketno);
                     var secondLeg = GContext.Get<IClientCacheReader>().Stock.GetPK(arbiCode.SecondlegReportcode, arbiCode.SecondlegMarketno);
-                    var s1 = ForceClearCommonService.Get().GetContractScale(firstLeg.MarketNo, firstLeg.ReportCode);
-                    var s2 = ForceClearCommonService.Get().GetContractScale(secondLeg.MarketNo, secondLeg.ReportCode);
-                    if ((s1 >= 0) && (s2 >= 0))
+                    var firstLegScale = ForceClearCommonService.Get().GetContractScale(firstLeg.MarketNo, firstLeg.ReportCode);
+                    var secondLegScale = ForceClearCommonService.Get().GetContractScale(secondLeg.MarketNo, secondLeg.ReportCode);
+                    if ((firstLegScale >= 0) && (secondLegScale >= 0))
                     {
-                        _scale = s1 > s2 ? s1 : s2;
+                        _scale = firstLegScale > secondLegScale ? firstLegScale : secondLegScale;
                     }
                 }
                 //期货委托 取不到小数位数

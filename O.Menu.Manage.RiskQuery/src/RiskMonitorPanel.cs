@@ -205,15 +205,15 @@ namespace O.Menu.Manage.RiskQuery
             // the selection succeeds.
             TrySelectRule();//尝试二次选中触发强平的行
 
-            RiskMonitorEntity operRow1 = this.gvRiskMonitor.GetFocusedRow() as RiskMonitorEntity;
-            if (operRow1 == null)
+            RiskMonitorEntity focusedRow = this.gvRiskMonitor.GetFocusedRow() as RiskMonitorEntity;
+            if (focusedRow == null)
             {
                 return;
             }
             // After a refresh the same row handle can hold a different fund, and FocusedRowChanged
             // does not fire for that. Listeners are told again whenever the focused fund differs
             // from the last one announced.
-            if (operRow1.LayerId != lastFundId)
+            if (focusedRow.LayerId != lastFundId)
             {
                 // The handler is called with null sender and args. It reads only the view's
                 // current focus.
@@ -235,13 +235,13 @@ namespace O.Menu.Manage.RiskQuery
         /// </summary>
         public bool FundTradeStatusCheck(int fundid)
         {
-            var pd1 = _riskMonitorPresenter.FundStatusList.Find(o => o.FundId == fundid);
-            if (pd1 == null)
+            var fundStatus = _riskMonitorPresenter.FundStatusList.Find(o => o.FundId == fundid);
+            if (fundStatus == null)
             {
                 return true;
             }
-            char fundTradeStatus1 = pd1.FundTradeStatus;
-            if (fundTradeStatus1 == '3')
+            char fundTradeStatus = fundStatus.FundTradeStatus;
+            if (fundTradeStatus == '3')
             {
                 return false;
             }
@@ -879,15 +879,15 @@ namespace O.Menu.Manage.RiskQuery
             var index = ss.FindIndex(m => m.RuleId == ruleId && m.LayerId == fundId);   
             if (index >= 0)
             {
-                 var v1=ss[index];
+                 var target=ss[index];
                  var find = ss.Count;
                  // If no handle matches, find stays at ss.Count, which means the row is not
                  // visible.
-                 for(var i1=0;i1<ss.Count; i1++)
+                 for(var rowHandle=0;rowHandle<ss.Count; rowHandle++)
                  {
-                    if(v1 == this.gcRiskMonitor.OMainView.GetRow(i1))
+                    if(target == this.gcRiskMonitor.OMainView.GetRow(rowHandle))
                     {
-                        find = i1;
+                        find = rowHandle;
                         break;
                     }
                  }
