@@ -555,10 +555,10 @@ namespace O.Menu.Trade.FixedIncome
                     }
                     break;
                 case "TheoryProfit":
-                    string s2 = InsComm.ConvertInsPrice(temp.StockCode, temp.MarketNo, temp.EntrustDirectID, Convert.ToDouble(e.Value), false);
+                    string profitText = InsComm.ConvertInsPrice(temp.StockCode, temp.MarketNo, temp.EntrustDirectID, Convert.ToDouble(e.Value), false);
                     // A "--" result from ConvertInsPrice is shown as "0.00%" so the column never
                     // shows a dash.
-                    e.DisplayText = s2.Equals("--") ? "0.00%" : s2;
+                    e.DisplayText = profitText.Equals("--") ? "0.00%" : profitText;
                     break;
                 case "Descrip":
                     // Descrip shows Linkman with every "[" removed when Linkman starts or ends
@@ -775,10 +775,10 @@ namespace O.Menu.Trade.FixedIncome
         {
             DataSet ds = new DataSet();
             //添加用于模板覆盖水印的表格
-            DataTable dt1 = new DataTable("Coverimage");
-            DataRow dr1 = dt1.NewRow();
-            dt1.Rows.Add(dr1);
-            ds.Tables.Add(dt1);
+            DataTable coverTable = new DataTable("Coverimage");
+            DataRow coverRow = coverTable.NewRow();
+            coverTable.Rows.Add(coverRow);
+            ds.Tables.Add(coverTable);
 
             //基础信息
             DataTable dt = new DataTable("AgreementModel");
@@ -830,10 +830,10 @@ namespace O.Menu.Trade.FixedIncome
         {
             DataSet ds = new DataSet();
             //添加用于模板覆盖水印的表格
-            DataTable dt1 = new DataTable("Coverimage");
-            DataRow dr1 = dt1.NewRow();
-            dt1.Rows.Add(dr1);
-            ds.Tables.Add(dt1);
+            DataTable coverTable = new DataTable("Coverimage");
+            DataRow coverRow = coverTable.NewRow();
+            coverTable.Rows.Add(coverRow);
+            ds.Tables.Add(coverTable);
 
             //基础信息
             DataTable dt = new DataTable("AgreementModel");
