@@ -91,8 +91,8 @@ namespace O.Menu.Manage.LogUpload
 			}
 			// Reads "CompanyID" by name, so renaming Company.CompanyID breaks this lookup; a null
 			// cell value would throw here.
-			string str = this.gvListLeft.GetRowCellValue(this.gvListLeft.FocusedRowHandle, "CompanyID").ToString();
-			int iCompanyID = Convert.ToInt32(str);
+			string companyIdText = this.gvListLeft.GetRowCellValue(this.gvListLeft.FocusedRowHandle, "CompanyID").ToString();
+			int iCompanyID = Convert.ToInt32(companyIdText);
 			this.GetOperatorDataSource(iCompanyID);
 			// The bound list was refilled in place, so the grid has to be told to redraw it.
 			this.gcListRight.RefreshDataSource();

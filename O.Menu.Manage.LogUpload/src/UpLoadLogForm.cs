@@ -57,80 +57,80 @@ namespace O.Menu.Manage.LogUpload
             // The text sent for each kind differs from its checkbox name, e.g. the data box sends
             // "config" while the config box sends "home"; keep these strings as they are when
             // renaming controls.
-            List<string> list = new List<string>();
+            List<string> logKinds = new List<string>();
             if (this.cache.Checked)
             {
-                list.Add("tokimeki");
+                logKinds.Add("tokimeki");
             }
             if (this.t2.Checked)
             {
-                list.Add("t2");
+                logKinds.Add("t2");
             }
             if (this.ulog.Checked)
             {
-                list.Add("kyubey");
+                logKinds.Add("kyubey");
             }
             if (this.t2sdk.Checked)
             {
-                list.Add("t2sdk");
+                logKinds.Add("t2sdk");
             }
             if (this.data.Checked)
             {
-                list.Add("config");
+                logKinds.Add("config");
             }
             if (this.cacheRedo.Checked)
             {
-                list.Add("newbee");
+                logKinds.Add("newbee");
             }
             if (this.config.Checked)
             {
-                list.Add("home");
+                logKinds.Add("home");
             }
             if (this.windows.Checked)
             {
-                list.Add("system");
+                logKinds.Add("system");
             }
             // The list is wrapped in underscores on both sides, e.g. cache and t2 checked give
             // "_tokimeki_t2_", so every kind sits between two separators.
-            string text = "_";
-            for (int i = 0; i < list.Count; i++)
+            string logTypeList = "_";
+            for (int i = 0; i < logKinds.Count; i++)
             {
-                text = text + list[i] + "_";
+                logTypeList = logTypeList + logKinds[i] + "_";
             }
             DateTime dateTime = this.lbdt_startdata.Value;
             // Dates are packed as yyyyMMdd integers so plain integer comparison orders them, e.g.
             // 2024-03-05 gives 2024*10000 + 3*100 + 5 = 20240305.
-            int num2 = dateTime.Year * 0x2710 + (dateTime.Month * 100);
-            int num = num2 + dateTime.Day;
+            int yearMonth = dateTime.Year * 0x2710 + (dateTime.Month * 100);
+            int startDate = yearMonth + dateTime.Day;
             dateTime = this.lbdt_enddata.Value;
-            int num4 = dateTime.Year * 0x2710 + (dateTime.Month * 100);
-            int num3 = num4 + dateTime.Day;
+            int endYearMonth = dateTime.Year * 0x2710 + (dateTime.Month * 100);
+            int endDate = endYearMonth + dateTime.Day;
             dateTime = DateTime.Now.Date;
-            num2 = dateTime.Year * 0x2710 + (dateTime.Month * 100);
-            int num5 = num2 + dateTime.Day;
+            yearMonth = dateTime.Year * 0x2710 + (dateTime.Month * 100);
+            int today = yearMonth + dateTime.Day;
             // '1' is sent when the self-extract box is checked and '2' when it is not.
-            char ch = '1';
+            char builtinFlag = '1';
             if (!this.getFileSysOk.Checked)
             {
-                ch = '2';
+                builtinFlag = '2';
             }
             // With no kind checked nothing is sent; this is tested before the date range, so that
             // message takes priority.
-            if (list.Count == 0)
+            if (logKinds.Count == 0)
             {
                 OMsgBoxUtility.ShowTips(base.FindForm(), Resources.NoSelectLogType, true);
                 return;
             }
             // The range must run forward and may not end after today; equal start and end dates
             // are allowed, so a single day is a valid range.
-            if ((num <= num3) && (num3 <= num5))
+            if ((startDate <= endDate) && (endDate <= today))
             {
                 LSINPUT_日志上传_客户端日志获取消息发布 param = new LSINPUT_日志上传_客户端日志获取消息发布
                 {
-                    ClientLogTypeList = text,
-                    EnableDateB = num,
-                    EndDate = num3,
-                    BuiltinFlag = ch,
+                    ClientLogTypeList = logTypeList,
+                    EnableDateB = startDate,
+                    EndDate = endDate,
+                    BuiltinFlag = builtinFlag,
                     CompanyId = this.companyId,
                     OperatorNo = this.operatorNo
                 };
