@@ -188,8 +188,8 @@ namespace O.Menu.Manage.AdviceToApprove
                     // with another status (for example under 全部) are skipped.
                     string approveState = gvAdviceToApprove.GetRowCellValue(i, "AdviseStatusDisplay").ToString();
                     if (approveState != "待审批") continue;
-                    int adviceId2 = int.Parse(adviceId.ToString() ?? "0");
-                    jy_oadvise_adviseapprove jyApprove = getApproveParam(adviceId2, approveResult, "");
+                    int parsedAdviceId = int.Parse(adviceId.ToString() ?? "0");
+                    jy_oadvise_adviseapprove jyApprove = getApproveParam(parsedAdviceId, approveResult, "");
                     // The approval is sent asynchronously. The row stays in the grid until a cache
                     // refresh removes it, so a later refresh during a long press may send the same
                     // advice again.

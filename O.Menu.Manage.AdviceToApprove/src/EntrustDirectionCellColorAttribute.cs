@@ -77,7 +77,7 @@ namespace O.Menu.Manage.AdviceToApprove
         ISpotCommBusinessCache spotColorCache = null;  //现货设置
         IRzrqCommonBusinessCache rzrqColorCache = null;  //融资融券设置
 
-        object obj = null;
+        object cellValue = null;
         if (!string.IsNullOrWhiteSpace(_propertyName))
         {
           // If the named property is missing, the cell keeps the regular font colour.
@@ -87,46 +87,46 @@ namespace O.Menu.Manage.AdviceToApprove
             e.Appearance.ForeColor = repColor;
             return;
           }
-          obj = pi.GetValue(row, null);
+          cellValue = pi.GetValue(row, null);
         }
         else
         {
-          obj = PropertyInfo.GetValue(row, null);
+          cellValue = PropertyInfo.GetValue(row, null);
         }
 
         //特殊数值不设置颜色
-        if (obj is double)
+        if (cellValue is double)
         {
           // Extreme values like these get the regular colour instead of a direction colour.
-          if (obj.Equals(double.NaN) || obj.Equals(double.NegativeInfinity) || obj.Equals(double.PositiveInfinity) || obj.Equals(double.MaxValue) || obj.Equals(double.MinValue))
+          if (cellValue.Equals(double.NaN) || cellValue.Equals(double.NegativeInfinity) || cellValue.Equals(double.PositiveInfinity) || cellValue.Equals(double.MaxValue) || cellValue.Equals(double.MinValue))
           {
             e.Appearance.ForeColor = repColor;
             return;
           }
         }
-        if (obj is float && (float)obj == float.MinValue)
+        if (cellValue is float && (float)cellValue == float.MinValue)
         {
           e.Appearance.ForeColor = repColor;
           return;
         }
-        if (obj is int && (int)obj == int.MinValue)
+        if (cellValue is int && (int)cellValue == int.MinValue)
         {
           e.Appearance.ForeColor = repColor;
           return;
         }
-        if (obj is long && (long)obj == long.MinValue)
+        if (cellValue is long && (long)cellValue == long.MinValue)
         {
           e.Appearance.ForeColor = repColor;
           return;
         }
 
         //取代码值转换区分前缀
-        if (obj != null)
+        if (cellValue != null)
         {
           decimal codeValue = 0;
-          if (obj is string)
+          if (cellValue is string)
           {
-            if (!decimal.TryParse(obj.ToString(), out codeValue))
+            if (!decimal.TryParse(cellValue.ToString(), out codeValue))
             {
               // A non-numeric string returns without setting ForeColor. The finally block still
               // turns on UseForeColor, so the cell's current colour is applied.
@@ -137,7 +137,7 @@ namespace O.Menu.Manage.AdviceToApprove
           {
             // Types that cannot convert to decimal throw, and the catch falls back to the regular
             // colour.
-            codeValue = (decimal)Convert.ChangeType(obj, typeof(decimal));
+            codeValue = (decimal)Convert.ChangeType(cellValue, typeof(decimal));
           }
 
           //衍生兼容处理

@@ -38,20 +38,20 @@ namespace O.Menu.Manage.AdviceToApprove
             // Assumes the cache returns a row for this code and market; the StockName read has no
             // null check.
             this.oLabelTextBox2.Value = GContext.Get<IClientCacheReader>().Stock.GetPK(result.ReportCode, result.MarketNo, false).StockName;
-            string l_JudgeFlag = ""; //条件
-            string l_JudgeFlag2 = ""; //条件
+            string stopLossCondition = ""; //条件
+            string stopProfitCondition = ""; //条件
             // EntrustDirection 35 gets stop loss ≥ and take profit ≤; every other value, including
             // unknown ones, gets the reverse pair. The two conditions always point in opposite
             // directions.
             if (result.EntrustDirection == 35)
             {
-                l_JudgeFlag = "≥";
-                l_JudgeFlag2 = "≤";
+                stopLossCondition = "≥";
+                stopProfitCondition = "≤";
             }
             else
             {
-                l_JudgeFlag = "≤";
-                l_JudgeFlag2 = "≥";
+                stopLossCondition = "≤";
+                stopProfitCondition = "≥";
             }
             // Any price at or below 0.000001 counts as "not set", so zero or negative prices show
             // 否 with "--" in the condition and float boxes.
@@ -61,7 +61,7 @@ namespace O.Menu.Manage.AdviceToApprove
                 string priceType = CommonHelper.getQuotePriceTypeCaption(result.StopLossQuotePriceType.ToString());
                 // Condition text is quote type caption + comparison sign + price, e.g. caption,
                 // "≥" and 3500 give caption≥3500.
-                this.oLabelTextBox4.Value = priceType + l_JudgeFlag + result.StopLossPrice.ToString();
+                this.oLabelTextBox4.Value = priceType + stopLossCondition + result.StopLossPrice.ToString();
                 this.oLabelTextBox5.Value = result.StopOrderFloatValue.ToString();
             }
             else
@@ -75,7 +75,7 @@ namespace O.Menu.Manage.AdviceToApprove
             {
                 this.oLabelTextBox8.Value = "是";
                 string priceType = CommonHelper.getQuotePriceTypeCaption(result.StopProfitQuotePriceType.ToString());
-                this.oLabelTextBox9.Value = priceType + l_JudgeFlag2 + result.StopProfitPrice.ToString();
+                this.oLabelTextBox9.Value = priceType + stopProfitCondition + result.StopProfitPrice.ToString();
             }
             else
             {

@@ -40,18 +40,18 @@ namespace O.Menu.Manage.AdviceToApprove
             oLabelTextBox5.Value = GContext.Get<IClientCacheReader>().Dictionary.GetPK(610403, result.EntrustDirection.ToString(), false).SubDicName;
             oLabelTextBox6.Value = GContext.Get<IClientCacheReader>().Dictionary.GetPK(400002, result.AdvType.ToString(), false).SubDicName;
             oLabelTextBox7.Value = GContext.Get<IClientCacheReader>().Dictionary.GetPK(40351, result.InvestType.ToString(), false).SubDicName;
-            string flag = "";
+            string legSeparator = "";
             // TriggerMode '1' joins the leg codes with "-" as a spread; every other value joins
             // them with "/" as a ratio, e.g. "A-B" versus "A/B".
             if(result.TriggerMode== '1')
             {
-                flag = "-";
+                legSeparator = "-";
             }
             else
             {
-                flag = "/";
+                legSeparator = "/";
             }
-            oLabelTextBox8.Value = result.FirstlegReportcode + flag + result.SecondlegReportcode;
+            oLabelTextBox8.Value = result.FirstlegReportcode + legSeparator + result.SecondlegReportcode;
             oLabelTextBox9.Value = result.FirstlegRatio.ToString() + ":" + result.SecondlegRatio.ToString();
             oLabelTextBox10.Value = result.FirstlegRatioMonitor.ToString() + ":" + result.SecondlegRatioMonitor.ToString();
             // The same TriggerPriceInterval is shown either way; only the caption switches between
