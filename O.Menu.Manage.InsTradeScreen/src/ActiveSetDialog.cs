@@ -205,8 +205,8 @@ namespace O.Menu.Manage.InsTradeScreen
                     // DataRight must hold DEFAULT_ID as a whole pipe-delimited token. For example,
                     // "12|3" becomes "|12|3|", which matches an id of 3 but not 1 or 2. Trim
                     // removes only outer whitespace.
-                    string str = "|" + a.DataRight.Trim() + "|";
-                    return str.Contains("|" + ApConst.DEFAULT_ID + "|");
+                    string paddedRight = "|" + a.DataRight.Trim() + "|";
+                    return paddedRight.Contains("|" + ApConst.DEFAULT_ID + "|");
                 }
                 return false;
             });

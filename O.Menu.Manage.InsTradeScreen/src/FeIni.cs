@@ -53,8 +53,8 @@ namespace O.Menu.Manage.InsTradeScreen
 				// It replaces the whole section rather than merging.
 				builder.Append(one.Key + "=" + one.Value + "\0");
 			}
-			string str = builder.ToString();
-			WritePrivateProfileSection(section, str, _file);
+			string sectionData = builder.ToString();
+			WritePrivateProfileSection(section, sectionData, _file);
 		}
 
 		public string Read(string section, string key, string def)
@@ -62,19 +62,19 @@ namespace O.Menu.Manage.InsTradeScreen
 			StringBuilder builder = new StringBuilder(_bufSize);
 			GetPrivateProfileString(section, key, def, builder, _bufSize, _file);
 
-			string str = builder.ToString();
+			string value = builder.ToString();
 			// An entry that holds only whitespace counts as missing and yields def.
-			if (str.Trim() == "")
-				str = def;
+			if (value.Trim() == "")
+				value = def;
 
-			return str;
+			return value;
 		}
 
 		public int ReadInt(string section, string key, int def)
 		{
-			string str = Read(section, key, def.ToString());
+			string valueText = Read(section, key, def.ToString());
 			int val;
-			if (int.TryParse(str, out val))
+			if (int.TryParse(valueText, out val))
 				return val;
 
 			return def;

@@ -333,8 +333,8 @@ namespace O.Menu.Manage.InsTradeScreen
                     // The rule code read here picks the formula. Each case below replaces the
                     // plain product, so an unlisted code falls to the default and gives the same
                     // value as above.
-                    string str = SpotCommon.GetBusiness(this.MarketNo, this.StockType, this.EntrustDirectID).EntrustAmount;
-                    switch (str)
+                    string amountRule = SpotCommon.GetBusiness(this.MarketNo, this.StockType, this.EntrustDirectID).EntrustAmount;
+                    switch (amountRule)
                     {
                         case "B":
                             // Rule "B" always yields zero, whatever the amount or price.
