@@ -956,43 +956,9 @@ namespace O.Menu.Trade.FixedIncome
             // writes into localFixedInsDelayOrderEntity before an order, and ResetInsInfo restores
             // the loaded values from localFixedInsDelayOrderEntityCZ.
             localFixedInsDelayOrderEntity = tempEntity;
-            localFixedInsDelayOrderEntityCZ = CopyEntity(tempEntity);
+            localFixedInsDelayOrderEntityCZ = tempEntity.Clone();
 
             this.SetControlValue();
-        }
-
-        private static FixedInsDelayOrderEntity CopyEntity(FixedInsDelayOrderEntity source)
-        {
-            return new FixedInsDelayOrderEntity()
-            {
-                FundId = source.FundId,
-                AssetId = source.AssetId,
-                Combid = source.Combid,
-                StockCode = source.StockCode,
-                StockName = source.StockName,
-                MarketNo = source.MarketNo,
-                EntrustDirection = source.EntrustDirection,
-                DownPayment = source.DownPayment,
-                RepoRate = source.RepoRate,
-                RepoInterest = source.RepoInterest,
-                PledgeNum = source.PledgeNum,
-                DownPayMentDate = source.DownPayMentDate,
-                OldPayMentDate = source.OldPayMentDate,
-                OldOccupiedDays = source.OldOccupiedDays,
-                PaymentDate = source.PaymentDate,
-                OccupiedDays = source.OccupiedDays,
-                AmountDue = source.AmountDue,
-                RivalTradercode = source.RivalTradercode,
-                OpponentNo = source.OpponentNo,
-                OpponentSeat = source.OpponentSeat,
-                ContactId = source.ContactId,
-                HgDays = source.HgDays,
-                EngagedNo = source.EngagedNo,
-                InsId = source.InsId,
-                InsStockId = source.InsStockId,
-                HgSerialNo = source.HgSerialNo,
-                MortgageRatio = source.MortgageRatio
-            };
         }
 
         protected override void Dispose(bool disposing)

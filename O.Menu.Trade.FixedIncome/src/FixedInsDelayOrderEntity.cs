@@ -17,6 +17,14 @@ namespace O.Menu.Trade.FixedIncome
             EngagedNo = "";
         }
 
+        /// <summary>
+        /// 复制一份（各字段为值或字符串，复制后与原对象互不影响）
+        /// </summary>
+        public FixedInsDelayOrderEntity Clone()
+        {
+            return this.MemberwiseClone() as FixedInsDelayOrderEntity;
+        }
+
         public int InsId { get; set; }
         public int InsStockId { get; set; }
         public int FundId { get; set; }

@@ -950,36 +950,7 @@ namespace O.Menu.Trade.FixedIncome
 
             // The working entity is this object. The reset source is a separate copy of the loaded values.
             localFixedInsReleaseOrderEntity = fixedInsReleaseOrderEntity;
-            localFixedInsReleaseOrderEntityCZ = new FixedInsReleaseOrderEntity()
-            {
-                FundId = fixedInsReleaseOrderEntity.FundId,
-                AssetId = fixedInsReleaseOrderEntity.AssetId,
-                Combid = fixedInsReleaseOrderEntity.Combid,
-                ReportCode = fixedInsReleaseOrderEntity.ReportCode,
-                StockName = fixedInsReleaseOrderEntity.StockName,
-                MarketNo = fixedInsReleaseOrderEntity.MarketNo,
-                EntrustDirection = fixedInsReleaseOrderEntity.EntrustDirection,
-                DownPayment = fixedInsReleaseOrderEntity.DownPayment,
-                RepoRate = fixedInsReleaseOrderEntity.RepoRate,
-                RepoInterest = fixedInsReleaseOrderEntity.RepoInterest,
-                PledgeNum = fixedInsReleaseOrderEntity.PledgeNum,
-                DownPayMentDate = fixedInsReleaseOrderEntity.DownPayMentDate,
-                OldPayMentDate = fixedInsReleaseOrderEntity.OldPayMentDate,
-                PaymentDate = fixedInsReleaseOrderEntity.PaymentDate,
-                OccupiedDays = fixedInsReleaseOrderEntity.OccupiedDays,
-                AmountDue = fixedInsReleaseOrderEntity.AmountDue,
-                RivalTradercode = fixedInsReleaseOrderEntity.RivalTradercode,
-                OpponentNo = fixedInsReleaseOrderEntity.OpponentNo,
-                OpponentSeat = fixedInsReleaseOrderEntity.OpponentSeat,
-                ContactId = fixedInsReleaseOrderEntity.ContactId,
-                HgDays = fixedInsReleaseOrderEntity.HgDays,
-                EngagedNo = fixedInsReleaseOrderEntity.EngagedNo,
-                InsId = fixedInsReleaseOrderEntity.InsId,
-                InsStockId = fixedInsReleaseOrderEntity.InsStockId,
-                HgSerialNo = fixedInsReleaseOrderEntity.HgSerialNo,
-                MortgageRatio = fixedInsReleaseOrderEntity.MortgageRatio,
-                OldOccupiedDays = fixedInsReleaseOrderEntity.OldOccupiedDays,
-            };
+            localFixedInsReleaseOrderEntityCZ = fixedInsReleaseOrderEntity.Clone();
 
             //将实体赋值进控件里面
             SetControlValue();

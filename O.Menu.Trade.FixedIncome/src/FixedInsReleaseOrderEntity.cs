@@ -270,6 +270,14 @@ namespace O.Menu.Trade.FixedIncome
             ReportCode = string.Empty;
             StockName = string.Empty;
         }
+
+        /// <summary>
+        /// 复制一份（各字段为值或字符串，复制后与原对象互不影响）
+        /// </summary>
+        public FixedInsReleaseOrderEntity Clone()
+        {
+            return this.MemberwiseClone() as FixedInsReleaseOrderEntity;
+        }
         #endregion
 
         #region 字段
