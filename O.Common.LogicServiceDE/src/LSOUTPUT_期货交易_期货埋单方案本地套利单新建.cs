@@ -54,9 +54,9 @@ namespace O.Common.LogicServiceDE
 		    }
 		    set
 		    {
-                // The setter checks the text against its field with a limit of 256; values read in
+                // The setter checks the text against its field with a limit of 1024; values read in
                 // UnpackRow are assigned to the field directly and do not pass through this check.
-                CheckString(ref value, StringTable.Get(0), 256);
+                CheckString(ref value, StringTable.Get(0), 1024);
                 _error_info = value;
 		    }
 		}
