@@ -19,8 +19,7 @@ namespace O.Menu.Manage.RiskQuery
         public static InsBusinessEntity GetInsBusiness(int marketNo, int stockType, int direct)
         {
             int tradePlatform = 0;
-            // Platform 0 is passed, but the lookup below ignores the platform, so the result is
-            // the same for any value.
+            // Platform 0 is passed, so only platform 0's entries match.
             return GetInsBusiness(marketNo, tradePlatform, stockType, direct);
         }
 
@@ -30,10 +29,9 @@ namespace O.Menu.Manage.RiskQuery
         public static InsBusinessEntity GetInsBusiness(int marketNo, int tradePlatform, int stockType, int direct)
         {
             if (InsIntance == null || InsIntance.Count == 0) { return null; }
-            // Matches on market, stock type and direction only; tradePlatform is not compared, so
-            // when several platforms share these keys the first in list order wins. Returns null
-            // when nothing matches.
-            return InsIntance.Where(item => item.MarketNo == marketNo && item.StockType == stockType && item.EntrustDirection == direct).FirstOrDefault();
+            // Matches on market, trade platform, stock type and direction. Returns null when
+            // nothing matches.
+            return InsIntance.Where(item => item.MarketNo == marketNo && item.TradePlatform == tradePlatform && item.StockType == stockType && item.EntrustDirection == direct).FirstOrDefault();
         }
         
         /// <summary>
