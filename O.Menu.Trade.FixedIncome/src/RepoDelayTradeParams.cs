@@ -31,8 +31,10 @@ namespace O.Menu.Trade.FixedIncome
                     catch
                     {
                         // Any failure, such as a missing file or bad XML, falls back to a fresh
-                        // instance with this default focus target instead of failing the screen.
-                        intance.NextFocus = "NextFocusControl";
+                        // instance with this default focus target instead of failing the screen:
+                        // "2" (trade quantity), which the settings form parses as a number and
+                        // which keeps the order forms' reset button as the tab stop.
+                        intance.NextFocus = "2";
                     }
                 }
                 return intance;

@@ -31,8 +31,9 @@ namespace O.Menu.Trade.FixedIncome
                     catch
                     {
                         // A missing or unreadable file leaves a new instance whose only set value
-                        // is this default focus target.
-                        intance.NextFocus = "NextFocusControl";
+                        // is this default focus target, "1" (the first option), which the
+                        // settings form parses as a number.
+                        intance.NextFocus = "1";
                     }
                 }
                 return intance;
