@@ -278,13 +278,14 @@ namespace O.Menu.Trade.FixedIncome
         /// 计算收益率
         /// </summary>
         /// <param name="reportCode"></param>
+        /// <param name="marketNo"></param>
         /// <param name="settleDate"></param>
         /// <param name="fullPrice"></param>
         /// <param name="yieldType"></param>
         /// <returns></returns>
-        public double CalcYield(string reportCode, int settleDate, double fullPrice, char yieldType)
+        public double CalcYield(string reportCode, int marketNo, int settleDate, double fullPrice, char yieldType)
         {
-            return _dbService.CalcYield(reportCode, settleDate, fullPrice, yieldType);
+            return _dbService.CalcYield(reportCode, marketNo, settleDate, fullPrice, yieldType);
         }
 
         /// <summary>

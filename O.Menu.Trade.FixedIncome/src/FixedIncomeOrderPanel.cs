@@ -581,7 +581,7 @@ namespace O.Menu.Trade.FixedIncome
                                            Convert.ToDecimal(Math.Round(bondAccruedInterest, 3, MidpointRounding.AwayFromZero));
 
                 decimal price = this.insPrice.Value + Convert.ToDecimal(Math.Round(bondAccruedInterest, 4, MidpointRounding.AwayFromZero));
-                double yield = _presenter.CalcYield(stockCode, bizDate,
+                double yield = _presenter.CalcYield(stockCode, marketNo, bizDate,
                                                   Convert.ToDouble(price), '1') * 100;
                 this.nudYield.Value = (decimal)yield;
 
@@ -590,7 +590,7 @@ namespace O.Menu.Trade.FixedIncome
             else
             {
                 this.nudTotalPrice.Value = this.insPrice.Value;
-                double yield = _presenter.CalcYield(stockCode, bizDate,
+                double yield = _presenter.CalcYield(stockCode, marketNo, bizDate,
                                                   this.nudTotalPrice.ToDouble(), '1') * 100;
                 this.nudYield.Value = (decimal)yield;
                 this.ne_amount.Value = this.insPrice.Value * this.nudnum.Value;

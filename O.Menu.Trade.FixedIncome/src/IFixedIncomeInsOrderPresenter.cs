@@ -26,11 +26,12 @@ namespace O.Menu.Trade.FixedIncome
         /// 通过工具箱计算到期收益率
         /// </summary>
         /// <param name="reportCode"></param>
+        /// <param name="marketNo"></param>
         /// <param name="settleDate"></param>
         /// <param name="fullPrice"></param>
         /// <param name="yieldType"></param>
         /// <returns></returns>
-        double CalcYield(string reportCode, int settleDate, double fullPrice, char yieldType);
+        double CalcYield(string reportCode, int marketNo, int settleDate, double fullPrice, char yieldType);
 
         /// <summary>
         /// 对手方记录单保存

@@ -259,19 +259,19 @@ namespace O.Menu.Trade.FixedIncome
         /// 计算债券的到期收益率
         /// </summary>
         /// <param name="reportCode"></param>
+        /// <param name="marketNo"></param>
         /// <param name="settleDate"></param>
         /// <param name="fullPrice"></param>
         /// <param name="yieldType"></param>
         /// <returns></returns>
-        public double CalcYield(string reportCode, int settleDate, double fullPrice, char yieldType)
+        public double CalcYield(string reportCode, int marketNo, int settleDate, double fullPrice, char yieldType)
         {
             LSINPUT_基础信息_债券到期收益率获取 input = new LSINPUT_基础信息_债券到期收益率获取();
             input.LiquidateDate = settleDate;
             input.ReportCode = reportCode;
             input.FullPrice = fullPrice;
             input.YieldRateType = yieldType;
-            // The yield is always computed for market 1, whatever market the bond is in.
-            input.MarketNo = 1;
+            input.MarketNo = marketNo;
             LSOUTPUT_基础信息_债券到期收益率获取 output;
             try
             {

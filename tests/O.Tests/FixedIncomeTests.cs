@@ -45,6 +45,18 @@ namespace O.Tests
         }
 
         [Fact]
+        public void X2_ABondOfAnotherMarketIsYieldedInItsOwnMarket()
+        {
+            // 18中票01 is on market 2 only; its order form works out the yield there: at 100 net (102.8367 full with 334
+            // days of the 3.10 coupon accrued) and 31 days to maturity, 3.0146%.
+            using (var form = new FixedInsNormalOrder())
+            {
+                form.SetOrderPanel(new O.BizControl.Fixed.OrderFormEventArgs { InsId = 6001, FundId = 2, AssetId = 21, CombiId = 211, StockCode = "101801", MarketNo = 2, EntrustDirectID = 3, InsPrice = 100, InsRemainNum = 10000 });
+                Assert.Equal(3.0146m, Math.Round(Get<OLabelNumericUpDown>(Get<FixedIncomeOrderPanel>(form, "fixedIncomeOrderPanel1"), "nudYield").Value, 4));
+            }
+        }
+
+        [Fact]
         public void X3_X9_ARepoFirstLegIsConfirmedAndRolledBack()
         {
             Screen(combine =>
