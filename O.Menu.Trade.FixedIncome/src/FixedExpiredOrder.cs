@@ -458,9 +458,7 @@ namespace O.Menu.Trade.FixedIncome
             localFixedExpiredOrderEntity.DownPayMentDate = dtpFirst.DateIntegerValue;
             localFixedExpiredOrderEntity.PaymentDate = dtpEnd.DateIntegerValue;
             localFixedExpiredOrderEntity.OccupiedDays = Convert.ToInt32(txtOccuoiedDays.Value);
-            // The amount due is cut to a whole number here, and the fractional part shown in the
-            // control is dropped.
-            localFixedExpiredOrderEntity.AmountDue = Convert.ToInt32(olabNdAmountDue.Value);
+            localFixedExpiredOrderEntity.AmountDue = Convert.ToDouble(olabNdAmountDue.Value);
             localFixedExpiredOrderEntity.OpponentNo = oRival.TradeRivalNo.ToString(); 
             localFixedExpiredOrderEntity.RivalTradercode = txtRivalTradercode.Value;
             localFixedExpiredOrderEntity.OpponentSeat = txtRivalSeat.Value.ToString();

@@ -322,7 +322,7 @@ namespace O.Menu.Trade.FixedIncome
             localFixedInsContinueOrderEntity.OldOccupiedDays = Convert.ToInt32(txtOrgOccupiedDays.Value);
             localFixedInsContinueOrderEntity.PaymentDate = this.dtpEndDeal.DateIntegerValue;
             localFixedInsContinueOrderEntity.OccupiedDays = Convert.ToInt32(txtOccupiedDays.Value);
-            localFixedInsContinueOrderEntity.AmountDue = Convert.ToInt32(this.txtEndBalance.Value);
+            localFixedInsContinueOrderEntity.AmountDue = Convert.ToDouble(this.txtEndBalance.Value);
             localFixedInsContinueOrderEntity.OpponentNo = this.oRival.TradeRivalNo.ToString();
             localFixedInsContinueOrderEntity.RivalTradercode = this.txtRivalTradercode.Value;
             localFixedInsContinueOrderEntity.OpponentSeat = this.txtRivalSeat.Value.ToString();
