@@ -254,6 +254,8 @@ namespace O.Tests
 
             var cancelled = new ForceClearEntrustPresenter(new QueryPanel()).CancelOrderOption(new List<OptionEntrustModel> { order });
             Assert.True(cancelled.Single().Success);
+            // The list shows the option order cancelled before the next refresh.
+            Assert.Equal('a', table.GetPK(placed.EntrustSerialNo).EntrustStatus);
         }
 
         private static int PlaceFuture(int fundId, double amount)
