@@ -2239,12 +2239,15 @@ namespace O.BizControl.Bank
             List<RuleInfo> riskCheckError = new List<RuleInfo>();
 
 
-            // Risk row i is paired with args[i] by position, with no key match. If there are more
-            // risk rows than confirm inputs, args[i] throws ArgumentOutOfRangeException.
+            // Risk rows carry no key to their deal, and one deal may break several rules. With one
+            // deal flagged every row is that deal's; otherwise row i goes with args[i], and rows past
+            // the last input with the last one.
+            int flagged = orderOutList.LstConfirmOut.FindIndex(o => o.RiskWarningFlag == '1');
+            bool oneFlagged = flagged >= 0 && flagged == orderOutList.LstConfirmOut.FindLastIndex(o => o.RiskWarningFlag == '1');
             for (int i = 0; i < orderOutList.LstRiskOut.Count; i++)
             {
                 BankRiskOut Re = orderOutList.LstRiskOut[i];
-                MatchConfirmIn orderIn = args[i];
+                MatchConfirmIn orderIn = args[oneFlagged ? flagged : Math.Min(i, args.Count - 1)];
 
                 riskCheckError.Add(new RuleInfo
                 {
@@ -2664,8 +2667,8 @@ namespace O.BizControl.Bank
                 //处理风控信息
                 if (isImplement != null)
                 {
-                    // Rules are built from the first result. This relies on the positional pairing
-                    // in MatchConfirmConvertRule.
+                    // Rules are built from the first result. This relies on the pairing in
+                    // MatchConfirmConvertRule (the one flagged deal, else by position).
                     List<RuleInfo> ruleList = MatchConfirmConvertRule(returnResult, args);
                     if (!isImplement(ruleList))
                     {

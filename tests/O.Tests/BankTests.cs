@@ -113,6 +113,28 @@ namespace O.Tests
             public bool OrderRiskConfirm(List<RuleInfo> args) { return true; }
         }
 
+        private class MatchView : IMatchConfirmView
+        {
+            public List<BankConfirmResult> Results;
+            public List<RuleInfo> Rules;
+            public Exception Error;
+
+            public void FailHandle(Exception ex) { Error = ex; }
+            public void ConfirmOptionLoad() { }
+            public void ConfirmResult(List<BankConfirmResult> result) { Results = result; }
+            public bool ConfirmRiskConfirm(List<RuleInfo> args) { Rules = args; return true; }
+        }
+
+        private static MatchConfirmIn MatchLeg(BankInsResult ins, double netPrice)
+        {
+            return new MatchConfirmIn
+            {
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = "200205", InsId = ins.InsId, InsStockId = 1, FaceNumber = 100,
+                InsPrice = netPrice, FullPrice = netPrice + 0.5, SettleBalance = 100 * 100 * (netPrice + 0.5), FirstSettleType = '0',
+                RivalNo = 1, RivalCode = "B001", LinkManNo = 1, OutDealNo = "CBT-M" + ins.InsId
+            };
+        }
+
         private class DealView : IBankDealView
         {
             public List<RollBackResultForm> Results;
@@ -499,6 +521,39 @@ namespace O.Tests
                     var rivals = All(tab).OfType<OTradeRival>().Single().Controls.OfType<ComboBox>().Single();
                     Assert.Contains(rivals.Items.Cast<object>(), i => i.ToString().Contains("B001") && i.ToString().Contains("国家开发银行"));
                 }
+            }
+        }
+
+        [Fact]
+        public void B7_AMatchLegThatBreaksSeveralRulesIsConfirmedWithEachRuleOnThatLeg()
+        {
+            // Three warnings on a match deal priced above 100.45: the leg at 100.5 breaks all three, the one at 100.2 none.
+            var rules = ((T2Server.TradingServer)HSUCF.Core.UcfContext.T2.Server).Store.Tables["fix_risk_rules"];
+            var added = new[] { 91, 92, 93 }.Select(id =>
+            {
+                var rule = rules.Rows.Add(rules.Rows[0].ItemArray);
+                rule["rule_id"] = id;
+                rule["ins_kind"] = "4";
+                rule["target"] = "ins_price";
+                rule["set_value"] = 100.45;
+                return rule;
+            }).ToList();
+            try
+            {
+                var view = new MatchView();
+                new MatchConfirmPresenter(view).MatchConfirm(new List<MatchConfirmIn>
+                {
+                    MatchLeg(PlaceBond("200205", 1, 100, 100.2), 100.2), MatchLeg(PlaceBond("200205", 1, 100, 100.5), 100.5)
+                });
+                Pump(() => view.Results != null || view.Error != null);
+                Assert.Null(view.Error);
+                Assert.Equal(new[] { 100.5, 100.5, 100.5 }, view.Rules.Select(r => r.EntrustPrice));
+                Assert.All(view.Results, r => Assert.Equal(0, r.ErrorNo));
+            }
+            finally
+            {
+                foreach (var rule in added) rules.Rows.Remove(rule);
+                rules.AcceptChanges();
             }
         }
 
