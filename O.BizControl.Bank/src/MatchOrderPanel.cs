@@ -1261,10 +1261,10 @@ namespace O.BizControl.Bank
                 this.nudSettleBalance.Value = (decimal) this.localMatchIns.SettleBalance;
                 this.cboInsRemark.Text = this.localMatchIns.Remark;
                 this.nudTotalFee.Value = (decimal) this.localMatchIns.TotalFee;
-                // _isSetting is reset only inside this branch. If the bond is not found in the
-                // cache it stays true and the change handlers stay muted.
-                this._isSetting = false;
             }
+            // Reset whether or not the bond was found in the cache, so the change handlers write
+            // into localMatchIns again.
+            this._isSetting = false;
         }
 
         private bool stockInsCheck()

@@ -134,6 +134,21 @@ namespace O.Tests
         }
 
         [Fact]
+        public void B4_AMatchLegOfABondNotInTheStockListLeavesTheOrderTakingEdits()
+        {
+            Screen("债券撮合指令", (main, screen) =>
+            {
+                var order = Find<MatchOrderPanel>(screen);
+                // The host fills the order from a leg whose bond the stock list lacks; then 200205 is chosen and priced.
+                Dialogs(() => order.SetControlText(new MatchOrderIn { FundId = 1, MarketNo = 5, StockCode = "999999", SettleDate = 20261216 }), () => true);
+                F<ComboStockHorizontal>(order, "cboInsStock").StockCode = "200205";
+                Enter(order, "nudNetPrice", 100.3m);
+                var leg = F<MatchOrderIn>(order, "localMatchIns");
+                Assert.Equal(new object[] { "200205", 100.3 }, new object[] { leg.StockCode, leg.InsPrice });
+            });
+        }
+
+        [Fact]
         public void B5_TwoSwapTemplatesAreKeptAndASwapIsPlacedWithItsDirection()
         {
             Screen("利率互换指令", (main, screen) =>
