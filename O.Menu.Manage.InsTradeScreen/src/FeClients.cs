@@ -100,12 +100,13 @@ namespace O.Menu.Manage.InsTradeScreen
         {
             // 做client
             var client = new FeTcpClient(host, port);
-            // This client is never connected here, so Connected() is false and the method returns
-            // false without adding anything.
             client.DoConnect = new DoConnectDelegate(ProcConnect);
             client.DoReceive = new DoReceiveDelegate(ProcReceive);
             client.DoException = new DoExceptionDelegate(ProcException);
             client.DoDebugShow = new DoDebugShow(ProcDebugShow);
+            // Connects here (waiting up to a second), so Connected() below tells whether the host
+            // answered.
+            client.AsyncConnect();
 
             //檢查連線狀態並回傳
             if (client.Connected() == false) { return false; }

@@ -244,6 +244,42 @@ namespace O.Tests
             Assert.Contains("NewPrice", File.ReadAllText(Path.Combine(config.LocalConfigPath, "ComSpotParamConfig.cfg")));
         }
 
+        [Fact]
+        public void I6_TheLinkTestReachesAnAssistantOnAHostNotYetConnected()
+        {
+            // A second assistant on another loopback address, which no entry names yet: fund 2's entry is pointed at it and tested.
+            var other = new TradeAssistServer(IPAddress.Parse("127.0.0.2"), 6001);
+            other.Start();
+            try
+            {
+                OnView((view, panel) =>
+                {
+                    OnDialog = form =>
+                    {
+                        if (form is FundSetDialog)
+                        {
+                            ((O.BizControl.BaseControl.OLabelComboBox)Find<Control>(form, "cbHost")).Value = "127.0.0.2";
+                            ((O.BizControl.BaseControl.OLabelTextBox)Find<Control>(form, "txtExeName")).Value = "ths.exe";
+                            Find<Button>(form, "btnOK").PerformClick();
+                            return;
+                        }
+                        var grid = Find<DataGridView>(form, null);
+                        var click = typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                        foreach (var header in new[] { "明细", "测试" })
+                            click.Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index, 0) });
+                        Find<Button>(form, "btnCancel").PerformClick();
+                    };
+                    Find<Button>(panel, "btnSet").PerformClick();
+                    WaitFor(() => other.Received.Any(m => m.ContainsKey("Action") && m["Action"] == "Ping"));
+                });
+            }
+            finally
+            {
+                other.Stop();
+            }
+            Assert.DoesNotContain("未能打通大智慧的连接通道！", _tips);
+        }
+
         /// <summary>What the open dialog (not a message box) is asked to do; message boxes are read and answered Yes/OK.</summary>
         private Action<Form> OnDialog;
 
