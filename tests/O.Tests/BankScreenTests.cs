@@ -232,6 +232,16 @@ namespace O.Tests
         }
 
         [Fact]
+        public void B7_ABondDealOverAWarningRuleIsConfirmedOnceItsRiskDialogIsAnswered()
+        {
+            // 5500万 face is over rule 1's 5000万: the 风控提示 dialog shows, and its 继续 goes on.
+            int insId = BondIns(5500);
+            Confirm(insId, panel => Enter(panel, "nudFaceBalance", 5500m), 1);
+            Assert.Contains(_shown, t => t.StartsWith("风控提示|"));
+            Assert.Equal(0d, Hub(insId).UnDealAmount, 4);
+        }
+
+        [Fact]
         public void B7_APledgedRepoDealIsConfirmedWithItsPledgeAtTheInstructionsSpeed()
         {
             int insId = RepoIns();
@@ -405,12 +415,12 @@ namespace O.Tests
             return insId;
         }
 
-        private static int BondIns()
+        private static int BondIns(int face = 500)
         {
             return Placed(new DataBaseService().InsOrder(new BondOrderIn
             {
-                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = "220205", EntrustDirection = 3, FaceNumber = 500, InsPrice = 100.9,
-                FullPrice = 103.3, SettleBalance = 500 * 100 * 103.3, ClearSpeed = 1, FirstSettleType = '0', YieldType = '1', RivalNo = 1, RivalCode = "B001",
+                FundId = 1, AssetId = 1, CombiId = 1, MarketNo = 5, StockCode = "220205", EntrustDirection = 3, FaceNumber = face, InsPrice = 100.9,
+                FullPrice = 103.3, SettleBalance = face * 100 * 103.3, ClearSpeed = 1, FirstSettleType = '0', YieldType = '1', RivalNo = 1, RivalCode = "B001",
                 LinkManNo = 1, TradeOperator = 1001, InsBeginDate = 20261215, InsEndDate = 20261215, InsPriority = 1, RiskWarnFlag = '0'
             }, null).LstOrderOut[0].InsId);
         }

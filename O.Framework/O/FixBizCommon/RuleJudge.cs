@@ -71,7 +71,7 @@ namespace O.FixBizCommon
                     var goOn = new OFlatButton { Text = "继续", DialogResult = DialogResult.OK, Width = 80, Height = 28 };
                     buttons.Controls.Add(goOn);
                     AcceptButton = goOn;
-                    if (focusGoingOn) ActiveControl = goOn;
+                    if (focusGoingOn) Shown += delegate { ActiveControl = goOn; };
                 }
                 Controls.Add(grid);
                 Controls.Add(buttons);
