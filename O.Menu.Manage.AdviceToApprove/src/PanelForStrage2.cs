@@ -136,9 +136,12 @@ namespace O.Menu.Manage.AdviceToApprove
             }
             else
             {
-                // If the offset mode is neither '1' nor '2', the price section is skipped. Boxes 8
-                // to 13 then keep what they last showed.
-                return;
+                // With no offset (a mode other than '1' or '2') the offset box shows "--", and the
+                // price section below still fills boxes 8 to 13.
+                if (amountMode == '1' || amountMode == 'c')
+                    oLabelTextBox4.Value = "--";
+                else
+                    oLabelTextBox5.Value = "--";
             }
             //价格模式          
             oLabelTextBox8.LabelText = "价格模式：";

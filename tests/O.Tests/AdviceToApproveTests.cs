@@ -96,6 +96,14 @@ namespace O.Tests
                 Choose(view, "oRadioButtonAll");
                 Assert.Equal("10.5", Strategy<PanelForStrage3>(view, 101, "oLabelTextBox3"));         // 沪深 实盘, 止盈
                 Assert.Equal("500股", Strategy<PanelForStrage2>(view, 102, "oLabelTextBox2"));         // 沪深 模拟盘
+                // A strategy with no amount offset, shown after 102's, still shows its own price section.
+                var shsz = Get<TabPage>(view, "strageTabPage").Controls.OfType<PanelForStrage2>().Single();
+                shsz.setShszStrageParams(new List<O.Common.LogicServiceEQ.jy_oadvise_strategyparam> { new O.Common.LogicServiceEQ.jy_oadvise_strategyparam
+                {
+                    EntrustAmountMode = '1', EachEntrustAmount = 300, EntrustAmountOffsetMode = '0', SchemeStartTime = "20261215093000",
+                    SchemeEndTime = "20261215113000", EntrustPriceMode = '3', LimitPriceType = '1', WithdrawTime = 30,
+                } });
+                Assert.Equal(new[] { "--", "行情价委托", "在不成交30秒后" }, new[] { "oLabelTextBox4", "oLabelTextBox8", "oLabelTextBox12" }.Select(b => Get<OLabelTextBox>(shsz, b).Value));
                 Assert.Equal("最新价≥3950", Strategy<PanelForStrageFu1>(view, 108, "oLabelTextBox9")); // 期货, through 1401407
                 Assert.Equal("IF2612-IF2703", Strategy<PanelForStrageFu3>(view, 110, "oLabelTextBox8"));
                 Assert.Equal("仓位建议法", Strategy<PanelForStrage1>(view, 103, "oLabelTextBox3"));
