@@ -85,8 +85,8 @@ namespace O.BizControl.Bank
             stockInfo = GContext.Get<IClientCacheReader>().Stock.GetPK(_reportCode, _marketNo, true);
             bondInfo = GContext.Get<IClientCacheReader>().BondQuery.GetPK(_marketNo, _reportCode, true);
             bankStockInfo = GContext.Get<IClientCacheReader>().StockQuery.GetPK(_marketNo, _reportCode, true);
-            // An IssuerId of zero or less means no issuer lookup. organization then keeps whatever
-            // it held before, because Reset does not clear it.
+            // An IssuerId of zero or less means no issuer lookup. organization then stays null, as
+            // Reset left it, and the issuer keeps Reset's dash.
             if (bankStockInfo != null && bankStockInfo.IssuerId > 0)
                 organization = GContext.Get<IClientCacheReader>().Organization.GetPK(bankStockInfo.IssuerId, false);
 
@@ -270,6 +270,7 @@ namespace O.BizControl.Bank
             bondInfo = null;
             stockInfo = null;
             bankStockInfo = null;
+            organization = null;
 
             //债券代码
             lblBondCodeValue.Text = "—";

@@ -336,6 +336,32 @@ namespace O.Tests
             Assert.Equal("无 中债登 附息 2026年04月15日 2027年04月15日", shown);
         }
 
+        [Fact]
+        public void B14_ABondWithoutIssuerShownAfterOneWithAnIssuerShowsNoIssuer()
+        {
+            // 24附息国债03 as a bond with no issuer, shown after 22国开05 (国家开发银行) in the confirm forms' bond panel.
+            var noIssuer = (StockQueryCache)Cache.StockQuery.GetPK(5, "240003");
+            noIssuer.IssuerId = 0;
+            try
+            {
+                using (var form = new Form())
+                {
+                    var info = new BondInfo();
+                    form.Controls.Add(info);
+                    form.Show();
+                    info.RefreshView("220205", 5);
+                    Pump(() => F<Control>(info, "lblIssueOrganValue").Text == "国家开发银行");
+                    info.RefreshView("240003", 5);
+                    Pump(() => F<Control>(info, "lblBondCodeValue").Text == "240003");
+                    Assert.Equal("—", F<Control>(info, "lblIssueOrganValue").Text);
+                }
+            }
+            finally
+            {
+                noIssuer.IssuerId = 2;
+            }
+        }
+
         /// <summary>
         /// Opens the instruction's confirm form from the hub, fills it (deal number; fill for the
         /// rest), confirms it, answers its question and closes its result, then presses 刷新; the
