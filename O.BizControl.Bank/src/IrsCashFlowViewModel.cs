@@ -41,7 +41,7 @@ namespace O.BizControl.Bank {
             RateExchangeType = entity.RateexchangeType;
             RateType = entity.RateType;
             FixRate = entity.FixRate;
-            RsNotionalPrincipalBalance = entity.CurrentBalance;
+            RsNotionalPrincipalBalance = entity.OriginalBalance;
             NextCalc = entity.NextCalDate;
             ExpireDate = entity.ExpireDate;
             IrsLimitTime = entity.LimitTime;

@@ -372,6 +372,19 @@ namespace O.Tests
                 main.RefreshCurrent();
                 Pump(() => Shown<IrsReverseEntity>(main).Any(s => s.DealNo == 11 && s.ContraStatus == '0'));
                 Assert.Contains(Shown<IrsReverseEntity>(main), s => s.DealNo == 11 && s.ContraStatus == '0');
+
+                // Its cash flows' recalculation asks with the original notional beside the current one.
+                Open(main, "利率互换现金流");
+                Pick<IrsCashFlowTransitEntity>(main, s => s.DealNo == 11);
+                IrsCashFlowViewModel asked = null;
+                Click(main, "btnReCalc", 1, form =>
+                {
+                    if (!(form is ConfirmDialog<IrsCashFlowViewModel>)) return false;
+                    asked = ((ConfirmDialog<IrsCashFlowViewModel>)form).Data.Single();
+                    form.DialogResult = DialogResult.Cancel;
+                    return true;
+                });
+                Assert.Equal(new[] { 3000d, notional - 1000 }, new[] { asked.RsNotionalPrincipalBalance, asked.CurrentNotionPrincipalBalance });
             }
         }
 
