@@ -43,7 +43,7 @@ namespace O.BizControl.Bank
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return base.CacheItem.BusinessDate;
+                return base.CacheItem.NextCalDate;
             }
         }
 

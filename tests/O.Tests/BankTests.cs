@@ -331,6 +331,8 @@ namespace O.Tests
             {
                 var swap = Pick<IrsRateEntity>(main, s => s.DealNo == 11 && s.SettleStatus == '0');
                 Assert.Equal(2.4, swap.FixRate, 4);
+                // Traded on 2026-09-14, it was last settled on its start, 2026-09-15.
+                Assert.Equal(new[] { 20260914, 20260915 }, new[] { swap.TradeDate, swap.SettleDate });
                 Assert.Equal(179506.85, swap.IrsPayInterest, 2);
                 Click(main, "btnRate");
                 main.RefreshCurrent();
