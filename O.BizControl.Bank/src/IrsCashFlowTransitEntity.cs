@@ -140,7 +140,7 @@ namespace O.BizControl.Bank
         [Browsable(true)]
         [DisplayName("期限")]
         [ColumnWidth(80)]
-        [CellDictionary(60611)]
+        [CellDictionary(60116)]
         public string LimitTime
         {
             get { return CacheItem.IrsLimitTime; }
