@@ -51,12 +51,11 @@ namespace O.BizControl.Bank
         {
             get
             {
-                // The fixed leg is chosen by swap type. Type '1' reads the owner side, and any
-                // other value reads the rival side. FixRate uses the same rule, so the two columns
-                // always describe the same leg.
+                // The benchmark is the floating leg's, the one FixRate does not read: type '1'
+                // reads the rival side, and any other value the owner side.
                 if (CacheItem.RateexchangeType == '1')
-                    return CacheItem.OwnerRateType;
-                return CacheItem.RivalRateType;
+                    return CacheItem.RivalRateType;
+                return CacheItem.OwnerRateType;
             }
         }
 

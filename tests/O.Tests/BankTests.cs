@@ -397,11 +397,11 @@ namespace O.Tests
             using (var main = Open("利率互换现金流"))
             {
                 Pick<IrsCashFlowTransitEntity>(main, s => s.DealNo == 3);
-                // Its term by name.
+                // Its term and benchmark (paying fixed against FR007) by name.
                 var grid = All(main).OfType<DataGridView>().First(g => g.Columns.Cast<DataGridViewColumn>().Any(c => c.HeaderText == "期限"));
                 Func<string, int> column = header => grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index;
                 var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column("成交编号")].FormattedValue) == "3");
-                Assert.Equal("1年", Convert.ToString(row.Cells[column("期限")].FormattedValue));
+                Assert.Equal(new[] { "1年", "FR007" }, new[] { "期限", "互换基准" }.Select(h => Convert.ToString(row.Cells[column(h)].FormattedValue)));
                 Click(main, "btnReCalc");
                 main.RefreshCurrent();
                 Pump(() => Shown<IrsCashFlowEntity>(main).Count(f => f.DealNo == 3) == 4);
