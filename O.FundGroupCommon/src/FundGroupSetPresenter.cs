@@ -222,10 +222,10 @@ namespace O.FundGroupCommon
                                 item.FundID = temp.FundID;
                                 item.CombiID = temp.CombiID;
                                 item.AssetID = temp.AssetID;
-                                // If more than one config row matches, Single throws and the whole
-                                // query falls into the catch.
+                                // As above, weights are taken only when exactly one config row
+                                // matches; with duplicates the defaults are kept.
                                 var configCount = output.FundgroupconfigOut.Where(p => p.FundgroupId == FundgroupListOut.FundgroupId && p.CombiId == item.CombiID).Count();
-                                if (configCount > 0)
+                                if (configCount == 1)
                                 {
                                     item.Multiple = output.FundgroupconfigOut.Where(p => p.FundgroupId == FundgroupListOut.FundgroupId && p.CombiId == item.CombiID).Single().Weights;
                                     item.AmountMultiple = output.FundgroupconfigOut.Where(p => p.FundgroupId == FundgroupListOut.FundgroupId && p.CombiId == item.CombiID).Single().AmountWeight;
@@ -233,7 +233,7 @@ namespace O.FundGroupCommon
 
                                     fundgroupeq.FundAssetList.Add(item);
                                 }
-                                else if (configCount == 0)
+                                else
                                 {
                                     fundgroupeq.FundAssetList.Add(item);
                                 }

@@ -179,6 +179,41 @@ namespace O.Tests
         }
 
         [Fact]
+        public void AStoredAllGroupWithNoCombiListAndTwoConfigRowsForACombiLoadsThatCombiWithDefaultWeights()
+        {
+            var store = ((T2Server.TradingServer)HSUCF.Core.UcfContext.T2.Server).Store;
+            DataRow group;
+            DataRow[] configs;
+            lock (store)
+            {
+                group = store.Tables["fundgroups"].Rows.Add(90, 1, 1001, -1, "全部沪深", "1");
+                configs = new[] { 111, 111, 121 }.Select((c, i) => store.Tables["fundgroup_configs"].Rows.Add(90, c, 2 + i)).ToArray();
+            }
+            try
+            {
+                System.Windows.Forms.Timer answering;
+                var shown = Answer(out answering, DialogResult.OK);
+                FundGroupSetDialog dialog;
+                var view = Open(out dialog);
+                answering.Stop();
+                var all = Groups(view).OfType<FundGroupSetData>().FirstOrDefault(g => g.FundGroupName == "全部沪深");
+                dialog.Close();
+
+                Assert.Empty(shown);
+                Assert.Equal(new[] { 111, 121, 211 }, all.FundAssetList.Select(p => p.CombiID).OrderBy(c => c).ToArray());
+                Assert.Equal(new[] { 100d, 4 }, all.FundAssetList.Where(p => p.CombiID != 211).OrderBy(p => p.CombiID).Select(p => p.Multiple).ToArray());
+            }
+            finally
+            {
+                lock (store)
+                {
+                    store.Tables["fundgroups"].Rows.Remove(group);
+                    foreach (var config in configs) store.Tables["fundgroup_configs"].Rows.Remove(config);
+                }
+            }
+        }
+
+        [Fact]
         public void ARenameToAnotherGroupsNameCommittedWithEnterIsRefusedAndUndoneAndTheTreeTakesTheNextClick()
         {
             FundGroupSetDialog dialog;
