@@ -577,11 +577,11 @@ namespace O.FundGroupCommon
             //根据权限，不是公共的操作员组，提交的数据合并备份的数据
             List<IFundGroupSetData> Submithk = new List<IFundGroupSetData>();
 
-            // For the common type Submithk is _list itself, not a copy. The RemoveAll calls below
-            // therefore also take those rows out of _list.
+            // For the common type Submithk is a copy of _list alone, so the RemoveAll calls below
+            // leave _list and the tree as they are.
             if (_groupType == ((int)GroupType.CommType).ToString())
             {
-                Submithk = _list;
+                Submithk.AddRange(_list);
             }
             else
             {
