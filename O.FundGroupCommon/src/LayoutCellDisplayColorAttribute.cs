@@ -3,6 +3,7 @@ using AMF.ThemeWF.Skin;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Layout.Events;
 using System;
 using System.Drawing;
 using System.Reflection;
@@ -96,14 +97,14 @@ namespace O.FundGroupCommon
             _view = Column.View as OLayoutView;
             if (_view == null)
                 return;
-            _view.CustomColumnDisplayText += CustomColumnDisplayText;
+            _view.CustomFieldValueStyle += CustomFieldValueStyle;
         }
 
         /// <summary>
         /// Runs for every column of the view, so it returns early unless the event is for this
         /// attribute's column.
         /// </summary>
-        private void CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
+        private void CustomFieldValueStyle(object sender, LayoutViewFieldValueStyleEventArgs e)
         {
             if (!EqualsColumn(e.Column))
                 return;
@@ -125,7 +126,7 @@ namespace O.FundGroupCommon
                     PropertyInfo propertyInfo = PropertyInfo.DeclaringType.GetProperty(_propertyName);
                     if (propertyInfo == null)
                     {
-                        e.Column.AppearanceCell.ForeColor = fontgeneral;
+                        e.Appearance.ForeColor = fontgeneral;
                     }
                     else
                     {
@@ -136,23 +137,23 @@ namespace O.FundGroupCommon
                             // value" and shown in the normal colour rather than compared.
                             if (compareObj.Equals(double.NaN) || compareObj.Equals(double.NegativeInfinity) || (compareObj.Equals(double.PositiveInfinity) || compareObj.Equals(double.MaxValue)) || compareObj.Equals(double.MinValue))
                             {
-                                e.Column.AppearanceCell.ForeColor = fontgeneral;
+                                e.Appearance.ForeColor = fontgeneral;
                                 return;
                             }
                         }
                         if (compareObj is float && (float)compareObj == float.MinValue)
                         {
-                            e.Column.AppearanceCell.ForeColor = fontgeneral;
+                            e.Appearance.ForeColor = fontgeneral;
                             return;
                         }
                         if (compareObj is int && (int)compareObj == int.MinValue)
                         {
-                            e.Column.AppearanceCell.ForeColor = fontgeneral;
+                            e.Appearance.ForeColor = fontgeneral;
                             return;
                         }
                         if (compareObj is long && (long)compareObj == long.MinValue)
                         {
-                            e.Column.AppearanceCell.ForeColor = fontgeneral;
+                            e.Appearance.ForeColor = fontgeneral;
                             return;
                         }
                         if (compareObj != null)
@@ -175,19 +176,19 @@ namespace O.FundGroupCommon
                 // the bound property even if display text was changed.
                 object cellValue = PropertyInfo.GetValue(row, null);
                 if (cellValue is double && (cellValue.Equals(double.NaN) || cellValue.Equals(double.NegativeInfinity) || (cellValue.Equals(double.PositiveInfinity) || cellValue.Equals(double.MaxValue)) || cellValue.Equals(double.MinValue)))
-                    e.Column.AppearanceCell.ForeColor = fontgeneral;
+                    e.Appearance.ForeColor = fontgeneral;
                 else if (cellValue is float && (float)cellValue == float.MinValue)
-                    e.Column.AppearanceCell.ForeColor = fontgeneral;
+                    e.Appearance.ForeColor = fontgeneral;
                 else if (cellValue is int && (int)cellValue == int.MinValue)
-                    e.Column.AppearanceCell.ForeColor = fontgeneral;
+                    e.Appearance.ForeColor = fontgeneral;
                 else if (cellValue is long && (long)cellValue == long.MinValue)
-                    e.Column.AppearanceCell.ForeColor = fontgeneral;
+                    e.Appearance.ForeColor = fontgeneral;
                 else if (cellValue != null)
                 {
                     decimal value = new Decimal(0);
                     if (cellValue is string)
                     {
-                        // Unparsable text leaves the previous ForeColor in place. This return also
+                        // Unparsable text leaves the cell's ForeColor as it is. This return also
                         // skips the Invalidate below.
                         if (!decimal.TryParse(cellValue.ToString(), out value))
                             return;
@@ -197,20 +198,20 @@ namespace O.FundGroupCommon
                     // Example: value 1.5 with reference 0 gets the rising colour, -0.2 the falling
                     // colour, 0 the equal colour.
                     if (value > compareValue)
-                        e.Column.AppearanceCell.ForeColor = _moreThanColor;
+                        e.Appearance.ForeColor = _moreThanColor;
                     else if (value < compareValue)
-                        e.Column.AppearanceCell.ForeColor = _lessThanColor;
+                        e.Appearance.ForeColor = _lessThanColor;
                     else
-                        e.Column.AppearanceCell.ForeColor = _equalColor;
+                        e.Appearance.ForeColor = _equalColor;
                 }
             }
             catch (Exception)
             {
                 // Conversion failures, such as a value outside decimal range, give the normal
                 // colour instead of breaking painting.
-                e.Column.AppearanceCell.ForeColor = fontgeneral;
+                e.Appearance.ForeColor = fontgeneral;
             }
-            // Appearance is column-wide, so the view is redrawn once to show the colour just set.
+            // The view is redrawn once, after the first cell styled here.
             if (!_invalidated)
             {
                 _invalidated = true;
@@ -226,7 +227,7 @@ namespace O.FundGroupCommon
         {
             if (_view == null)
                 return;
-            _view.CustomColumnDisplayText -= CustomColumnDisplayText;
+            _view.CustomFieldValueStyle -= CustomFieldValueStyle;
         }
     }
 }

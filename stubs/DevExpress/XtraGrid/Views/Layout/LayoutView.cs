@@ -1,11 +1,13 @@
 // Stand-in for DevExpress.XtraGrid.Views.Layout.LayoutView (DevExpress): a view of cards, one a
 // record; the stand-in shows the records as rows of the grid control, in its paint style and
-// appearances, with its scroll info.
+// appearances, with its scroll info; CustomFieldValueStyle styles each record's field value.
 using System;
+using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Scrolling;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Layout.Events;
 
 namespace DevExpress.XtraGrid.Views.Layout
 {
@@ -30,6 +32,15 @@ namespace DevExpress.XtraGrid.Views.Layout
         public new LayoutViewAppearances Appearance
         {
             get { return (LayoutViewAppearances)base.Appearance; }
+        }
+
+        public event LayoutViewFieldValueStyleEventHandler CustomFieldValueStyle;
+
+        internal override void OnRowCellStyle(int rowHandle, GridColumn column, AppearanceObject appearance)
+        {
+            base.OnRowCellStyle(rowHandle, column, appearance);
+            if (CustomFieldValueStyle != null)
+                CustomFieldValueStyle(this, new LayoutViewFieldValueStyleEventArgs(rowHandle, column, appearance));
         }
 
         /// <summary>The name of the paint style the view is drawn in (of its kind's registered styles).</summary>
