@@ -154,14 +154,16 @@ namespace O.Tests
 
         private static Form Open(out AdviceToApproveView view)
         {
+            // From the main window's menu, as the program opens it, so that the view's work comes back to its thread.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var form = new Form { Width = 1100, Height = 700 };
-            var opened = new AdviceToApproveView { Dock = DockStyle.Fill };
-            form.Controls.Add(opened);
-            form.Show();
+            var main = new O.Client.MainForm();
+            main.Show();
+            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "管理")
+                .DropDownItems.OfType<ToolStripItem>().Single(m => m.Text == "投资建议审批").PerformClick();
+            var opened = (AdviceToApproveView)((OPluginBase)main.Controls.OfType<TabControl>().Single().SelectedTab.Controls[0]).Menu;
             Until(() => Rows(opened).Count > 0);
             view = opened;
-            return form;
+            return main;
         }
 
         private static string Strategy<TPanel>(AdviceToApproveView view, int adviseId, string box) where TPanel : Control
