@@ -246,8 +246,8 @@ namespace O.Menu.Manage.RiskQuery
             {
                 return false;
             }
-            var dataRight = "," + assetPK.DataRight + "," ;
-            if (!dataRight.Contains(","))
+            var dataRight = "#" + assetPK.DataRight + "#";
+            if (!dataRight.Contains("#" + "强平" + "#"))
             {
                 return false;
             }
@@ -313,8 +313,8 @@ namespace O.Menu.Manage.RiskQuery
             {
                 return false;
             }
-            var dataRight = "," + assetPK.DataRight + ",";
-            if (!dataRight.Contains(","))
+            var dataRight = "#" + assetPK.DataRight + "#";
+            if (!dataRight.Contains("#" + "强平" + "#"))
             {
                 return false;
             }
@@ -375,8 +375,8 @@ namespace O.Menu.Manage.RiskQuery
             {
                 return false;
             }
-            var dataRight = "," + assetPK.DataRight + ",";
-            if (!dataRight.Contains(","))
+            var dataRight = "#" + assetPK.DataRight + "#";
+            if (!dataRight.Contains("#" + "强平" + "#"))
             {
                 return false;
             }

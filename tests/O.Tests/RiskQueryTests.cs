@@ -148,6 +148,13 @@ namespace O.Tests
 
             var deals = new ForceClearDealQueryPanel { FundId = 1 };
             Assert.Equal(new[] { 7101 }, ((List<IDealModel>)Grids(deals).First().DataSource).Select(d => d.RealdealSerialNo));
+
+            // Asset unit 12 gives the operator no 强平 right, so its force-clear orders are not listed.
+            var entrust = new FutureSpotEntrust { FundId = 1, AssetId = 12, CombiId = 121, MarketNo = 7, ReportCode = "IF2512", EntrustDirection = 4, EntrustAmount = 1, EntrustPrice = 3960, InvestType = '1' };
+            var hidden = new ForceClearHoldingPresenter(new QueryPanel()).EntrustFuture(new List<FutureSpotEntrust> { entrust }).Single();
+            Assert.Equal(0, hidden.ErrorNo);
+            FutureOrders();
+            Assert.DoesNotContain(hidden.EntrustSerialNo, ((List<IEntrustModel>)Grids(new ForceClearEntrustQueryPanel { FundId = 1 }).First().DataSource).Select(e => e.EntrustSerialNo));
         }
 
         [Fact]
