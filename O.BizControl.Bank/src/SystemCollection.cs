@@ -279,6 +279,11 @@ namespace O.BizControl.Bank
         private static List<TemplatePathConfig> lstTemplatePath;
 
         /// <summary>
+        /// Set while the settings file exists but could not be read, so a save does not overwrite it.
+        /// </summary>
+        private static bool loadFailed;
+
+        /// <summary>
         /// 获取模板路径
         /// </summary>
         /// <param name="fundId"></param>
@@ -305,11 +310,14 @@ namespace O.BizControl.Bank
                 {
                     // The whole file holds one serialized list of these entries.
                     lstTemplatePath = FormHelper.XmlDeserializeObject<List<TemplatePathConfig>>(File.ReadAllText(xmlPath));
+                    loadFailed = false;
                 }
                 catch (Exception ex)
                 {
-                    // A load failure is only logged. The cache stays the empty list created above,
-                    // and the lookup below returns an empty string.
+                    // A load failure is logged and marks the file as unread, so Update keeps its
+                    // changes in the cache without overwriting the file. The cache stays the empty
+                    // list created above, and the lookup below returns an empty string.
+                    loadFailed = true;
                     GContext.Get<ILogManager>().LogException(Resources.PrintDealRtf, Resources.SaveTemplateFail, ex);
                 }
             }
@@ -361,8 +369,10 @@ namespace O.BizControl.Bank
                 item.templatePath = args.templatePath;
             }
 
-            // Every update rewrites the whole file from the cached list.
-            Save(lstTemplatePath);
+            // Every update rewrites the whole file from the cached list, unless the file could not
+            // be read: the cached list then lacks its entries.
+            if (!loadFailed)
+                Save(lstTemplatePath);
         }
 
         /// <summary>

@@ -13,6 +13,9 @@ namespace O.Menu.Trade.FixedIncome
 
         private static List<TemplatePathConfig> lstTemplatePath;
 
+        // Set while the settings file exists but could not be read, so a save does not overwrite it.
+        private static bool loadFailed;
+
         public string TemplatePath
         {
             get;
@@ -61,11 +64,13 @@ namespace O.Menu.Trade.FixedIncome
                 try
                 {
                     // If reading fails, the empty list created above stays in place, so the search
-                    // below still runs.
+                    // below still runs, and Update keeps its changes without overwriting the file.
                     lstTemplatePath = FormHelper.XmlDeserializeObject<List<TemplatePathConfig>>(File.ReadAllText(filename));
+                    loadFailed = false;
                 }
                 catch (Exception ex)
                 {
+                    loadFailed = true;
                     GContext.Get<ILogManager>().LogException(Resources.PrintDealRtf, Resources.SaveTemplateFail, ex);
                 }
             }
@@ -112,7 +117,8 @@ namespace O.Menu.Trade.FixedIncome
                 // stored.
                 template.TemplatePath = args.TemplatePath;
             }
-            Save(lstTemplatePath);
+            if (!loadFailed)
+                Save(lstTemplatePath);
          }
 
         public static void Save(List<TemplatePathConfig> temp)

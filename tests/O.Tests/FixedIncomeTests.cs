@@ -156,6 +156,14 @@ namespace O.Tests
         public void X10_TheAgreementIsPrintedFromTheChosenTemplate()
         {
             var template = Path.Combine(Path.GetDirectoryName(typeof(FixedIncomeTests).Assembly.Location), "Templates", "FixedIncome", "AgreementTemplate.rtf");
+            // A settings file that can't be read, met at start, is not overwritten when a template is chosen.
+            var settings = Path.Combine(GContext.Get<IAppPath>().ConfigPath, "TemplatePathConfig.cfg");
+            typeof(TemplatePathConfig).GetField("lstTemplatePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            File.WriteAllText(settings, "<ArrayOfTemplatePathConfig>");
+            TemplatePathConfig.GetTemplatePath("2", "211", "3", "T3001");
+            TemplatePathConfig.Update(new TemplatePathConfig { FundId = "2", CombiId = "211", EntDirectionId = "3", RivalNo = "T3001", TemplatePath = template });
+            Assert.Equal("<ArrayOfTemplatePathConfig>", File.ReadAllText(settings));
+            File.Delete(settings);
             TemplatePathConfig.GetTemplatePath("2", "211", "3", "T3001");
             TemplatePathConfig.Update(new TemplatePathConfig { FundId = "2", CombiId = "211", EntDirectionId = "3", RivalNo = "T3001", TemplatePath = template });
             Screen(combine =>
