@@ -527,6 +527,9 @@ namespace O.FundGroupCommon
                             operateMarkIdList.Add(item.OperateMarkId);
                         }
                         string combiIdList = "";
+                        // The rows sent: the group's entries, then its hidden ones below. The group's
+                        // own list is left as it is, so a later save does not add them again.
+                        List<FundAssetPairMix> fundAssetList = new List<FundAssetPairMix>(item.FundAssetList);
 
                         #region 从新设计(先匹配基金组本身信息，然后插入的时候才重新添加无权限的数据)
                         //添加无权限的数据
@@ -541,19 +544,19 @@ namespace O.FundGroupCommon
                                         temp.IsFirstFund = false;
                                     }
                                 }
-                                item.FundAssetList.AddRange(item.NoRightFundAssetList);
+                                fundAssetList.AddRange(item.NoRightFundAssetList);
                             }
                         }
 
                         // FirstCombiId is set only when some entry is flagged as first. The
                         // NoRight entries are appended first so that a flag carried back on one of
                         // them still counts.
-                        if (item.FundAssetList.Find(p => p.IsFirstFund == true) != null)
+                        if (fundAssetList.Find(p => p.IsFirstFund == true) != null)
                         {
-                            input.FirstCombiId = item.FundAssetList.Find(p => p.IsFirstFund == true).CombiID;
+                            input.FirstCombiId = fundAssetList.Find(p => p.IsFirstFund == true).CombiID;
                         }
 
-                        foreach (FundAssetPairMix temp in item.FundAssetList)
+                        foreach (FundAssetPairMix temp in fundAssetList)
                         {
                             yh_ofundgroupconfig tempInput = new yh_ofundgroupconfig();
                             tempInput.FundgroupId = item.OperateMarkId;
